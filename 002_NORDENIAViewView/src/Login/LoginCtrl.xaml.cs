@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.View.ViewModels.Login;
+using NORDENIA.View.Utility;
+using NORDENIA.View.Chatting;
+using NORDENIA.Controls.Toast;
+using NORDENIA.View.Model;
+
+namespace NORDENIA.View.View.Login
+{
+    public partial class LoginCtrl : UserControl
+    {
+
+        public LoginCtrl()
+        {
+            // Set before InitializeComponent so the XAML bindings resolve against the shared
+            // LoginData instance while loading.
+            this.DataContext = LoginData.Instance;
+            InitializeComponent();
+        }
+    }
+}

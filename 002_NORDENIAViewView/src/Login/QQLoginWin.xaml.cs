@@ -1,0 +1,24 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.View.ViewModels.Login;
+using System.Windows.Interop;
+using NORDENIA.View.Utility;
+using System.Windows.Controls.Primitives;
+using NORDENIA.Core.Constants;
+using NORDENIA.View.Model;
+
+namespace NORDENIA.View.View.Login
+{
+    public partial class QQLoginWin : Window
+    {
+        public QQLoginWin()
+        {
+            // Window content comes from the XAML; setup that needs its elements must follow this
+            // call.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using NORDENIA.View.Model;
+
+namespace NORDENIA.View.View.Login
+{
+    public partial class ResetPwdSuccessCtrl : UserControl
+    {
+        public ResetPwdSuccessCtrl()
+        {
+            // Success panel shown after a password reset; it only loads its XAML.
+            InitializeComponent();
+        }
+
+    }
+}

@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.View.ViewModels.Login;
+using System.Windows.Interop;
+using NORDENIA.View.Utility;
+namespace NORDENIA.View.View.Login
+{
+    public partial class WebChatLoginWin : Window
+    {
+        public WebChatLoginWin()
+        {
+            // Window content comes only from its XAML; any element access must follow this call.
+            InitializeComponent();
+        }
+    }
+}

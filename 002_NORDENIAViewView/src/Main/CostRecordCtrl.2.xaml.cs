@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace NORDENIA.View.View.Main
+{
+    /// <summary>
+    /// CostRecordCtrl.xaml 的交互逻辑
+    /// </summary>
+    public partial class CostRecordCtrl : UserControl
+    {
+        /// <summary>
+        /// This only loads the markup; the cost record control is declared in XAML.
+        /// </summary>
+        public CostRecordCtrl()
+        {
+            InitializeComponent();
+        }
+    }
+}

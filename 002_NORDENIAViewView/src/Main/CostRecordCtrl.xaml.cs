@@ -1,0 +1,25 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.DataVisualization.Charting;
+using NORDENIA.View.ViewModel.Main;
+using MainObjectLib;
+using System.Windows.Media.Animation;
+using DrectSoft.Common;
+
+
+
+namespace NORDENIA.View.View.Main
+{
+    /// <summary>
+    /// CostRecordCtrl.xaml 的交互逻辑
+    /// </summary>
+    public partial class CostRecordCtrl : UserControl
+    {
+        public CostRecordCtrl()
+        {
+            // Loads the layout defined in the XAML, and named element fields stay null before this
+            // call.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+using NORDENIA.Controls.Controls;
+using Microsoft.Windows.Controls;
+
+namespace NORDENIA.View.View.Main
+{
+    /// <summary>
+    /// Interaction logic for CostRecordDataGridView.xaml
+    /// </summary>
+    public partial class CostRecordDataGridView:UserControl
+    {
+        #region   构造器
+        public CostRecordDataGridView()
+        {
+            // No DataContext is set in code, so bindings resolve against the XAML or parent.
+            InitializeComponent();
+        }
+        #endregion 
+    }
+}

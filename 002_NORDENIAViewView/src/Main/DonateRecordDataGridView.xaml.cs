@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+using Microsoft.Windows.Controls;
+using NORDENIA.View.ViewModel.Main;
+using MainObjectLib;
+using NORDENIA.View;
+
+namespace NORDENIA.View.View.Main
+{
+    /// <summary>
+    /// DonateRecordDataGridView.xaml 的交互逻辑
+    /// </summary>
+    public partial class DonateRecordDataGridView : UserControl
+    {
+        public DonateRecordDataGridView()
+        {
+            // Loads the grid defined in the XAML, and named fields stay null before this call.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using Microsoft.Win32;
+using System.Drawing.Imaging;
+
+namespace NORDENIA.View.View.Main
+{
+    /// <summary>
+    /// IntegrationMall.xaml 的交互逻辑
+    /// </summary>
+    public partial class IntegrationMall : UserControl
+    {
+        /// <summary>
+        /// This only loads the markup, so the mall page's content is all declared in its XAML.
+        /// </summary>
+        public IntegrationMall()
+        {
+            InitializeComponent();
+        }
+    }
+    
+}

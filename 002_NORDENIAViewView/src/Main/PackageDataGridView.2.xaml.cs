@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace NORDENIA.View.View.Main
+{
+    /// <summary>
+    /// PackageDataGridView.xaml 的交互逻辑
+    /// </summary>
+    public partial class PackageDataGridView : UserControl
+    {
+        /// <summary>
+        /// This only loads the markup; the package grid is declared in its XAML.
+        /// </summary>
+        public PackageDataGridView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Windows;
+using System.Windows.Controls;
+using Microsoft.Windows.Controls;
+using NORDENIA.View.ViewModel;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.View;
+
+namespace NORDENIA.View.View.Main
+{
+    /// <summary>
+    /// PackageRecordDataGridView.xaml 的交互逻辑
+    /// </summary>
+    public partial class PackageRecordDataGridView : UserControl
+    {
+        public PackageRecordDataGridView()
+        {
+            // Loads the grid defined in the XAML, and named element fields stay null before this
+            // call.
+            InitializeComponent();
+           
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using NORDENIA.Controls.Controls;
+
+namespace NORDENIA.View.View.Main
+{
+    /// <summary>
+    /// Interaction logic for SwitchSelectView.xaml
+    /// </summary>
+    public partial class SwitchSelectView:MessageBoxX
+    {
+        /// <summary>
+        /// The XAML root must also be MessageBoxX, matching this partial class's base.
+        /// </summary>
+        public SwitchSelectView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using NORDENIA.Controls;
+using NORDENIA.Controls.Utils;
+using NORDENIA.Model.User;
+using NORDENIA.View.Tools;
+using System.Security.Permissions;
+using System.Security;
+using NORDENIA.View.View.Common;
+
+namespace NORDENIA.View.View.Register
+{
+	public partial class ProtocolContent : Window
+	{
+		public ProtocolContent()
+		{
+			// txkTitle and the read-only txkProtocolContent are null until this loads the XAML.
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using NORDENIA.Controls;
+using System.Windows;
+using System.Windows.Controls;
+
+using NORDENIA.Controls.Model;
+
+using NORDENIA.Controls.DirUITools;
+using NORDENIA.Controls.Message;
+using NORDENIA.Controls.BaseController;
+using NORDENIA.Core.GameTools;
+using WinForms;
+using Forms = System.Windows.Forms;
+using NORDENIA.Controls.LanguageReg;
+using NORDENIA.Controls.ShowView;
+
+
+namespace NORDENIA.View.View.Sys
+{
+    /// <summary>
+    /// MyLotteryWin
+    /// </summary>
+    public partial class MyLotteryWin : Window
+    {
+        
+        private static MyLotteryWin myWindow;
+        public MyLotteryWin()
+        {
+            // Builds the window's XAML-defined elements and attaches handlers declared there;
+            // named fields are null until then.
+            InitializeComponent();
+
+            
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Windows;
+using System.Windows.Controls;
+using NORDENIA.Core.DAL;
+using System.Linq.Expressions;
+using System.Windows.Controls.Primitives;
+using System.Windows.Controls.DataVisualization.Charting;
+using System.Management;
+using NORDENIA.Core.Other;
+using NORDENIA.Controls.BaseController;
+using Taskbar;
+using DevComponents.WpfDock;
+using System.Timers;
+using System.Windows.Threading;
+using Forms = System.Windows.Forms;
+using NORDENIA.Core.GameTools;
+using DevComponents.WpfCalendar;
+using NORDENIA.Controls.DirUITools;
+using NORDENIA.Controls.LanguageReg;
+using NORDENIA.Controls.ShowView;
+using NORDENIA.Controls.Message;
+using System.Windows.Threading;
+using System.Timers;
+using NORDENIA.Core.GameTools;
+using NORDENIA.Core.Other;
+using System.Runtime.Serialization.Formatters.Binary;
+using NORDENIA.Core.Other;
+using FormsAero.Glass;
+using FormsAero;
+namespace NORDENIA.View.View.Sys
+{
+    /// <summary>
+    /// 版本选择
+    /// </summary>
+    public partial class SelectVersions : Window
+    {
+        public SelectVersions()
+        {
+            // Loads the window's XAML; named controls exist only once it returns, so any setup
+            // belongs after it.
+            InitializeComponent();
+            
+        }
+
+        /// <summary>
+        /// WPF raises this on every value change, including ones set from code; e.OldValue and
+        /// e.NewValue give both values.
+        /// </summary>
+        private void VolumeSlider_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+
+        }
+    }
+}

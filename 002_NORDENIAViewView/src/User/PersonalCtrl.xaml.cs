@@ -1,0 +1,18 @@
+using System.Windows;
+
+namespace NORDENIA.View.View.User
+{
+    /// <summary>个人资料窗体
+    /// PersonalCtrl.xaml 的交互逻辑
+    /// </summary>
+    public partial class PersonalCtrl : Window
+    {
+        /// <summary>个人资料构造
+        /// </summary>
+        public PersonalCtrl()
+        {
+            // This profile window has no logic beyond loading its XAML.
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows;
+
+namespace NORDENIA.View.View.User
+{
+    /// <summary>ScorePackage.xaml 的交互逻辑
+    /// ScorePackage 积分套餐
+    /// </summary>
+    public partial class ScorePackage : Window
+    {
+        /// <summary>
+        /// This points-package window only loads its XAML layout.
+        /// </summary>
+        public ScorePackage()
+        {
+            InitializeComponent();
+        }
+    }
+}

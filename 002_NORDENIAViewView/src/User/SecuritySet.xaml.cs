@@ -1,0 +1,29 @@
+using NORDENIA.Controls;
+using System.Windows;
+using System.Windows.Controls;
+using NORDENIA.Controls.DirUITools;
+using NORDENIA.Controls.Message;
+using NORDENIA.Controls.BaseController;
+using NORDENIA.Controls.Model;
+using NORDENIA.Core.GameTools;
+using WinForms;
+using Forms = System.Windows.Forms;
+using NORDENIA.Controls.LanguageReg;
+using NORDENIA.Controls.ShowView;
+
+namespace NORDENIA.View.View.User
+{
+    /// <summary>
+    /// SecuritySet
+    /// </summary>
+    public partial class SecuritySet : Window
+    {
+        
+        public SecuritySet()
+        {
+            // Builds the elements declared in XAML; named controls stay null until this returns,
+            // so later setup goes below.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+using NORDENIA.ViewModel.User;
+
+namespace NORDENIA.View.View.User
+{
+    /// <summary>
+    /// SetSecurityPhone.xaml 的交互逻辑
+    /// </summary>
+    public partial class SetSecurityPhone : Window
+    {
+        public SetSecurityPhone()
+        {
+            // The txtUserName and txtVailCode fields stay null until this call runs.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using NORDENIA.Controls;
+using System.Windows;
+using System.Windows.Controls;
+
+using NORDENIA.Controls.DirUITools;
+using NORDENIA.Controls.Message;
+using NORDENIA.Controls.BaseController;
+using NORDENIA.Controls.Model;
+using NORDENIA.Core.GameTools;
+using WinForms;
+using Forms = System.Windows.Forms;
+using NORDENIA.Controls.LanguageReg;
+using NORDENIA.Controls.ShowView;
+
+namespace NORDENIA.View.View.User
+{
+    /// <summary>
+    /// SetSecurityPhone
+    /// </summary>
+    public partial class SetSecurityPhone : Window
+    {
+        private static SetSecurityPhone myWindow;
+        public SetSecurityPhone()
+        {
+            // Loads the markup for this window; any code reading named controls belongs after this
+            // call, not before.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using NORDENIA.Base.TransferHelper;
+using NORDENIA.Service.Interface;
+using NORDENIA.Service.Services;
+
+namespace NORDENIA.Base.CompressorHelper
+{
+    /// <summary>
+    /// Compression helper for animation tasks; also implements IChildTableHelper for
+    /// dependency-file bindings.
+    /// </summary>
+    public class CompressAnimationHelper : CompressHelper, IChildTableHelper
+    {
+        private TaskChildTableHelper _childTableHelper;
+        /// <summary>
+        /// Does not call the base SetObjBinding.
+        /// </summary>
+        public override void SetObjBinding(ProgressHelper progressHelper)
+        {
+        }
+
+        #region [依赖文件]
+
+        public void DependencyChildTableBinding(string path, object soure)
+        {
+        }
+
+        #endregion [依赖文件]
+    }
+}

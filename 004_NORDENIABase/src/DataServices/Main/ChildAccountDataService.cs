@@ -1,0 +1,74 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Data;
+using System.Data.SqlClient;
+using NORDENIA.Base.Services;
+using NORDENIA.Controls;
+using NORDENIA.Base.DBHelper;
+using NORDENIA.Base.Helpers;
+using NORDENIA.Base.Model.Main;
+
+namespace NORDENIA.Base.DataServices.Main
+{
+    /// <summary>
+    /// 子账户关系数据服务类
+    /// 子账户关系
+    /// </summary>
+    public class ChildAccountDataService : DataServiceBase<ChildAccountModel>
+    {
+        #region 重写方法
+        public override void GetData(Action<ChildAccountModel, Exception> callback)
+        {
+            Exception err;
+            int count;
+            SqlParameter[] sqlParas= new SqlParameter[] { new SqlParameter("@kind",SqlDbType.TinyInt ,1)};
+            sqlParas[0].Value = 1;
+            // Page 1 with a page size of int.MaxValue returns every row in one page, ordered by
+            // UserID, but only the first row is used below.
+            DataTable ds = helper.ExecuteDataSetPage("Member_ChildAccount_Select","UserID asc",1,int.MaxValue,sqlParas, out count,out err).Tables[0];
+            ChildAccountModel cholder = new ChildAccountModel();           
+            // count is the row total reported by the paged query, so when it is below 1 the
+            // callback gets null instead of an empty model.
+            if (count < 1)
+            {
+                cholder = null;
+            }
+            else
+            {
+                var obj = ds.AsEnumerable().Select((DataRow row) => {
+                                     return new ChildAccountModel
+                                                {
+                                                    UserID = DataConvert.DataRowToValue<int>(row, "UserID")
+                                                 };
+                                     }).FirstOrDefault();
+
+                cholder = obj;
+            }
+            
+            if (callback != null)
+            {
+               
+                // err is passed even when a model is present, so callers need to check both
+                // arguments.
+                callback(cholder, err);
+            }
+        }
+        public ObservableCollection<ChildAccountModel> ConvertChildAccountList(Action<ObservableCollection<ChildAccountModel>> ConvertAction)
+        {
+            return null;
+        }
+
+        public override void GetTasksCallBack(DataSet dataSet)
+        {
+            OnGetTaskCompleted(new ChildAccountModel() { }, null);
+        }
+
+        protected override void NotifyObjRaiseUpdate(GalaSoft.MvvmLight.ObservableObject observable)
+        {
+        }
+
+        #endregion 重写方法
+       
+    }
+}

@@ -1,0 +1,60 @@
+using NORDENIA.Base.Model.Main;
+using NORDENIA.Base.Services;
+using System.Data;
+using System.Data.SQLite;
+using NORDENIA.Base.Util;
+
+namespace NORDENIA.Base.DataServices.Main
+{
+    /// <summary>
+    /// 个人数据加载服务
+    /// </summary>
+    public class PersonalDataService: DataServiceBase<UserInfoModel>
+    {
+        /// <summary>
+        /// 回调对象
+        /// </summary>
+        IGetDataCallBack getDataCallBack;
+
+        /// <summary>
+        /// 构造方法
+        /// </summary>
+        /// <param name="getDataCallBack">回调对象</param>
+        public PersonalDataService(IGetDataCallBack getDataCallBack) {
+            this.getDataCallBack = getDataCallBack;
+        }
+
+        /// <summary>
+        /// 获取个人中心消息数据
+        /// </summary>
+        public void GetData()
+        {
+            this.getNumberMsg();
+        }
+
+        /// <summary>
+        /// 获取个人中心消息数据
+        /// </summary>
+        public override void GetTasksCallBack(DataSet dataSet)
+        {
+            // The callback may be null; received data is then dropped without an error.
+            if (getDataCallBack != null)
+            {
+                getDataCallBack.receiveData(dataSet);
+            }
+        }
+
+        /// <summary>
+        /// 刷新个人中心消息数据
+        /// </summary>
+        public override void RefreshTaskCallBack(bool issuccess, string msg)
+        {
+            // The success flag and message are passed to the callback unchanged. Nothing is
+            // reported when no callback was given.
+            if (getDataCallBack != null)
+            {
+                getDataCallBack.mesg(issuccess, msg);
+            }
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using NORDENIA.Base.Entity;
+using NORDENIA.Core.Enums;
+using NORDENIA.Core.Methods;
+using Microsoft.Practices.ServiceLocation;
+using Newtonsoft.Json;
+using SevenZip;
+using System;
+using System.Data.SQLite;
+using System.Linq;
+using System.Management;
+using System.Timers;
+
+namespace NORDENIA.Base.DbTools
+{
+    public class LocalDbTools
+    {
+        /// <summary>
+        /// Initialised once, on first use of the type. If CheckDatabase throws, the type stays
+        /// unusable for the process.
+        /// </summary>
+        private static LocalDbTools instance = new LocalDbTools();
+
+        #region //构造函数
+        /// <summary>
+        /// 私有构造函数
+        /// </summary>
+        private LocalDbTools()
+        {
+            CommonMethod.CheckDatabase();
+        }
+
+        /// <summary>
+        /// 单例调用
+        /// </summary>
+        public static LocalDbTools Instance
+        {
+            get { return instance; }
+        }
+
+        #endregion
+
+        #region //用户设置SET
+        // 根据键获取值
+        public string GetUserSetValue(string key)
+        {
+            BJJSET userSet = GetUserSet(key);
+            // A missing row and a stored null value both return null.
+            return userSet == null ? null : userSet.SET_VALUE;
+        }
+        // 根据键获取SET
+        public BJJSET GetUserSet(string key)
+        {
+            using (SQLiteCommand cmd = new SQLiteCommand("select * from BJJSET where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
+            {
+                // Every read and write here is scoped to CommonMethod.GetLocalAccount(), so each
+                // local user sees only their own settings.
+                cmd.Parameters.AddWithValue("@user", CommonMethod.GetLocalAccount());
+                cmd.Parameters.AddWithValue("@key", key);
+                using (SQLiteDataReader reader = cmd.ExecuteReader())
+                {
+                    // If several rows match, only the first one read is returned.
+                    if (!reader.Read())
+                    {
+                        return null;
+                    }
+                    BJJSET userSet = new BJJSET();
+                    userSet.SET_ID = reader["SET_ID"] == DBNull.Value ? (int?)null : Convert.ToInt32(reader["SET_ID"]);
+                    userSet.SET_KEY = reader["SET_KEY"] as string;
+                    userSet.SET_VALUE = reader["SET_VALUE"] as string;
+                    userSet.SET_USERNAME = reader["SET_USERNAME"] as string;
+                    // DBNull maps to null rather than false.
+                    userSet.SET_SWITCH = reader["SET_SWITCH"] == DBNull.Value ? (bool?)null : Convert.ToBoolean(reader["SET_SWITCH"]);
+                    userSet.SET_ATTACH = reader["SET_ATTACH"] as string;
+                    return userSet;
+                }
+            }
+        }
+        // 判断该SET是否启用
+        public bool GetUserSetEnable(string key)
+        {
+            using (SQLiteCommand cmd = new SQLiteCommand("select count(*) from BJJSET where SET_USERNAME=@user and SET_KEY=@key and SET_SWITCH=1", DBRepository.Instance.Conn))
+            {
+                cmd.Parameters.AddWithValue("@user", CommonMethod.GetLocalAccount());
+                cmd.Parameters.AddWithValue("@key", key);
+                int setCount = Convert.ToInt32(cmd.ExecuteScalar());
+                // Rows with SET_SWITCH null or 0 are not counted. Duplicate rows still give true.
+                return setCount >= 1;
+            }
+        }
+        // 设置值
+        public void SetUserSetValue(string key, string value)
+        {
+            // Update only: if no row matches this user and key, nothing is written and no error is
+            // raised.
+            using (SQLiteCommand cmd = new SQLiteCommand("update BJJSET set SET_VALUE=@value where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
+            {
+                cmd.Parameters.AddWithValue("@value", value);
+                cmd.Parameters.AddWithValue("@user", CommonMethod.GetLocalAccount());
+                cmd.Parameters.AddWithValue("@key", key);
+                cmd.ExecuteNonQuery();
+            }
+        }
+        // 启用开关
+        public void SetUserSetEnable(string key, bool value)
+        {
+            // Update only, so the switch cannot be set until a row for this user and key exists.
+            using (SQLiteCommand cmd = new SQLiteCommand("update BJJSET set SET_SWITCH=@value where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
+            {
+                cmd.Parameters.AddWithValue("@value", value);
+                cmd.Parameters.AddWithValue("@user", CommonMethod.GetLocalAccount());
+                cmd.Parameters.AddWithValue("@key", key);
+                cmd.ExecuteNonQuery();
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,41 @@
+using System.Windows;
+using NORDENIA.Base.Helpers;
+using NORDENIA.Base.Model.CostCharge;
+using NORDENIA.Base.Model.Login;
+using NORDENIA.Base.Model.Main;
+using NORDENIA.Base.ScreenShot.TaskRenderActive.SubmitTaskRender;
+using NORDENIA.Base.ViewModel;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.View.View.Login;
+using NORDENIA.View.View.Main;
+using NORDENIA.View.View.Balance;
+
+namespace NORDENIA.Base.MessageHelper
+{
+    /// <summary>
+    /// 积分商城消息助手
+    /// </summary>
+    public class IntegrationMallMessageHelper : MessageHelperBase
+    {
+        /// <summary>
+        /// 积分商城消息标识
+        /// </summary>
+        public enum IntegrationMallMesgFlag
+        {
+            /// <summary>
+            /// 刷新数据
+            /// </summary>
+            Refresh
+        }
+
+        /// <summary>
+        /// 接受消息
+        /// </summary>
+        /// <param name="e"></param>
+        private void ReceiveRefresh(string e)
+        {
+            // The refresh message carries the text to show, and it is shown only as a toast.
+            this.ShowToast(e)   ;
+        }
+    }
+}

@@ -1,0 +1,403 @@
+using NORDENIA.View;
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.Security.Cryptography;
+using System.Runtime.CompilerServices;
+
+namespace NORDENIA.Base.ServiceTools
+{
+    /// <summary>
+    /// 通道池
+    /// </summary>
+    public abstract class ChannelFactories
+    {
+        // 管理所有的ChannelFactory
+        static List<SimpleChannelFactoryInfo> _querychannellist = new List<SimpleChannelFactoryInfo>();
+        /// <summary>
+        /// _addchannelist is filled by the serverIp/serverKind/ConnType overloads and is searched
+        /// by exact match.
+        /// </summary>
+        static List<ChannelFactoryInfo> _addchannelist = new List<ChannelFactoryInfo>();
+
+
+        /// <summary>
+        /// 通过安全套参数获取通道池里的实例
+        /// </summary>
+        /// <typeparam name="TChannel"></typeparam>
+        /// <param name="endpointconfigname">服务配置节点名字</param>
+        /// <param name="cryptoplist">安全套参数列表</param>
+        /// <returns></returns>
+        public static System.ServiceModel.ChannelFactory<TChannel> GetFactory<TChannel>(string endpointconfigname, List<string> cryptoplist = null)
+        {
+            // Passes no callback and no address, so a new factory uses the named configuration as
+            // it stands.
+            return GetFactory<TChannel>(null, endpointconfigname, null, cryptoplist);
+        }
+        /// <summary>
+        /// 使用节点配置里的终结点获取通道池里的实例
+        /// </summary>
+        /// <typeparam name="TChannel"></typeparam>
+        /// <param name="endpointconfigname">服务配置节点名字</param>
+        /// <param name="endpoint_address">终结点地址</param>
+        /// <param name="cryptoplist">安全套参数列表</param>
+        /// <returns></returns>
+        public static System.ServiceModel.ChannelFactory<TChannel> GetFactory<TChannel>(string endpointconfigname, string endpoint_address, List<string> cryptoplist = null)
+        {
+            // Passes no callback; the address, when not null, overrides the configured one for a
+            // newly created factory.
+            return GetFactory<TChannel>(null, endpointconfigname, endpoint_address, cryptoplist);
+        }
+        /// <summary>
+        /// 从回调管理中获取
+        /// </summary>
+        /// <typeparam name="TChannel"></typeparam>
+        /// <param name="endpointconfigname">服务配置节点名字</param>
+        /// <param name="endpoint_address">终结点地址</param>
+        /// <param name="callback">客户端回调实例</param>
+        /// <param name="cryptoplist">安全套参数列表</param>
+        /// <returns></returns>
+        public static System.ServiceModel.ChannelFactory<TChannel> GetFactory<TChannel>(InstanceContext callback, string endpointconfigname, string endpoint_address, List<string> cryptoplist = null)
+        {
+            // The list itself is the lock object; CloseFactories takes the same lock before
+            // walking it.
+            lock (_querychannellist)
+            {
+				// A value of -1 means no match. Matching uses only endpointconfigname, Weights and
+				// the factory type; endpoint_address and callback affect only creation.
+				int index = -1;
+                //预编译的条件对象
+                string ip = endpoint_address;//回调通道池依据ip去匹配
+                //冒泡排序依据权值排序，找出权值最大的一个
+                foreach (var item in ChannelFactories._querychannellist)
+                {
+                    //权值：不为零且匹配
+                    bool f = item.Weights != 0 && item.MatchInfo(null, null, null, endpointconfigname) && item.Channel_Factory is System.ServiceModel.ChannelFactory<TChannel>;
+                    if (f)
+                    {
+                        // Keeps the entry with the highest nonzero Weights. The strict less-than
+                        // keeps the first of equal weights, so weights 2, 5, 5 select the first 5.
+                        if ((index < 0) || (ChannelFactories._querychannellist[index].Weights < item.Weights))
+                            index = ChannelFactories._querychannellist.IndexOf(item);
+
+                    }
+
+                }
+                //存在接受返回值ChannelFactoryInfo的变量
+                if (index > -1)
+                {
+                    // This cast cannot fail, because the filter above only accepts entries whose
+                    // factory is a ChannelFactory<TChannel>.
+                    return (System.ServiceModel.ChannelFactory<TChannel>)(ChannelFactories._querychannellist[index].Channel_Factory);
+                }
+                else
+                {
+                    //从配置创建ChannelFactory
+                    System.ServiceModel.ChannelFactory<TChannel> channelfactory = null;
+                    // With a callback a DuplexChannelFactory is built. It derives from
+                    // ChannelFactory<TChannel>, so both branches fit the return type.
+                    if (callback == null)
+                    {
+                        // A null address keeps the address from the named configuration; a
+                        // non-null address overrides it.
+                        if (ip == null)
+                            channelfactory = new System.ServiceModel.ChannelFactory<TChannel>(endpointconfigname);
+                        else
+                            channelfactory = new System.ServiceModel.ChannelFactory<TChannel>(endpointconfigname, new EndpointAddress(ip));
+                    }
+                    else
+                    {
+                        if (ip == null)
+                            channelfactory = new System.ServiceModel.DuplexChannelFactory<TChannel>(callback, endpointconfigname);
+                        else
+                            channelfactory = new System.ServiceModel.DuplexChannelFactory<TChannel>(callback, endpointconfigname, new EndpointAddress(ip));
+                    }
+
+                    //安全套
+                    if (cryptoplist != null)
+                        ChannelFactories.DoCrypto(channelfactory, cryptoplist);
+
+                    //打开通道池
+                    ChannelFactories.DoOpen(channelfactory, null, null, 0);
+                    // The new factory goes back to the caller and this method does not add it to
+                    // _querychannellist. A later call finds it only if the list gets it some other
+                    // way.
+                    return channelfactory;
+                }
+            }
+        }
+        /// <summary>
+        /// 从回调管理中获取
+        /// </summary>
+        /// <typeparam name="TChannel"></typeparam>
+        /// <param name="callback">客户端回调实例</param>
+        /// <param name="endpointconfigname">服务配置节点名字</param>
+        /// <param name="cryptoplist">安全套参数列表</param>
+        /// <returns></returns>
+        public static System.ServiceModel.ChannelFactory<TChannel> GetFactory<TChannel>(InstanceContext callback, string endpointconfigname, List<string> cryptoplist = null)
+        {
+            // Passes a null address, so a newly created duplex factory takes its address from the
+            // named configuration.
+            return GetFactory<TChannel>(callback, endpointconfigname, null, cryptoplist);
+        }
+        /// <summary>
+        /// 根据终结点管理通道池
+        /// </summary>
+        /// <typeparam name="TChannel"></typeparam>
+        /// <param name="endpointconfigname">服务配置节点名字</param>
+        /// <param name="ConnType">连接类型</param>
+        /// <param name="serverIp">服务器IP</param>
+        /// <param name="serverKind">服务器类型</param>
+        /// <param name="cryptoplist">安全套</param>
+        /// <returns></returns>
+        public static System.ServiceModel.ChannelFactory<TChannel> GetFactory<TChannel>(string endpointconfigname, string ConnType, string serverIp, int serverKind, List<string> cryptoplist = null)
+        {
+            // Passes a null callback, which yields a plain, non-duplex factory keyed by serverIp,
+            // serverKind and ConnType.
+            return GetFactory<TChannel>(null, endpointconfigname, ConnType, serverIp, serverKind, cryptoplist);
+        }
+        /// <summary>
+        /// 根据终结点管理通道池 连接类型默认 1
+        /// </summary>
+        /// <typeparam name="TChannel"></typeparam>
+        /// <param name="endpoint">服务节点</param>
+        /// <param name="ConnType">连接类型</param>
+        /// <param name="serverIp">服务器IP</param>
+        /// <param name="serverKind">服务器类型</param>
+        /// <param name="cryptoplist">安全套</param>
+        /// <returns></returns>
+        public static System.ServiceModel.ChannelFactory<TChannel> GetFactory<TChannel>(System.ServiceModel.Description.ServiceEndpoint endpoint, string ConnType, string serverIp, int serverKind, List<string> cryptoplist = null)
+        {
+            // Same as the callback overload with a null callback; the given endpoint is used as-is
+            // when a new factory is created.
+            return GetFactory<TChannel>(null, endpoint, ConnType, serverIp, serverKind, cryptoplist);
+        }
+        /// <summary>
+        ///  根据终结点管理通道池
+        /// </summary>
+        /// <typeparam name="TChannel"></typeparam>
+        /// <param name="endpointconfigname">服务配置节点名字</param>
+        /// <param name="ConnType">连接类型</param>
+        /// <param name="serverIp">服务器IP</param>
+        /// <param name="serverKind">服务器类型</param>
+        /// <param name="cryptoplist">安全套</param>
+        /// <param name="callback">客户端回调实例</param>
+        /// <returns></returns>
+        public static System.ServiceModel.ChannelFactory<TChannel> GetFactory<TChannel>(InstanceContext callback, string endpendpointConfignameoint, string ConnType, string serverIp, int serverKind, List<string> cryptoplist = null)
+        {
+
+            // The binding is a NetTcpBinding read from the binding configuration named by
+            // endpendpointConfignameoint. Every endpoint built here gets the same fixed address,
+            // and the pool keys on serverIp, serverKind and ConnType instead.
+            return GetFactory<TChannel>(callback, new System.ServiceModel.Description.ServiceEndpoint(System.ServiceModel.Description.ContractDescription.GetContract(typeof(TChannel)), new NetTcpBinding(endpendpointConfignameoint), new EndpointAddress("net.tcp://127.0.0.1/TransCenter")), ConnType, serverIp, serverKind, cryptoplist);
+        }
+        /// <summary>
+        ///  根据终结点管理通道池
+        /// </summary>
+        /// <typeparam name="TChannel"></typeparam>
+        /// <param name="endpoint">服务节点</param>
+        /// <param name="ConnType">连接类型</param>
+        /// <param name="serverIp">服务器IP</param>
+        /// <param name="serverKind">服务器类型</param>
+        /// <param name="cryptoplist">安全套</param>
+        /// <param name="callback">客户端回调实例</param>
+        /// <returns></returns>
+        public static System.ServiceModel.ChannelFactory<TChannel> GetFactory<TChannel>(InstanceContext callback, System.ServiceModel.Description.ServiceEndpoint endpoint, string ConnType, string serverIp, int serverKind, List<string> cryptoplist = null)
+        {
+            // This pool has its own lock, separate from _querychannellist, so the two pools never
+            // block each other.
+            lock (_addchannelist)
+            {
+                //预编译的条件对象
+                string ip = serverIp;
+                int kind = serverKind;
+                string tc = ConnType;
+                int index = -1;
+                //查找匹配的通道
+                foreach (var item in ChannelFactories._addchannelist)
+                {
+                    // Entries in this pool are stored with a null config name, so null is passed
+                    // to match them. With a callback, the stored InstanceContext must also be the
+                    // same instance.
+                    bool f = (callback == null ? item.MatchInfo(ip, kind, tc, null) : item.MatchCallbackInfo(ip, kind, tc, null, callback))
+                        && item.Channel_Factory is System.ServiceModel.ChannelFactory<TChannel>;
+
+                    if (f)
+                    {
+                        index = ChannelFactories._addchannelist.IndexOf(item);
+                        // The first match wins here; this pool has no weights.
+                        break;
+                    }
+                }
+                //存在接受返回值ChannelFactoryInfo的变量
+                if (index > -1)
+                {
+                    return (System.ServiceModel.ChannelFactory<TChannel>)(ChannelFactories._addchannelist[index].Channel_Factory);
+                }
+                else
+                {
+                    //创建ChannelFactory
+                    System.ServiceModel.ChannelFactory<TChannel> channelfactory = null;
+                    if (callback == null)
+                        channelfactory = new System.ServiceModel.ChannelFactory<TChannel>(endpoint);
+                    else
+                        channelfactory = new System.ServiceModel.DuplexChannelFactory<TChannel>(callback, endpoint);
+
+                    //安全套
+                    if (cryptoplist != null)
+                        ChannelFactories.DoCrypto(channelfactory, cryptoplist);
+                    //打开通道池
+                    ChannelFactories.DoOpen(channelfactory, null, null, 0);
+                    // The entry is stored only after Open returns. If Open throws, nothing is
+                    // added and the exception reaches the caller.
+                    if (callback == null)
+                        ChannelFactories._addchannelist.Add(new ChannelFactoryInfo(serverIp, serverKind, ConnType, null, channelfactory));
+                    else
+                        ChannelFactories._addchannelist.Add(new ChannelFactoryInfo(serverIp, serverKind, ConnType, null, callback, channelfactory));
+                    return channelfactory;
+                }
+            }
+        }
+
+        #region Helper  辅助方法
+        static void DoCrypto(object e, System.Collections.Generic.List<string> o)
+        {
+        }
+        static void DoOpen<TChannel>(System.ServiceModel.ChannelFactory<TChannel> e, object o, object @as, int by)
+        {
+            // WCF throws if Open is called on a factory that is not in the Created state.
+            e.Open();
+        }
+        static void DoOpenCustomEx2<TChannel>(System.ServiceModel.ChannelFactory<TChannel> e, object o, object @as, int by)
+        {
+            e.Open();
+        }
+        static void DoOpenCustomEx1<TChannel>(System.ServiceModel.ChannelFactory<TChannel> e, object o, object @as, int by)
+        {
+            e.Open();
+        }
+
+        /// <summary>
+        /// 批量关闭通道池
+        /// </summary>
+        public static void CloseFactories()
+        {
+            //清理监听对象
+            if (ChannelFactories._querychannellist != null)
+            {
+                // Each list is locked in turn and never both at once, so there is no lock order to
+                // keep with the GetFactory methods.
+                lock (ChannelFactories._querychannellist)
+                {
+                    //排队检查权值
+                    foreach (var item in ChannelFactories._querychannellist)
+                    {
+                        // Only factories in the Opened state are closed; Created, Faulted or
+                        // already closed ones are skipped. Entries stay in the list after closing.
+                        if ((item.Channel_Factory != null) && (item.Channel_Factory.State == System.ServiceModel.CommunicationState.Opened))
+                        {
+                            item.Channel_Factory.Close();
+                        }
+                    }
+
+                }
+            }
+            if (ChannelFactories._addchannelist != null)
+            {
+                lock (ChannelFactories._addchannelist)
+                {
+                    foreach (var item in ChannelFactories._addchannelist)
+                    {
+                        if ((item.Channel_Factory != null) && (item.Channel_Factory.State == System.ServiceModel.CommunicationState.Opened))
+                        {
+                            item.Channel_Factory.Close();
+                        }
+                    }
+
+                }
+            }
+        }
+        #endregion
+    }
+
+    /// <summary>
+    /// One pooled factory with the key it was stored under: ip, kind, connection type, config name
+    /// and an optional callback instance.
+    /// </summary>
+    public class ChannelFactoryInfo
+    {
+        //------------------attritubes
+
+        /// <summary>
+        /// 服务器IP
+        /// </summary>
+        string _ip;
+        /// <summary>
+        /// 连接类型
+        /// </summary>
+        string _conntype;
+        /// <summary>
+        /// 服务器类型
+        /// </summary>        
+        int _kind;
+        /// <summary>
+        /// 配置文件的节点名
+        /// </summary>
+        string _endpointconfigname;
+
+        System.ServiceModel.ChannelFactory _channelfactory;
+
+        /// <summary>
+        /// 回调实例
+        /// </summary>
+        System.ServiceModel.InstanceContext _callbackinstane;
+        //--------------------Constructor
+
+        public ChannelFactoryInfo(string ip, int kind, string conntype, string endpointconfigname, System.ServiceModel.ChannelFactory channelfactory)
+        {
+            _ip = ip;
+            _kind = kind;
+            _conntype = conntype;
+            _endpointconfigname = endpointconfigname;
+            Channel_Factory = channelfactory;
+        }
+        public ChannelFactoryInfo(string ip, int kind, string conntype, string endpointconfigname, System.ServiceModel.InstanceContext callbackinstane, System.ServiceModel.ChannelFactory channelfactory)
+        {
+            _ip = ip;
+            _kind = kind;
+            _conntype = conntype;
+            _endpointconfigname = endpointconfigname;
+            _callbackinstane = callbackinstane;
+            Channel_Factory = channelfactory;
+        }
+        /// <summary>
+        /// 和给定一致时只关注权值
+        /// </summary>
+        public bool MatchInfo(string ip, int kind, string conntype, string endpointconfigname)
+        {
+            // String == compares by value, ordinal and case-sensitive. A null field matches only a
+            // null argument.
+            return _ip == ip && _kind == kind && _conntype == conntype && _endpointconfigname == endpointconfigname;
+        }
+        /// <summary>
+        /// 和给定一致时只关注权值
+        /// </summary>
+        public bool MatchCallbackInfo(string ip, int kind, string conntype, string endpointconfigname, System.ServiceModel.InstanceContext callbackinstane)
+        {
+            // The InstanceContext is compared by reference, so a different instance with the same
+            // callback object does not match.
+            return MatchInfo(ip, kind, conntype, endpointconfigname) && _callbackinstane == callbackinstane;
+        }
+        #region Channel_Factory
+        public System.ServiceModel.ChannelFactory Channel_Factory
+        {
+            get { return _channelfactory; }
+            // The factory is set only by the constructors and cannot be swapped afterwards.
+            private set { _channelfactory = value; }
+        }
+        #endregion
+    }
+
+
+}

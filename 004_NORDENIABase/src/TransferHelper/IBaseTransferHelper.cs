@@ -1,0 +1,124 @@
+using NORDENIA.Core.Common.Utils;
+using NORDENIA.Base.Model.Login;
+using NORDENIA.Base.Model.Sys;
+using NORDENIA.Base.Util;
+using NORDENIA.Core.ViewModels;
+using NORDENIA.Core.Common.HelperClass;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.Core.Interface;
+using NORDENIA.Base.Model;
+using NORDENIA.Core.Enums;
+using NORDENIA.Core.Model;
+
+namespace NORDENIA.Base.TransferHelper
+{
+    /// <summary>
+    /// 提供与库表UI绑定服务的接口。
+    /// </summary>
+    public interface IBaseTransferHelper
+    {
+        /// <summary>
+        /// 表示该传输状态是否为等待状态。
+        /// </summary>
+        bool IsWaiting
+        {
+            // Only a getter is declared, so callers can read the waiting state but cannot change
+            // it through this interface.
+            get;
+        }
+
+        /// <summary>
+        /// 继续传输。
+        /// </summary>
+        void ContinueTranfer();
+
+        /// <summary>
+        /// 刷新传输数据。
+        /// </summary>
+        void RefreshTransInfo();
+
+        /// <summary>
+        /// 将数据集绑定到指定的UI控件。
+        /// </summary>
+        /// <param name="path">WPF控件路径。</param>
+        /// <param name="soure">数据集。</param>
+        void DependencyTableBinding(string path, object soure);
+
+        /// <summary>
+        /// 设置一个传输对象的进度辅助器。
+        /// </summary>
+        /// <param name="progressHelper">传输对象的进度辅助器。</param>
+        void SetObjBinding(ProgressHelper progressHelper);
+
+        /// <summary>
+        /// 尝试新增一个传输对象的进度辅助器。传输对象暂不刷新UI界面，传输处于暂停状态时进行添加操作。
+        /// </summary>
+        /// <param name="progressHelper">传输对象的进度辅助器。</param>
+        void TryAddObj(ProgressHelper progressHelper);
+
+        /// <summary>
+        /// 尝试移除一个传输对象的进度辅助器。若该传输对象被暂停，则传输对象暂不刷新UI界面，传输处于暂停状态时进行移除操作。
+        /// </summary>
+        /// <param name="progressHelper">传输对象的进度辅助器。</param>
+        void TryRemoveObj(ProgressHelper progressHelper);
+    }
+
+    /// <summary>
+    /// 表示主进度辅助器的进程状态。
+    /// </summary>
+    public enum ProcessStatEnum
+    {
+        /// <summary>
+        /// BEGIN is 0, so an unassigned ProcessStatEnum field or default(ProcessStatEnum) reads as
+        /// BEGIN rather than End. Renumbering would change what fresh objects report.
+        /// </summary>
+        BEGIN = 0,
+        /// <summary>
+        /// The explicit values keep the numbers fixed if members are reordered or the value is
+        /// stored as an int.
+        /// </summary>
+        End = 1
+    }
+
+    /// <summary>
+    /// 表示传输状态类型。传输状态类型规定为：等待、传输中、完成、失败、暂停、丢失、空。
+    /// </summary>
+    public enum TransferStatusType
+    {
+        /// <summary>
+        /// 表示等待状态。
+        /// </summary>
+        Waitting = 0,
+
+        /// <summary>
+        /// 表示传输中状态。
+        /// </summary>
+        Transfering = 1,
+
+        /// <summary>
+        /// 表示完成状态。
+        /// </summary>
+        Completed = 2,
+
+        /// <summary>
+        /// 表示失败状态。
+        /// </summary>
+        Failed = 3,
+
+        /// <summary>
+        /// 表示暂停状态。
+        /// </summary>
+        Pause = 4,
+
+        /// <summary>
+        /// 表示丢失状态。
+        /// </summary>
+        Missing = 5,
+
+        /// <summary>
+        /// 表示空状态。
+        /// </summary>
+        Null = 6
+    }
+
+}

@@ -1,0 +1,141 @@
+using NORDENIA.Core.Common;
+using NORDENIA.Core.Extensions;
+using NORDENIA.Core.FileHelper;
+using GalaSoft.MvvmLight;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using NORDENIA.Core.Enums;
+using System.Windows;
+using NORDENIA.View.Pages.Summary;
+
+namespace NORDENIA.Base.TransferHelper
+{
+    /// <summary>
+    /// Shared state for one transfer worker: progress, speed sampling, timeout and checksum buffer.
+    /// Derived classes do the actual transfer.
+    /// </summary>
+    public class TransBlock : ObservableObject, ITransBlock
+    {
+        /// <summary>
+        /// 以filepath作为key,保证唯一的UploadBlock线程执行
+        /// </summary>
+        protected string filepPath;
+        protected string ServerIp;
+        protected DateTime LastTransTime;
+        protected DateTime LastCalcSpeedTime;
+        protected long FileData_LastCalcSpeed;
+        protected long FileData_Finished;
+        public long FileDataFinished { get { return FileData_Finished; } }
+        /// <summary>
+        /// 文件总量
+        /// </summary>
+        protected long FileData_Total;
+        protected List<long> MissList;
+        protected long Current_MissingIndex;
+        protected long FileContextIndex_Current;
+
+        protected long FileContextIndex_Start;
+        protected long FileContextIndex_End;
+
+        protected Dictionary<long, string> DataVerifyBuffer;
+        private TransferStatusType transferStatu;
+        public bool IsTimeOut
+        {
+            // Counts as timed out once the seconds since LastTransTime reach the limit.
+            // LastTransTime must be refreshed on each successful transfer.
+            get { return (DateTime.Now - LastTransTime).TotalSeconds >= CommonGlobal.Local_TimeOutLimit; }
+        }
+        public TransferStatusType TransferStatu
+        {
+            get { return transferStatu; }
+            set
+            {
+                transferStatu = value;
+                RaisePropertyChanged("TransferStatu");
+            }
+        }
+        protected ICommunicationObject serviceProxy;
+
+        public TransBlock(string filepath, string serverip)
+        {
+            filepPath = filepath;
+            ServerIp = serverip;
+        }
+
+
+        public virtual void ContinueTranfer()
+        {
+            DoTranfer();
+        }
+        public virtual void DoTranfer()
+        {
+        }
+
+        /// <summary>
+        /// Samples at most once per second. Calls inside that second return 0 and leave the sample
+        /// point unchanged.
+        /// </summary>
+        public long GetCurrentSpeed()
+        {
+            ///根据每秒计算 共用缓存
+            var tspan = DateTime.Now - LastCalcSpeedTime;
+            if (tspan.TotalSeconds >= 1)
+            {
+                long tmp = FileData_Finished - FileData_LastCalcSpeed;
+
+                FileData_LastCalcSpeed = FileData_Finished;
+                LastCalcSpeedTime = DateTime.Now;
+
+                // The result never exceeds the total finished bytes.
+                return tmp > FileData_Finished ? FileData_Finished : tmp;
+            }
+            return 0;
+        }
+
+        public virtual void FinishTranfer()
+        {
+        }
+
+
+        public virtual void InitServerProxy()
+        {
+        }
+        protected virtual void CreateVerifyDic()
+        {
+            if (DataVerifyBuffer == null)
+                DataVerifyBuffer = new Dictionary<long, string>();
+
+            if (MissList == null)
+                MissList = new List<long>();
+        }
+
+        protected virtual void ReDoVerifyMissList()
+        {
+            int i = 0;
+            // Each entry maps a block index to its expected checksum. The block is read from
+            // offset index × slice size.
+            foreach (var item in DataVerifyBuffer)
+            {
+                // The last entry enumerated reads only the tail. With total 2500 and slice 1000,
+                // key 2 reads 2500 − 2000 = 500 bytes.
+                if (string.CompareOrdinal(CommonGlobal.TransferVerifyCodeManager.EnCode(File.ReadBytes(filepPath, item.Key * CommonGlobal.LocalUploadSliceSize, Convert.ToInt32(i == DataVerifyBuffer.Count - 1 ? FileData_Total - CommonGlobal.LocalUploadSliceSize * item.Key : CommonGlobal.LocalUploadSliceSize))), item.Value) < 0)
+                {
+                }
+
+                i++;
+            }
+
+            // The buffer is emptied after each pass, so the next pass checks only newly added
+            // blocks.
+            DataVerifyBuffer.Clear();
+        }
+
+        public void StopTranfer()
+        {
+        }
+
+
+    }
+}

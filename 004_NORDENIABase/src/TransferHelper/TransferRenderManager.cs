@@ -1,0 +1,35 @@
+using NORDENIA.Base.ViewModel;
+using NORDENIA.Base.TransferService;
+
+namespace NORDENIA.Base.TransferHelper
+{
+    public class TransferRenderManager : TransferManager
+    {
+        public TransferRenderManager(DataGridViewModel datavm)
+            : base(datavm)
+        {
+        }
+
+        protected override void IintHelpers(DataGridViewModel datavm)
+        {
+            // Keeps the base download helper and appends the render helper, which is what lets
+            // CanUpLoad return true.
+            base.IintHelpers(datavm);
+            this.baseTransferHelpers.Add(new TransferRenderHelper(this));
+        }
+
+
+        /// <summary>
+        /// Every helper is bound, with no table filtering.
+        /// </summary>
+        public override void DependencyTableBinding(string path, object soure)
+        {
+            foreach (var item in baseTransferHelpers)
+            {
+                item.DependencyTableBinding(path, soure);
+            }
+        }    
+
+        internal static TransferRenderManager instance;
+    }
+}

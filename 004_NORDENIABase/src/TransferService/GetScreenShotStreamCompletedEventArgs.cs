@@ -1,0 +1,30 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace NORDENIA.Base.TransferService
+{
+	[GeneratedCode("System.ServiceModel", "4.0.0.0"), DebuggerStepThrough]
+	public class GetScreenShotStreamCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal GetScreenShotStreamCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
+		public ScreenStreamDC Result
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+		}
+
+		private object[] results;
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace NORDENIA.Base.TransferService
+{
+	[GeneratedCode("System.ServiceModel", "4.0.0.0"), DebuggerStepThrough]
+	public class GetUnPassTaskIdsCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal GetUnPassTaskIdsCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
+		public string mesg
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+		}
+
+		public int[] Result
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return null;
+			}
+		}
+
+		private object[] results;
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace NORDENIA.Base.TransferService
+{
+	[GeneratedCode("System.ServiceModel", "4.0.0.0"), DebuggerStepThrough]
+	public class SynCreateTaskAndFileCompletedEventArgs : AsyncCompletedEventArgs
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal SynCreateTaskAndFileCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
+		public bool Result
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return true;
+			}
+		}
+
+		private object[] results;
+	}
+}

@@ -1,0 +1,89 @@
+using System;
+using NORDENIA.Controls;
+using NORDENIA.Core;
+using NORDENIA.View;
+using GalaSoft.MvvmLight;
+using System.Runtime.CompilerServices;
+
+namespace NORDENIA.Base
+{
+    /// <summary>
+    /// 用户配置
+    /// </summary>
+    public sealed class UserConfig
+    {
+        /// <summary>
+        /// Static field shared across the whole process. It stays null until some caller assigns
+        /// it, so readers must handle null.
+        /// </summary>
+        public static NORDENIA.Base.UserService.RenderUser CurrentUser;
+        /// <summary>
+        /// Public static field, so any caller can overwrite it and no change notification is
+        /// raised.
+        /// </summary>
+        public static string LoginId;
+        private static Guid localGuid;
+        public static Guid LocalGuid
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return default(Guid);
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        private static byte[] imageData;
+
+        private static string userId;
+
+        private static string userName;
+        public static string UserId
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+        public static string UserName
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+        public static byte[] ImageData
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return null;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+            }
+        }
+
+        /// <summary>
+        /// Every member is static, so an instance holds no state of its own.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public UserConfig()
+        {
+        }
+    }
+}

@@ -1,0 +1,187 @@
+using NORDENIA.Base.DataServices.Balance;
+using NORDENIA.Base.Model.Balance;
+using NORDENIA.ConfigTools.ConfigHelper;
+using NORDENIA.Core.Common;
+using NORDENIA.Core.Common.Logging;
+using GalaSoft.MvvmLight.Command;
+using Microsoft.Practices.ServiceLocation;
+using System;
+using System.Collections.ObjectModel;
+using System.Windows;
+using NORDENIA.Base.AlipayService;
+using System.ServiceModel;
+using Newtonsoft.Json;
+using NORDENIA.Wpf.MessageBox;
+using NORDENIA.Controls.MessageBox;
+using NORDENIA.Wpf.MessageBox.ViewModel;
+using NORDENIA.Wpf.MessageBox.View;
+using NORDENIA.Base.MessageHelper;
+using System.Runtime.CompilerServices;
+using NORDENIA.Controls.View;
+using NORDENIA.Base.RestFulService.RenderSuplusHttpService;
+using NORDENIA.Base.Common;
+
+namespace NORDENIA.Base.ViewModel.Balance
+{
+    /// <summary>
+    /// 畅充版充值ViewModel
+    /// </summary>
+    public class PlusChargeViewModel : ChargeBaseViewModel
+    {
+        #region 字段
+
+        //储存当前选择的充值方式对象
+        private object selectedItem;
+
+        //畅充版套餐规则说明
+        private RelayCommand plusRuleCmd;
+        #endregion
+        #region 构造函数
+
+        /// <summary>
+        /// 新充值业务构造函数
+        /// </summary>
+        public PlusChargeViewModel()
+            : base(ServiceLocator.Current.GetInstance<CostChargeDataService>(),
+             ServiceLocator.Current.GetInstance<MessageBoxHelper>(), "立即充值", "PlusChargeViewModel", Visibility.Hidden)
+        {
+            // If the model or its fee rule is missing, the dialog shows a retry notice instead.
+            // Each full-width semicolon gets a line break after it, so "A；B" shows as "A；" and "B"
+            // on two lines.
+            this.PlusRuleCmd = new RelayCommand(() =>
+            {
+                string strRule = "已经获取畅充版充值套餐数据异常，请重新获取！";
+                if (costChargeDataService.CostChargeModel != null && !string.IsNullOrEmpty(costChargeDataService.CostChargeModel.FeeRule))
+                {
+                    strRule = costChargeDataService.CostChargeModel.FeeRule;
+                    strRule = strRule.Replace("；", "；\r\n");
+                }
+                messageBoxHelper.ShowMessage(MsgType.PlusDescription,title: "套餐充值说明",msgTxt: strRule);
+            });
+        }
+        #endregion
+
+        #region 属性
+
+        /// <summary>
+        /// 选择的充值方式对象
+        /// </summary>
+        public object SelectedItem
+        {
+            get { return this.selectedItem; }
+            set { this.Set(ref selectedItem, value); }
+        }
+
+        /// <summary>
+        /// 套餐规则说明
+        /// </summary>
+        public RelayCommand PlusRuleCmd
+        {
+            get { return this.plusRuleCmd; }
+            set { this.Set(() => this.PlusRuleCmd, ref this.plusRuleCmd, value); }
+        }
+
+        #endregion
+
+        #region 充值操作逻辑
+
+        #region 远程服务调用正式逻辑
+
+        /// <summary>
+        /// 根据支付模式进行在线支付
+        /// </summary>
+        /// <param name="pyModelKind">支付模式</param>
+        void HandleCharge(ObservableCollection<bool?> array, int pyModelKind)
+        {
+            // Only a RenderSuplusPrice selection starts a charge; null or any other type does
+            // nothing, and a user with no UserID gets an error instead of the dialog.
+            if (this.selectedItem is RenderSuplusPrice)
+            {
+                if (string.IsNullOrEmpty(LoginInfo.UserID))
+                {
+
+                    messageBoxHelper.ShowErrorMessage(message: "用户未登录，不允许充值！");
+                    return;
+                }
+
+
+                var item = this.selectedItem as RenderSuplusPrice;
+
+                var boxViewModel = new BoxSelectViewModel(0, false, (int)item.PromoSPUCode);
+
+                var messageBoxService = ServiceLocator.Current.GetInstance<NORDENIA.Wpf.MessageBox.MessageBoxService>();
+                messageBoxService.ShowDialog(boxViewModel, typeof(BoxSelectMsgUI));
+
+            }
+        }
+
+        #endregion
+
+        #endregion
+
+
+        #region 初始化
+
+        /// <summary>
+        /// 调用此函数时，将设置SelectedItem为null
+        /// </summary>
+        public void SetSelectItem()
+        {
+            // Cleared first so that, when all three lists are empty, no earlier selection remains.
+            this.SelectedItem = null;
+
+            //价格排序
+            costChargeDataService.PlusChargeList.Sort(new CostChargeComparer());
+
+            //默认选中的充值价格
+            if (costChargeDataService.PlusChargeList != null && costChargeDataService.PlusChargeList.Count > 0)
+            {
+                // Each list is sorted first, so index 0 is its default pick. Later non-empty lists
+                // overwrite SelectedItem: the limited-time list wins over the continued list,
+                // which wins over the plain list.
+                this.SelectedItem = costChargeDataService.PlusChargeList[0];
+
+                // Writes by index need chargeTypeList to already hold at least 15 entries.
+                this.chargeTypeList[0] = true;               
+            }
+
+            //价格排序
+            costChargeDataService.ContinuedPlusChargeList.Sort(new CostChargeComparer());
+            //默认选中的充值价格
+            if (costChargeDataService.ContinuedPlusChargeList != null && costChargeDataService.ContinuedPlusChargeList.Count > 0)
+            {
+                this.SelectedItem = costChargeDataService.ContinuedPlusChargeList[0];
+
+                // Setting slot 14 true makes the base handler clear slots 12 and 13; slot 13 is
+                // set after that, so it keeps its true value.
+                this.chargeTypeList[14] = true;
+            }
+
+            costChargeDataService.PlusDateLimitedTimeList.Sort(new LmitedTimeComparer());
+            //默认选中的充值价格
+            if (costChargeDataService.PlusDateLimitedTimeList != null && costChargeDataService.PlusDateLimitedTimeList.Count > 0)
+            {
+                this.SelectedItem = costChargeDataService.PlusDateLimitedTimeList[0];
+                this.chargeTypeList[13] = true;
+            }
+        }
+        #endregion
+
+        #region 重写父类函数
+
+        /// <summary>
+        /// 重写父类函数
+        /// </summary>
+        protected override string GetQRCodeInfoUp()
+        {
+            return "请注意：“交易时间、流水号、交易账户”的准确性，一经充值成功将无法修改，请认真核对后再支付";
+        }
+
+        protected override string GetQrCodeInfoDown()
+        {
+            // The doubled backslash gives one backslash in the displayed text.
+            return "请用手机微信\\支付宝扫一扫";
+        }
+        #endregion
+    }
+}

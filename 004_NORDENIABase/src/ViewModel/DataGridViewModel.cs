@@ -1,0 +1,475 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using GalaSoft.MvvmLight.Command;
+using NORDENIA.Controls.Extend;
+using NORDENIA.Controls.Delegate;
+using NORDENIA.Controls.Services;
+using NORDENIA.Base.Services;
+using LocalDataService = NORDENIA.Base.DataServices.LocalDataService;
+using RemoteDataService = NORDENIA.Base.DataServices.RemoteDataService;
+using NORDENIA.Base.Controller;
+using NORDENIA.Base.Model;
+using NORDENIA.Base.Util;
+using NORDENIA.Base.View;
+using Microsoft.Practices.ServiceLocation;
+using NORDENIA.Base.ViewModel.EventArgus;
+using System.Linq.Expressions;
+using LinqExtension;
+
+namespace NORDENIA.Base.ViewModel
+{
+    /// <summary>
+    /// 通用viewmodel基类
+    /// </summary>
+    public class DataGridViewModel : GalaSoft.MvvmLight.ViewModelBase, IGetDataCallBack
+    {
+        /// <summary>
+        /// 默认快速加载
+        /// </summary>
+        protected bool IsFastLoad { set; get; }
+
+        /// <summary>
+        /// 带数据服务属性的上下文对象
+        /// </summary>
+        protected RemoteDataService dataservice;
+
+        private DataTable gridDataTable;
+
+        /// <summary>
+        /// DataGrid预览鼠标按下事件
+        /// </summary>
+        public RelayCommand<RoutedEventWithElement> DataGridPreMouseDownCmd { protected set { dataGridPreMouseDownCmd = value; } get { return dataGridPreMouseDownCmd; } }
+        /// <summary>
+        /// DataGrid数据行变化事件
+        /// </summary>
+        public RelayCommand<RoutedEventWithElement> DataGridSelectedChangeCmd { protected set { dataGridSelectedChangeCmd = value; } get { return dataGridSelectedChangeCmd; } }
+        /// <summary>
+        /// 加载事件
+        /// </summary>
+        public RelayCommand<RoutedEventWithElement> LoadedCmd { protected set { loadedCmd = value; } get { return loadedCmd; } }
+        /// <summary>
+        /// 复选框选择中事件
+        /// </summary>
+        public RelayCommand<RoutedEventWithElement> CheckCellMouseUpCmd { protected set { checkCellMouseUpCmd = value; } get { return checkCellMouseUpCmd; } }
+
+
+        /// <summary>
+        /// Both flags start true, so the empty and error states show until the first result or
+        /// Hide.
+        /// </summary>
+        private bool isNullData = true;
+
+        public bool IsNullData
+        {
+            get
+            {
+                return this.isNullData;
+            }
+            set
+            {
+                this.isNullData = value;
+                RaisePropertyChanged(() => IsNullData);
+            }
+        }
+        private bool isError = true;
+        public bool IsError
+        {
+            get
+            {
+                return this.isError;
+            }
+            set
+            {
+                this.isError = value;
+                RaisePropertyChanged(() => IsError);
+            }
+        }
+        public DataTable GridDataTable
+        {
+            set
+            {
+                this.gridDataTable = value;
+                RaisePropertyChanged(() => GridDataTable);
+            }
+            get
+            {
+                return this.gridDataTable;
+            }
+        }
+        /// <summary>
+        /// Starts true without touching rows, because no table exists yet.
+        /// </summary>
+        private bool isCheckAll = true;
+        /// <summary>
+        /// 是否全部选中函数
+        /// </summary>
+        public bool IsCheckAll
+        {
+            get
+            {
+                return this.isCheckAll;
+            }
+            set
+            {
+                // Rows are ticked before the flag changes. Every row must have an "IsChecked"
+                // column, or the indexer throws.
+                CheckAll(value);
+                this.isCheckAll = value;
+                RaisePropertyChanged("IsCheckAll");
+            }
+        }
+
+        /// <summary>
+        ///  分页模块viewmodel对象属性
+        /// </summary>
+        public object Pagehelper_Viewmodel { set; get; }
+
+        private RemoteDataModel remoteDataModel;
+        /// <summary>
+        /// 统一数据模型类，方便DataGridModle数据变化
+        /// </summary>
+        public RemoteDataModel RemoteDataModel
+        {
+            get
+            {
+                return remoteDataModel;
+            }
+            set
+            {
+                remoteDataModel = value;
+                RaisePropertyChanged(() => RemoteDataModel);
+            }
+        }
+
+        /// <summary>
+        /// 数据服务
+        /// </summary>
+        public RemoteDataService Dataservice
+        {
+            get
+            {
+                return dataservice;
+            }
+        }
+
+        private bool showPagehelper;
+
+        private bool isTaskSuccess;
+
+        private string taskStatus;
+
+        /// <summary>
+        /// 传递给任务的后台参数集合
+        /// </summary>
+        protected Dictionary<string, object> CommParamDic;
+
+        public virtual void Loaded(RoutedEventWithElement routedEventWithElement) { }
+
+        /// <summary>
+        /// 将用户ID参数传递到任务后台
+        /// </summary>
+        public void AddUserIdParam()
+        {
+            // The current user's ID is sent under "Operator" with every later fetch.
+            AddParam("Operator", User.CurrentUser.ID);
+        }
+
+        /// <summary>
+        /// 添加参数
+        /// </summary>
+        /// <param name="key"></param>
+        /// <param name="value"></param>
+        public void AddParam(string key, object value)
+        {
+            // The indexer overwrites an existing key instead of throwing on a duplicate.
+            CommParamDic[key] = value;
+        }
+        /// <summary>
+        /// 移除参数
+        /// </summary>
+        /// <param name="key"></param>
+        public void RemoveParam(string key)
+        {
+            // A missing key is ignored.
+            CommParamDic.Remove(key);
+        }
+
+        /// <summary>
+        /// 起始日期集合对象
+        /// </summary>
+        protected void RangeDateInit()
+        {
+            // This runs on every range fetch, so the current range is sent under "ParameterDic".
+            AddParam("ParameterDic", intervalDate.GetRangDateDic());
+        }
+
+        private RelayCommand<RoutedEventWithElement> loadedCmd;
+        private RelayCommand<RoutedEventWithElement> checkCellMouseUpCmd;
+        private RelayCommand<RoutedEventWithElement> dataGridPreMouseDownCmd;
+        private RelayCommand<RoutedEventWithElement> dataGridSelectedChangeCmd;
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        /// <param name="ph_show">是否显示分页控件</param>
+        /// <param name="ip"></param>
+        public DataGridViewModel(bool ph_show, string ip = "")
+        {
+            // The lambdas call the virtual Loaded, so overrides receive the event.
+            loadedCmd = new RelayCommand<RoutedEventWithElement>(routedEventWithElement => Loaded(routedEventWithElement));
+            checkCellMouseUpCmd = new RelayCommand<RoutedEventWithElement>((e) => CheckCellMouseUp(e));
+            dataGridPreMouseDownCmd = new RelayCommand<RoutedEventWithElement>(e => DataGridPreMouseDown(e));
+            dataGridSelectedChangeCmd = new RelayCommand<RoutedEventWithElement>(e => DataGridSelectedChange(e));
+
+            showPagehelper = ph_show;
+
+            // One dictionary is reused for every fetch, so keys stay in place between calls until
+            // removed or overwritten.
+            CommParamDic = new Dictionary<string, object>();
+
+            // The virtual call runs before derived constructor bodies, so an override cannot rely
+            // on fields those bodies set. CommParamDic already exists, so an override may call
+            // AddParam.
+            RemoteDataModel = InitViewModel();
+        }
+
+        /// <summary>
+        /// 设置全部行的勾选状态
+        /// </summary>
+        /// <param name="isChecked"></param>
+        private void CheckAll(bool isChecked)
+        {
+            // With no table, nothing is ticked, but the setter still stores and raises the new
+            // flag.
+            if (GridDataTable == null)
+                return;
+            GridDataTable.AsEnumerable().ToList().ForEach(row => row["IsChecked"] = isChecked);
+        }
+
+        /// <summary>
+        /// 隐藏提示信息
+        /// </summary>
+        private void Hide()
+        {
+            IsNullData = false;
+            IsError = false;
+        }
+
+        private void DataGridPreMouseDown(RoutedEventWithElement routedEventWithElement)
+        {
+        }
+
+        private void DataGridSelectedChange(RoutedEventWithElement routedEventWithElement)
+        {
+        }
+
+        private void CheckCellMouseUp(RoutedEventWithElement routedEventWithElement)
+        {
+            if (GridDataTable == null)
+                return;
+            // The flag is written to the field, not the property, so CheckAll does not rewrite
+            // every row. A DBNull cell gives "" and counts as unchecked. An empty table yields
+            // true.
+            this.isCheckAll = GridDataTable.AsEnumerable().Aggregate(true, (result, row) => result && row["IsChecked"].ToString().Equals("True"));
+            RaisePropertyChanged("IsCheckAll");
+        }
+
+        /// <summary>
+        /// 回到首页
+        /// </summary>
+        public void GotoFront()
+        {
+            // This does nothing unless the paging object is a Pagehelper_ViewModel.
+            var pagehelper = Pagehelper_Viewmodel as Pagehelper_ViewModel;
+            if (pagehelper != null)
+                pagehelper.CurrentPageIndex = 0;
+        }
+
+        protected virtual RemoteDataModel InitViewModel()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 后台获取数据页面翻页函数
+        /// </summary>
+        /// <param name="gotopage">跳转页数</param>
+        /// <param name="pagestep">当前页步长</param>
+        /// <param name="isTimeLimited">是否有时间限制</param>
+        protected virtual void GetPagingData(int gotopage, int pagestep, bool isTimeLimited = true)
+        {
+            int pageindex = gotopage;
+            // A negative step is sent as a count of 0, which is what GetDefaultPageData's -1
+            // produces.
+            int count = pagestep < 0 ? 0 : pagestep;
+            // Page 0 always starts at record 1; otherwise start is one-based, e.g. page 2 with
+            // step 20 gives 41. A step of 0 makes every page start at 1.
+            int start = pageindex == 0 ? 1 : pageindex * count + 1;
+
+            AddParam("page_num", start);
+            AddParam("page_count", count);
+
+            if (isTimeLimited)
+                LimitedTimer.Limited(() => dataservice.GetResultDataTable(ServiceConfig.ServicePath, CommParamDic, GetTasksCallBack), 6);
+            else
+                dataservice.GetResultDataTable(ServiceConfig.ServicePath, CommParamDic, GetTasksCallBack);
+        }
+
+
+        /// <summary>
+        /// 获取带时间限制的任务数据
+        /// </summary>
+        public virtual void GetData(bool isTimeLimited = true)
+        {
+            // A new service is fetched on every GetData call. PageDataProvide and RefreshData need
+            // GetData to have run first, or dataservice is null.
+            dataservice = RemoteDataService.GetDefaultInstance();
+            GetDefaultPageData(isTimeLimited);
+        }
+
+        /// <summary>
+        /// 获取带时间限制的任务数据
+        /// </summary>
+        public virtual void GetData(string serverip, bool isTimeLimited = true)
+        {
+            dataservice = RemoteDataService.GetInstance(serverip);
+            GetDefaultPageData(isTimeLimited);
+        }
+
+        /// <summary>
+        /// 任务数据提供函数，若有其他快读加载函数，子类重写该函数
+        /// </summary>
+        /// <param name="gotopage">当前页数</param>
+        /// <param name="pagestep">页码步长</param>
+        /// <param name="isTimeLimited">是否时间限制查询</param>
+        public virtual void PageDataProvide(int gotopage, int pagestep, bool isTimeLimited = true)
+        {
+            // IsFastLoad defaults to false, so the range path is the default.
+            if (IsFastLoad)
+                GetPagingData(gotopage, pagestep, isTimeLimited);
+            else
+                GetRangePagingData(gotopage, pagestep, isTimeLimited);
+        }
+
+        /// <summary>
+        /// 调用默认数据服务
+        /// </summary>
+        protected void GetDefaultPageData(bool isTimeLimited = true)
+        {
+            // Page 0 with step -1 asks for records from 1 with a count of 0.
+            PageDataProvide(0, -1, isTimeLimited);
+        }
+
+        /// <summary>
+        /// 刷新数据
+        /// </summary>
+        public void RefreshData(bool isTimeLimited = true)
+        {
+            GetDefaultPageData(isTimeLimited);
+        }
+
+
+        /// <summary>
+        /// 后台获取数据时间区间函数
+        /// </summary>
+        /// <param name="gotopage">跳转页数</param>
+        /// <param name="pagestep">当前页步长</param>
+        ///  <param name="isTimeLimited">是否有时间限制</param>
+        protected virtual void GetRangePagingData(int gotopage, int pagestep, bool isTimeLimited = true)
+        {
+            // Only the range path clears the empty and error flags before fetching. The fast path
+            // leaves them as they were.
+            Hide();
+            RangeDateInit();
+            GetPagingData(gotopage, pagestep, isTimeLimited);
+        }
+
+
+        /// <summary>
+        /// viewmodel对象默认的获取数据函数
+        /// </summary>
+        /// <param name="dataSet"></param>
+        public virtual void GetTasksCallBack(DataSet dataSet)
+        {
+            // A null DataSet or one without tables is passed on as null and shown as the empty
+            // state.
+            GetTasksCallBack(dataSet == null || dataSet.Tables.Count == 0 ? null : dataSet.Tables[0]);
+        }
+
+        /// <summary>
+        /// viewmodel的后台数据获取回调函数
+        /// </summary>
+        /// <param name="dataTable"></param>
+        protected virtual void GetTasksCallBack(DataTable dataTable)
+        {
+            // Null and zero rows are treated alike, and paging is only recalculated when rows
+            // exist.
+            if (dataTable == null || dataTable.Rows.Count == 0)
+            {
+                IsNullData = true;
+            }
+            else
+            {
+                IsNullData = false;
+                SetPageModel(dataTable);
+            }
+            // The table is assigned even when null or empty, so the grid is cleared.
+            this.GridDataTable = dataTable;
+        }
+
+        /// <summary>
+        /// 设置分页数据
+        /// </summary>
+        /// <param name="dataTable"></param>
+        protected virtual void SetPageModel(DataTable dataTable)
+        {
+            var pagehelper = Pagehelper_Viewmodel as Pagehelper_ViewModel;
+            if (pagehelper == null)
+                return;
+            if (dataTable != null && dataTable.Rows.Count > 0)
+            {
+                // The page count comes from the rows returned, and the view goes back to the first
+                // page.
+                pagehelper.CalcPageCount(dataTable.Rows.Count);
+                pagehelper.CurrentPageIndex = 0;
+            }
+            else
+            {
+                // 数据集为空时初始化分页控件
+                pagehelper.InitializePage();
+            }
+        }
+
+        /// <summary>
+        /// 获取勾选指标的数据库字段名称
+        /// </summary>
+        /// <returns></returns>
+        public DataTable GetCheckTable()
+        {
+            if (GridDataTable != null)
+            {
+                // The check compares the cell's text with "True", so only boolean true cells are
+                // returned.
+                var result_tempcollect = GridDataTable.AsEnumerable().Where(e => e["IsChecked"].ToString().Equals("True"));
+                // CopyToDataTable throws on an empty sequence, so Clone returns an empty table
+                // with the same columns instead.
+                DataTable resultTable = result_tempcollect.Any() ? result_tempcollect.CopyToDataTable() : GridDataTable.Clone();
+                return resultTable;
+            }
+            // With no table loaded, the caller gets null rather than an empty table.
+            return null;
+        }
+        /// <summary>
+        /// 任务刷新回调
+        /// </summary>
+        /// <param name="issuccess"></param>
+        /// <param name="msg"></param>
+        public void RefreshTaskCallBack(bool issuccess, string msg)
+        {
+            this.isTaskSuccess = issuccess;
+            this.taskStatus = msg;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using NORDENIA.Base.Utilities.Extend.Providers;
+using NORDENIA.Controls.Extend;
+using GalaSoft.MvvmLight.Command;
+
+namespace NORDENIA.Base.ViewModel.Login
+{
+    public class BindingSuccessVewModel : BaseLoginViewModel
+    {
+        public BindingSuccessVewModel(LoginNavigation loginNavigation, MessageHelper.MessageHelperBase messageHelperBase = null, bool resetData = true)
+            : base(loginNavigation, messageHelperBase, resetData)
+        {
+            // Assigned only after the base constructor has run, so a ResetData override would
+            // still see LoginCommand as null.
+            LoginCommand = new RelayCommand(ExcuteLogin);
+        }
+
+        public RelayCommand LoginCommand { get; set; }
+
+        private void ExcuteLogin()
+        {
+        }
+
+    }
+}
