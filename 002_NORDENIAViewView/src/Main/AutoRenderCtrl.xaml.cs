@@ -25,6 +25,11 @@ using System.ComponentModel;
 using NORDENIA.Controls.Properties;
 using System.Resources;
 using System.Windows.Threading;
+using System.IO;
+using System.Windows.Data;
+using System.Windows.Interop;
+using System.Windows.Media;
+using System.Windows.Media.Effects;
 
 namespace NORDENIA.View.View.Main
 {
@@ -35,22 +40,14 @@ namespace NORDENIA.View.View.Main
     {
         #region 依赖属性
         /// <summary>
-        /// Default values in PropertyMetadata are shared by every AutoRenderCtrl instance, so this
-        /// one RelayCommand serves all controls that leave ShowViewerCmd unset. It runs no action,
-        /// so the viewer opens only through a command bound or assigned from outside.
+        /// The default value is a single RelayCommand shared by all instances; it forwards the
+        /// ScreenInfo argument through the static delegate.
         /// </summary>
-        public static readonly DependencyProperty ShowViewerCmdProperty = DependencyProperty.Register("ShowViewerCmd", typeof(ICommand),typeof(AutoRenderCtrl), new PropertyMetadata(new RelayCommand<ScreenInfo>(e => {
-            
-        })));
+        public static readonly DependencyProperty ShowViewerCmdProperty = DependencyProperty.Register("ShowViewerCmd", typeof(ICommand), typeof(AutoRenderCtrl), new PropertyMetadata(new RelayCommand<NORDENIA.Controls.Controls.ScreenInfo>(obj => openViewerpopup(obj))));
         /// <summary>
-        /// This default is likewise shared by all instances, and executing it does nothing until a
-        /// real command is bound or assigned.
+        /// This default is likewise shared by all instances; it calls the static close delegate.
         /// </summary>
-        public static readonly DependencyProperty CloseViewerCmdProperty = DependencyProperty.Register("CloseViewerCmd", typeof(ICommand), typeof(AutoRenderCtrl),
-                   new PropertyMetadata(new RelayCommand(new Action(() =>
-                   { 
-                   
-                   }))));
+        public static readonly DependencyProperty CloseViewerCmdProperty = DependencyProperty.Register("CloseViewerCmd", typeof(ICommand), typeof(AutoRenderCtrl), new PropertyMetadata(new RelayCommand(()=>closeViewerpopup())));
        
         #endregion
         #region 属性
@@ -69,6 +66,15 @@ namespace NORDENIA.View.View.Main
         }
         #endregion
         #region 变量
+        /// <summary>
+        /// These statics are the only link from the shared default commands registered below to a
+        /// control instance, so they must be set before either command runs.
+        /// </summary>
+        static private OpenViewerpopup openViewerpopup;
+        static private CloseViewerpopup closeViewerpopup;
+
+        private delegate void OpenViewerpopup(NORDENIA.Controls.Controls.ScreenInfo obj);
+        private delegate void CloseViewerpopup();
         #endregion
         /// <summary>
         /// 构造
@@ -78,6 +84,22 @@ namespace NORDENIA.View.View.Main
             // InitializeComponent loads the XAML and assigns the named elements, so any code
             // touching them must come after this call.
             InitializeComponent();
+            // Both delegates are reassigned by every new instance, so the shared commands always
+            // reach the control constructed last.
+            openViewerpopup = new OpenViewerpopup(OpenImageViewPopupByCaptioin);
+            closeViewerpopup = new CloseViewerpopup(CloseImageViewPopup);
+            // OneWayToSource pushes this control's default command into the DataContext's
+            // ShowViewerCmd, letting the view model open the viewer.
+            Binding showCmdBinding = new Binding(@"ShowViewerCmd");
+            showCmdBinding.Mode = BindingMode.OneWayToSource;
+            showCmdBinding.UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged;
+            this.SetBinding(AutoRenderCtrl.ShowViewerCmdProperty, showCmdBinding);
+            // The source path is CloseImgViewerCmd, not CloseViewerCmd, so the view model property
+            // must keep that name.
+            Binding closeCmdBinding = new Binding(@"CloseImgViewerCmd");
+            closeCmdBinding.Mode = BindingMode.OneWayToSource;
+            closeCmdBinding.UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged;
+            this.SetBinding(AutoRenderCtrl.CloseViewerCmdProperty, closeCmdBinding);
           
         }
         #region 事件
@@ -104,6 +126,32 @@ namespace NORDENIA.View.View.Main
         {
            
 
+        }
+        /// <summary>
+        /// Opens the viewer for one task: title, decoded image, reset rotation, blurred background,
+        /// then visibility, scale and focus.
+        /// </summary>
+        private void OpenImageViewPopupByCaptioin(NORDENIA.Controls.Controls.ScreenInfo obj)
+        {
+            this.imageViewerTitle.Text = obj.TaskName;
+            // Undecodable or null bytes give a null source here rather than an exception.
+            this.imageViewer.ImageSource = this.GetModelBitmapSrc(obj.ImgBytes);
+            // Resets the rotation so that a rotation from the previous image is not carried over.
+            this.imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate0;
+            imageViewer.LayoutUpdated += imageViewer_LayoutUpdated;
+            // Blurs the main view behind the popup; CloseImageViewPopup clears it.
+            mainView.Effect = new BlurEffect { Radius = 3 };
+            imageViewPopup.Visibility = Visibility.Visible;
+            imageViewer.ScaleCenter(1);
+            // Keyboard.Focus needs a focusable element, so this must come before the focus call.
+            imageViewPopup.Focusable = true;
+            System.Windows.Input.Keyboard.Focus(this.imageViewPopup);        
+        }
+
+        private void imageViewer_LayoutUpdated(object sender, EventArgs e)
+        {
+            // Detaches itself, so it runs once per opening.
+            imageViewer.LayoutUpdated -= imageViewer_LayoutUpdated;
         }
         /// <summary>
         /// 计算当前缩略图
@@ -141,17 +189,78 @@ namespace NORDENIA.View.View.Main
             return null;
         }
         /// <summary>
+        /// Any failure while decoding or converting is swallowed, and the result is null.
+        /// </summary>
+        private BitmapSource GetModelBitmapSrc(byte[] imgbytes)
+        {
+            Bitmap bitMap;
+            try
+            {
+                bitMap = this.BytesToBitmap(imgbytes);
+                return this.ChangeBitmapToBitmapSource(bitMap);
+            }
+            catch (Exception)
+            { }
+            return default(BitmapSource);
+        }
+
+        private BitmapSource ChangeBitmapToBitmapSource(Bitmap bmp)
+        {
+            IntPtr ip = bmp.GetHbitmap();
+        
+            // Int32Rect.Empty takes the whole bitmap, with no cropping.
+            BitmapSource bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
+                   ip, IntPtr.Zero, Int32Rect.Empty,
+                   BitmapSizeOptions.FromEmptyOptions());
+
+            return bitmapSource;
+
+        }
+
+        private Bitmap BytesToBitmap(Byte[] Bytes)
+        {
+            MemoryStream memoryStream = null;
+            try
+            {
+                memoryStream = new MemoryStream(Bytes);
+                Bitmap bmp = new Bitmap(memoryStream);
+                return bmp;
+            }
+            catch (ArgumentNullException ex)
+            {
+                throw ex;
+            }
+            catch (ArgumentException ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                memoryStream.Close();
+            }
+        }
+        /// <summary>
         /// 关闭预览界面
         /// </summary>
         protected void bntCloseImageViewer_Click(object sender, RoutedEventArgs e)
         {
-            // Closing goes through CloseImageViewerPanel so every close path shares one routine.
-            CloseImageViewerPanel();
+            // Closing goes through CloseImageViewPopup so every close path shares one routine.
+            this.CloseImageViewPopup();
 
         }
         private void CloseImageViewerPanel()
         {
             
+        }
+        private void CloseImageViewPopup()
+        {
+            mainView.Effect = null;
+            // Hidden keeps the popup's layout space, unlike Collapsed.
+            imageViewPopup.Visibility = Visibility.Hidden;
+        }
+
+        private void ContextMenu_Opened(object sender, RoutedEventArgs e)
+        {
         }
         private void image_ImageFailed(object sender, RoutedEventArgs e)
         {
@@ -159,7 +268,19 @@ namespace NORDENIA.View.View.Main
         }
         private void CommandBinding_Executed(object sender, ExecutedRoutedEventArgs e)
         {
+            CloseImageViewPopup();
+        }
 
+        /// <summary>
+        /// Repeats the focus step when the popup is loaded while already visible.
+        /// </summary>
+        private void ImageViewPopup_Loaded(object sender, RoutedEventArgs e)
+        {
+            if (imageViewPopup.Visibility == Visibility.Visible)
+            {               
+                imageViewPopup.Focusable = true;
+                System.Windows.Input.Keyboard.Focus(this.imageViewPopup);
+            }
         }
 
         #region 控制面板命令
@@ -177,19 +298,86 @@ namespace NORDENIA.View.View.Main
         {
             
         }
-        /// <summary>
-        /// 旋转图片90度
-        /// </summary>
-        protected void RotateClockwise()
+
+        private void ControlPanel_CommandClick(object sender, NORDENIA.Controls.GalleryPhotoViewer.ControlPanelEventArgs e)
         {
-            
+            switch (e.Command)
+            {
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.PanelZoomScale:
+                    // The zoom value is a percentage, so 150 gives a scale of 1.5.
+                    imageViewer.ScaleCenter(controlPanel.ZoomValue / 100);
+                    break;
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.RotateCounterclockwise:
+                    this.RotateCounterclockwise();
+                    break;
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.RotateClockwise:
+                    this.RotateClockwise();
+                    break;
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.ActualSize:
+                    // These cases only move the panel's zoom value, in percent; the viewer itself
+                    // is scaled only in the PanelZoomScale case.
+                    controlPanel.SetAndAnimateZoomValue(100);
+                    break;
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.VerticalFit:
+                    // A fit scale of 0.5 becomes a zoom value of 50.
+                    controlPanel.SetAndAnimateZoomValue(imageViewer.VerticalFitScale * 100);
+                    break;
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.HorizontalFit:
+                    controlPanel.SetAndAnimateZoomValue(imageViewer.HorizontalFitScale * 100);
+                    break;
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.BestFit:
+                    controlPanel.SetAndAnimateZoomValue(imageViewer.GetBestFitScale() * 100);
+                    break;
+            }
         }
         /// <summary>
         /// 旋转图片90度
+        /// Steps 90 degrees clockwise and wraps from 270 back to 0. Any other value is left
+        /// unchanged.
+        /// </summary>
+        protected void RotateClockwise()
+        {
+            switch (imageViewer.Rotation)
+            {
+                case System.Windows.Media.Imaging.Rotation.Rotate0:
+                    imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate90;
+                    break;
+                case System.Windows.Media.Imaging.Rotation.Rotate90:
+                    imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate180;
+                    break;
+                case System.Windows.Media.Imaging.Rotation.Rotate180:
+                    imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate270;
+                    break;
+                case System.Windows.Media.Imaging.Rotation.Rotate270:
+                    imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate0;
+                    break;
+                default:
+                    break;
+            }
+        }
+        /// <summary>
+        /// 旋转图片90度
+        /// The inverse of RotateClockwise: it steps back 90 degrees and wraps from 0 to 270.
         /// </summary>
         protected void RotateCounterclockwise()
         {
-            
+            switch (imageViewer.Rotation)
+            {
+                case System.Windows.Media.Imaging.Rotation.Rotate0:
+                    imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate270;
+                    break;
+                case System.Windows.Media.Imaging.Rotation.Rotate90:
+                    imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate0;
+                    break;
+                case System.Windows.Media.Imaging.Rotation.Rotate180:
+                    imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate90;
+                    break;
+                case System.Windows.Media.Imaging.Rotation.Rotate270:
+                    imageViewer.Rotation = System.Windows.Media.Imaging.Rotation.Rotate180;
+                    break;
+                default:
+                    break;
+            }
         }
         #endregion
         #endregion

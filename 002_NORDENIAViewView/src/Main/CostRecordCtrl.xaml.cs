@@ -15,6 +15,9 @@ namespace NORDENIA.View.View.Main
     /// </summary>
     public partial class CostRecordCtrl : UserControl
     {
+        /// <summary>
+        /// This only loads the markup; the cost record control is declared in XAML.
+        /// </summary>
         public CostRecordCtrl()
         {
             // Loads the layout defined in the XAML, and named element fields stay null before this

@@ -11,6 +11,9 @@ namespace NORDENIA.View.View.Main
     public partial class CostRecordDataGridView:UserControl
     {
         #region   构造器
+        /// <summary>
+        /// This only loads the markup; the cost record grid is declared in XAML.
+        /// </summary>
         public CostRecordDataGridView()
         {
             // No DataContext is set in code, so bindings resolve against the XAML or parent.

@@ -9,6 +9,9 @@ namespace NORDENIA.View.View.Main
     public partial class EnpAccount:UserControl
     {
         #region   构造方法
+        /// <summary>
+        /// This only loads the markup; the enterprise account view is declared in XAML.
+        /// </summary>
         public EnpAccount()
         {
 

@@ -10,6 +10,9 @@ namespace NORDENIA.View.View.Main
     {
         #region   构造方法
 
+        /// <summary>
+        /// This only loads the markup; this confirm window has no code-behind logic.
+        /// </summary>
         public EnpChildConfer()
         {
             // If open when the user is switched, MainWindow closes this window.

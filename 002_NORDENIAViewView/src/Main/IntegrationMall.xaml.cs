@@ -1,4 +1,8 @@
 using System.Windows.Controls;
+using System.Windows;
+using System.Windows.Media.Animation;
+using Microsoft.Win32;
+using System.Drawing.Imaging;
 
 namespace NORDENIA.View.View.Main
 {
@@ -7,6 +11,9 @@ namespace NORDENIA.View.View.Main
     /// </summary>
     public partial class IntegrationMall : UserControl
     {
+        /// <summary>
+        /// This only loads the markup, so the mall page's content is all declared in its XAML.
+        /// </summary>
         public IntegrationMall()
         {
             // Builds the page from IntegrationMall.xaml, and named elements exist only after this

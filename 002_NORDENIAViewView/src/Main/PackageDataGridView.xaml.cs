@@ -12,6 +12,9 @@ namespace NORDENIA.View.View.Main
     /// </summary>
     public partial class PackageDataGridView : UserControl
     {
+        /// <summary>
+        /// This only loads the markup; the package grid is declared in its XAML.
+        /// </summary>
         public PackageDataGridView()
         {
             // Loads the grid defined in the XAML, and named element fields stay null before this

@@ -12,6 +12,9 @@ namespace NORDENIA.View.View.Main
     /// </summary>
     public partial class PackageRecordDataGridView : UserControl
     {
+        /// <summary>
+        /// This only loads the markup; the package record grid is declared in XAML.
+        /// </summary>
         public PackageRecordDataGridView()
         {
             // Loads the grid defined in the XAML, and named element fields stay null before this

@@ -11,8 +11,10 @@ namespace NORDENIA.View.View.Main
     {
         /// <summary>
         /// The XAML root must also be MessageBoxX, matching this partial class's base.
+        /// base() runs the MessageBoxX setup before this dialog's markup is loaded.
         /// </summary>
         public SwitchSelectView()
+            : base()
         {
             InitializeComponent();
         }

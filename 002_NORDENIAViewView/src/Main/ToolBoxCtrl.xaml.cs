@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using NORDENIA.View.ModelView.Main;
+using NORDENIA.Controls.Controls;
 
 namespace NORDENIA.View.View.Main
 {
@@ -9,6 +10,9 @@ namespace NORDENIA.View.View.Main
     /// </summary>
     public partial class ToolBoxCtrl : UserControl
     {
+        /// <summary>
+        /// This only loads the markup; the toolbox's content is declared in its XAML.
+        /// </summary>
         public ToolBoxCtrl()
         {
             // Runs first; the DataContext assigned next replaces any set in XAML, one model per

@@ -4,8 +4,14 @@ using System.Windows.Controls;
 
 namespace NORDENIA.View.View.Notify
 {
+    /// <summary>
+    /// MessageCenter.xaml 的交互逻辑
+    /// </summary>
     public partial class MessageCenter : Window
     {
+        /// <summary>
+        /// Loads the window's markup: a title block above the message tab control.
+        /// </summary>
         public MessageCenter()
         {
             // textBlock and messageTab exist only after this call.

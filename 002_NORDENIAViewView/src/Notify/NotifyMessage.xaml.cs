@@ -2,11 +2,18 @@ using NORDENIA.View.Model.ViewModel.Notify;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Controls.Primitives;
+using System.Windows;
 
 namespace NORDENIA.View.View.Notify
 {
+    /// <summary>
+    /// NotifyMessage.xaml 的交互逻辑
+    /// </summary>
     public partial class NotifyMessage : UserControl
     {
+        /// <summary>
+        /// Loads the control's markup; the list box handlers below currently do nothing.
+        /// </summary>
         public NotifyMessage()
         {
             this.InitializeComponent();
@@ -23,6 +30,14 @@ namespace NORDENIA.View.View.Notify
         /// Also wired from the XAML; keep this name and signature.
         /// </summary>
         private void listbox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+        }
+
+        private void Listbox_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
+        {
+        }
+
+        private void Listbox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
         }
     }

@@ -11,8 +11,14 @@ using NORDENIA.View.View.Common;
 
 namespace NORDENIA.View.View.Register
 {
+	/// <summary>
+	/// ProtocolContent.xaml 的交互逻辑
+	/// </summary>
 	public partial class ProtocolContent : Window
 	{
+		/// <summary>
+		/// Loads the window's markup: a title block above read-only agreement text.
+		/// </summary>
 		public ProtocolContent()
 		{
 			// txkTitle and the read-only txkProtocolContent are null until this loads the XAML.

@@ -10,11 +10,13 @@ using WinForms;
 using Forms = System.Windows.Forms;
 using NORDENIA.Controls.LanguageReg;
 using NORDENIA.Controls.ShowView;
+using NORDENIA.ViewModel.Sys;
 
 namespace NORDENIA.View.View.Sys
 {
     /// <summary>
     /// CommonSetCtrl
+    /// CommonSetCtrl.xaml 的交互逻辑
     /// </summary>
     public partial class CommonSetCtrl : UserControl
     {
@@ -22,6 +24,7 @@ namespace NORDENIA.View.View.Sys
         {
             // Builds the markup-defined content; keep any added initialisation after this line so
             // named elements exist.
+            // The taskrev radio button field stays null until this call runs.
             InitializeComponent();
         }
     }

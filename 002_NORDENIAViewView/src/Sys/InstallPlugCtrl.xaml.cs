@@ -14,11 +14,14 @@ using Microsoft.Windows.Controls;
 using System.Windows.Forms.Integration;
 using System.Windows.Threading;
 using System.Windows.Interop;
+using NORDENIA.Data;
+using Microsoft.Win32;
 
 namespace NORDENIA.View.View.Sys
 {
     /// <summary>
     /// InstallPlugCtrl
+    /// InstallPlugCtrl.xaml 的交互逻辑
     /// </summary>
     public partial class InstallPlugCtrl : UserControl
     {
@@ -26,6 +29,7 @@ namespace NORDENIA.View.View.Sys
         {
             // Loads the XAML and assigns named element fields; any setup or event subscription
             // added to this constructor must come after it.
+            // Builds the WPF Toolkit DataGrid; the datagrid field is null before this.
             InitializeComponent();
         }
     }

@@ -18,6 +18,7 @@ namespace NORDENIA.View.View.Sys
 {
     /// <summary>
     /// LotteryRuleWin
+    /// LotteryRuleWin.xaml 的交互逻辑
     /// </summary>
     public partial class LotteryRuleWin : Window
     {
@@ -26,6 +27,7 @@ namespace NORDENIA.View.View.Sys
         {
             // Creates the window content from XAML; named controls cannot be used before this call
             // returns.
+            // The textBlock field stays null until this call builds the layout.
             InitializeComponent();
 
             

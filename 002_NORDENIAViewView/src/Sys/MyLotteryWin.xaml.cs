@@ -18,6 +18,7 @@ namespace NORDENIA.View.View.Sys
 {
     /// <summary>
     /// MyLotteryWin
+    /// MyLotteryWin.xaml 的交互逻辑
     /// </summary>
     public partial class MyLotteryWin : Window
     {
@@ -27,6 +28,7 @@ namespace NORDENIA.View.View.Sys
         {
             // Builds the window's XAML-defined elements and attaches handlers declared there;
             // named fields are null until then.
+            // The textBlock field stays null until this call builds the layout.
             InitializeComponent();
 
             

@@ -26,10 +26,12 @@ using System.Runtime.Serialization.Formatters.Binary;
 using NORDENIA.Core.Other;
 using FormsAero.Glass;
 using FormsAero;
+using NORDENIA.Data;
 namespace NORDENIA.View.View.Sys
 {
     /// <summary>
     /// 版本选择
+    /// SelectVersions.xaml 的交互逻辑
     /// </summary>
     public partial class SelectVersions : Window
     {
@@ -37,6 +39,7 @@ namespace NORDENIA.View.View.Sys
         {
             // Loads the window's XAML; named controls exist only once it returns, so any setup
             // belongs after it.
+            // Builds the layout from the XAML; this window declares no named elements to reach.
             InitializeComponent();
             
         }
@@ -48,6 +51,10 @@ namespace NORDENIA.View.View.Sys
         private void VolumeSlider_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
         {
 
+        }
+        private void scrollBar_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+        {
+           
         }
     }
 }

@@ -10,10 +10,15 @@ using NORDENIA.Controls.LanguageReg;
 using System.Windows.Resources;
 using NORDENIA.Core.Other;
 using WinForms;
+using NORDENIA.Data;
+using NORDENIA.Common;
+using NORDENIA.ViewModel.Sys;
+using NORDENIA.Model.Sys;
 namespace NORDENIA.View.View.Sys
 {
     /// <summary>
     /// SignCtrl.xaml
+    /// SignCtrl.xaml 的交互逻辑
     /// </summary>
     public partial class SignCtrl : UserControl
     {
@@ -22,6 +27,7 @@ namespace NORDENIA.View.View.Sys
         {
             // Loads this control's XAML and assigns named element fields; they stay null before
             // this call completes.
+            // Builds the layout from the XAML; this control declares no named elements.
             InitializeComponent();
         }
     }

@@ -8,14 +8,19 @@ using NORDENIA.View.Tools;
 using System.Security.Permissions;
 using System.Security;
 using NORDENIA.View.View.Common;
+using NORDENIA.ViewModel.Sys;
 
 namespace NORDENIA.View.View.Sys
 {
+	/// <summary>
+	/// SysSetWindow.xaml 的交互逻辑
+	/// </summary>
 	public partial class SysSetWindow : Window
 	{
 		public SysSetWindow()
 		{
 			// textBlock and myTab are null until this loads the XAML.
+			// The myTab and textBlock fields stay null until this call runs.
 			this.InitializeComponent();
 		}
 	}

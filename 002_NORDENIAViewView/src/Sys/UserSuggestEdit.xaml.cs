@@ -6,14 +6,19 @@ using NORDENIA.Controls.Utils;
 using NORDENIA.Model.User;
 using NORDENIA.View;
 using NORDENIA.Controls.Wpf;
+using NORDENIA.ViewModel.Sys;
 
 namespace NORDENIA.View.View.Sys
 {
+	/// <summary>
+	/// UserSuggestEdit.xaml 的交互逻辑
+	/// </summary>
 	public partial class UserSuggestEdit : Window
 	{
 		public UserSuggestEdit()
 		{
 			// Creates textBlock from the XAML; it is null before this call.
+			// The textBlock field stays null until this call builds the layout.
 			this.InitializeComponent();
 		}
 	}

@@ -10,6 +10,7 @@ namespace NORDENIA.View.View.User {
         /// InitializeComponent must run first; pb_oldPwd and button3 are null until it does.
         /// </summary>
         public EditPassword() {
+            // InitializeComponent creates pb_oldPwd and button3; both stay null until it returns.
             InitializeComponent();
         }
     }

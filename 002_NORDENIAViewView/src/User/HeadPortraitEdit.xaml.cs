@@ -10,6 +10,7 @@ namespace NORDENIA.View.View.User {
         /// InitializeComponent creates ImageDealer and HeadImage; both are null before this call.
         /// </summary>
         public HeadPortraitEdit() {
+            // textBlock, ImageDealer and HeadImage are null until InitializeComponent has run.
             InitializeComponent();
         }
     }

@@ -12,6 +12,7 @@ namespace NORDENIA.View.View.User
         /// </summary>
         public IntegralSignIn()
         {
+            // Loads IntegralSignIn.xaml, which gives this control no named elements to reference.
             InitializeComponent();
         }
     }

@@ -1,4 +1,7 @@
 using System.Windows;
+using System.Windows.Controls;
+using NORDENIA.Data;
+using NORDENIA.ViewModel.User;
 
 namespace NORDENIA.View.View.User
 {
@@ -8,6 +11,7 @@ namespace NORDENIA.View.View.User
     public partial class PersonalCtrl : Window
     {
         /// <summary>个人资料构造
+        /// Must run before any use of txtUser_NickName, cboProvince or other named fields.
         /// </summary>
         public PersonalCtrl()
         {

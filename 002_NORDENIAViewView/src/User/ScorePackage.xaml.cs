@@ -1,4 +1,6 @@
 using System.Windows;
+using System.Windows.Controls;
+using NORDENIA.ViewModel.User;
 
 namespace NORDENIA.View.View.User
 {
@@ -12,6 +14,7 @@ namespace NORDENIA.View.View.User
         /// </summary>
         public ScorePackage()
         {
+            // Builds the layout from the XAML; this window declares no named elements.
             InitializeComponent();
         }
     }

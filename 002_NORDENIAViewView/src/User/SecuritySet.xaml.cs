@@ -10,11 +10,14 @@ using WinForms;
 using Forms = System.Windows.Forms;
 using NORDENIA.Controls.LanguageReg;
 using NORDENIA.Controls.ShowView;
+using NORDENIA.Data;
+using NORDENIA.ViewModel.User;
 
 namespace NORDENIA.View.View.User
 {
     /// <summary>
     /// SecuritySet
+    /// SecuritySet.xaml 的交互逻辑
     /// </summary>
     public partial class SecuritySet : Window
     {
@@ -23,6 +26,7 @@ namespace NORDENIA.View.View.User
         {
             // Builds the elements declared in XAML; named controls stay null until this returns,
             // so later setup goes below.
+            // The myTab and textBlock fields stay null until this call runs.
             InitializeComponent();
         }
     }

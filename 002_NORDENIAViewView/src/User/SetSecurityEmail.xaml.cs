@@ -10,11 +10,13 @@ using Forms = System.Windows.Forms;
 using NORDENIA.Controls.Model;
 using NORDENIA.Controls.LanguageReg;
 using NORDENIA.Controls.ShowView;
+using NORDENIA.ViewModel.User;
 
 namespace NORDENIA.View.View.User
 {
     /// <summary>
     /// SetSecurityEmail
+    /// SetSecurityEmail.xaml 的交互逻辑
     /// </summary>
     public partial class SetSecurityEmail : Window
     {
@@ -23,6 +25,7 @@ namespace NORDENIA.View.View.User
         {
             // Must run first: it loads the XAML and assigns the named element fields, which are
             // null beforehand.
+            // The txtUserName and txtVailCode fields stay null until this call runs.
             InitializeComponent();
         }
     }

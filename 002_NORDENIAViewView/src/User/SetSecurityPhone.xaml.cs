@@ -11,11 +11,13 @@ using WinForms;
 using Forms = System.Windows.Forms;
 using NORDENIA.Controls.LanguageReg;
 using NORDENIA.Controls.ShowView;
+using NORDENIA.ViewModel.User;
 
 namespace NORDENIA.View.View.User
 {
     /// <summary>
     /// SetSecurityPhone
+    /// SetSecurityPhone.xaml 的交互逻辑
     /// </summary>
     public partial class SetSecurityPhone : Window
     {
@@ -24,6 +26,7 @@ namespace NORDENIA.View.View.User
         {
             // Loads the markup for this window; any code reading named controls belongs after this
             // call, not before.
+            // The txtUserName and txtVailCode fields stay null until this call runs.
             InitializeComponent();
         }
     }

@@ -12,11 +12,15 @@ using Forms = System.Windows.Forms;
 using Microsoft.Windows.Controls;
 using NORDENIA.Controls.LanguageReg;
 using NORDENIA.Controls.ShowView;
+using NORDENIA.Data;
+using NORDENIA.Controls.Win;
+using NORDENIA.ViewModel.User;
 
 namespace NORDENIA.View.View.User
 {
     /// <summary>
     /// UserCenterCtrl
+    /// UserCenterCtrl.xaml 的交互逻辑
     /// </summary>
     public partial class UserCenterCtrl : UserControl
     {
@@ -26,6 +30,7 @@ namespace NORDENIA.View.View.User
         {
             // Creates the control tree from XAML; named fields are only assigned once this call
             // has completed.
+            // Image_button_qq and personalinfo stay null until this call builds the XAML layout.
             InitializeComponent();
         }
     }

@@ -11,11 +11,13 @@ using WinForms;
 using Forms = System.Windows.Forms;
 using NORDENIA.Controls.LanguageReg;
 using NORDENIA.Controls.ShowView;
+using System.Windows.Controls.Primitives;
 
 namespace NORDENIA.View.View.User
 {
     /// <summary>
     /// UserPoupInfo
+    /// UserPoupInfo.xaml 的交互逻辑
     /// </summary>
     public partial class UserPoupInfo : UserControl
     {
@@ -24,6 +26,7 @@ namespace NORDENIA.View.View.User
         {
             // Parses the XAML and wires its named elements and event handlers; nothing may use
             // them earlier.
+            // The Image_button_qq field stays null until this call builds the layout.
             InitializeComponent();
         }
     }

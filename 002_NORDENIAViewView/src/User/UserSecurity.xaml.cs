@@ -16,6 +16,7 @@ namespace NORDENIA.View.View.User
 {
     /// <summary>
     /// UserSecurity
+    /// UserSecurity.xaml 的交互逻辑
     /// </summary>
     public partial class UserSecurity : UserControl
     {
@@ -24,6 +25,7 @@ namespace NORDENIA.View.View.User
         {
             // Loads this control's XAML; named controls are null until it returns, so further
             // setup must follow.
+            // The imgPhone, button and imgEmail fields stay null until this call runs.
             InitializeComponent();
         }
     }

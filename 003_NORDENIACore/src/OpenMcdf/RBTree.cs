@@ -509,6 +509,11 @@ namespace NORDENIA.Core.OpenMcdf
             private Queue<IRBNode> targetVisiting = new Queue<IRBNode>();
 
             /// <summary>
+            /// The tree enumerated, visited again on Reset.
+            /// </summary>
+            private RBTree tree;
+
+            /// <summary>
             /// Initializes a new instance of the RBTreeEnumerator class.
             /// </summary>
             /// <param name="tree">The tree to be enumerated.</param>
@@ -516,6 +521,7 @@ namespace NORDENIA.Core.OpenMcdf
             {
                 // The queue is filled once here, so changes to the tree after creation are not
                 // seen by this enumerator.
+                this.tree = tree;
                 tree.VisitAll(x => this.targetVisiting.Enqueue(x));
             }
 
@@ -565,8 +571,9 @@ namespace NORDENIA.Core.OpenMcdf
             /// </summary>
             public void Reset()
             {
-                this.position = 0;
+                this.position = -1;
                 this.targetVisiting = new Queue<IRBNode>();
+                this.tree.VisitAll(x => this.targetVisiting.Enqueue(x));
             }
         }
 

@@ -446,3 +446,418 @@ namespace NORDENIA.Base.UserService {
         }
     }
 }
+namespace NORDENIA.Base.UserService {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LotteryDC", Namespace="http://schemas.datacontract.org/2004/07/CloudRender.Service.Interface")]
+    public class LotteryDC : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DonateNumField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DrawIdField;
+
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get { return this.extensionDataField; }
+            set { this.extensionDataField = value; }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DonateNum {
+            get {
+                return this.DonateNumField;
+            }
+            set {
+                if ((this.DonateNumField.Equals(value) != true)) {
+                    this.DonateNumField = value;
+                    this.RaisePropertyChanged("DonateNum");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime ExpiringDateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ExpiringIntegralField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int IntegralTotalField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int LotteryNumField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int RestNumField;
+
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DrawId {
+            get {
+                return this.DrawIdField;
+            }
+            set {
+                if ((this.DrawIdField.Equals(value) != true)) {
+                    this.DrawIdField = value;
+                    this.RaisePropertyChanged("DrawId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime ExpiringDate {
+            get {
+                return this.ExpiringDateField;
+            }
+            set {
+                if ((this.ExpiringDateField.Equals(value) != true)) {
+                    this.ExpiringDateField = value;
+                    this.RaisePropertyChanged("ExpiringDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ExpiringIntegral {
+            get {
+                return this.ExpiringIntegralField;
+            }
+            set {
+                if ((this.ExpiringIntegralField.Equals(value) != true)) {
+                    this.ExpiringIntegralField = value;
+                    this.RaisePropertyChanged("ExpiringIntegral");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IntegralTotal {
+            get {
+                return this.IntegralTotalField;
+            }
+            set {
+                if ((this.IntegralTotalField.Equals(value) != true)) {
+                    this.IntegralTotalField = value;
+                    this.RaisePropertyChanged("IntegralTotal");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int LotteryNum {
+            get {
+                return this.LotteryNumField;
+            }
+            set {
+                if ((this.LotteryNumField.Equals(value) != true)) {
+                    this.LotteryNumField = value;
+                    this.RaisePropertyChanged("LotteryNum");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int RestNum {
+            get {
+                return this.RestNumField;
+            }
+            set {
+                if ((this.RestNumField.Equals(value) != true)) {
+                    this.RestNumField = value;
+                    this.RaisePropertyChanged("RestNum");
+                }
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CompetitorData", Namespace="http://schemas.datacontract.org/2004/07/CloudRender.Service.Interface.Da" +
+        "taContract")]
+    public class CompetitorData : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int DataIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RegKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RegPathField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RegValueField;
+
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get { return this.extensionDataField; }
+            set { this.extensionDataField = value; }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DataId {
+            get {
+                return this.DataIdField;
+            }
+            set {
+                if ((this.DataIdField.Equals(value) != true)) {
+                    this.DataIdField = value;
+                    this.RaisePropertyChanged("DataId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RegKey {
+            get {
+                return this.RegKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RegKeyField, value) != true)) {
+                    this.RegKeyField = value;
+                    this.RaisePropertyChanged("RegKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RegPath {
+            get {
+                return this.RegPathField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RegPathField, value) != true)) {
+                    this.RegPathField = value;
+                    this.RaisePropertyChanged("RegPath");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RegValue {
+            get {
+                return this.RegValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RegValueField, value) != true)) {
+                    this.RegValueField = value;
+                    this.RaisePropertyChanged("RegValue");
+                }
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IntegralSignData", Namespace="http://schemas.datacontract.org/2004/07/CloudRender.Db.Entity.DTO")]
+    public class IntegralSignData : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int IntegralNumField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool IsSignInField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int SignTotalDaysField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int SignTotalIntegralField;
+
+        [System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get { return this.extensionDataField; }
+            set { this.extensionDataField = value; }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int IntegralNum {
+            get {
+                return this.IntegralNumField;
+            }
+            set {
+                if ((this.IntegralNumField.Equals(value) != true)) {
+                    this.IntegralNumField = value;
+                    this.RaisePropertyChanged("IntegralNum");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsSignIn {
+            get {
+                return this.IsSignInField;
+            }
+            set {
+                if ((this.IsSignInField.Equals(value) != true)) {
+                    this.IsSignInField = value;
+                    this.RaisePropertyChanged("IsSignIn");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int SignTotalDays {
+            get {
+                return this.SignTotalDaysField;
+            }
+            set {
+                if ((this.SignTotalDaysField.Equals(value) != true)) {
+                    this.SignTotalDaysField = value;
+                    this.RaisePropertyChanged("SignTotalDays");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int SignTotalIntegral {
+            get {
+                return this.SignTotalIntegralField;
+            }
+            set {
+                if ((this.SignTotalIntegralField.Equals(value) != true)) {
+                    this.SignTotalIntegralField = value;
+                    this.RaisePropertyChanged("SignTotalIntegral");
+                }
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class doLoginAdvCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+        
+        internal doLoginAdvCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+
+        public System.Collections.Generic.Dictionary<string, object> resultDic { get { this.RaiseExceptionIfNecessary(); return ((System.Collections.Generic.Dictionary<string, object>)(this.results[0])); } }
+
+        public System.Collections.Generic.Dictionary<string, string> vr_cfg { get { this.RaiseExceptionIfNecessary(); return ((System.Collections.Generic.Dictionary<string, string>)(this.results[1])); } }
+
+        public RenderUser Result { get { this.RaiseExceptionIfNecessary(); return ((RenderUser)(this.results[2])); } }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveFeeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+        
+        internal SaveFeeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+
+        public string mesg { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveFeeAcCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+        
+        internal SaveFeeAcCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+
+        public string mesg { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class SaveIntegralCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+        
+        internal SaveIntegralCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+
+        public string mesg { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class DoValidateUserNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+        
+        internal DoValidateUserNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[0])); } }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class DoRegisterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+        
+        internal DoRegisterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+
+        public string mesg { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[1])); } }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class ResetPasswdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+        
+        internal ResetPasswdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+
+        public string mesg { get { this.RaiseExceptionIfNecessary(); return ((string)(this.results[0])); } }
+
+        public bool Result { get { this.RaiseExceptionIfNecessary(); return ((bool)(this.results[1])); } }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class DoSendMsmCodeByModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+
+        private object[] results;
+        
+        internal DoSendMsmCodeByModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) { this.results = results; }
+
+        public System.Collections.Generic.Dictionary<string, object> Result { get { this.RaiseExceptionIfNecessary(); return ((System.Collections.Generic.Dictionary<string, object>)(this.results[0])); } }
+    }
+}

@@ -9,11 +9,18 @@ namespace NORDENIA.Base.ValidateService
     {
         private object[] results;
 
+        internal DoSendMsmCodeByModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+            : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
         public System.Collections.Generic.Dictionary<string, object> Result
         {
             get
             {
-                return null;
+                this.RaiseExceptionIfNecessary();
+                return ((System.Collections.Generic.Dictionary<string, object>)(this.results[0]));
             }
         }
     }

@@ -12,29 +12,27 @@ namespace EllaRa.Serialize
             return "hello world";
         }
         /// <summary>
-        /// CrTaskParams is serialized but never written: only the other four job types reach the
-        /// file-writing branch, so a CrTaskParams argument produces no file and no console output.
+        /// Writes the parameters as JSON to dir/JobName plus the extension of their job type.
         /// </summary>
         public static void SerializeTaskParams(Object taskParams, string dir)
         {
             string json = "";
-            if (taskParams is CrTaskParams)
-            {
-                CrTaskParams newtaskParams = taskParams as CrTaskParams;
-                json = JsonConvert.SerializeObject(newtaskParams);
-            }
-            else
-            {
                 // An object of any other type leaves fileName empty, so the path becomes dir
                 // itself and the JSON is written over whatever path dir names.
                 string fileName = "";
-                if (taskParams is SuVrTaskParams)
+                if (taskParams is CrTaskParams)
+                {
+                    CrTaskParams newtaskParams = taskParams as CrTaskParams;
+                    json = JsonConvert.SerializeObject(newtaskParams);
+                    fileName = newtaskParams.JobName + ".param";
+                }
+                else if (taskParams is SuVrTaskParams)
                 {
                     SuVrTaskParams newtaskParams = taskParams as SuVrTaskParams;
                     json = JsonConvert.SerializeObject(newtaskParams);
                     // The file extension decides which job type a file holds; VrTaskParams and
-                    // VrAnimationTaskParams both use ".vpl", so a .vpl file alone does not tell
-                    // which reader to use.
+                    // VrAnimationTaskParams both use ".vpl" (CrTaskParams and CrAnimationTaskParams
+                    // both ".param"), so the extension alone does not tell which reader to use.
                     fileName = ((SuVrTaskParams)taskParams).JobName + ".skp";
                 }
                 else if (taskParams is VrTaskParams)
@@ -56,16 +54,13 @@ namespace EllaRa.Serialize
                 }
                     string newPath = System.IO.Path.Combine(dir, fileName);
 
-                // The writer is flushed but not disposed, so the file handle stays open until the
-                // writer is finalized; writing the same path again before then can fail because
-                // the file is in use.
                 System.IO.StreamWriter File = new System.IO.StreamWriter(newPath);
                 File.WriteLine(json);
                 File.Flush();
+                File.Close();
 
                 Console.WriteLine("dir:" + newPath);
                 Console.WriteLine("序列化完成，参数：" + json);
-            }
 
         }
 
@@ -87,6 +82,7 @@ namespace EllaRa.Serialize
                     // break inside a string value would be lost.
                     tempfile += context;
                 }
+                sr.Close();
                 CrTaskParams o = (CrTaskParams)Newtonsoft.Json.JsonConvert.DeserializeObject(tempfile, typeof(CrTaskParams));
                 return (CrTaskParams)o;
             }
@@ -109,6 +105,7 @@ namespace EllaRa.Serialize
             {
                 tempfile += context;
             }
+            sr.Close();
             SuVrTaskParams o = (SuVrTaskParams)Newtonsoft.Json.JsonConvert.DeserializeObject(tempfile, typeof(SuVrTaskParams));
             return (SuVrTaskParams)o;
         }
@@ -128,6 +125,7 @@ namespace EllaRa.Serialize
             {
                 tempfile += context;
             }
+            sr.Close();
             JsonTextReader reader = new JsonTextReader(new StringReader(tempfile));
             while (reader.Read())
             {
@@ -166,6 +164,7 @@ namespace EllaRa.Serialize
             {
                 tempfile += context;
             }
+            sr.Close();
             VrAnimationTaskParams o = (VrAnimationTaskParams)Newtonsoft.Json.JsonConvert.DeserializeObject(tempfile, typeof(VrAnimationTaskParams));
             return (VrAnimationTaskParams)o;
          
@@ -181,6 +180,7 @@ namespace EllaRa.Serialize
             {
                 tempfile += context;
             }
+            sr.Close();
             VrTaskParams o = (VrTaskParams)Newtonsoft.Json.JsonConvert.DeserializeObject( tempfile,typeof(VrTaskParams));
             return (VrTaskParams)o;
         }
@@ -195,6 +195,7 @@ namespace EllaRa.Serialize
             {
                 tempfile += context;
             }
+            sr.Close();
             CrAnimationTaskParams o = (CrAnimationTaskParams)Newtonsoft.Json.JsonConvert.DeserializeObject(tempfile, typeof(CrAnimationTaskParams));
  
             return (CrAnimationTaskParams)o;
@@ -234,6 +235,7 @@ namespace EllaRa.Serialize
             System.IO.StreamWriter File = new System.IO.StreamWriter(newName);
             File.WriteLine(JsonParams);
             File.Flush();
+            File.Close();
 
             Console.WriteLine("dir:" + newName);
             Console.WriteLine("序列化完成，参数：" + JsonParams);
