@@ -28,11 +28,12 @@ namespace NORDENIA.Base
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(Guid);
+                return localGuid;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                localGuid = value;
             }
         }
 
@@ -46,11 +47,12 @@ namespace NORDENIA.Base
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return CurrentUser != null ? CurrentUser.User_Id.ToString() : userId;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                userId = value;
             }
         }
         public static string UserName
@@ -58,11 +60,12 @@ namespace NORDENIA.Base
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return CurrentUser != null ? CurrentUser.User_Name : userName;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                userName = value;
             }
         }
         public static byte[] ImageData
@@ -70,12 +73,23 @@ namespace NORDENIA.Base
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return imageData;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                imageData = value;
             }
+        }
+
+        /// <summary>
+        /// Login stores its result here; UserId, UserName and LoginId then read from it.
+        /// Null logs the user out.
+        /// </summary>
+        public static void SetCurrentUser(NORDENIA.Base.UserService.RenderUser user, string loginId)
+        {
+            CurrentUser = user;
+            LoginId = loginId;
         }
 
         /// <summary>

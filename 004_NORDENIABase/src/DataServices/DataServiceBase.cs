@@ -94,7 +94,7 @@ namespace NORDENIA.Base.DataServices
 
         protected void AddUserIdParam()
         {
-            this.AddParam("userid", UserProfile.UserId);
+            this.AddParam("userid", UserConfig.UserId);
         }
 
         protected void AddParam(string key, object value)
@@ -160,7 +160,7 @@ namespace NORDENIA.Base.DataServices
         {
             //主任务ID
             int taskId = MessengerHelp.Get<int>(MessageToken.SwitchTaskId);
-            TaskServiceClient serviceClient = new TaskServiceClient(ConfigHelper.WcfEndpoint);
+            TaskServiceClient serviceClient = new TaskServiceClient(GlobalConfig.WcfEndpoint);
             serviceClient.BeginGetTasks(GetTasksCallBack, taskId, serviceClient);
         }
 

@@ -52,9 +52,9 @@ namespace NORDENIA.Base.DbTools
         {
             using (SQLiteCommand cmd = new SQLiteCommand("select * from BJJSET where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
             {
-                // Every read and write here is scoped to CommonMethod.GetLocalAccount(), so each
+                // Every read and write here is scoped to UserConfig.UserName, so each
                 // local user sees only their own settings.
-                cmd.Parameters.AddWithValue("@user", CommonMethod.GetLocalAccount());
+                cmd.Parameters.AddWithValue("@user", UserConfig.UserName);
                 cmd.Parameters.AddWithValue("@key", key);
                 using (SQLiteDataReader reader = cmd.ExecuteReader())
                 {
@@ -80,7 +80,7 @@ namespace NORDENIA.Base.DbTools
         {
             using (SQLiteCommand cmd = new SQLiteCommand("select count(*) from BJJSET where SET_USERNAME=@user and SET_KEY=@key and SET_SWITCH=1", DBRepository.Instance.Conn))
             {
-                cmd.Parameters.AddWithValue("@user", CommonMethod.GetLocalAccount());
+                cmd.Parameters.AddWithValue("@user", UserConfig.UserName);
                 cmd.Parameters.AddWithValue("@key", key);
                 int setCount = Convert.ToInt32(cmd.ExecuteScalar());
                 // Rows with SET_SWITCH null or 0 are not counted. Duplicate rows still give true.
@@ -95,7 +95,7 @@ namespace NORDENIA.Base.DbTools
             using (SQLiteCommand cmd = new SQLiteCommand("update BJJSET set SET_VALUE=@value where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
             {
                 cmd.Parameters.AddWithValue("@value", value);
-                cmd.Parameters.AddWithValue("@user", CommonMethod.GetLocalAccount());
+                cmd.Parameters.AddWithValue("@user", UserConfig.UserName);
                 cmd.Parameters.AddWithValue("@key", key);
                 cmd.ExecuteNonQuery();
             }
@@ -107,7 +107,7 @@ namespace NORDENIA.Base.DbTools
             using (SQLiteCommand cmd = new SQLiteCommand("update BJJSET set SET_SWITCH=@value where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
             {
                 cmd.Parameters.AddWithValue("@value", value);
-                cmd.Parameters.AddWithValue("@user", CommonMethod.GetLocalAccount());
+                cmd.Parameters.AddWithValue("@user", UserConfig.UserName);
                 cmd.Parameters.AddWithValue("@key", key);
                 cmd.ExecuteNonQuery();
             }

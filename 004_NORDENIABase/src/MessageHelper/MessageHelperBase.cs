@@ -25,6 +25,13 @@ namespace NORDENIA.Base.MessageHelper
         }
 
         /// <summary>
+        /// A helper made without a view is attached later through SetView.
+        /// </summary>
+        public MessageHelperBase()
+        {
+        }
+
+        /// <summary>
         /// The window hook belongs to the old view, so it is stopped before the view is replaced.
         /// </summary>
         public void SetView(FrameworkElement view)
@@ -126,5 +133,22 @@ namespace NORDENIA.Base.MessageHelper
 
         }
         #endregion
+    }
+}
+
+namespace NORDENIA.Base.MessageHelper
+{
+    /// <summary>
+    /// Makes the message helper of a view: it sends through the view's DataContext view model.
+    /// </summary>
+    public class MesgHelperBase
+    {
+        private static readonly MesgHelperBase instance = new MesgHelperBase();
+        public static MesgHelperBase Instance => instance;
+
+        public MessageHelperBase MesgHelperCreator(FrameworkElement view)
+        {
+            return new MessageHelperBase(view.DataContext as ViewModelBase, view);
+        }
     }
 }

@@ -57,6 +57,8 @@ namespace NORDENIA.Base.Model
             {
                 foreach (PropertyInfo pinfo in pinfos)
                 {
+                    if (pinfo.GetIndexParameters().Length > 0)
+                        continue;
                     msg = this[pinfo.Name];
                     //只要找到第一个错误项则不再寻找
                     if (!string.IsNullOrEmpty(msg))
@@ -77,6 +79,14 @@ namespace NORDENIA.Base.Model
             {
                 return _error;
             }
+        }
+
+        /// <summary>
+        /// Raises PropertyChanged for the calling property, or for the name given.
+        /// </summary>
+        protected void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+        {
+            RaisePropertyChanged(propertyName);
         }
         
     }

@@ -1,8 +1,9 @@
+using System;
 namespace NORDENIA.Base.Model
 {
     /// <summary>
-    /// Holds paging state only. Nothing here keeps PageCurrent within PageTotal or works out one
-    /// value from another, and these auto-properties raise no PropertyChanged.
+    /// Holds paging state. Nothing here keeps PageCurrent within PageTotal, and these
+    /// auto-properties raise no PropertyChanged.
     /// </summary>
     public class PageHelperModel : ModelBase
     {
@@ -58,6 +59,35 @@ namespace NORDENIA.Base.Model
             get;
 
             set;
+        }
+        /// <summary>
+        /// Pages count from 1, as the grids and the server count them. PageIndex is PageCurrent,
+        /// PageCount is PageTotal.
+        /// </summary>
+        public int PageIndex
+        {
+            get { return PageCurrent; }
+            set { PageCurrent = value; }
+        }
+        public int PageCount
+        {
+            get { return PageTotal; }
+            set { PageTotal = value; }
+        }
+        public int PreviousIndex
+        {
+            get { return PageIndex > 1 ? PageIndex - 1 : 1; }
+        }
+        public int NextIndex
+        {
+            get { return PageIndex < PageCount ? PageIndex + 1 : Math.Max(PageCount, 1); }
+        }
+        /// <summary>
+        /// Sets PageCount from a record count and PageRowCount; no rows still make one page.
+        /// </summary>
+        public void CalcPageCount(int recordCount)
+        {
+            PageCount = PageRowCount > 0 && recordCount > 0 ? (recordCount + PageRowCount - 1) / PageRowCount : 1;
         }
         #endregion
     }

@@ -17,11 +17,9 @@ using NORDENIA.Core;
 using NORDENIA.Base.Model;
 using NORDENIA.View;
 using GalaSoft.MvvmLight;
-using Aliyun.OSS;
 using System;
 using System.Windows.Controls;
 using GalaSoft.MvvmLight.Command;
-using NORDENIA.ConfigTools;
 using NORDENIA.Core;
 using GalaSoft.MvvmLight;
 using System.ComponentModel.DataAnnotations;
@@ -137,6 +135,7 @@ namespace NORDENIA.Base.ViewModel
         public PageHelperViewModel(DataGridViewModel dataprovider)
         {
             dataProvider = dataprovider;
+            dataProvider.Pagehelper_Viewmodel = this;
             GoFirstCmd = new GalaSoft.MvvmLight.Command.RelayCommand(GoFirst, CanGoFirst);
             GoPreviousCmd = new GalaSoft.MvvmLight.Command.RelayCommand(GoPrevious, CanGoPrevious);
             GoNextCmd = new GalaSoft.MvvmLight.Command.RelayCommand(GoNext, CanGoNext);
@@ -146,7 +145,7 @@ namespace NORDENIA.Base.ViewModel
         }
         private void GoFirst()
         {
-            PageHelperModel = dataProvider.PageHelperProvider.GetPage(1);
+            PageHelperModel = dataProvider.GetPage(1);
         }
         /// <summary>
         /// PageHelperModel must already be set before Previous, Next or Last run, because the
@@ -154,11 +153,11 @@ namespace NORDENIA.Base.ViewModel
         /// </summary>
         private void GoPrevious()
         {
-            PageHelperModel = dataProvider.PageHelperProvider.GetPage(PageHelperModel.PreviousIndex);
+            PageHelperModel = dataProvider.GetPage(PageHelperModel.PreviousIndex);
         }
         private void GoNext()
         {
-            PageHelperModel = dataProvider.PageHelperProvider.GetPage(PageHelperModel.NextIndex);
+            PageHelperModel = dataProvider.GetPage(PageHelperModel.NextIndex);
         }
         /// <summary>
         /// PageCount is used as the last page index, so pages are numbered from 1 (GoFirst asks for
@@ -166,7 +165,7 @@ namespace NORDENIA.Base.ViewModel
         /// </summary>
         private void GoLast()
         {
-            PageHelperModel = dataProvider.PageHelperProvider.GetPage(PageHelperModel.PageCount);
+            PageHelperModel = dataProvider.GetPage(PageHelperModel.PageCount);
         }
         /// <summary>
         /// Jumps to the page typed in the TextBox that raised the event. Non-numeric text or a
@@ -182,7 +181,7 @@ namespace NORDENIA.Base.ViewModel
             // The typed index is written into the current model first, then the model is replaced
             // wholesale by what GetPage returns for that index.
             PageHelperModel.PageIndex = pageIndex;
-            PageHelperModel = dataProvider.PageHelperProvider.GetPage(PageHelperModel.PageIndex);
+            PageHelperModel = dataProvider.GetPage(PageHelperModel.PageIndex);
         }
         /// <summary>
         /// Acts only on Enter, so typing digits never triggers a page load. The EventArgs must be
@@ -199,12 +198,43 @@ namespace NORDENIA.Base.ViewModel
                 // GetPage(0), not the current page.
                 int.TryParse(textBox.Text, out pageIndex);
                 PageHelperModel.PageIndex = pageIndex;
-                PageHelperModel = dataProvider.PageHelperProvider.GetPage(PageHelperModel.PageIndex);
+                PageHelperModel = dataProvider.GetPage(PageHelperModel.PageIndex);
             }
         }
         private void GoToPage(int e)
         {
-            PageHelperModel = dataProvider.PageHelperProvider.GetPage(e);
+            PageHelperModel = dataProvider.GetPage(e);
+        }
+        /// <summary>
+        /// The page shown, counted from 1 like the grids and the server.
+        /// </summary>
+        public int CurrentPageIndex
+        {
+            get
+            {
+                return PageHelperModel == null ? 1 : PageHelperModel.PageIndex;
+            }
+            set
+            {
+                if (PageHelperModel == null)
+                    InitializePage();
+                PageHelperModel.PageIndex = value;
+                RaisePropertyChanged(() => PageHelperModel);
+            }
+        }
+        public void CalcPageCount(int recordCount)
+        {
+            if (PageHelperModel == null)
+                InitializePage();
+            PageHelperModel.CalcPageCount(recordCount);
+            RaisePropertyChanged(() => PageHelperModel);
+        }
+        /// <summary>
+        /// An empty result shows one empty page.
+        /// </summary>
+        public void InitializePage()
+        {
+            PageHelperModel = new PageHelperModel { PageIndex = 1, PageCount = 1 };
         }
         /// <summary>
         /// All four can-execute checks return true, so the paging buttons are never disabled by
@@ -488,6 +518,32 @@ namespace NORDENIA.Base.ViewModel
             {
                 return error;
             }
+        }
+        /// <summary>
+        /// Runs the DataAnnotations attributes of the named property; the first message, or null.
+        /// </summary>
+        protected virtual string Validate(string columnName)
+        {
+            System.Reflection.PropertyInfo pi = GetType().GetProperty(columnName);
+            if (pi == null)
+                return null;
+            var results = new System.Collections.Generic.List<System.ComponentModel.DataAnnotations.ValidationResult>();
+            Validator.TryValidateProperty(pi.GetValue(this, null), new ValidationContext(this, null, null) { MemberName = pi.Name }, results);
+            return results.Count > 0 ? results[0].ErrorMessage : null;
+        }
+        /// <summary>
+        /// The messenger that the view model's message helper sends through.
+        /// </summary>
+        public IMessenger Messenger
+        {
+            get
+            {
+                return MessengerInstance;
+            }
+        }
+        protected void OnPropertyChanged(string propertyName)
+        {
+            RaisePropertyChanged(propertyName);
         }
     }
 }

@@ -51,6 +51,20 @@ namespace NORDENIA.Base.ViewModel
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ControlViewModel(string key, string headerstr, BitmapImage deficon, BitmapImage hlicon, string texticon)
         {
+            viewmodelkey = key;
+            header = headerstr;
+            defaultIcon = deficon;
+            highLightIcon = hlicon;
+            textIcon = texticon;
+            ViewModelInit();
+        }
+
+        public ControlViewModel() : this(null, null, null, null, null)
+        {
+        }
+
+        public ControlViewModel(string key, string headerstr) : this(key, headerstr, null, null, null)
+        {
         }
 
         /// <summary>
@@ -61,12 +75,13 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                BitmapImage icon = default(BitmapImage);
-                return icon;
+                return defaultIcon;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                defaultIcon = value;
+                RaisePropertyChanged(() => DefaultIcon);
             }
         }
 
@@ -78,11 +93,13 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return highLightIcon;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                highLightIcon = value;
+                RaisePropertyChanged(() => HightLightIcon);
             }
         }
 
@@ -94,11 +111,13 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return textIcon;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                textIcon = value;
+                RaisePropertyChanged(() => TextIcon);
             }
         }
         public string Header
@@ -106,11 +125,13 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return header;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                header = value;
+                RaisePropertyChanged(() => Header);
             }
         }
 
@@ -122,11 +143,13 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(double);
+                return flagopacity;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                flagopacity = value;
+                RaisePropertyChanged(() => FlagOpacity);
             }
         }
 
@@ -138,11 +161,13 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(Visibility);
+                return showheader;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                showheader = value;
+                RaisePropertyChanged(() => ShowHeader);
             }
         }
 
@@ -154,7 +179,7 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return isInit;
             }
         }
 
@@ -166,7 +191,7 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return viewmodelkey;
             }
         }
 
@@ -178,7 +203,7 @@ namespace NORDENIA.Base.ViewModel
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _isProxy;
             }
         }
 
@@ -187,6 +212,19 @@ namespace NORDENIA.Base.ViewModel
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void ViewModelInit()
+        {
+            // Runs once: the subclass's own setup, then its [Init] and [Logic] methods.
+            if (isInit)
+                return;
+            isInit = true;
+            CostomerViewModel();
+            NORDENIA.Core.Util.InitLogicRunner.Run(this);
+        }
+
+        /// <summary>
+        /// 自定义viewmodel所需内容
+        /// </summary>
+        protected virtual void CostomerViewModel()
         {
         }
 

@@ -4,19 +4,10 @@ using System.Data;
 using System.Linq;
 using GalaSoft.MvvmLight.Command;
 using NORDENIA.Controls.Extend;
-using NORDENIA.Controls.Delegate;
-using NORDENIA.Controls.Services;
 using NORDENIA.Base.Services;
-using LocalDataService = NORDENIA.Base.DataServices.LocalDataService;
 using RemoteDataService = NORDENIA.Base.DataServices.RemoteDataService;
-using NORDENIA.Base.Controller;
 using NORDENIA.Base.Model;
-using NORDENIA.Base.Util;
-using NORDENIA.Base.View;
-using Microsoft.Practices.ServiceLocation;
-using NORDENIA.Base.ViewModel.EventArgus;
 using System.Linq.Expressions;
-using LinqExtension;
 
 namespace NORDENIA.Base.ViewModel
 {
@@ -156,6 +147,8 @@ namespace NORDENIA.Base.ViewModel
 
         private bool showPagehelper;
 
+        private string serverIp;
+
         private bool isTaskSuccess;
 
         private string taskStatus;
@@ -173,7 +166,7 @@ namespace NORDENIA.Base.ViewModel
         public void AddUserIdParam()
         {
             // The current user's ID is sent under "Operator" with every later fetch.
-            AddParam("Operator", User.CurrentUser.ID);
+            AddParam("Operator", UserConfig.UserId);
         }
 
         /// <summary>
@@ -201,8 +194,8 @@ namespace NORDENIA.Base.ViewModel
         /// </summary>
         protected void RangeDateInit()
         {
-            // This runs on every range fetch, so the current range is sent under "ParameterDic".
-            AddParam("ParameterDic", intervalDate.GetRangDateDic());
+            // This runs on every range fetch, so the model's date range is sent under "ParameterDic".
+            AddParam("ParameterDic", new Dictionary<string, object> { { "StartDate", RemoteDataModel.StartDate }, { "EndDate", RemoteDataModel.EndDate } });
         }
 
         private RelayCommand<RoutedEventWithElement> loadedCmd;
@@ -211,12 +204,20 @@ namespace NORDENIA.Base.ViewModel
         private RelayCommand<RoutedEventWithElement> dataGridSelectedChangeCmd;
 
         /// <summary>
+        /// The grids show the pager.
+        /// </summary>
+        public DataGridViewModel() : this(true)
+        {
+        }
+
+        /// <summary>
         /// 构造函数
         /// </summary>
         /// <param name="ph_show">是否显示分页控件</param>
         /// <param name="ip"></param>
         public DataGridViewModel(bool ph_show, string ip = "")
         {
+            serverIp = ip;
             // The lambdas call the virtual Loaded, so overrides receive the event.
             loadedCmd = new RelayCommand<RoutedEventWithElement>(routedEventWithElement => Loaded(routedEventWithElement));
             checkCellMouseUpCmd = new RelayCommand<RoutedEventWithElement>((e) => CheckCellMouseUp(e));
@@ -281,10 +282,24 @@ namespace NORDENIA.Base.ViewModel
         /// </summary>
         public void GotoFront()
         {
-            // This does nothing unless the paging object is a Pagehelper_ViewModel.
-            var pagehelper = Pagehelper_Viewmodel as Pagehelper_ViewModel;
+            // This does nothing unless the paging object is a PageHelperViewModel.
+            var pagehelper = Pagehelper_Viewmodel as PageHelperViewModel;
             if (pagehelper != null)
-                pagehelper.CurrentPageIndex = 0;
+                pagehelper.CurrentPageIndex = 1;
+        }
+
+        /// <summary>
+        /// Fetches a page for PageHelperViewModel and returns its paging state. The index is kept
+        /// within 1..PageCount; the page size and count are those of the pager.
+        /// </summary>
+        public PageHelperModel GetPage(int pageIndex)
+        {
+            var pagehelper = Pagehelper_Viewmodel as PageHelperViewModel;
+            PageHelperModel current = pagehelper == null || pagehelper.PageHelperModel == null ? new PageHelperModel() : pagehelper.PageHelperModel;
+            PageHelperModel page = new PageHelperModel { PageCount = Math.Max(current.PageCount, 1), PageRowCount = current.PageRowCount, PagerowStep = current.PagerowStep };
+            page.PageIndex = Math.Max(1, Math.Min(pageIndex, page.PageCount));
+            PageDataProvide(page.PageIndex, page.PageRowCount);
+            return page;
         }
 
         protected virtual RemoteDataModel InitViewModel()
@@ -304,17 +319,18 @@ namespace NORDENIA.Base.ViewModel
             // A negative step is sent as a count of 0, which is what GetDefaultPageData's -1
             // produces.
             int count = pagestep < 0 ? 0 : pagestep;
-            // Page 0 always starts at record 1; otherwise start is one-based, e.g. page 2 with
-            // step 20 gives 41. A step of 0 makes every page start at 1.
-            int start = pageindex == 0 ? 1 : pageindex * count + 1;
+            // Pages count from 1, as in the grids and the server: page 3 with step 20 starts at
+            // record 41. Page 1 (or less) and a step of 0 start at 1.
+            int start = pageindex <= 1 ? 1 : (pageindex - 1) * count + 1;
 
             AddParam("page_num", start);
             AddParam("page_count", count);
 
-            if (isTimeLimited)
-                LimitedTimer.Limited(() => dataservice.GetResultDataTable(ServiceConfig.ServicePath, CommParamDic, GetTasksCallBack), 6);
+            // The service applies the time limit itself and answers through GetTasksCallBack.
+            if (string.IsNullOrEmpty(serverIp))
+                dataservice.GetPagingData(CommParamDic, pageindex, count, isTimeLimited);
             else
-                dataservice.GetResultDataTable(ServiceConfig.ServicePath, CommParamDic, GetTasksCallBack);
+                dataservice.GetPagingData(serverIp, CommParamDic, pageindex, count, isTimeLimited);
         }
 
 
@@ -325,7 +341,7 @@ namespace NORDENIA.Base.ViewModel
         {
             // A new service is fetched on every GetData call. PageDataProvide and RefreshData need
             // GetData to have run first, or dataservice is null.
-            dataservice = RemoteDataService.GetDefaultInstance();
+            dataservice = new RemoteDataService(this, RemoteDataModel);
             GetDefaultPageData(isTimeLimited);
         }
 
@@ -334,7 +350,8 @@ namespace NORDENIA.Base.ViewModel
         /// </summary>
         public virtual void GetData(string serverip, bool isTimeLimited = true)
         {
-            dataservice = RemoteDataService.GetInstance(serverip);
+            serverIp = serverip;
+            dataservice = new RemoteDataService(this, RemoteDataModel);
             GetDefaultPageData(isTimeLimited);
         }
 
@@ -358,8 +375,8 @@ namespace NORDENIA.Base.ViewModel
         /// </summary>
         protected void GetDefaultPageData(bool isTimeLimited = true)
         {
-            // Page 0 with step -1 asks for records from 1 with a count of 0.
-            PageDataProvide(0, -1, isTimeLimited);
+            // Page 1 with step -1 asks for records from 1 with a count of 0.
+            PageDataProvide(1, -1, isTimeLimited);
         }
 
         /// <summary>
@@ -425,7 +442,7 @@ namespace NORDENIA.Base.ViewModel
         /// <param name="dataTable"></param>
         protected virtual void SetPageModel(DataTable dataTable)
         {
-            var pagehelper = Pagehelper_Viewmodel as Pagehelper_ViewModel;
+            var pagehelper = Pagehelper_Viewmodel as PageHelperViewModel;
             if (pagehelper == null)
                 return;
             if (dataTable != null && dataTable.Rows.Count > 0)
@@ -433,7 +450,7 @@ namespace NORDENIA.Base.ViewModel
                 // The page count comes from the rows returned, and the view goes back to the first
                 // page.
                 pagehelper.CalcPageCount(dataTable.Rows.Count);
-                pagehelper.CurrentPageIndex = 0;
+                pagehelper.CurrentPageIndex = 1;
             }
             else
             {

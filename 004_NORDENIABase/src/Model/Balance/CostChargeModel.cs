@@ -93,7 +93,7 @@ namespace NORDENIA.Base.Model.Balance
             set
             {
                 this._memberShipLevel = value;
-                this.OnPropertyChanged<int>(v => v.MemberShipLevel);
+                this.OnPropertyChanged("MemberShipLevel");
             }
         }
 
@@ -106,7 +106,7 @@ namespace NORDENIA.Base.Model.Balance
             set
             {
                 this._memberShipName = value;
-                this.OnPropertyChanged<string>(v => v.MemberShipName);
+                this.OnPropertyChanged("MemberShipName");
             }
         }
 
@@ -145,7 +145,7 @@ namespace NORDENIA.Base.Model.Balance
             set
             {
                 this._advName = value;
-                this.OnPropertyChanged<string>(v => v.AdvName);
+                this.OnPropertyChanged("AdvName");
             }
         }
 
@@ -158,7 +158,7 @@ namespace NORDENIA.Base.Model.Balance
             set
             {
                 this._advUrl = value;
-                this.OnPropertyChanged<string>(v => v.AdvUrl);
+                this.OnPropertyChanged("AdvUrl");
             }
         }
 

@@ -597,7 +597,7 @@ namespace NORDENIA.Base.ViewModel.Main
         private void SysSeting()
         {
             UserSetSysConfig usescon = new UserSetSysConfig();
-            string user_name = GlobalCache.Instance.GetValue(GlobalCache.LoginID).ToString();
+            string user_name = UserConfig.LoginId;
             //添加点击日志
             UserClickDoLogLocal.Instance.SaveLogInfo(user_name, EnumEventIndex.ClickSysPsw
                     , DataCommon.ToStringOrEmpty(EnumEventContentClickSetSysConfig.ClickSetBtnTabUserSetSysConfig));
@@ -947,7 +947,7 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         private void GetUserPoupClick()
         {
-            string user_name = DataCommon.ToStringOrEmpty(GlobalCache.Instance.GetValue(GlobalCache.LoginID));
+            string user_name = DataCommon.ToStringOrEmpty(UserConfig.LoginId);
 
             // When the sign-in switch is off, the current login ID is saved as the last user. This
             // happens before the empty check, so an empty ID overwrites the stored user.

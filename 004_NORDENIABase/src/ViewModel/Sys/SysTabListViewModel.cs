@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using NORDENIA.Core.Util;
 using GalaSoft.MvvmLight.Command;
-using NORDENIA.Globals;
 using NORDENIA.Controls;
 using GalaSoft.MvvmLight.Messaging;
 using NORDENIA.Controls.Extend;

@@ -102,7 +102,7 @@ namespace NORDENIA.Base.ViewModel.User
                     var ssm = new SecuritySetModel();
                     ssm.SetDefaultValue(ts.LocalDBHelper.Instance.ServerName, ts.LocalDBHelper.Instance.DBName, ts.LocalDBHelper.Instance.LocalKey);
                     ssm.DESDKey = ts.LocalDBHelper.Instance.UserPassword;
-                    ssm.LoginName = ts.LocalDBHelper.Instance.UserName;
+                    ssm.LoginName = UserConfig.UserName;
                     
                     // Success is recognised only by this exact reply text. Any other reply is
                     // shown to the user as an error.
