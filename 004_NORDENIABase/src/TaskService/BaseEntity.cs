@@ -1,4 +1,3 @@
-using NORDENIA.Base.GalleryService;
 using NORDENIA.Base.TransferService;
 using GalaSoft.MvvmLight.Messaging;
 using Newtonsoft.Json;

@@ -1,331 +1,5 @@
 namespace NORDENIA.Base.TaskService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="TaskService.ITaskService")]
-    public interface ITaskService {
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/GetRemoteData")]
-        void GetRemoteData(string sqlstr, string MainKey, System.Collections.Generic.Dictionary<string, object> param, System.Collections.Generic.Dictionary<string, int> limitInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/GetRemoteData")]
-        System.IAsyncResult BeginGetRemoteData(string sqlstr, string MainKey, System.Collections.Generic.Dictionary<string, object> param, System.Collections.Generic.Dictionary<string, int> limitInfo, System.AsyncCallback callback, object asyncState);
-        
-        void EndGetRemoteData(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/GetTaskInfos")]
-        void GetTaskInfos(string sqlstr, System.Collections.Generic.Dictionary<string, object> param);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/GetTaskInfos")]
-        System.IAsyncResult BeginGetTaskInfos(string sqlstr, System.Collections.Generic.Dictionary<string, object> param, System.AsyncCallback callback, object asyncState);
-        
-        void EndGetTaskInfos(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/GetDataSetInfo")]
-        void GetDataSetInfo(string sqlstr, bool turnByte, System.Collections.Generic.Dictionary<string, object> param);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/GetDataSetInfo")]
-        System.IAsyncResult BeginGetDataSetInfo(string sqlstr, bool turnByte, System.Collections.Generic.Dictionary<string, object> param, System.AsyncCallback callback, object asyncState);
-        
-        void EndGetDataSetInfo(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/BeginTask")]
-        void BeginTask(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/BeginTask")]
-        System.IAsyncResult BeginBeginTask(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndBeginTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/BeginTaskChild")]
-        void BeginTaskChild(string[] taskchildIds);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/BeginTaskChild")]
-        System.IAsyncResult BeginBeginTaskChild(string[] taskchildIds, System.AsyncCallback callback, object asyncState);
-        
-        void EndBeginTaskChild(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ListenerBeginTask")]
-        void ListenerBeginTask(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ListenerBeginTask")]
-        System.IAsyncResult BeginListenerBeginTask(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndListenerBeginTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ListenerBeginTaskChild")]
-        void ListenerBeginTaskChild(string[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ListenerBeginTaskChild")]
-        System.IAsyncResult BeginListenerBeginTaskChild(string[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndListenerBeginTaskChild(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ListenerBeginVerSwitch")]
-        void ListenerBeginVerSwitch(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ListenerBeginVerSwitch")]
-        System.IAsyncResult BeginListenerBeginVerSwitch(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndListenerBeginVerSwitch(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/BeginVerSwitch")]
-        void BeginVerSwitch(int[] verswitchids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/BeginVerSwitch")]
-        System.IAsyncResult BeginBeginVerSwitch(int[] verswitchids, System.AsyncCallback callback, object asyncState);
-        
-        void EndBeginVerSwitch(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ReStartTask")]
-        void ReStartTask(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ReStartTask")]
-        System.IAsyncResult BeginReStartTask(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndReStartTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ReStartTaskChild")]
-        void ReStartTaskChild(string[] taskchildIds);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ReStartTaskChild")]
-        System.IAsyncResult BeginReStartTaskChild(string[] taskchildIds, System.AsyncCallback callback, object asyncState);
-        
-        void EndReStartTaskChild(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/StopTask")]
-        void StopTask(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/StopTask")]
-        System.IAsyncResult BeginStopTask(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndStopTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/StopTaskChild")]
-        void StopTaskChild(string[] taskchildIds);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/StopTaskChild")]
-        System.IAsyncResult BeginStopTaskChild(string[] taskchildIds, System.AsyncCallback callback, object asyncState);
-        
-        void EndStopTaskChild(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/StopVerSwitch")]
-        void StopVerSwitch(int[] verswitchids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/StopVerSwitch")]
-        System.IAsyncResult BeginStopVerSwitch(int[] verswitchids, System.AsyncCallback callback, object asyncState);
-        
-        void EndStopVerSwitch(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/RemoveTask")]
-        void RemoveTask(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/RemoveTask")]
-        System.IAsyncResult BeginRemoveTask(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndRemoveTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/UserRemoveTask")]
-        void UserRemoveTask(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/UserRemoveTask")]
-        System.IAsyncResult BeginUserRemoveTask(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndUserRemoveTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/RemoveVerSwitch")]
-        void RemoveVerSwitch(int[] verswitchids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/RemoveVerSwitch")]
-        System.IAsyncResult BeginRemoveVerSwitch(int[] verswitchids, System.AsyncCallback callback, object asyncState);
-        
-        void EndRemoveVerSwitch(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ServerForceStopTask")]
-        void ServerForceStopTask(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ServerForceStopTask")]
-        System.IAsyncResult BeginServerForceStopTask(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndServerForceStopTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ServerForceStopTaskChild")]
-        void ServerForceStopTaskChild(string[] taskchildIds);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ServerForceStopTaskChild")]
-        System.IAsyncResult BeginServerForceStopTaskChild(string[] taskchildIds, System.AsyncCallback callback, object asyncState);
-        
-        void EndServerForceStopTaskChild(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ServerForceStopVerSwitch")]
-        void ServerForceStopVerSwitch(int[] verswitchids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ServerForceStopVerSwitch")]
-        System.IAsyncResult BeginServerForceStopVerSwitch(int[] verswitchids, System.AsyncCallback callback, object asyncState);
-        
-        void EndServerForceStopVerSwitch(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/NodeFree")]
-        void NodeFree(string[] guids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/NodeFree")]
-        System.IAsyncResult BeginNodeFree(string[] guids, System.AsyncCallback callback, object asyncState);
-        
-        void EndNodeFree(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/NodeBusy")]
-        void NodeBusy(string[] guids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/NodeBusy")]
-        System.IAsyncResult BeginNodeBusy(string[] guids, System.AsyncCallback callback, object asyncState);
-        
-        void EndNodeBusy(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/NodeClear")]
-        void NodeClear(string[] guids, int statid);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/NodeClear")]
-        System.IAsyncResult BeginNodeClear(string[] guids, int statid, System.AsyncCallback callback, object asyncState);
-        
-        void EndNodeClear(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/NodeDel")]
-        void NodeDel(string[] guids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/NodeDel")]
-        System.IAsyncResult BeginNodeDel(string[] guids, System.AsyncCallback callback, object asyncState);
-        
-        void EndNodeDel(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/ServerTaskNodeAlt")]
-        void ServerTaskNodeAlt(string[] ips, int taskid, string altflag);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/ServerTaskNodeAlt")]
-        System.IAsyncResult BeginServerTaskNodeAlt(string[] ips, int taskid, string altflag, System.AsyncCallback callback, object asyncState);
-        
-        void EndServerTaskNodeAlt(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/AppointTaskNode")]
-        void AppointTaskNode(System.Collections.Generic.Dictionary<string, string> ips, int taskid, string altflag);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/AppointTaskNode")]
-        System.IAsyncResult BeginAppointTaskNode(System.Collections.Generic.Dictionary<string, string> ips, int taskid, string altflag, System.AsyncCallback callback, object asyncState);
-        
-        void EndAppointTaskNode(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveAltTask")]
-        void SaveAltTask(System.Collections.Generic.Dictionary<int, string> task_info);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveAltTask")]
-        System.IAsyncResult BeginSaveAltTask(System.Collections.Generic.Dictionary<int, string> task_info, System.AsyncCallback callback, object asyncState);
-        
-        void EndSaveAltTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveAltTaskChild")]
-        void SaveAltTaskChild(System.Collections.Generic.Dictionary<int, string> task_info);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveAltTaskChild")]
-        System.IAsyncResult BeginSaveAltTaskChild(System.Collections.Generic.Dictionary<int, string> task_info, System.AsyncCallback callback, object asyncState);
-        
-        void EndSaveAltTaskChild(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveAltVerSwitch")]
-        void SaveAltVerSwitch(System.Collections.Generic.Dictionary<int, string> task_info);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveAltVerSwitch")]
-        System.IAsyncResult BeginSaveAltVerSwitch(System.Collections.Generic.Dictionary<int, string> task_info, System.AsyncCallback callback, object asyncState);
-        
-        void EndSaveAltVerSwitch(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/SortWaitingTask")]
-        void SortWaitingTask(int sort_kind, int taskid);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/SortWaitingTask")]
-        System.IAsyncResult BeginSortWaitingTask(int sort_kind, int taskid, System.AsyncCallback callback, object asyncState);
-        
-        void EndSortWaitingTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/InvalidCompress")]
-        void InvalidCompress(int userfileid);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/InvalidCompress")]
-        System.IAsyncResult BeginInvalidCompress(int userfileid, System.AsyncCallback callback, object asyncState);
-        
-        void EndInvalidCompress(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/InvalidSwitchCompress")]
-        void InvalidSwitchCompress(int verswitchId);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/InvalidSwitchCompress")]
-        System.IAsyncResult BeginInvalidSwitchCompress(int verswitchId, System.AsyncCallback callback, object asyncState);
-        
-        void EndInvalidSwitchCompress(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/CleanPersonalTask")]
-        void CleanPersonalTask(int[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/CleanPersonalTask")]
-        System.IAsyncResult BeginCleanPersonalTask(int[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndCleanPersonalTask(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/GetRangeRemoteData")]
-        void GetRangeRemoteData(string sqlstr, string MainKey, string RangeKey, System.Collections.Generic.Dictionary<string, object> param, System.Collections.Generic.Dictionary<string, int> limitInfo);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/GetRangeRemoteData")]
-        System.IAsyncResult BeginGetRangeRemoteData(string sqlstr, string MainKey, string RangeKey, System.Collections.Generic.Dictionary<string, object> param, System.Collections.Generic.Dictionary<string, int> limitInfo, System.AsyncCallback callback, object asyncState);
-        
-        void EndGetRangeRemoteData(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/GetPreStopTaskList")]
-        void GetPreStopTaskList(string stopids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/GetPreStopTaskList")]
-        System.IAsyncResult BeginGetPreStopTaskList(string stopids, System.AsyncCallback callback, object asyncState);
-        
-        void EndGetPreStopTaskList(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/GetPreStopTaskChildList")]
-        void GetPreStopTaskChildList(string stopids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/GetPreStopTaskChildList")]
-        System.IAsyncResult BeginGetPreStopTaskChildList(string stopids, System.AsyncCallback callback, object asyncState);
-        
-        void EndGetPreStopTaskChildList(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/GetOAuthUrl")]
-        void GetOAuthUrl(string OAuthType);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/GetOAuthUrl")]
-        System.IAsyncResult BeginGetOAuthUrl(string OAuthType, System.AsyncCallback callback, object asyncState);
-        
-        void EndGetOAuthUrl(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveRenderParam")]
-        void SaveRenderParam(string taskid, string maxver, string vrayver, string threadnum);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveRenderParam")]
-        System.IAsyncResult BeginSaveRenderParam(string taskid, string maxver, string vrayver, string threadnum, System.AsyncCallback callback, object asyncState);
-        
-        void EndSaveRenderParam(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveAnimationParam")]
-        void SaveAnimationParam(string taskid, string maxver, string vrayver, string threadnum);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/SaveAnimationParam")]
-        System.IAsyncResult BeginSaveAnimationParam(string taskid, string maxver, string vrayver, string threadnum, System.AsyncCallback callback, object asyncState);
-        
-        void EndSaveAnimationParam(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(IsOneWay=true, Action="http://tempuri.org/ITaskService/SetTimeOutRenderingFlag")]
-        void SetTimeOutRenderingFlag(string[] taskids);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, IsOneWay=true, Action="http://tempuri.org/ITaskService/SetTimeOutRenderingFlag")]
-        System.IAsyncResult BeginSetTimeOutRenderingFlag(string[] taskids, System.AsyncCallback callback, object asyncState);
-        
-        void EndSetTimeOutRenderingFlag(System.IAsyncResult result);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface ITaskServiceChannel : TaskService.ITaskService, System.ServiceModel.IClientChannel {
     }
     
@@ -412,6 +86,26 @@ namespace NORDENIA.Base.TaskService {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SaveAnimationParamCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetTimeOutRenderingFlagCompleted;
+        
+        public TaskServiceClient(System.ServiceModel.InstanceContext callbackInstance) : 
+                base(callbackInstance) {
+        }
+        
+        public TaskServiceClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName) : 
+                base(callbackInstance, endpointConfigurationName) {
+        }
+        
+        public TaskServiceClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName, string remoteAddress) : 
+                base(callbackInstance, endpointConfigurationName, remoteAddress) {
+        }
+        
+        public TaskServiceClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(callbackInstance, endpointConfigurationName, remoteAddress) {
+        }
+        
+        public TaskServiceClient(System.ServiceModel.InstanceContext callbackInstance, System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(callbackInstance, binding, remoteAddress) {
+        }
         
         public void GetRemoteData(string sqlstr, string MainKey, System.Collections.Generic.Dictionary<string, object> param, System.Collections.Generic.Dictionary<string, int> limitInfo) {
             base.Channel.GetRemoteData(sqlstr, MainKey, param, limitInfo);
@@ -2576,5 +2270,126 @@ namespace NORDENIA.Base.TaskService {
             base.InvokeAsync(this.onBeginSetTimeOutRenderingFlagDelegate, new object[] {
                         taskids}, this.onEndSetTimeOutRenderingFlagDelegate, this.onSetTimeOutRenderingFlagCompletedDelegate, userState);
         }
+
+        private System.Threading.SendOrPostCallback onAppointTaskNodeCompletedDelegate;
+        private BeginOperationDelegate onBeginAppointTaskNodeDelegate;
+        private BeginOperationDelegate onBeginBeginTaskChildDelegate;
+        private BeginOperationDelegate onBeginBeginTaskDelegate;
+        private BeginOperationDelegate onBeginBeginVerSwitchDelegate;
+        private BeginOperationDelegate onBeginCleanPersonalTaskDelegate;
+        private BeginOperationDelegate onBeginGetDataSetInfoDelegate;
+        private BeginOperationDelegate onBeginGetOAuthUrlDelegate;
+        private BeginOperationDelegate onBeginGetPreStopTaskChildListDelegate;
+        private BeginOperationDelegate onBeginGetPreStopTaskListDelegate;
+        private BeginOperationDelegate onBeginGetRangeRemoteDataDelegate;
+        private BeginOperationDelegate onBeginGetRemoteDataDelegate;
+        private BeginOperationDelegate onBeginGetTaskInfosDelegate;
+        private BeginOperationDelegate onBeginInvalidCompressDelegate;
+        private BeginOperationDelegate onBeginInvalidSwitchCompressDelegate;
+        private BeginOperationDelegate onBeginListenerBeginTaskChildDelegate;
+        private BeginOperationDelegate onBeginListenerBeginTaskDelegate;
+        private BeginOperationDelegate onBeginListenerBeginVerSwitchDelegate;
+        private BeginOperationDelegate onBeginNodeBusyDelegate;
+        private BeginOperationDelegate onBeginNodeClearDelegate;
+        private BeginOperationDelegate onBeginNodeDelDelegate;
+        private BeginOperationDelegate onBeginNodeFreeDelegate;
+        private BeginOperationDelegate onBeginReStartTaskChildDelegate;
+        private BeginOperationDelegate onBeginReStartTaskDelegate;
+        private BeginOperationDelegate onBeginRemoveTaskDelegate;
+        private BeginOperationDelegate onBeginRemoveVerSwitchDelegate;
+        private BeginOperationDelegate onBeginSaveAltTaskChildDelegate;
+        private BeginOperationDelegate onBeginSaveAltTaskDelegate;
+        private BeginOperationDelegate onBeginSaveAltVerSwitchDelegate;
+        private BeginOperationDelegate onBeginSaveAnimationParamDelegate;
+        private BeginOperationDelegate onBeginSaveRenderParamDelegate;
+        private BeginOperationDelegate onBeginServerForceStopTaskChildDelegate;
+        private BeginOperationDelegate onBeginServerForceStopTaskDelegate;
+        private BeginOperationDelegate onBeginServerForceStopVerSwitchDelegate;
+        private BeginOperationDelegate onBeginServerTaskNodeAltDelegate;
+        private BeginOperationDelegate onBeginSetTimeOutRenderingFlagDelegate;
+        private BeginOperationDelegate onBeginSortWaitingTaskDelegate;
+        private BeginOperationDelegate onBeginStopTaskChildDelegate;
+        private BeginOperationDelegate onBeginStopTaskDelegate;
+        private BeginOperationDelegate onBeginStopVerSwitchDelegate;
+        private System.Threading.SendOrPostCallback onBeginTaskChildCompletedDelegate;
+        private System.Threading.SendOrPostCallback onBeginTaskCompletedDelegate;
+        private BeginOperationDelegate onBeginUserRemoveTaskDelegate;
+        private System.Threading.SendOrPostCallback onBeginVerSwitchCompletedDelegate;
+        private System.Threading.SendOrPostCallback onCleanPersonalTaskCompletedDelegate;
+        private EndOperationDelegate onEndAppointTaskNodeDelegate;
+        private EndOperationDelegate onEndBeginTaskChildDelegate;
+        private EndOperationDelegate onEndBeginTaskDelegate;
+        private EndOperationDelegate onEndBeginVerSwitchDelegate;
+        private EndOperationDelegate onEndCleanPersonalTaskDelegate;
+        private EndOperationDelegate onEndGetDataSetInfoDelegate;
+        private EndOperationDelegate onEndGetOAuthUrlDelegate;
+        private EndOperationDelegate onEndGetPreStopTaskChildListDelegate;
+        private EndOperationDelegate onEndGetPreStopTaskListDelegate;
+        private EndOperationDelegate onEndGetRangeRemoteDataDelegate;
+        private EndOperationDelegate onEndGetRemoteDataDelegate;
+        private EndOperationDelegate onEndGetTaskInfosDelegate;
+        private EndOperationDelegate onEndInvalidCompressDelegate;
+        private EndOperationDelegate onEndInvalidSwitchCompressDelegate;
+        private EndOperationDelegate onEndListenerBeginTaskChildDelegate;
+        private EndOperationDelegate onEndListenerBeginTaskDelegate;
+        private EndOperationDelegate onEndListenerBeginVerSwitchDelegate;
+        private EndOperationDelegate onEndNodeBusyDelegate;
+        private EndOperationDelegate onEndNodeClearDelegate;
+        private EndOperationDelegate onEndNodeDelDelegate;
+        private EndOperationDelegate onEndNodeFreeDelegate;
+        private EndOperationDelegate onEndReStartTaskChildDelegate;
+        private EndOperationDelegate onEndReStartTaskDelegate;
+        private EndOperationDelegate onEndRemoveTaskDelegate;
+        private EndOperationDelegate onEndRemoveVerSwitchDelegate;
+        private EndOperationDelegate onEndSaveAltTaskChildDelegate;
+        private EndOperationDelegate onEndSaveAltTaskDelegate;
+        private EndOperationDelegate onEndSaveAltVerSwitchDelegate;
+        private EndOperationDelegate onEndSaveAnimationParamDelegate;
+        private EndOperationDelegate onEndSaveRenderParamDelegate;
+        private EndOperationDelegate onEndServerForceStopTaskChildDelegate;
+        private EndOperationDelegate onEndServerForceStopTaskDelegate;
+        private EndOperationDelegate onEndServerForceStopVerSwitchDelegate;
+        private EndOperationDelegate onEndServerTaskNodeAltDelegate;
+        private EndOperationDelegate onEndSetTimeOutRenderingFlagDelegate;
+        private EndOperationDelegate onEndSortWaitingTaskDelegate;
+        private EndOperationDelegate onEndStopTaskChildDelegate;
+        private EndOperationDelegate onEndStopTaskDelegate;
+        private EndOperationDelegate onEndStopVerSwitchDelegate;
+        private EndOperationDelegate onEndUserRemoveTaskDelegate;
+        private System.Threading.SendOrPostCallback onGetDataSetInfoCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetOAuthUrlCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetPreStopTaskChildListCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetPreStopTaskListCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetRangeRemoteDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetRemoteDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetTaskInfosCompletedDelegate;
+        private System.Threading.SendOrPostCallback onInvalidCompressCompletedDelegate;
+        private System.Threading.SendOrPostCallback onInvalidSwitchCompressCompletedDelegate;
+        private System.Threading.SendOrPostCallback onListenerBeginTaskChildCompletedDelegate;
+        private System.Threading.SendOrPostCallback onListenerBeginTaskCompletedDelegate;
+        private System.Threading.SendOrPostCallback onListenerBeginVerSwitchCompletedDelegate;
+        private System.Threading.SendOrPostCallback onNodeBusyCompletedDelegate;
+        private System.Threading.SendOrPostCallback onNodeClearCompletedDelegate;
+        private System.Threading.SendOrPostCallback onNodeDelCompletedDelegate;
+        private System.Threading.SendOrPostCallback onNodeFreeCompletedDelegate;
+        private System.Threading.SendOrPostCallback onReStartTaskChildCompletedDelegate;
+        private System.Threading.SendOrPostCallback onReStartTaskCompletedDelegate;
+        private System.Threading.SendOrPostCallback onRemoveTaskCompletedDelegate;
+        private System.Threading.SendOrPostCallback onRemoveVerSwitchCompletedDelegate;
+        private System.Threading.SendOrPostCallback onSaveAltTaskChildCompletedDelegate;
+        private System.Threading.SendOrPostCallback onSaveAltTaskCompletedDelegate;
+        private System.Threading.SendOrPostCallback onSaveAltVerSwitchCompletedDelegate;
+        private System.Threading.SendOrPostCallback onSaveAnimationParamCompletedDelegate;
+        private System.Threading.SendOrPostCallback onSaveRenderParamCompletedDelegate;
+        private System.Threading.SendOrPostCallback onServerForceStopTaskChildCompletedDelegate;
+        private System.Threading.SendOrPostCallback onServerForceStopTaskCompletedDelegate;
+        private System.Threading.SendOrPostCallback onServerForceStopVerSwitchCompletedDelegate;
+        private System.Threading.SendOrPostCallback onServerTaskNodeAltCompletedDelegate;
+        private System.Threading.SendOrPostCallback onSetTimeOutRenderingFlagCompletedDelegate;
+        private System.Threading.SendOrPostCallback onSortWaitingTaskCompletedDelegate;
+        private System.Threading.SendOrPostCallback onStopTaskChildCompletedDelegate;
+        private System.Threading.SendOrPostCallback onStopTaskCompletedDelegate;
+        private System.Threading.SendOrPostCallback onStopVerSwitchCompletedDelegate;
+        private System.Threading.SendOrPostCallback onUserRemoveTaskCompletedDelegate;
     }
 }

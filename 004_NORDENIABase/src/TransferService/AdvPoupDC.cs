@@ -532,6 +532,136 @@ namespace NORDENIA.Base.TransferService {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime AddTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int FileIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FileMd5Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FileNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool IsEditField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool IsUsingField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MfileNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ModelKindField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ModifyUserField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool NewVersionField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime AddTime {
+            get {
+                return this.AddTimeField;
+            }
+            set {
+                this.AddTimeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FileID {
+            get {
+                return this.FileIDField;
+            }
+            set {
+                this.FileIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FileMd5 {
+            get {
+                return this.FileMd5Field;
+            }
+            set {
+                this.FileMd5Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FileName {
+            get {
+                return this.FileNameField;
+            }
+            set {
+                this.FileNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsEdit {
+            get {
+                return this.IsEditField;
+            }
+            set {
+                this.IsEditField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsUsing {
+            get {
+                return this.IsUsingField;
+            }
+            set {
+                this.IsUsingField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MfileName {
+            get {
+                return this.MfileNameField;
+            }
+            set {
+                this.MfileNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ModelKind {
+            get {
+                return this.ModelKindField;
+            }
+            set {
+                this.ModelKindField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ModifyUser {
+            get {
+                return this.ModifyUserField;
+            }
+            set {
+                this.ModifyUserField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool NewVersion {
+            get {
+                return this.NewVersionField;
+            }
+            set {
+                this.NewVersionField = value;
+            }
+        }
     }
 }
 namespace NORDENIA.Base.TransferService {
@@ -543,17 +673,24 @@ namespace NORDENIA.Base.TransferService {
     public class CouponAppointCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal CouponAppointCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public string mesg {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             get {
-                return default(string);
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[1]));
             }
         }
 
         public bool Result {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             get {
-                return true;
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -568,10 +705,16 @@ namespace NORDENIA.Base.TransferService {
     public class GetPlusItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetPlusItemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public System.Data.DataTable Result {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             get {
-                return default(System.Data.DataTable);
+                base.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
             }
         }
     }
@@ -585,10 +728,16 @@ namespace NORDENIA.Base.TransferService {
     public class GetUploadFilesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetUploadFilesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public RenderUserFile[] Result {
             [System.Diagnostics.DebuggerStepThroughAttribute()]
             get {
-                return default(RenderUserFile[]);
+                base.RaiseExceptionIfNecessary();
+                return ((RenderUserFile[])(this.results[0]));
             }
         }
     }

@@ -21,7 +21,8 @@ namespace NORDENIA.Base.TransferService
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				base.RaiseExceptionIfNecessary();
+				return ((ScreenStreamDC)(this.results[0]));
 			}
 		}
 

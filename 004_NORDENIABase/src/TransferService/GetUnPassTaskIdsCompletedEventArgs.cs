@@ -21,7 +21,8 @@ namespace NORDENIA.Base.TransferService
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				base.RaiseExceptionIfNecessary();
+				return ((string)(this.results[1]));
 			}
 		}
 
@@ -30,7 +31,8 @@ namespace NORDENIA.Base.TransferService
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				base.RaiseExceptionIfNecessary();
+				return ((int[])(this.results[0]));
 			}
 		}
 

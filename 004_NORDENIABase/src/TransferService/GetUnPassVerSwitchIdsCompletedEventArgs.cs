@@ -8,12 +8,20 @@ namespace NORDENIA.Base.TransferService
 	[GeneratedCode("System.ServiceModel", "4.0.0.0"), DebuggerStepThrough]
 	public class GetUnPassVerSwitchIdsCompletedEventArgs : AsyncCompletedEventArgs
 	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal GetUnPassVerSwitchIdsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState)
+			: base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+
 		public string mesg
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				base.RaiseExceptionIfNecessary();
+				return ((string)(this.results[1]));
 			}
 		}
 
@@ -22,7 +30,8 @@ namespace NORDENIA.Base.TransferService
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				base.RaiseExceptionIfNecessary();
+				return ((int[])(this.results[0]));
 			}
 		}
 

@@ -1023,4 +1023,8 @@ namespace NORDENIA.Base.TransferService {
         
         void EndLoadedAdvPic(System.IAsyncResult result);
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface ITransferServiceChannel : ITransferService, System.ServiceModel.IClientChannel {
+    }
 }

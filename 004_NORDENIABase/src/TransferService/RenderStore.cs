@@ -374,5 +374,57 @@ namespace NORDENIA.Base.TransferService {
                 this.usedField = value;
             }
         }
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string fnashNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ip_addrField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int storeIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int storeTypeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string fnashName {
+            get {
+                return this.fnashNameField;
+            }
+            set {
+                this.fnashNameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ip_addr {
+            get {
+                return this.ip_addrField;
+            }
+            set {
+                this.ip_addrField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int storeID {
+            get {
+                return this.storeIDField;
+            }
+            set {
+                this.storeIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int storeType {
+            get {
+                return this.storeTypeField;
+            }
+            set {
+                this.storeTypeField = value;
+            }
+        }
     }
 }

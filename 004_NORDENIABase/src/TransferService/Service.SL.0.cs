@@ -92,6 +92,58 @@ namespace NORDENIA.Base.TransferService {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int reqmeameSecField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int switchSecField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int taskIDField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int valueField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int reqmeameSec {
+            get {
+                return this.reqmeameSecField;
+            }
+            set {
+                this.reqmeameSecField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int switchSec {
+            get {
+                return this.switchSecField;
+            }
+            set {
+                this.switchSecField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int taskID {
+            get {
+                return this.taskIDField;
+            }
+            set {
+                this.taskIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
     }
     
     [global::System.Runtime.Serialization.DataContractAttribute(Name="ScreenParamTrans", Namespace="http://www.screenhost.example/Screen")]
@@ -183,6 +235,19 @@ namespace NORDENIA.Base.TransferService {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+        
+        private int userIDField;
+
+        /// <remarks/>
+        public int UserID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+                this.RaisePropertyChanged("UserID");
             }
         }
     }
@@ -418,6 +483,71 @@ namespace NORDENIA.Base.TransferService {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private byte[] binaryField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> fileidField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string filemd5Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string filenameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string modelkindField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] binary {
+            get {
+                return this.binaryField;
+            }
+            set {
+                this.binaryField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> fileid {
+            get {
+                return this.fileidField;
+            }
+            set {
+                this.fileidField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string filemd5 {
+            get {
+                return this.filemd5Field;
+            }
+            set {
+                this.filemd5Field = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string filename {
+            get {
+                return this.filenameField;
+            }
+            set {
+                this.filenameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string modelkind {
+            get {
+                return this.modelkindField;
+            }
+            set {
+                this.modelkindField = value;
             }
         }
     }

@@ -21,7 +21,8 @@ namespace NORDENIA.Base.TransferService
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return true;
+				base.RaiseExceptionIfNecessary();
+				return ((bool)(this.results[0]));
 			}
 		}
 
