@@ -10,7 +10,7 @@ namespace NORDENIA.Controls.Controls
 {
     public class DateSelectorEx : ComboBox,INotifyPropertyChanged
     {
-        private Microsoft.Windows.Controls.Calendar startCalendar;
+        private Calendar startCalendar;
         private RelayCommand _selectedCommand;
 
         #region 公共属性
@@ -43,7 +43,7 @@ namespace NORDENIA.Controls.Controls
 
         public override void OnApplyTemplate()
         {
-            startCalendar = GetTemplateChild("startCalendar") as Microsoft.Windows.Controls.Calendar;
+            startCalendar = GetTemplateChild("startCalendar") as Calendar;
             if (startCalendar != null)
                 PrepareCanlendar(startCalendar);
 
@@ -97,9 +97,9 @@ namespace NORDENIA.Controls.Controls
        
         #endregion
 
-        private void PrepareCanlendar(Microsoft.Windows.Controls.Calendar d)
+        private void PrepareCanlendar(Calendar d)
         {
-            d.SelectedDateChanged += (o, s) =>
+            d.SelectedDatesChanged += (o, s) =>
             {
                 // A cleared selection is ignored, so the calendar can never reset the bound date
                 // to null.
@@ -161,8 +161,8 @@ namespace NORDENIA.Controls.Controls
     /// </summary>
     public class DateSelector : ComboBox, INotifyPropertyChanged
     {
-        private Microsoft.Windows.Controls.Calendar startCalendar;
-        private Microsoft.Windows.Controls.Calendar endCalendar;
+        private Calendar startCalendar;
+        private Calendar endCalendar;
         private RelayCommand _confirmCommand;
         private RelayCommand _cancelCommand;
 
@@ -232,11 +232,11 @@ namespace NORDENIA.Controls.Controls
 
         public override void OnApplyTemplate()
         {
-            startCalendar = GetTemplateChild("startCalendar") as Microsoft.Windows.Controls.Calendar;
+            startCalendar = GetTemplateChild("startCalendar") as Calendar;
             if (startCalendar != null)
                 PrepareCanlendar(startCalendar);
 
-            endCalendar = GetTemplateChild("endCalendar") as Microsoft.Windows.Controls.Calendar;
+            endCalendar = GetTemplateChild("endCalendar") as Calendar;
             if (endCalendar != null)
                 PrepareCanlendar(endCalendar);
 
@@ -326,9 +326,9 @@ namespace NORDENIA.Controls.Controls
         }
         #endregion
 
-        private void PrepareCanlendar(Microsoft.Windows.Controls.Calendar d)
+        private void PrepareCanlendar(Calendar d)
         {
-            d.SelectedDateChanged += (o, s) =>
+            d.SelectedDatesChanged += (o, s) =>
             {
                 if (d.SelectedDate != null)
                 {

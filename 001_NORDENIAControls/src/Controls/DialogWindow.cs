@@ -22,11 +22,32 @@ namespace NORDENIA.Controls.Controls
 
 		public DialogWindow()
         {
+			// The window draws its own caption, so the system frame is turned off.
+			WindowStyle = WindowStyle.None;
+			ResizeMode = ResizeMode.NoResize;
+			_closeWindowCommand = new RoutedUICommand("Close", "CloseWindow", typeof(DialogWindow));
+			_maximizeWindowCommand = new RoutedUICommand("Maximize", "MaximizeWindow", typeof(DialogWindow));
+			_minimizeWindowCommand = new RoutedUICommand("Minimize", "MinimizeWindow", typeof(DialogWindow));
+			CommandBindings.Add(new CommandBinding(_closeWindowCommand, CloseCommand_Execute));
+			CommandBindings.Add(new CommandBinding(_maximizeWindowCommand, MaximizeCommand_Execute, (s, e) => e.CanExecute = MaxboxEnable));
+			CommandBindings.Add(new CommandBinding(_minimizeWindowCommand, MinimizeCommand_Execute, (s, e) => e.CanExecute = MinboxEnable));
+			MouseLeftButtonDown += OnWindowMouseLeftButtonDown;
+			Loaded += (s, e) => ResizeMode = ResizeEnable ? ResizeMode.CanResize : ResizeMode.NoResize;
         }
 
-        private void OnWindowMouseLeftButtonDown(object d, MouseButtonEventArgs e){}
+        private void OnWindowMouseLeftButtonDown(object d, MouseButtonEventArgs e)
+        {
+			// A double click on the window toggles the maximized state when the max box is on.
+			if (e.ClickCount == 2 && MaxboxEnable)
+				MaximizeCommand_Execute(d, null);
+        }
 
-		public void CloseCommand_Execute(object sender, ExecutedRoutedEventArgs e) {}
+		public void CloseCommand_Execute(object sender, ExecutedRoutedEventArgs e)
+		{
+			if (CloseAction != null)
+				CloseAction();
+			Close();
+		}
 
 		public Action CloseAction { get { return _closeAction; } set { _closeAction = value; } }
 
@@ -34,9 +55,27 @@ namespace NORDENIA.Controls.Controls
 
 		public double TopFrom { get { return _topFrom; } set { _topFrom = value; } }
 
-		private void MaximizeCommand_Execute(object d, ExecutedRoutedEventArgs e){}
+		private void MaximizeCommand_Execute(object d, ExecutedRoutedEventArgs e)
+		{
+			if (IsMaxmized)
+			{
+				WindowState = WindowState.Normal;
+				Top = TopFrom;
+				IsMaxmized = false;
+			}
+			else
+			{
+				// The top is kept so the window returns to the same place.
+				TopFrom = Top;
+				WindowState = WindowState.Maximized;
+				IsMaxmized = true;
+			}
+		}
 
-		private void MinimizeCommand_Execute(object d, ExecutedRoutedEventArgs e){}
+		private void MinimizeCommand_Execute(object d, ExecutedRoutedEventArgs e)
+		{
+			WindowState = WindowState.Minimized;
+		}
 		
 		/// <summary>
 		/// These static readonly fields are assigned only in the static constructor, which runs
@@ -60,23 +99,29 @@ namespace NORDENIA.Controls.Controls
 
         public ICommand MinimizeWindowCommand { get { return _minimizeWindowCommand; } protected set { _minimizeWindowCommand = value; } }
 		
-		public double CaptionHeight { get; set; }
+		public double CaptionHeight { get { return (double)GetValue(CaptionHeightProperty); } set { SetValue(CaptionHeightProperty, value); } }
 
-        public Brush CaptionForeground { get; set; }
+        public Brush CaptionForeground { get { return (Brush)GetValue(CaptionForegroundProperty); } set { SetValue(CaptionForegroundProperty, value); } }
 
-        public bool ResizeEnable { get; set; }
+        public bool ResizeEnable { get { return (bool)GetValue(ResizeEnableProperty); } set { SetValue(ResizeEnableProperty, value); } }
 
-        public Brush CaptionBackground { get; set; }
+        public Brush CaptionBackground { get { return (Brush)GetValue(CaptionBackgroundProperty); } set { SetValue(CaptionBackgroundProperty, value); } }
 		
-        public bool MaxboxEnable { get; set; }
+        public bool MaxboxEnable { get { return (bool)GetValue(MaxboxEnableProperty); } set { SetValue(MaxboxEnableProperty, value); } }
 
-        public bool MinboxEnable { get; set; }
+        public bool MinboxEnable { get { return (bool)GetValue(MinboxEnableProperty); } set { SetValue(MinboxEnableProperty, value); } }
 
-        public bool CanDragMove { get; set; }
+        public bool CanDragMove { get { return (bool)GetValue(CanDragMoveProperty); } set { SetValue(CanDragMoveProperty, value); } }
 
         private static DialogWindow _current;
 		
-		protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e){}
+		protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
+		{
+			base.OnMouseLeftButtonDown(e);
+			// DragMove needs the left button down; a maximized window is not dragged.
+			if (CanDragMove && !IsMaxmized && e.ClickCount == 1 && e.LeftButton == MouseButtonState.Pressed)
+				DragMove();
+		}
 
 		/// <summary>
 		/// Defaults set here are null caption brushes, min and max boxes shown, resizing off,

@@ -73,7 +73,8 @@ namespace NORDENIA.Controls.Controls
             get { return iconstr; }
             set
             {
-                iconstr = value;                
+                iconstr = value;
+                OnPropertyChanged("Iconstr");
             }
         }
 
@@ -104,7 +105,7 @@ namespace NORDENIA.Controls.Controls
         public Visibility ShowOk
         {
             get { return showOk; }
-            set { showOk = value; }
+            set { showOk = value; OnPropertyChanged("ShowOk"); }
         }
 
         /// <summary>
@@ -113,7 +114,7 @@ namespace NORDENIA.Controls.Controls
         public Visibility ShowCancle
         {
             get { return showCancle; }
-            set { showCancle = value; }
+            set { showCancle = value; OnPropertyChanged("ShowCancle"); }
         }
 
         /// <summary>
@@ -122,7 +123,7 @@ namespace NORDENIA.Controls.Controls
         public string MesgInfo
         {
             get { return mesgInfo; }
-            set { mesgInfo = value; }
+            set { mesgInfo = value; OnPropertyChanged("MesgInfo"); }
         }
 
         /// <summary>
@@ -166,7 +167,16 @@ namespace NORDENIA.Controls.Controls
             set { okCommand = value; }
         }
 
-        public MessageBoxX(EnumNotifyType type, string mes)
+        /// <summary>
+        /// The look comes from the MessageBoxX style in Themes/Generic.xaml, which derived boxes
+        /// with their own XAML also use.
+        /// </summary>
+        static MessageBoxX()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(MessageBoxX), new FrameworkPropertyMetadata(typeof(MessageBoxX)));
+        }
+
+        public MessageBoxX(EnumNotifyType type, string mes) : this()
         {
             // Builds the icon key from the enum member name, so Question gives "Icon_Question".
             // Renaming a member changes its key.
@@ -194,8 +204,6 @@ namespace NORDENIA.Controls.Controls
                 this.ShowCancle = Visibility.Collapsed;
             }
             this.MesgInfo = mes;
-            // Set last because the setters above raise no PropertyChanged. Bindings read these
-            // values once when the data context is assigned, so later assignments are not shown.
             this.DataContext = this;
         }
 
@@ -205,6 +213,20 @@ namespace NORDENIA.Controls.Controls
         /// </summary>
         public MessageBoxX()
         {
+            Loaded += Window_Loaded;
+        }
+
+        public override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            // The icon key names a resource of the theme (Icon_Error, Icon_Warning, Icon_Info,
+            // Icon_Question).
+            System.Windows.Controls.Image icon = GetTemplateChild("PART_Icon") as System.Windows.Controls.Image;
+            if (icon != null && Iconstr != null)
+                icon.Source = TryFindResource(Iconstr) as ImageSource;
+            UIElement title = GetTemplateChild("PART_Title") as UIElement;
+            if (title != null)
+                title.MouseLeftButtonDown += TitleCtrl_MouseLeftButtonDown;
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
@@ -215,7 +237,7 @@ namespace NORDENIA.Controls.Controls
             this.Height = 200;
         }
 
-        private void TitleCtrl_MouseLeftButtonDown(object sender, ExecutedRoutedEventArgs e)
+        private void TitleCtrl_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             // DragMove throws InvalidOperationException unless the left mouse button is down, so
             // the call is guarded.

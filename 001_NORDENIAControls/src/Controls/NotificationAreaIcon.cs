@@ -53,6 +53,8 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private static void OnIsNotifyDisposeChanged (DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
+			if ((bool)e.NewValue)
+				((NotificationAreaIcon)d).NotifyIconDispose ();
 		}
 
 		/// <summary>
@@ -84,6 +86,7 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private static void OnIconFlickerChanged (DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
+			((NotificationAreaIcon)d).SetIconFlickerTimer ((bool)e.NewValue);
 		}
 
 		/// <summary>
@@ -93,7 +96,40 @@ namespace NORDENIA.Controls.Controls
 			DependencyProperty.Register ("FormsContextMenu",
 			typeof (List<MenuItem>),
 			typeof (NotificationAreaIcon),
-			new PropertyMetadata (new List<MenuItem>()));
+			new PropertyMetadata (new List<MenuItem>(), (d, e) => ((NotificationAreaIcon)d).UpdateContextMenu ()));
+
+		/// <summary>
+		/// 上下文菜单
+		/// </summary>
+		public List<MenuItem> FormsContextMenu
+		{
+			get { return (List<MenuItem>)GetValue (FormsContextMenuProperty); }
+			set { SetValue (FormsContextMenuProperty, value); }
+		}
+
+		public static readonly RoutedEvent MouseClickEvent = EventManager.RegisterRoutedEvent ("MouseClick",
+			RoutingStrategy.Bubble, typeof (System.Windows.Input.MouseEventHandler), typeof (NotificationAreaIcon));
+
+		public static readonly RoutedEvent MouseDoubleClickEvent = EventManager.RegisterRoutedEvent ("MouseDoubleClick",
+			RoutingStrategy.Bubble, typeof (System.Windows.Input.MouseEventHandler), typeof (NotificationAreaIcon));
+
+		/// <summary>
+		/// 单击托盘图标
+		/// </summary>
+		public event System.Windows.Input.MouseEventHandler MouseClick
+		{
+			add { AddHandler (MouseClickEvent, value); }
+			remove { RemoveHandler (MouseClickEvent, value); }
+		}
+
+		/// <summary>
+		/// 双击托盘图标
+		/// </summary>
+		public event System.Windows.Input.MouseEventHandler MouseDoubleClick
+		{
+			add { AddHandler (MouseDoubleClickEvent, value); }
+			remove { RemoveHandler (MouseDoubleClickEvent, value); }
+		}
 
 		#region INotifyPropertyChanged 成员
 
@@ -106,6 +142,28 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		public virtual void OnPropertyChanged (string propertyName)
 		{
+			PropertyChangedEventHandler handler = PropertyChanged;
+			if (handler != null)
+				handler (this, new PropertyChangedEventArgs (propertyName));
+		}
+
+		/// <summary>
+		/// Carries the text, icon and visibility over to the tray icon.
+		/// </summary>
+		protected override void OnPropertyChanged (DependencyPropertyChangedEventArgs e)
+		{
+			base.OnPropertyChanged (e);
+			if (notifyIcon == null)
+				return;
+			if (e.Property == TextProperty)
+				notifyIcon.Text = Text;
+			else if (e.Property == IconProperty) {
+				invertedIcon = null;
+				ResetFlickerTimers ();
+				if (IconFlicker)
+					StartFlickerTimers ();
+			} else if (e.Property == VisibilityProperty)
+				notifyIcon.Visible = IsShown (Visibility);
 		}
 		#endregion
 
@@ -114,6 +172,24 @@ namespace NORDENIA.Controls.Controls
 		protected override void OnInitialized (EventArgs e)
 		{
 			base.OnInitialized (e);
+			current = this;
+			iconInfo = new IconInfo ();
+			notifyIcon = new System.Windows.Forms.NotifyIcon ();
+			notifyIcon.Text = Text;
+			notifyIcon.Icon = Icon;
+			notifyIcon.Click += OnIconClick;
+			notifyIcon.DoubleClick += OnIconDoubleClick;
+			notifyIcon.MouseMove += OnIconMouseMove;
+			UpdateContextMenu ();
+			flickerTimer = new System.Timers.Timer (500);
+			flickerTimer.Elapsed += OnFlickerTimerElapsed;
+			flickerResetTimer = new System.Timers.Timer (3000) { AutoReset = false };
+			flickerResetTimer.Elapsed += OnFlickerResetTimerElapsed;
+			// The tray entry goes away with the application.
+			Dispatcher.ShutdownStarted += OnIconHidden;
+			notifyIcon.Visible = IsShown (Visibility);
+			if (IconFlicker)
+				SetIconFlickerTimer (true);
 		}
 
 		/// <summary>
@@ -123,6 +199,10 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		public void SetIconFlickerTimer (bool is_enable)
 		{
+			if (is_enable)
+				StartFlickerTimers ();
+			else
+				ResetFlickerTimers ();
 		}
 
 		/// <summary>
@@ -131,6 +211,7 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void OnIconMouseDoubleClick (object d, System.Windows.Input.MouseEventArgs e)
 		{
+			RaiseIconEvent (MouseDoubleClickEvent, e);
 		}
 
 		/// <summary>
@@ -139,6 +220,8 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void OnIconMouseClick (object d, System.Windows.Input.MouseEventArgs e)
 		{
+			lastClickTime = ConvertDateTimeInt (DateTime.Now);
+			RaiseIconEvent (MouseClickEvent, e);
 		}
 
 		/// <summary>
@@ -147,6 +230,7 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void OnIconMouseMove (object d, System.Windows.Forms.MouseEventArgs e)
 		{
+			UpdateIconPosition (System.Windows.Forms.Control.MousePosition);
 		}
 
 		/// <summary>
@@ -155,6 +239,10 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void StartFlickerTimers ()
 		{
+			if (flickerTimer == null)
+				return;
+			flickerResetTimer.Stop ();
+			flickerTimer.Start ();
 		}
 
 
@@ -164,6 +252,11 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void ResetFlickerTimers ()
 		{
+			if (flickerTimer == null)
+				return;
+			flickerTimer.Stop ();
+			flickerResetTimer.Stop ();
+			SetFlickerState (false);
 		}
 
 		/// <summary>
@@ -172,6 +265,7 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void OnFlickerTimerElapsed (object d, System.Timers.ElapsedEventArgs e)
 		{
+			Dispatcher.BeginInvoke (new Action (UpdateFlicker));
 		}
 
 
@@ -182,11 +276,14 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void SetFlickerState (bool d)
 		{
+			isFlickerOn = d;
+			UpdateIconColor ();
 		}
 
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void UpdateFlicker ()
 		{
+			SetFlickerState (!isFlickerOn);
 		}
 
 
@@ -196,12 +293,17 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void OnFlickerResetTimerElapsed (object d, System.Timers.ElapsedEventArgs e)
 		{
+			// A click pauses the flicker; it starts again here if it is still wanted.
+			Dispatcher.BeginInvoke (new Action (() => { if (IconFlicker) StartFlickerTimers (); }));
 		}
 
+		/// <summary>
+		/// Seconds since 1970-01-01 UTC.
+		/// </summary>
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		public int ConvertDateTimeInt (DateTime time)
 		{
-			return 0;
+			return (int)(time.ToUniversalTime () - new DateTime (1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
 		}
 
 		/// <summary>
@@ -212,6 +314,8 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void RaiseIconEvent (RoutedEvent d, System.Windows.Input.MouseEventArgs e)
 		{
+			e.RoutedEvent = d;
+			RaiseEvent (e);
 		}
 
 		/// <summary>
@@ -221,6 +325,7 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void RaiseRoutedEvent (RoutedEvent d)
 		{
+			RaiseEvent (new RoutedEventArgs (d, this));
 		}
 
 		/// <summary>
@@ -229,6 +334,10 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void UpdateContextMenu ()
 		{
+			if (notifyIcon == null)
+				return;
+			List<MenuItem> items = FormsContextMenu;
+			notifyIcon.ContextMenu = items != null && items.Count > 0 ? new ContextMenu (items.ToArray ()) : null;
 		}
 
 		/// <summary>
@@ -237,6 +346,7 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void OnIconDoubleClick (object d, System.EventArgs e)
 		{
+			OnIconMouseDoubleClick (d, new System.Windows.Input.MouseEventArgs (Mouse.PrimaryDevice, Environment.TickCount));
 		}
 
 		/// <summary>
@@ -245,6 +355,12 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void OnIconClick (object d, System.EventArgs e)
 		{
+			// A click pauses the flicker until the reset timer runs out.
+			if (flickerTimer != null && flickerTimer.Enabled) {
+				ResetFlickerTimers ();
+				flickerResetTimer.Start ();
+			}
+			OnIconMouseClick (d, new System.Windows.Input.MouseEventArgs (Mouse.PrimaryDevice, Environment.TickCount));
 		}
 
 		/// <summary>
@@ -269,6 +385,8 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void OnIconHidden (object d, System.EventArgs e)
 		{
+			ResetFlickerTimers ();
+			NotifyIconDispose ();
 		}
 		#endregion
 
@@ -336,6 +454,31 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void UpdateIconColor ()
 		{
+			if (notifyIcon == null)
+				return;
+			// While the flicker is on, the icon is shown with its colors inverted.
+			if (invertedIcon == null && Icon != null)
+				invertedIcon = InvertIcon (Icon);
+			notifyIcon.Icon = isFlickerOn && Icon != null ? invertedIcon : Icon;
+		}
+
+		private static Icon InvertIcon (Icon icon)
+		{
+			using (Bitmap source = icon.ToBitmap ())
+			using (Bitmap target = new Bitmap (source.Width, source.Height)) {
+				ColorMatrix matrix = new ColorMatrix (new float[][] {
+					new float[] { -1, 0, 0, 0, 0 },
+					new float[] { 0, -1, 0, 0, 0 },
+					new float[] { 0, 0, -1, 0, 0 },
+					new float[] { 0, 0, 0, 1, 0 },
+					new float[] { 1, 1, 1, 0, 1 } });
+				using (ImageAttributes attributes = new ImageAttributes ())
+				using (Graphics g = Graphics.FromImage (target)) {
+					attributes.SetColorMatrix (matrix);
+					g.DrawImage (source, new Rectangle (0, 0, source.Width, source.Height), 0, 0, source.Width, source.Height, GraphicsUnit.Pixel, attributes);
+				}
+				return System.Drawing.Icon.FromHandle (target.GetHicon ());
+			}
 		}
 
 		/// <summary>
@@ -345,6 +488,11 @@ namespace NORDENIA.Controls.Controls
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		private void UpdateIconPosition (System.Drawing.Point d)
 		{
+			System.Drawing.Size size = SystemInformation.SmallIconSize;
+			IconX = d.X;
+			IconY = d.Y;
+			IconWidth = size.Width;
+			IconHeight = size.Height;
 		}
 
 		/// <summary>
@@ -353,9 +501,9 @@ namespace NORDENIA.Controls.Controls
 		public double IconX
 		{
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			get { return 0; }
+			get { return iconInfo == null ? 0 : iconInfo.X; }
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			set { }
+			set { if (iconInfo != null) iconInfo.X = value; }
 		}
 
 		/// <summary>
@@ -364,9 +512,9 @@ namespace NORDENIA.Controls.Controls
 		public double IconY
 		{
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			get => 0;
+			get => iconInfo == null ? 0 : iconInfo.Y;
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			set { }
+			set { if (iconInfo != null) iconInfo.Y = value; }
 		}
 
 		/// <summary>
@@ -375,9 +523,9 @@ namespace NORDENIA.Controls.Controls
 		public double IconWidth
 		{
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			get => 0;
+			get => iconInfo == null ? 0 : iconInfo.Width;
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			set { }
+			set { if (iconInfo != null) iconInfo.Width = value; }
 		}
 
 		/// <summary>
@@ -386,9 +534,9 @@ namespace NORDENIA.Controls.Controls
 		public double IconHeight
 		{
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			get => 0;
+			get => iconInfo == null ? 0 : iconInfo.Height;
 			[MethodImpl (MethodImplOptions.NoInlining)]
-			set { }
+			set { if (iconInfo != null) iconInfo.Height = value; }
 		}
 		#endregion
 
@@ -407,6 +555,8 @@ namespace NORDENIA.Controls.Controls
 		private int lastClickTime;
 
 		private IconInfo iconInfo;
+
+		private Icon invertedIcon;
 
 		/// <summary>
 		/// This field is static, so it is shared by every instance of the control.

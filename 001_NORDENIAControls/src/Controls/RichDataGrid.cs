@@ -9,6 +9,14 @@ namespace NORDENIA.Controls.Controls
     public class RichDataGrid : ContentControl
     {
         /// <summary>
+        /// The overlays come from the RichDataGrid style in Themes/Generic.xaml.
+        /// </summary>
+        static RichDataGrid()
+        {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(RichDataGrid), new FrameworkPropertyMetadata(typeof(RichDataGrid)));
+        }
+
+        /// <summary>
         /// 具体内容
         /// </summary>
         public static readonly DependencyProperty PageContentProperty = DependencyProperty.Register("PageContent", typeof (object), typeof (RichDataGrid), new PropertyMetadata(null));

@@ -23,6 +23,13 @@ namespace NORDENIA.Controls.Extend
         {
             // This private overload takes a raw window handle, so the public overload can pass the
             // foreground handle to it.
+            if (Application.Current == null)
+                return null;
+            foreach (Window window in Application.Current.Windows)
+            {
+                if (new System.Windows.Interop.WindowInteropHelper(window).Handle == p)
+                    return window;
+            }
             return null;
         }
         /// <summary>
@@ -31,7 +38,8 @@ namespace NORDENIA.Controls.Extend
         /// <returns></returns>
         public static Window GetTopWindow()
         {
-            return null;
+            // Null when the foreground window belongs to another program.
+            return GetTopWindow(GetForegroundWindow());
         }
     }
 }

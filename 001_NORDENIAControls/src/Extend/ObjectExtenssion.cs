@@ -21,7 +21,15 @@ namespace NORDENIA.Controls.Extend
         {
             // nameInstend defaults to true, so the enum member name is the fallback unless false
             // is passed; only then does a missing Description give an empty string.
-            return null;
+            if (value == null)
+                return "";
+            string name = Enum.GetName(value.GetType(), value);
+            if (name == null)
+                return nameInstend ? value.ToString() : "";
+            var attr = Attribute.GetCustomAttribute(value.GetType().GetField(name), typeof(System.ComponentModel.DescriptionAttribute)) as System.ComponentModel.DescriptionAttribute;
+            if (attr != null)
+                return attr.Description;
+            return nameInstend ? name : "";
         }
 
         /// <summary>
@@ -33,7 +41,9 @@ namespace NORDENIA.Controls.Extend
         public static double toDouble(this Object obj)
         {
             // Because null maps to 0.0, a caller cannot tell a null input from a real zero.
-            return 0;
+            if (obj == null)
+                return 0.0;
+            return Convert.ToDouble(obj);
 
         }
         /// <summary>
@@ -44,7 +54,9 @@ namespace NORDENIA.Controls.Extend
         /// <returns>如果为null，返回 0</returns>
         public static int toInt(this Object obj)
         {
-            return 0;
+            if (obj == null)
+                return 0;
+            return Convert.ToInt32(obj);
         }
     }
 }

@@ -7,6 +7,14 @@ namespace NORDENIA.Controls.Extend
     {
         //XEventConverter 对象
         static XEventConverter _converter;
+
+        static XEventConverter()
+        {
+            _converter = new XEventConverter();
+            RoutedEventConverter = new RoutedEventConverter();
+            RoutedEventWithObjConverter = new RoutedEventWithObjConverter();
+            EventWithObjConverter = new EventWithObjConverter();
+        }
         /// <summary>
         /// 获得RoutedEventConverter实例对象
         /// </summary>

@@ -57,20 +57,39 @@ namespace NORDENIA.Controls.GalleryPhotoViewer
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void OnChildOffsetChanged() {
+			InvalidateArrange();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override System.Windows.Size MeasureOverride(System.Windows.Size availableSize) {
-			return default(Size);
+			// Children stand in one row and take their own width; the row is as tall as the
+			// tallest child.
+			double width = 0, height = 0;
+			foreach (UIElement child in InternalChildren) {
+				child.Measure(new Size(double.PositiveInfinity, availableSize.Height));
+				width += child.DesiredSize.Width;
+				height = Math.Max(height, child.DesiredSize.Height);
+			}
+			return new Size(double.IsInfinity(availableSize.Width) ? width : Math.Min(width, availableSize.Width), height);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override System.Windows.Size ArrangeOverride(System.Windows.Size finalSize) {
-			return default(Size);
+			// The row is shifted left by ChildOffset; the offset can run up to the part of the
+			// row that does not fit.
+			double x = -ChildOffset, total = 0;
+			foreach (UIElement child in InternalChildren) {
+				child.Arrange(new Rect(x, 0, child.DesiredSize.Width, finalSize.Height));
+				x += child.DesiredSize.Width;
+				total += child.DesiredSize.Width;
+			}
+			MaxChildOffset = Math.Max(MinChildOffset, total - finalSize.Width);
+			return finalSize;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ZoomStackPanel() {
+			ClipToBounds = true;
 		}
 	}
 }

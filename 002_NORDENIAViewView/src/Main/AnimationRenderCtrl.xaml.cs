@@ -244,35 +244,35 @@ namespace NORDENIA.View.View.Main
         {
             switch (e.Command)
             {
-                case ControlPanelCommand.SetZoom:
+                case ControlPanelCommand.ZoomValueChanged:
                     // The control panel works in percent and the viewer in scale factor, so the
                     // value is divided by 100.
                     imageViewer.ScaleCenter(controlPanel.ZoomValue / 100);
                     break;
 
-                case ControlPanelCommand.RotateCounterclockwise:
+                case ControlPanelCommand.RotateLeft:
                     RotateCounterclockwise();
                     break;
 
-                case ControlPanelCommand.RotateClockwise:
+                case ControlPanelCommand.RotateRight:
                     RotateClockwise();
                     break;
 
-                case ControlPanelCommand.OriginalSize:
+                case ControlPanelCommand.ZoomToOriginalSize:
                     // The sizing commands only set the panel's percent value. For example, a fit
                     // scale of 0.5 becomes 50.
                     controlPanel.SetAndAnimateZoomValue(100);
                     break;
 
-                case ControlPanelCommand.VerticalFit:
+                case ControlPanelCommand.VerSize:
                     controlPanel.SetAndAnimateZoomValue(imageViewer.VerticalFitScale * 100);
                     break;
 
-                case ControlPanelCommand.HorizontalFit:
+                case ControlPanelCommand.HorSize:
                     controlPanel.SetAndAnimateZoomValue(imageViewer.HorizontalFitScale * 100);
                     break;
 
-                case ControlPanelCommand.BestFit:
+                case ControlPanelCommand.AutoSize:
                     controlPanel.SetAndAnimateZoomValue(imageViewer.GetBestFitScale() * 100);
                     break;
             }

@@ -303,29 +303,29 @@ namespace NORDENIA.View.View.Main
         {
             switch (e.Command)
             {
-                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.PanelZoomScale:
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.ZoomValueChanged:
                     // The zoom value is a percentage, so 150 gives a scale of 1.5.
                     imageViewer.ScaleCenter(controlPanel.ZoomValue / 100);
                     break;
-                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.RotateCounterclockwise:
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.RotateLeft:
                     this.RotateCounterclockwise();
                     break;
-                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.RotateClockwise:
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.RotateRight:
                     this.RotateClockwise();
                     break;
-                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.ActualSize:
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.ZoomToOriginalSize:
                     // These cases only move the panel's zoom value, in percent; the viewer itself
                     // is scaled only in the PanelZoomScale case.
                     controlPanel.SetAndAnimateZoomValue(100);
                     break;
-                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.VerticalFit:
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.VerSize:
                     // A fit scale of 0.5 becomes a zoom value of 50.
                     controlPanel.SetAndAnimateZoomValue(imageViewer.VerticalFitScale * 100);
                     break;
-                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.HorizontalFit:
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.HorSize:
                     controlPanel.SetAndAnimateZoomValue(imageViewer.HorizontalFitScale * 100);
                     break;
-                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.BestFit:
+                case NORDENIA.Controls.GalleryPhotoViewer.ControlPanelCommand.AutoSize:
                     controlPanel.SetAndAnimateZoomValue(imageViewer.GetBestFitScale() * 100);
                     break;
             }

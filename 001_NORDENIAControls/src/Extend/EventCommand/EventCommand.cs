@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Data;
 
 namespace NORDENIA.Controls.Extend.EventCommand
 {
@@ -22,6 +24,14 @@ namespace NORDENIA.Controls.Extend.EventCommand
         /// 事件名称
         /// </summary>
         public string EventName
+        {
+            get;
+            set;
+        }
+        /// <summary>
+        /// 命令参数，为空时传事件源
+        /// </summary>
+        public object CommandParameter
         {
             get;
             set;
@@ -49,7 +59,53 @@ namespace NORDENIA.Controls.Extend.EventCommand
         /// </summary>
         static void OnCommandChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
+            Control control = d as Control;
+            if (control == null)
+            {
+                return;
+            }
+            EventBehaviorCollection behaviors = GetActionTriggers(d);
+            // The old bindings are detached: an empty parameter rebinds to nothing.
+            foreach (EventBehavior behavior in behaviors)
+            {
+                behavior.CommandParameter = null;
+                behavior.Bind();
+            }
+            behaviors.Clear();
+            EventCommandCollection commands = e.NewValue as EventCommandCollection;
+            if (commands == null)
+            {
+                return;
+            }
+            foreach (EventCommand command in commands)
+            {
+                behaviors.Add(new EventBehavior { AssociatedObject = control, CommandParameter = command });
+            }
+            // Events of template parts exist only once the control is loaded.
+            if (control.IsLoaded)
+            {
+                BindAll(behaviors);
+            }
+            else
+            {
+                RoutedEventHandler onLoaded = null;
+                onLoaded = (s, args) =>
+                {
+                    control.Loaded -= onLoaded;
+                    BindAll(GetActionTriggers(control));
+                };
+                control.Loaded += onLoaded;
+            }
+            control.SetBinding(CurrentParameterProperty, new Binding("DataContext") { RelativeSource = RelativeSource.Self });
+        }
 
+        static void BindAll(EventBehaviorCollection behaviors)
+        {
+            foreach (EventBehavior behavior in behaviors)
+            {
+                behavior.Bind();
+                behavior.HookPropertyChanged();
+            }
         }
         /// <summary>
         /// 当前命令
@@ -68,7 +124,7 @@ namespace NORDENIA.Controls.Extend.EventCommand
         /// <returns><see cref="CommandsProperty"/> 属性的值。</returns>
         public static EventCommandCollection GetCommands(DependencyObject dependencyObject)
         {
-            return null;
+            return (EventCommandCollection)dependencyObject.GetValue(CommandsProperty);
         }
 
         /// <summary>
@@ -78,7 +134,7 @@ namespace NORDENIA.Controls.Extend.EventCommand
         /// <param name="eventCommands">要设置的属性值。</param>
         public static void SetCommands(DependencyObject dependencyObject, EventCommandCollection eventCommands)
         {
-
+            dependencyObject.SetValue(CommandsProperty, eventCommands);
         }
 
         /// <summary>
@@ -87,11 +143,22 @@ namespace NORDENIA.Controls.Extend.EventCommand
         /// </summary>
         static void OnCurrentParameterChanged(object d, DependencyPropertyChangedEventArgs e)
         {
-
+            // A new DataContext rebinds the events of a loaded control.
+            Control control = d as Control;
+            if (control != null && control.IsLoaded)
+            {
+                BindAll(GetActionTriggers(control));
+            }
         }
         static EventBehaviorCollection GetActionTriggers(DependencyObject d)
         {
-            return null;
+            EventBehaviorCollection behaviors = d.GetValue(CurrentCommandProperty) as EventBehaviorCollection;
+            if (behaviors == null)
+            {
+                behaviors = new EventBehaviorCollection();
+                d.SetValue(CurrentCommandProperty, behaviors);
+            }
+            return behaviors;
         }
     }
 }
