@@ -1,5 +1,4 @@
 using System;
-using NORDENIA.Core.Common;
 
 namespace NORDENIA.Base.TaskService{
 
