@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using NORDENIA.View.ModelView.Login;
 
 namespace NORDENIA.View.View.Login
 {

@@ -3,12 +3,8 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.View.ViewModels.Login;
 using System.Windows.Interop;
-using NORDENIA.View.Utility;
 using System.Windows.Controls.Primitives;
-using NORDENIA.Core.Constants;
-using NORDENIA.View.Model;
 
 namespace NORDENIA.View.View.Login
 {

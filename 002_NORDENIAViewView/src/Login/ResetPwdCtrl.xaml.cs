@@ -3,10 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.View.ViewModels.Login;
-using NORDENIA.Controls.Toast;
-using NORDENIA.View.Utility;
-using NORDENIA.View.Model;
 using NORDENIA.Core;
 
 namespace NORDENIA.View.View.Login

@@ -3,9 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.View.ViewModels.Login;
 using System.Windows.Interop;
-using NORDENIA.View.Utility;
 namespace NORDENIA.View.View.Login
 {
     public partial class WebChatLoginWin : Window

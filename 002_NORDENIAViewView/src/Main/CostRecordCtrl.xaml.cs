@@ -1,10 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.DataVisualization.Charting;
-using NORDENIA.View.ViewModel.Main;
-using MainObjectLib;
 using System.Windows.Media.Animation;
-using DrectSoft.Common;
 
 
 

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using NORDENIA.Controls.Controls;
-using Microsoft.Windows.Controls;
 
 namespace NORDENIA.View.View.Main
 {

@@ -1,8 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Windows.Controls;
-using NORDENIA.View.ViewModel.Main;
-using MainObjectLib;
 using NORDENIA.View;
 
 namespace NORDENIA.View.View.Main

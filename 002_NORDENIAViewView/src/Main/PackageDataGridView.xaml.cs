@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Microsoft.Windows.Controls;
-using NORDENIA.View.ViewModel;
 using GalaSoft.MvvmLight.Messaging;
 using NORDENIA.View;
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using NORDENIA.View.ModelView.Main;
 
 namespace NORDENIA.View.View.Main
 {

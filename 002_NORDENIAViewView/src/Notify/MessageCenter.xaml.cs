@@ -1,4 +1,3 @@
-using NORDENIA.View.Tools;
 using System.Windows;
 using System.Windows.Controls;
 

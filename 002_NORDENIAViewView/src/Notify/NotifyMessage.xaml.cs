@@ -1,4 +1,3 @@
-using NORDENIA.View.Model.ViewModel.Notify;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Controls.Primitives;

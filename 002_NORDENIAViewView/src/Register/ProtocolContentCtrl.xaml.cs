@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using NORDENIA.ConfigTools;
-using NORDENIA.View.Tools;
 using System.Windows.Media.Animation;
-using NORDENIA.View.Msg;
 
 namespace NORDENIA.View.View.Register
 {

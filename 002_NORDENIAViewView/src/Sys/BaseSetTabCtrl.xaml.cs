@@ -1,17 +1,8 @@
 using NORDENIA.Controls;
-using NORDENIA.Controls.DirUITools;
 using System.Windows;
 using System.Windows.Controls;
 
-using NORDENIA.Controls.BaseController;
-using NORDENIA.Controls.Message;
-using NORDENIA.Controls.Model;
-using NORDENIA.Core.GameTools;
-using WinForms;
 using Forms = System.Windows.Forms;
-using NORDENIA.Controls.LanguageReg;
-using NORDENIA.Controls.ShowView;
-using NORDENIA.Controls.Common;
 
 namespace NORDENIA.View.View.Sys
 {

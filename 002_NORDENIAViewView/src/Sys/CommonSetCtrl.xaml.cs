@@ -1,16 +1,7 @@
 using NORDENIA.Controls;
 using System.Windows;
 using System.Windows.Controls;
-using NORDENIA.Controls.DirUITools;
-using NORDENIA.Controls.Message;
-using NORDENIA.Controls.BaseController;
-using NORDENIA.Controls.Model;
-using NORDENIA.Core.GameTools;
-using WinForms;
 using Forms = System.Windows.Forms;
-using NORDENIA.Controls.LanguageReg;
-using NORDENIA.Controls.ShowView;
-using NORDENIA.ViewModel.Sys;
 
 namespace NORDENIA.View.View.Sys
 {

@@ -2,16 +2,8 @@ using NORDENIA.Controls;
 using System.Windows;
 using System.Windows.Controls;
 
-using NORDENIA.Controls.Model;
 
-using NORDENIA.Controls.DirUITools;
-using NORDENIA.Controls.Message;
-using NORDENIA.Controls.BaseController;
-using NORDENIA.Core.GameTools;
-using WinForms;
 using Forms = System.Windows.Forms;
-using NORDENIA.Controls.LanguageReg;
-using NORDENIA.Controls.ShowView;
 
 
 namespace NORDENIA.View.View.Sys

@@ -1,32 +1,14 @@
 using System.Windows;
 using System.Windows.Controls;
-using NORDENIA.Core.DAL;
 using System.Linq.Expressions;
 using System.Windows.Controls.Primitives;
-using System.Windows.Controls.DataVisualization.Charting;
 using System.Management;
-using NORDENIA.Core.Other;
-using NORDENIA.Controls.BaseController;
-using Taskbar;
-using DevComponents.WpfDock;
 using System.Timers;
 using System.Windows.Threading;
 using Forms = System.Windows.Forms;
-using NORDENIA.Core.GameTools;
-using DevComponents.WpfCalendar;
-using NORDENIA.Controls.DirUITools;
-using NORDENIA.Controls.LanguageReg;
-using NORDENIA.Controls.ShowView;
-using NORDENIA.Controls.Message;
 using System.Windows.Threading;
 using System.Timers;
-using NORDENIA.Core.GameTools;
-using NORDENIA.Core.Other;
 using System.Runtime.Serialization.Formatters.Binary;
-using NORDENIA.Core.Other;
-using FormsAero.Glass;
-using FormsAero;
-using NORDENIA.Data;
 namespace NORDENIA.View.View.Sys
 {
     /// <summary>

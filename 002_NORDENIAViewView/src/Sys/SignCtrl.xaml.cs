@@ -3,17 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Runtime.Serialization.Formatters.Binary;
 
-using NORDENIA.Core.GameTools;
-using NORDENIA.Controls.BaseController;
-using NORDENIA.Controls.ShowView;
-using NORDENIA.Controls.LanguageReg;
 using System.Windows.Resources;
-using NORDENIA.Core.Other;
-using WinForms;
-using NORDENIA.Data;
-using NORDENIA.Common;
-using NORDENIA.ViewModel.Sys;
-using NORDENIA.Model.Sys;
 namespace NORDENIA.View.View.Sys
 {
     /// <summary>

@@ -2,13 +2,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using NORDENIA.Controls;
-using NORDENIA.Controls.Utils;
-using NORDENIA.Model.User;
-using NORDENIA.View.Tools;
 using System.Security.Permissions;
 using System.Security;
-using NORDENIA.View.View.Common;
-using NORDENIA.ViewModel.Sys;
 
 namespace NORDENIA.View.View.Sys
 {

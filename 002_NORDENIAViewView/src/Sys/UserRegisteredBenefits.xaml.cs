@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using NORDENIA.ViewModel.Sys;
 
 namespace NORDENIA.View.View.Sys
 {

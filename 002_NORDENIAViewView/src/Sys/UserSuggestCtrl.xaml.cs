@@ -9,7 +9,6 @@ using NORDENIA.View.ViewModel;
 using NORDENIA.View.Msg;
 using NORDENIA.Controls.Tools;
 using NORDENIA.Controls.Wpf;
-using NORDENIA.ViewModel.Sys;
 
 namespace NORDENIA.View.View.Sys
 {

@@ -2,11 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using NORDENIA.Controls;
-using NORDENIA.Controls.Utils;
-using NORDENIA.Model.User;
 using NORDENIA.View;
-using NORDENIA.Controls.Wpf;
-using NORDENIA.ViewModel.Sys;
 
 namespace NORDENIA.View.View.Sys
 {

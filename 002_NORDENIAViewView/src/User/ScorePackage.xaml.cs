@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using NORDENIA.ViewModel.User;
 
 namespace NORDENIA.View.View.User
 {

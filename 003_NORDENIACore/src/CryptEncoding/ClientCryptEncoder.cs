@@ -46,8 +46,6 @@ namespace NORDENIA.Core.CryptEncoding
             // before a pooled buffer is taken.
             MemoryStream stream = new MemoryStream();
             WriteMessage(message, stream);
-            // The inner overload has already closed the stream; MemoryStream.ToArray still returns
-            // its bytes after closing.
             byte[] messageBytes = stream.ToArray();
             int messageLength = messageBytes.Length;
             stream.Close();
@@ -99,9 +97,6 @@ namespace NORDENIA.Core.CryptEncoding
             SoapHelper.LoadEnvlope(message);
             innerEncoder.WriteMessage(message, stream);
             stream.Flush();
-            // This overload closes the stream it is given. The buffered overload depends on
-            // reading the bytes back afterwards.
-            stream.Close();
         }
     }
 }

@@ -1,6 +1,4 @@
 using NORDENIA.Base.TransferHelper;
-using NORDENIA.Service.Interface;
-using NORDENIA.Service.Services;
 
 namespace NORDENIA.Base.CompressorHelper
 {

@@ -1,16 +1,5 @@
-using NORDENIA.Base.CFSwitchTaskService.CFAnimationSwitchService;
-using NORDENIA.Base.CFSwitchTaskService.CFAnimationSwitchService.Entities;
-using NORDENIA.Base.CFSwitchTaskService.CFSwitch;
 using NORDENIA.Base.TaskService;
 using NORDENIA.Base.TransferHelper;
-using NORDENIA.Core.Enums;
-using NORDENIA.Core.Spaces.FileSpace;
-using NORDENIA.Core.Spaces.OSS;
-using NORDENIA.Service.Interface;
-using NORDENIA.Service.Services;
-using NORDENIA.Model.Entity;
-using NORDENIA.Service.Model.Base;
-using NORDENIA.Base.CFSwitchTaskService;
 
 namespace NORDENIA.Base.CompressorHelper
 {

@@ -1,12 +1,6 @@
 using System.Windows;
-using NORDENIA.Base.Dao.Main.CommonTask;
-using NORDENIA.Base.Helpers;
-using NORDENIA.Base.Model.Main.CommonTask;
-using NORDENIA.Base.Model.Response;
 using NORDENIA.Base.ViewModel;
-using NORDENIA.Core.Helpers;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.View.View.Main.Enp;
 
 namespace NORDENIA.Base.MessageHelper
 {

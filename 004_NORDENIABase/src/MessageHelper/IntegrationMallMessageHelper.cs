@@ -1,14 +1,10 @@
 using System.Windows;
-using NORDENIA.Base.Helpers;
-using NORDENIA.Base.Model.CostCharge;
 using NORDENIA.Base.Model.Login;
 using NORDENIA.Base.Model.Main;
-using NORDENIA.Base.ScreenShot.TaskRenderActive.SubmitTaskRender;
 using NORDENIA.Base.ViewModel;
 using GalaSoft.MvvmLight.Messaging;
 using NORDENIA.View.View.Login;
 using NORDENIA.View.View.Main;
-using NORDENIA.View.View.Balance;
 
 namespace NORDENIA.Base.MessageHelper
 {

@@ -1,9 +1,5 @@
 using NORDENIA.Base.ViewModel;
-using NORDENIA.ConfigTools.Base;
-using NORDENIA.ConfigTools.VerifyDataModels;
 using NORDENIA.Core.Enums;
-using NORDENIA.Core.Logger;
-using NORDENIA.Core.Utils;
 using NORDENIA.View.View;
 using NORDENIA.View.View.Notify;
 using GalaSoft.MvvmLight.Messaging;

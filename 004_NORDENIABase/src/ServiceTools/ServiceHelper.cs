@@ -1,8 +1,10 @@
-using NORDENIA.View;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using NORDENIA.Core.CryptEncoding;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
 
@@ -64,16 +66,19 @@ namespace NORDENIA.Base.ServiceTools
             // walking it.
             lock (_querychannellist)
             {
-				// A value of -1 means no match. Matching uses only endpointconfigname, Weights and
-				// the factory type; endpoint_address and callback affect only creation.
+				// A value of -1 means no match. Matching uses the config name with the address, the
+				// callback instance, Weights and the factory type.
 				int index = -1;
                 //预编译的条件对象
                 string ip = endpoint_address;//回调通道池依据ip去匹配
+                string key = ip == null ? endpointconfigname : endpointconfigname + "@" + ip;
                 //冒泡排序依据权值排序，找出权值最大的一个
                 foreach (var item in ChannelFactories._querychannellist)
                 {
                     //权值：不为零且匹配
-                    bool f = item.Weights != 0 && item.MatchInfo(null, null, null, endpointconfigname) && item.Channel_Factory is System.ServiceModel.ChannelFactory<TChannel>;
+                    bool f = item.Weights != 0 && item.MatchCallbackInfo(key, callback) && item.Channel_Factory is System.ServiceModel.ChannelFactory<TChannel>
+                        && (callback != null) == (item.Channel_Factory is System.ServiceModel.DuplexChannelFactory<TChannel>)
+                        && item.Channel_Factory.State == System.ServiceModel.CommunicationState.Opened;
                     if (f)
                     {
                         // Keeps the entry with the highest nonzero Weights. The strict less-than
@@ -120,9 +125,8 @@ namespace NORDENIA.Base.ServiceTools
 
                     //打开通道池
                     ChannelFactories.DoOpen(channelfactory, null, null, 0);
-                    // The new factory goes back to the caller and this method does not add it to
-                    // _querychannellist. A later call finds it only if the list gets it some other
-                    // way.
+                    // Pooled under its name, address and callback, so the next call reuses it.
+                    ChannelFactories._querychannellist.Add(new SimpleChannelFactoryInfo(key, callback, channelfactory));
                     return channelfactory;
                 }
             }
@@ -261,8 +265,17 @@ namespace NORDENIA.Base.ServiceTools
         }
 
         #region Helper  辅助方法
+        /// <summary>
+        /// 安装安全套：消息经 ClientCryptEncoder 编码，列出的操作（Action）由消息检查器加上身份与校验头
+        /// </summary>
         static void DoCrypto(object e, System.Collections.Generic.List<string> o)
         {
+            System.ServiceModel.ChannelFactory factory = (System.ServiceModel.ChannelFactory)e;
+            CustomBinding binding = new CustomBinding(factory.Endpoint.Binding);
+            binding.Elements.Remove<MessageEncodingBindingElement>();
+            binding.Elements.Insert(binding.Elements.Count - 1, new CryptEncodingBindingElement());
+            factory.Endpoint.Binding = binding;
+            factory.Endpoint.Behaviors.Add(new CryptMesgInSpectorBehavior(o));
         }
         static void DoOpen<TChannel>(System.ServiceModel.ChannelFactory<TChannel> e, object o, object @as, int by)
         {
@@ -319,6 +332,75 @@ namespace NORDENIA.Base.ServiceTools
             }
         }
         #endregion
+    }
+
+    /// <summary>
+    /// The message encoding of a crypto channel: ClientCryptEncoder.
+    /// </summary>
+    public class CryptEncodingBindingElement : MessageEncodingBindingElement
+    {
+        public override MessageVersion MessageVersion
+        {
+            get { return MessageVersion.Soap12WSAddressing10; }
+            set { }
+        }
+
+        public override MessageEncoderFactory CreateMessageEncoderFactory()
+        {
+            return new CryptEncoderFactory();
+        }
+
+        public override BindingElement Clone()
+        {
+            return new CryptEncodingBindingElement();
+        }
+
+        public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingContext context)
+        {
+            context.BindingParameters.Add(this);
+            return context.BuildInnerChannelFactory<TChannel>();
+        }
+
+        class CryptEncoderFactory : MessageEncoderFactory
+        {
+            readonly MessageEncoder encoder = new ClientCryptEncoder();
+
+            public override MessageEncoder Encoder
+            {
+                get { return encoder; }
+            }
+
+            public override MessageVersion MessageVersion
+            {
+                get { return encoder.MessageVersion; }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Adds the stamping inspector for the listed actions: the pre-login one until an account is
+    /// known, the post-login one after.
+    /// </summary>
+    public class CryptMesgInSpectorBehavior : IEndpointBehavior
+    {
+        readonly List<string> opnamelist;
+
+        public CryptMesgInSpectorBehavior(List<string> opnamelist)
+        {
+            this.opnamelist = opnamelist;
+        }
+
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
+        {
+            if (ClientUserInfo.Account == null)
+                clientRuntime.MessageInspectors.Add(new CryptPreLoginMesgInSpector(opnamelist));
+            else
+                clientRuntime.MessageInspectors.Add(new CryptPostLoginMesgInSpector(opnamelist));
+        }
+
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+        public void Validate(ServiceEndpoint endpoint) { }
     }
 
     /// <summary>

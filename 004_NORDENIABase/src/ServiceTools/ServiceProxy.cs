@@ -8,6 +8,9 @@ using System.ServiceModel;
 using System.Windows;
 using System.Management;
 using System.Security.Cryptography;
+using System.Configuration;
+using System.Runtime.CompilerServices;
+using System.ServiceModel.Configuration;
 
 namespace NORDENIA.Base.ServiceTools
 {
@@ -15,7 +18,7 @@ namespace NORDENIA.Base.ServiceTools
     /// 通讯连接的代理类
     /// </summary>
     /// <typeparam name="TChannel"></typeparam>
-    public partial class ServiceProxy<TChannel> : RealProxy
+    public partial class ServiceProxy<TChannel> : RealProxy, IDisposable
     {
         /// <summary>
         /// Calls made through the transparent proxy arrive in Invoke and are forwarded to this
@@ -25,6 +28,78 @@ namespace NORDENIA.Base.ServiceTools
         private ICommunicationObject _innerchannel;
 
         static object _loginSecurity = null;
+
+        /// <summary>
+        /// Opens a channel of the pooled factory for the named endpoint configuration; a callback
+        /// makes it duplex, an address replaces the configured one.
+        /// </summary>
+        public ServiceProxy(InstanceContext callback, string endpointConfigname, string address = null, List<string> cryptoplist = null)
+            : base(typeof(TChannel))
+        {
+            ChannelFactory<TChannel> factory = ChannelFactories.GetFactory<TChannel>(callback, endpointConfigname, address, cryptoplist);
+            channel = factory.CreateChannel();
+            innerchannel = (ICommunicationObject)channel;
+            innerchannel.Open();
+        }
+
+        public ServiceProxy(string endpointConfigname, List<string> cryptoplist = null)
+            : this(null, endpointConfigname, null, cryptoplist)
+        {
+        }
+
+        /// <summary>
+        /// The transparent proxy: each call on it goes through Invoke to the channel.
+        /// </summary>
+        public TChannel Proxy
+        {
+            get { return (TChannel)GetTransparentProxy(); }
+        }
+
+        public void Dispose()
+        {
+            if (_innerchannel == null)
+                return;
+            if (_innerchannel.State == CommunicationState.Opened)
+            {
+                try { _innerchannel.Close(); }
+                catch (CommunicationException) { _innerchannel.Abort(); }
+                catch (TimeoutException) { _innerchannel.Abort(); }
+            }
+            else
+                _innerchannel.Abort();
+        }
+
+        /// <summary>
+        /// 获取指定服务端IP代理：serverip（IP 或 IP:PORT）替换配置地址中的主机部分，为空时使用配置地址
+        /// </summary>
+        public static ServiceProxy<TChannel> GetStandardProxy(InstanceContext callback, string endpointConfigname, string serverip, List<string> cryptoplist = null)
+        {
+            return new ServiceProxy<TChannel>(callback, endpointConfigname, GetAddressOnServer(endpointConfigname, serverip), cryptoplist);
+        }
+
+        /// <summary>
+        /// The configured address of the named client endpoint with its host (and port, when
+        /// serverip gives one) replaced by serverip; null when serverip is empty.
+        /// </summary>
+        public static string GetAddressOnServer(string endpointConfigname, string serverip)
+        {
+            if (string.IsNullOrEmpty(serverip))
+                return null;
+            ClientSection client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            foreach (ChannelEndpointElement element in client.Endpoints)
+            {
+                if (element.Name == endpointConfigname)
+                {
+                    UriBuilder builder = new UriBuilder(element.Address);
+                    string[] hostport = serverip.Split(':');
+                    builder.Host = hostport[0];
+                    if (hostport.Length > 1)
+                        builder.Port = Convert.ToInt32(hostport[1]);
+                    return builder.Uri.ToString();
+                }
+            }
+            throw new InvalidOperationException("No client endpoint named " + endpointConfigname);
+        }
 
         /// <summary>
         /// 通讯连接的通道
@@ -52,7 +127,7 @@ namespace NORDENIA.Base.ServiceTools
         /// <returns></returns>
         public static ServiceProxy<TChannel> GetDefaultProxy(string endpointConfigname, List<string> cryptoplist = null)
         {
-            return new ServiceProxy<TChannel>(endpointConfigname);
+            return new ServiceProxy<TChannel>(endpointConfigname, cryptoplist);
         }
 
         /// <summary>
@@ -64,7 +139,7 @@ namespace NORDENIA.Base.ServiceTools
         /// <returns></returns>
         public static ServiceProxy<TChannel> GetDefaultProxy(InstanceContext callback, string endpointConfigname, List<string> cryptoplist = null)
         {
-            return new ServiceProxy<TChannel>(callback, endpointConfigname);
+            return new ServiceProxy<TChannel>(callback, endpointConfigname, null, cryptoplist);
         }
 
         /// <summary>
@@ -98,11 +173,7 @@ namespace NORDENIA.Base.ServiceTools
         public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
         {
             Console.WriteLine("current code environment is " + System.Environment.Is64BitProcess);
-            // First() throws when no loaded assembly's name contains "master, Version". This runs
-            // before the try, so that exception leaves Invoke.
-            Console.WriteLine("dependent code environment is " + AppDomain.CurrentDomain.GetAssemblies().Where(s => s.FullName.Contains("master, Version")).First().ImageRuntimeVersion);
-            Console.WriteLine("\n");
-            var methodInfo = msg.Properties["__MethodInfo"] as System.Reflection.MethodInfo;
+            var methodInfo = (msg as IMethodCallMessage).MethodBase as System.Reflection.MethodInfo;
             object[] args = (from arg in msg.Properties["__Args"] as object[]
                              select arg).ToArray();
             try
@@ -112,9 +183,8 @@ namespace NORDENIA.Base.ServiceTools
                 if (_innerchannel != null && _innerchannel.State == CommunicationState.Opened)
                 {
                     var result = methodInfo.Invoke(_channel, args);
-                    // No out or ref values are passed back; only the return value reaches the
-                    // caller.
-                    var returnMessage = new ReturnMessage(result, new object[] { }, 0, null, msg as IMethodCallMessage);
+                    // args now holds the out and ref values too; they go back with the result.
+                    var returnMessage = new ReturnMessage(result, args, args.Length, null, msg as IMethodCallMessage);
                     return returnMessage;
                 }
             }
@@ -125,20 +195,29 @@ namespace NORDENIA.Base.ServiceTools
                 var t1 = ex.InnerException as System.Security.Authentication.AuthenticationException;
                 if (t1 != null)
                 {
-                    MessageBox.Show(((t1 as System.Security.Authentication.AuthenticationException).InnerException as System.Security.SecurityException).Message, "提示", MessageBoxButton.OK, MessageBoxImage.Warning);
+                    ShowWarning(((t1 as System.Security.Authentication.AuthenticationException).InnerException as System.Security.SecurityException).Message);
                     // An authentication failure ends the whole process with exit code 0 after
                     // showing the inner security message.
                     Environment.Exit(0);
                 }
                 else
                 {
-                    // Other failures go back to the caller as caught, so a channel fault arrives
-                    // wrapped in TargetInvocationException.
-                    var returnMessage = new ReturnMessage(ex, msg as IMethodCallMessage);
+                    // Other failures go back to the caller as the channel threw them, unwrapped from
+                    // the TargetInvocationException of MethodInfo.Invoke.
+                    var returnMessage = new ReturnMessage(ex.InnerException ?? ex, msg as IMethodCallMessage);
                     return returnMessage;
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// Kept apart from Invoke so that a call that never fails this way loads no WPF type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        static void ShowWarning(string message)
+        {
+            MessageBox.Show(message, "提示", MessageBoxButton.OK, MessageBoxImage.Warning);
         }
     }
 }

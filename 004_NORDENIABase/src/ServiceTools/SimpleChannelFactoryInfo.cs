@@ -65,6 +65,11 @@ namespace NORDENIA.Base.ServiceTools
         }
 
         /// <summary>
+        /// 权值：池中同名的工厂取权值最大的一个，0 表示不取
+        /// </summary>
+        public int Weights { get; set; } = 1;
+
+        /// <summary>
         /// 通道工厂
         /// </summary>
         public ChannelFactory Channel_Factory

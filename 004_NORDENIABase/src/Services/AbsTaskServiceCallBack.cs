@@ -1,6 +1,5 @@
 using NORDENIA.Base.BaseDataDAl;
 using NORDENIA.Base.TaskService;
-using Peach.Core.Versions;
 using EllaRa;
 using System;
 using System.Data;

@@ -42,7 +42,7 @@ namespace NORDENIA.Base.Services
         string serverip = SystemStatus.Default.SVC_Route;
         using (ServiceProxy<IServerService> proxy = GetStandardProxy(serverip))
         {
-          serverip = proxy.Proxy.Server_GetServerMainIp();
+          serverip = proxy.Proxy.GetServerMainIp();
           return serverip;
         }
       }

@@ -1,5 +1,7 @@
 using NORDENIA.ConfigTools.Base;
+using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.ServiceModel;
 using NORDENIA.Base.ServiceTools;
 
@@ -19,6 +21,37 @@ namespace NORDENIA.Base.Services
 
     public ServiceHelperBase(string cfg)
     {
+      endpointcfg = cfg;
+      CryptOperationList = new List<string>();
+    }
+
+    /// <summary>
+    /// Uses the client endpoint named after the contract's ConfigurationName.
+    /// </summary>
+    public ServiceHelperBase()
+      : this(((ServiceContractAttribute)Attribute.GetCustomAttribute(typeof(T), typeof(ServiceContractAttribute))).ConfigurationName)
+    {
+    }
+
+    private ServiceClient<T> client;
+
+    /// <summary>
+    /// Calls the service through a proxy made for each call.
+    /// </summary>
+    public ServiceClient<T> Client
+    {
+      get { return client ?? (client = new ServiceClient<T>(this)); }
+    }
+
+    /// <summary>
+    /// Runs the action on a proxy of the default endpoint and closes it; a fault reaches the caller.
+    /// </summary>
+    public void InvokeProxy(Action<T> action)
+    {
+      using (ServiceProxy<T> proxy = this.GetProxy())
+      {
+        action(proxy.Proxy);
+      }
     }
 
     #region IServiceHelperBase 成员
@@ -44,7 +77,7 @@ namespace NORDENIA.Base.Services
     /// </summary>
     public ServiceProxy<T> GetDefaultCallBackProxy(InstanceContext callback)
     {
-      return ServiceProxy<T>.GetDefaultCallBackProxy(callback);
+      return ServiceProxy<T>.GetDefaultProxy(callback, endpointcfg, CryptOperationList);
     }
 
     /// <summary>
@@ -52,7 +85,7 @@ namespace NORDENIA.Base.Services
     /// </summary>
     public ServiceProxy<T> GetProxy()
     {
-      return ServiceProxy<T>.GetDefaultProxy();
+      return ServiceProxy<T>.GetDefaultProxy(endpointcfg, CryptOperationList);
     }
 
     /// <summary>
@@ -60,7 +93,7 @@ namespace NORDENIA.Base.Services
     /// </summary>
     public ServiceProxy<T> GetProxy(int OpType, string serverIp, int serverKind)
     {
-      return ServiceProxy<T>.GetStandardProxy(OpType, serverIp, serverKind);
+      return ServiceProxy<T>.GetStandardProxy(null, endpointcfg, serverIp, CryptOperationList);
     }
 
     /// <summary>
@@ -86,14 +119,12 @@ namespace NORDENIA.Base.Services
     /// </param>
     public ServiceProxy<T> GetProxy(InstanceContext callback, int OpType, string serverIp, int serverKind)
     {
-      // The underlying call takes OpType before callback, the reverse of this method's parameter
-      // order.
-      return ServiceProxy<T>.GetProxy(OpType, callback, serverIp, serverKind);
+      return ServiceProxy<T>.GetStandardProxy(callback, endpointcfg, serverIp, CryptOperationList);
     }
 
     public ServiceProxy<T> GetStandardProxy(string serverip)
     {
-      return ServiceProxy<T>.GetStandardProxy(serverip);
+      return ServiceProxy<T>.GetStandardProxy(null, endpointcfg, serverip, CryptOperationList);
     }
 
     /// <summary>
@@ -101,9 +132,47 @@ namespace NORDENIA.Base.Services
     /// </summary>
     public ServiceProxy<T> GetStandardProxy(InstanceContext callback, string serverip)
     {
-      return ServiceProxy<T>.GetStandardProxy(callback, serverip);
+      return ServiceProxy<T>.GetStandardProxy(callback, endpointcfg, serverip, CryptOperationList);
     }
 
     #endregion
+  }
+
+  /// <summary>
+  /// The helper's call runner: Invoke waits for the call, InvokeAsync runs it on the thread pool and
+  /// hands the result, or the fault, to the given actions.
+  /// </summary>
+  public class ServiceClient<T>
+  {
+    private readonly ServiceHelperBase<T> helper;
+
+    public ServiceClient(ServiceHelperBase<T> helper)
+    {
+      this.helper = helper;
+    }
+
+    public void Invoke(Action<T> action)
+    {
+      helper.InvokeProxy(action);
+    }
+
+    public void InvokeAsync<TResult>(Func<T, TResult> call, Action<T, TResult> completed, Action<Exception> failed)
+    {
+      ThreadPool.QueueUserWorkItem(state =>
+      {
+        try
+        {
+          using (ServiceProxy<T> proxy = helper.GetProxy())
+          {
+            TResult result = call(proxy.Proxy);
+            completed(proxy.Proxy, result);
+          }
+        }
+        catch (Exception ex)
+        {
+          failed(ex);
+        }
+      });
+    }
   }
 }

@@ -4,9 +4,6 @@ using System.Linq;
 using NORDENIA.Base.UserService;
 using NORDENIA.Base.Model.Register;
 using NORDENIA.Base.Model.Main;
-using NORDENIA.Core.Config;
-using NORDENIA.ConfigTools.Config;
-using NORDENIA.Base.ConstantCollection;
 using RenderUser = NORDENIA.Base.UserService.RenderUser;
 
 namespace NORDENIA.Base.Services
@@ -32,14 +29,17 @@ namespace NORDENIA.Base.Services
             RenderUser result = new RenderUser();
 
             Dictionary<string, object> dic = new Dictionary<string, object>();
+            // A lambda cannot use a ref parameter, so the settings go through a local both ways.
+            Dictionary<string, string> cfg = vr_cfg;
 
             Client.Invoke(channel =>
             {
                 // The username is written into the caller's own dictionary before the call.
                 // Because vr_cfg is shared, the caller sees the "username" entry afterwards.
-                vr_cfg["username"] = username;
-                dic = channel.Login(vr_cfg);
+                cfg["username"] = username;
+                channel.doLoginAdv(out dic, username, ref cfg);
             });
+            vr_cfg = cfg;
 
             // The raw reply is handed out on every path, including failures, so the view can read
             // StatusCode and any messages itself.
@@ -81,7 +81,7 @@ namespace NORDENIA.Base.Services
             // UserName "a", Email null, CityCode "-1" and DistrictCode "5", the dictionary first
             // holds UserName, CityCode and DistrictCode. The check below then leaves only
             // UserName.
-            var dic = model.GetType().GetProperties().Where(p => p.GetValue(model, null) != null)
+            var dic = model.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && p.GetValue(model, null) != null)
                    .ToDictionary(p => p.Name, p => p.GetValue(model, null).ToString());
 
             // CityCode must be non-null on the model, since the indexer throws when the key is
@@ -93,11 +93,13 @@ namespace NORDENIA.Base.Services
                 dic.Remove("DistrictCode");
             }
 
+            string resultMsg = string.Empty;
             Client.Invoke(channel =>
             {
-                result = channel.RegUser(dic, out msg);
+                result = channel.DoRegister(out resultMsg, dic);
             });
 
+            msg = resultMsg;
             return result;
         }
         /// <summary>
@@ -111,7 +113,7 @@ namespace NORDENIA.Base.Services
 
             bool result = false;
             msg = string.Empty;
-            var dic = model.GetType().GetProperties().Where(p => p.GetValue(model, null) != null)
+            var dic = model.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && p.GetValue(model, null) != null)
                    .ToDictionary(p => p.Name, p => p.GetValue(model, null).ToString());
 
             // The region rule is the same as in RegUser: "-1" drops both CityCode and
@@ -121,11 +123,13 @@ namespace NORDENIA.Base.Services
                 dic.Remove("CityCode");
                 dic.Remove("DistrictCode");
             }
+            string resultMsg = string.Empty;
             Client.Invoke(channel =>
             {
-                result = channel.UpdatePwd(dic, out msg);
+                result = channel.ResetPasswd(out resultMsg, dic);
             });
 
+            msg = resultMsg;
             return result;
         }
 
@@ -140,7 +144,7 @@ namespace NORDENIA.Base.Services
 
             bool result = false;
             msg = string.Empty;
-            var dic = model.GetType().GetProperties().Where(p => p.GetValue(model, null) != null)
+            var dic = model.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && p.GetValue(model, null) != null)
                    .ToDictionary(p => p.Name, p => p.GetValue(model, null).ToString());
 
             // The region rule is the same as in RegUser: "-1" drops both CityCode and
@@ -150,11 +154,13 @@ namespace NORDENIA.Base.Services
                 dic.Remove("CityCode");
                 dic.Remove("DistrictCode");
             }
+            string resultMsg = string.Empty;
             Client.Invoke(channel =>
             {
-                result = channel.UpdateUser(dic, out msg);
+                result = channel.UserInfoSave(out resultMsg, UserConfig.UserId, dic);
             });
 
+            msg = resultMsg;
             return result;
         }
 
@@ -168,13 +174,15 @@ namespace NORDENIA.Base.Services
         {
             bool result = false;
             msg = string.Empty;
+            string resultMsg = string.Empty;
             Client.Invoke(channel =>
             {
                 // Unlike UpdateUser, this passes the caller's dictionary unchanged, with no region
                 // filtering. The caller decides exactly which fields go to the server.
-                result = channel.UpdateUser(postdic, out msg);
+                result = channel.UserInfoSave(out resultMsg, UserConfig.UserId, postdic);
             });
 
+            msg = resultMsg;
             return result;
         }
 
@@ -185,7 +193,7 @@ namespace NORDENIA.Base.Services
             string result = null;
             Client.Invoke(channel =>
             {
-                result = channel.EnpApply(userId);
+                result = channel.EnpApply(userId, new Dictionary<string, string>());
             });
 
             return result;
@@ -202,7 +210,8 @@ namespace NORDENIA.Base.Services
 
             Client.Invoke(channel =>
             {
-                result = channel.EnpChildAdd(enpChild);
+                result = channel.EnpAddChild(enpChild.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && p.PropertyType == typeof(string) && p.GetValue(enpChild, null) != null)
+                    .ToDictionary(p => p.Name, p => (string)p.GetValue(enpChild, null)));
             });
 
 
@@ -220,7 +229,7 @@ namespace NORDENIA.Base.Services
 
             Client.Invoke(channel =>
             {
-                result = channel.EnpChildEdit(enpChild);
+                result = channel.EnpChildInfoModify(enpChild.EnpChild_PId, enpChild.EnpParentPwd, enpChild.EnpChild_ChildId, enpChild.EnpChild_ClearPasswd, enpChild.EnpChild_Info);
             });
 
             return result;
@@ -238,7 +247,7 @@ namespace NORDENIA.Base.Services
             string resultMsg = string.Empty;
             Client.Invoke(channel =>
             {
-                result = channel.EnpChildRemove(pid, pwd, enpChildIds, out resultMsg);
+                result = channel.EnpChildBatchRemove(out resultMsg, pid, pwd, enpChildIds.ToArray());
             });
 
             msg = resultMsg;
@@ -258,7 +267,7 @@ namespace NORDENIA.Base.Services
 
             Client.Invoke(channel =>
             {
-                result = channel.EnpChildViewPwd(pid, pwd, enpChildId, out resultVPwd);
+                result = channel.EnpChildPwdView(out resultVPwd, pid, pwd, enpChildId);
             });
 
             viewPwd = resultVPwd;
@@ -270,7 +279,7 @@ namespace NORDENIA.Base.Services
         /// </summary>
         public void DoOffLine()
         {
-            Client.Invoke(channel => channel.DoOffLine());
+            Client.Invoke(channel => channel.DoOffLine(UserConfig.UserName, UserConfig.LoginId, UserConfig.CurrentUser != null ? UserConfig.CurrentUser.User_Id : 0));
         }
 
 
@@ -291,7 +300,7 @@ namespace NORDENIA.Base.Services
             string msg = string.Empty;
             Client.Invoke(channel =>
             {
-                result = channel.InvokePersonalAltPasswd(out msg, oldpwd, newPwd, newPwdSc);//个人中心修改密码
+                result = channel.PersonalAltPasswd(out msg, new Dictionary<string, string> { { "oldpwd", oldpwd }, { "newPwd", newPwd }, { "newPwdSc", newPwdSc } });//个人中心修改密码
 
             });
             mesg = msg;
@@ -337,9 +346,9 @@ namespace NORDENIA.Base.Services
             string msg = string.Empty;
             Client.Invoke(channel =>
             {
-                // The user id comes from GlobalConfig.UserInfo, so a user must already be logged
+                // The user id comes from UserConfig.UserId, so a user must already be logged
                 // in when feedback is submitted.
-                msg = channel.UserSuggestSubmit(GlobalConfig.UserInfo.UserID, out sugId, suggesttitle, suggestcontent, suggestcontact);//反馈
+                msg = channel.UserSuggestSubmit(out sugId, new Dictionary<string, string> { { "UserID", UserConfig.UserId }, { "suggesttitle", suggesttitle }, { "suggestcontent", suggestcontent }, { "suggestcontact", suggestcontact } });//反馈
 
             });
             suggestId = sugId;
@@ -360,7 +369,7 @@ namespace NORDENIA.Base.Services
 
             Client.Invoke(channel =>
             {
-                result = channel.GetIntegralSignData();
+                result = channel.GetIntegralSignData(UserConfig.CurrentUser != null ? UserConfig.CurrentUser.User_Id : 0, UserConfig.UserName);
             });
 
 
@@ -405,7 +414,7 @@ namespace NORDENIA.Base.Services
 
         public void InvokeUserDataInitialize()
         {
-            Client.Invoke(channel => channel.UserDataInitialize());
+            Client.Invoke(channel => channel.UserDataInitialize(UserConfig.CurrentUser != null ? UserConfig.CurrentUser.User_Id : 0));
         }
 
         #region 第三方许可
@@ -448,13 +457,13 @@ namespace NORDENIA.Base.Services
             // are sent as text. It has no CityCode check, so a "-1" region is sent unchanged.
             var registerInfos = model
                 .GetType().GetProperties()
-                .Where(p => p.GetValue(model, null) != null)
+                .Where(p => p.GetIndexParameters().Length == 0 && p.GetValue(model, null) != null)
                 .ToDictionary(p => p.Name, p => p.GetValue(model, null).ToString());
 
             Dictionary<string, object> result = null;
 
             Client.Invoke(channel =>
-                result = channel.OAuthRegitser(registerInfos, type, oauthid));
+                result = channel.OAuthRegister(registerInfos));
 
             return result;
         }
@@ -471,7 +480,7 @@ namespace NORDENIA.Base.Services
         {
             RenderUserTaskStatistics result = null;
 
-            Client.Invoke(channel => result = channel.GetTaskStatistics());
+            Client.Invoke(channel => result = channel.GetTaskStatistics(UserConfig.UserId));
 
             return result;
         }
@@ -486,7 +495,7 @@ namespace NORDENIA.Base.Services
             string msg = string.Empty;
             Client.Invoke(channel =>
             {
-                result = channel.UserInfoFill(user_id, out msg, InfoDic);//个人中心和注册中心的用户资料填写
+                result = channel.UserInfoFill(out msg, user_id, InfoDic);//个人中心和注册中心的用户资料填写
 
             });
             mesg = msg;
@@ -496,13 +505,13 @@ namespace NORDENIA.Base.Services
         /// <summary>
         /// 获取报数大屏信息
         /// </summary>
-        public void InvokeGetCompetitorData(Action<UserServiceClient, CompetitorData[]> reportAction)
+        public void InvokeGetCompetitorData(Action<IUserService, CompetitorData[]> reportAction)
         {
             // Only the CompetitorDatas array from the result is forwarded, along with the client.
             // The last delegate is empty, so nothing reaches the caller through it.
-            Client.InvokeAsync(channel => channel.GetCompetitorDataAsync(), (e, o) =>
+            Client.InvokeAsync(channel => channel.GetCompetitorData(), (e, o) =>
             {
-                reportAction(e, o.CompetitorDatas);
+                reportAction(e, o);
             }, x => { });
 
         }
@@ -514,7 +523,7 @@ namespace NORDENIA.Base.Services
         {
             // The callback takes no arguments, so the caller learns only that this delegate ran,
             // not what the service returned.
-            Client.InvokeAsync(channel => channel.ReportUserHardWareAsync(hardwareinfo), (e, o) =>
+            Client.InvokeAsync(channel => channel.ReportUserHardWare(hardwareinfo), (e, o) =>
             { reportAction(); }, x => { });
         }
 
@@ -525,8 +534,8 @@ namespace NORDENIA.Base.Services
         public void InvokeGetLotteryInfo(Action<LotteryDC> action)
         {
             // Only the lottery field of the result reaches the caller. The last delegate is empty.
-            Client.InvokeAsync(channel => channel.GetLotteryInfoAsync(), (e, o) =>
-            { action(o.lottery); }, x => { });
+            Client.InvokeAsync(channel => channel.GetLotteryInfo(), (e, o) =>
+            { action(o); }, x => { });
         }
 
         /// <summary>
@@ -536,8 +545,8 @@ namespace NORDENIA.Base.Services
         public void InvokeUserLotteryAction(Action<LotteryDC> action)
         {
             // Only the lottery field of the result reaches the caller. The last delegate is empty.
-            Client.InvokeAsync(channel => channel.UserLotteryActionAsync(), (e, o) =>
-            { action(o.lottery); }, x =>
+            Client.InvokeAsync(channel => channel.UserLotteryAction(), (e, o) =>
+            { action(o); }, x =>
             {
 
             });
@@ -551,8 +560,8 @@ namespace NORDENIA.Base.Services
         {
             // Only the poupInfo dictionary from the result is passed on. The last delegate is
             // empty.
-            Client.InvokeAsync(channel => channel.GetPoupInfoAsync(), (e, o) =>
-            { action(o.poupInfo); }, x => { });
+            Client.InvokeAsync(channel => channel.GetPoupInfo(), (e, o) =>
+            { action(o); }, x => { });
         }
 
         /// <summary>
@@ -563,8 +572,8 @@ namespace NORDENIA.Base.Services
         {
             // Only the PluInfoDic dictionary from the result is passed on. The last delegate is
             // empty.
-            Client.InvokeAsync(channel => channel.GetUserPlusInfoAsync(), (e, o) =>
-            { action(o.PluInfoDic); }, x => { });
+            Client.InvokeAsync(channel => channel.GetUserPlusInfo(), (e, o) =>
+            { action(o); }, x => { });
         }
     }
 }

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using NORDENIA.Base.Model;
 
 using NORDENIA.Core.HardWare;
-using NORDENIA.Core.Security;
 
 using NORDENIA.Base.Services;
 using NORDENIA.Base.Tools;

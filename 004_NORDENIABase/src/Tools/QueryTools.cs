@@ -1,7 +1,6 @@
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Core;
 using System.Windows;
-using NORDENIA.Core.Security;
 using NORDENIA.Base.ViewModel;
 
 namespace NORDENIA.Base.Tools

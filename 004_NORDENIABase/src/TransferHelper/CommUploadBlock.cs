@@ -1,4 +1,3 @@
-using AniVideoMgr.Controls;
 using NORDENIA.Base.UploadService;
 using System.ComponentModel;
 using System.IO;

@@ -1,7 +1,4 @@
-using NORDENIA.Base.CommonModel;
 using NORDENIA.Base.DownloadService;
-using NORDENIA.Base.Helper;
-using NORDENIA.Base.SL;
 using NORDENIA.Core.Common;
 using NORDENIA.Core.Model;
 using NORDENIA.DTOModel.DTO.Common;

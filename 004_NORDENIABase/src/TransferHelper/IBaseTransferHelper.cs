@@ -1,14 +1,7 @@
-using NORDENIA.Core.Common.Utils;
 using NORDENIA.Base.Model.Login;
 using NORDENIA.Base.Model.Sys;
-using NORDENIA.Base.Util;
-using NORDENIA.Core.ViewModels;
-using NORDENIA.Core.Common.HelperClass;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.Core.Interface;
 using NORDENIA.Base.Model;
-using NORDENIA.Core.Enums;
-using NORDENIA.Core.Model;
 
 namespace NORDENIA.Base.TransferHelper
 {

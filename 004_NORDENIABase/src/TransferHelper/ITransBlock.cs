@@ -1,5 +1,4 @@
 using NORDENIA.Base.Model.Login;
-using NORDENIA.Core.Enums;
 
 namespace NORDENIA.Base.TransferHelper
 {

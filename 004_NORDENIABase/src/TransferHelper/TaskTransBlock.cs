@@ -1,6 +1,4 @@
 using NORDENIA.Base.UploadService;
-using NORDENIA.Core.Common;
-using NORDENIA.Core.Enums;
 
 namespace NORDENIA.Base.TransferHelper
 {

@@ -4,7 +4,6 @@ using NORDENIA.Core.Enums;
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using NORDENIA.View.Controls;
 using NORDENIA.Base.BasicDataServices;
 
 namespace NORDENIA.Base.TransferHelper

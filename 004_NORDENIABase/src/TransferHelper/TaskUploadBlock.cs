@@ -1,7 +1,4 @@
 using NORDENIA.Base.UploadService;
-using NORDENIA.Core.Enums;
-using NORDENIA.Core.Extensions;
-using NORDENIA.Core.Common;
 
 namespace NORDENIA.Base.TransferHelper
 {

@@ -4,12 +4,8 @@ using System.Data;
 using System.ServiceModel;
 using NORDENIA.Base.Common;
 using System.Windows.Forms;
-using NORDENIA.ConfigTools;
 using NORDENIA.Controls;
-using Microsoft.Practices.ServiceLocation;
-using EllaRa.Client.AliStorage;
 using NORDENIA.Base.TransferService;
-using NORDENIA.Base.WalletInfoTaker;
 
 
 namespace NORDENIA.Base.DataServices.Balance

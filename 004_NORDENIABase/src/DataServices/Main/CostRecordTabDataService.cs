@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Data.SQLite;
 using System.Windows;
 using NORDENIA.Base.ViewModel;
-using NORDENIA.Base.ViewModel.MainViews;
 using NORDENIA.Base.TaskService;
 using NORDENIA.ConfigTools.Base;
 using GalaSoft.MvvmLight.Threading;

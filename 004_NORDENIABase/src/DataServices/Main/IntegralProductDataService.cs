@@ -2,10 +2,7 @@ using System.Data;
 using System.Data.SqlClient;
 using NORDENIA.Controls;
 using NORDENIA.Base.Services;
-using NORDENIA.Base.DBHelper;
-using NORDENIA.Base.Common;
 using NORDENIA.Base.Model.Main;
-using NORDENIA.Base.Helpers;
 
 namespace NORDENIA.Base.DataServices.Main
 {

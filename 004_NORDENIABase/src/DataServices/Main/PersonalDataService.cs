@@ -2,7 +2,6 @@ using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using System.Data;
 using System.Data.SQLite;
-using NORDENIA.Base.Util;
 
 namespace NORDENIA.Base.DataServices.Main
 {

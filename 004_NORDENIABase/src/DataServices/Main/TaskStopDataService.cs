@@ -2,10 +2,8 @@ using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using System.Data;
 using System.Data.SQLite;
-using NORDENIA.Base.Util;
 using NORDENIA.Base.TaskService;
 using GalaSoft.MvvmLight.Threading;
-using NORDENIA.Base.DataModel;
 
 namespace NORDENIA.Base.DataServices.Main
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 
-using NORDENIA.Base.UIModel.Main.UserPackage;
-using NORDENIA.Base.UIModel.Main.Recommend;
-using NORDENIA.Base.UIModel.Main.MyPack;
 using NORDENIA.ConfigTools.Base;
 using NORDENIA.Base.ViewModel;
 

@@ -1,4 +1,3 @@
-using NORDENIA.Base.CommonHelp;
 using NORDENIA.Base.Model.Validations;
 using System.ComponentModel.DataAnnotations;
 

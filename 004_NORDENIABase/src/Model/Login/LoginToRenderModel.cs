@@ -1,4 +1,3 @@
-using NORDENIA.Base.CommonHelp;
 
 namespace NORDENIA.Base.Model.Login
 {

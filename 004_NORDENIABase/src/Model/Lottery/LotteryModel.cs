@@ -1,4 +1,3 @@
-using NORDENIA.Base.CommonHelp;
 using System.Collections.ObjectModel;
 using System.Data;
 

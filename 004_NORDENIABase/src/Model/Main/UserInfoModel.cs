@@ -1,4 +1,3 @@
-using NORDENIA.Base.CommonHelp;
 using System.Windows.Controls;
 
 namespace NORDENIA.Base.Model.Main

@@ -3,7 +3,6 @@
 namespace NORDENIA.Base.Model.Register
 {
     using NORDENIA.Base.Model.Validations;
-    using NORDENIA.Core.Comm;
     public partial class RegUserModel : ModelBase
     {
         /// <summary>

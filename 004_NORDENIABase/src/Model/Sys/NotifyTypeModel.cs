@@ -1,6 +1,5 @@
 namespace NORDENIA.Base.Model.Sys
 {
-    using NORDENIA.Core.Comm;
     using NORDENIA.Core.Enums;
     using System.Windows;
 

@@ -2,7 +2,6 @@
 
 namespace NORDENIA.Base.Model.Sys
 {
-	using NORDENIA.Core.Comm;
 
 	public partial class PlugVersionModel : ModelBase
 	{

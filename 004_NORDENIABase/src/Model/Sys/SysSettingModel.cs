@@ -2,7 +2,6 @@
 
 namespace NORDENIA.Base.Model.Sys
 {
-    using NORDENIA.Core.Comm;
     using System.Runtime.CompilerServices;
 
     public partial class SysSettingModel : ModelBase

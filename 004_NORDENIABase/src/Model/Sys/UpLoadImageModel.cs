@@ -3,7 +3,6 @@
 namespace NORDENIA.Base.Model.Sys
 {
     using NORDENIA.Controls;
-    using NORDENIA.Core.Comm;
     using GalaSoft.MvvmLight.Command;
     using System.Windows;
     using System.Windows.Media.Imaging;

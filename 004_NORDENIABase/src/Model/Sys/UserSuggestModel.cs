@@ -3,7 +3,6 @@
 namespace NORDENIA.Base.Model.Sys
 {
     using NORDENIA.Base.Model.Validations;
-    using NORDENIA.Core.Comm;
 
     public partial class UserSuggestModel : ModelBase
     {

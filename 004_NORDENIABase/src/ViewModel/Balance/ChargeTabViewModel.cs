@@ -1,6 +1,5 @@
 using NORDENIA.Base.DataServices.Balance;
 using NORDENIA.Base.MessageHelper;
-using NORDENIA.Controls.ViewModel;
 using System.Windows;
 
 namespace NORDENIA.Base.ViewModel.Balance

@@ -1,4 +1,3 @@
-using NORDENIA.Base.Utilities.Extend.Providers;
 using NORDENIA.Controls.Extend;
 using GalaSoft.MvvmLight.Command;
 

@@ -1,7 +1,4 @@
 using NORDENIA.Base.ValidateService;
-using NORDENIA.Base.MyControl;
-using NORDENIA.Base.Util;
-using NORDENIA.Core.TerminalAPI;
 using GalaSoft.MvvmLight.Command;
 using System.Windows;
 using System.ServiceModel;

@@ -1,7 +1,5 @@
 using NORDENIA.Base.DataServices.Login;
 using NORDENIA.Base.Services;
-using NORDENIA.Core.Extend.Json;
-using NORDENIA.View.DataTransmittance.Login;
 using GalaSoft.MvvmLight.Command;
 using System.Timers;
 using System.Windows.Controls;

@@ -5,7 +5,6 @@ using NORDENIA.Base.Model.Balance;
 using NORDENIA.Base.Model.Helper;
 using NORDENIA.Controls.Extend;
 using NORDENIA.Core.Utilities;
-using NORDENIA.View.Infrastructure;
 using GalaSoft.MvvmLight.Command;
 using System;
 using System.Linq;

@@ -1,5 +1,4 @@
 using NORDENIA.Base.Model.Main;
-using NORDENIA.Base.Model.Message;
 using NORDENIA.Core.Enums;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;

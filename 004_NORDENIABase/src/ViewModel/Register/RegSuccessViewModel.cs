@@ -1,5 +1,4 @@
 using NORDENIA.Base.ViewModel.Login;
-using NORDENIA.ConfigTools;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 

@@ -1,16 +1,9 @@
-using NORDENIA.ConfigTools;
-using NORDENIA.Core.Common;
-using NORDENIA.Core.Framework.Common;
-using NORDENIA.Model.Common;
-using NORDENIA.Model.UserModel;
 using NORDENIA.View;
 using GalaSoft.MvvmLight.Command;
 using System.Management;
 using System.Windows;
-using NORDENIA.Base.ViewModel.WebUserExSer;
 using NORDENIA.Controls;
 using NORDENIA.Base.MessageHelper;
-using NORDENIA.Base.ViewModel.Resources;
 using NORDENIA.Base.Services;
 using System.Windows.Forms;
 using NORDENIA.Base.Model.Sys;

@@ -1,6 +1,3 @@
-using NORDENIA.Base.MyControl;
-using NORDENIA.Base.Util;
-using NORDENIA.Core.ConfigCore;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
 using System.ServiceModel;

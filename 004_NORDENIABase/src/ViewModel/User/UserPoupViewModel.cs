@@ -1,6 +1,4 @@
 using NORDENIA.Base.Model;
-using NORDENIA.ConfigTools;
-using NORDENIA.ConfigTools.Model;
 using NORDENIA.Controls;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;

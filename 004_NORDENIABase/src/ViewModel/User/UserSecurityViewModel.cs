@@ -6,11 +6,8 @@ using NORDENIA.Base.Model.User;
 using System.Windows.Controls;
 using NORDENIA.Base.ViewModel.Login;
 using NORDENIA.Base.Common;
-using NORDENIA.Base.ViewModel.SecondRegister;
-using NORDENIA.Controls.SimpleCtr;
 using NORDENIA.Base.TransferService;
 using NORDENIA.Controls;
-using NORDENIA.Base.ViewModel.Dialog;
 
 namespace NORDENIA.Base.ViewModel.User
 {
