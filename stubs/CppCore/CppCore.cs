@@ -1,5 +1,5 @@
-// Stand-in for the client's native core, which is not part of this repository: the token it
-// derives from a string is the SHA-256 of the string's UTF-8 bytes.
+// Stand-in (stubs/CppCore) for the client's native core, which is not part of this repository: the
+// token it derives from a string is the SHA-256 of the string's UTF-8 bytes. Compiled into NORDENIA.Core.
 #region
 
 using System.Security.Cryptography;
