@@ -37,6 +37,11 @@ namespace NORDENIA.Base
         /// WCF endpoint configuration name of the task service.
         /// </summary>
         public static string WcfEndpoint { get { return Get("WcfEndpoint"); } }
+
+        /// <summary>
+        /// Host (or host:port) of the task service the data grids query (RemoteDataService).
+        /// </summary>
+        public static string TaskServiceUri { get { return Get("TaskServiceUri"); } }
         public static bool IsRestrictedEncrypt { get { bool value; return bool.TryParse(Get("IsRestrictedEncrypt"), out value) && value; } }
         public static string ImitKeyWord { get { return Get("ImitKeyWord"); } }
         public static string NormalBlockTask { get { return Get("NormalBlockTask"); } }

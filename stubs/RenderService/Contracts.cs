@@ -32,9 +32,6 @@ namespace RenderService
     {
         [OperationContract(Action = "http://tempuri.org/IServerService/GetServerMainIp", ReplyAction = "http://tempuri.org/IServerService/GetServerMainIpResponse")]
         string GetServerMainIp();
-
-        [OperationContract(Action = "http://tempuri.org/IServerService/GetServiceEndPointDic", ReplyAction = "http://tempuri.org/IServerService/GetServiceEndPointDicResponse")]
-        Dictionary<string, string> GetServiceEndPointDic();
     }
 
     [ServiceContract(Name = "ISubscribeService", Namespace = "http://tempuri.org/", CallbackContract = typeof(ISubscribeServiceCallback))]
@@ -45,6 +42,9 @@ namespace RenderService
 
         [OperationContract(IsOneWay = true, Action = "http://tempuri.org/ISubscribeService/DoUnsubscribe")]
         void DoUnsubscribe(string loginid);
+
+        [OperationContract(IsOneWay = true, Action = "http://tempuri.org/ISubscribeService/ValidateSubscribe")]
+        void ValidateSubscribe(string loginid, string userid, string userkind);
     }
 
     public partial interface ISubscribeServiceCallback

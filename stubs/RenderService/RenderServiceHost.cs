@@ -68,7 +68,6 @@ namespace RenderService
             if (contract.GetMethods().Length == 0)
                 return;
             string address = "net.tcp://127.0.0.1:" + port + "/" + name;
-            Store.Endpoints[name] = address;
             ServiceHost host = new ServiceHost(service);
             host.AddServiceEndpoint(contract, CreateBinding(), address);
             host.Open();

@@ -17,9 +17,6 @@ namespace RenderService
         /// <summary>Login id → callback channel of the subscribed clients.</summary>
         public Dictionary<string, ISubscribeServiceCallback> Subscribers = new Dictionary<string, ISubscribeServiceCallback>();
 
-        /// <summary>Service name → address the stand-in listens on.</summary>
-        public Dictionary<string, string> Endpoints = new Dictionary<string, string>();
-
         public void AddUser(string name, string password)
         {
             lock (sync)

@@ -48,11 +48,6 @@ namespace RenderService
         {
             return "127.0.0.1";
         }
-
-        public Dictionary<string, string> GetServiceEndPointDic()
-        {
-            return new Dictionary<string, string>(RenderServiceHost.Store.Endpoints);
-        }
     }
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
@@ -69,6 +64,14 @@ namespace RenderService
         {
             lock (RenderServiceHost.Store.Subscribers)
                 RenderServiceHost.Store.Subscribers.Remove(loginid);
+        }
+
+        /// <summary>
+        /// The client's heartbeat: the session's callback channel stays (or is again) subscribed.
+        /// </summary>
+        public void ValidateSubscribe(string loginid, string userid, string userkind)
+        {
+            DoSubscribe(userid, loginid);
         }
     }
 

@@ -13,5 +13,15 @@ namespace NORDENIA.View.View.Login
             // Loads the XAML; this control sets no DataContext of its own.
             InitializeComponent();
         }
+
+        /// <summary>
+        /// A PasswordBox has no bindable password: it goes to the view model.
+        /// </summary>
+        private void passwdbox_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            NORDENIA.Base.ViewModel.Login.BindingConfirmViewModel viewModel = this.DataContext as NORDENIA.Base.ViewModel.Login.BindingConfirmViewModel;
+            if (viewModel != null)
+                viewModel.PassWord = passwdbox.Password;
+        }
     }
 }

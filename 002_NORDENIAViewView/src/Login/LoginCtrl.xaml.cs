@@ -3,11 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.View.ViewModels.Login;
-using NORDENIA.View.Utility;
-using NORDENIA.View.Chatting;
-using NORDENIA.Controls.Toast;
-using NORDENIA.View.Model;
+using NORDENIA.Base.ViewModel.Login;
 
 namespace NORDENIA.View.View.Login
 {

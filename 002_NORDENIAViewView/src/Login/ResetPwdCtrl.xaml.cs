@@ -3,7 +3,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.Core;
+using NORDENIA.Base.ViewModel.Login;
 
 namespace NORDENIA.View.View.Login
 {
@@ -13,6 +13,19 @@ namespace NORDENIA.View.View.Login
         {
             // txtUserName and txtRandomCode remain null until this call loads the XAML.
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// A PasswordBox has no bindable password: both boxes go to the view model's model.
+        /// </summary>
+        private void Password_PasswordChanged(object sender, RoutedEventArgs e)
+        {
+            ResetPwdViewModel viewModel = this.DataContext as ResetPwdViewModel;
+            if (viewModel != null)
+            {
+                viewModel.Model.UserPwdOne = pwdOne.Password;
+                viewModel.Model.UserPwdTwo = pwdTwo.Password;
+            }
         }
     }
 }

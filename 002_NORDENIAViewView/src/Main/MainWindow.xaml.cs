@@ -2,6 +2,9 @@ using System.Windows;
 using System.Windows.Controls;
 using NORDENIA.View.View.Login;
 using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.Base.DataServices.Main;
+using NORDENIA.Base.ViewModel.Main;
+using NORDENIA.Controls.Extend;
 
 namespace NORDENIA.View.View.Main
 {
@@ -10,9 +13,26 @@ namespace NORDENIA.View.View.Main
     /// </summary>
     public partial class MainWindow : Window
     {
+        /// <summary>
+        /// The main window's view model.
+        /// </summary>
+        public MainViewModel ViewModelBase { get; private set; }
+
+        /// <summary>
+        /// The main window open now (the last one made).
+        /// </summary>
+        public static MainWindow MainWindowInstance { get; private set; }
+
         public MainWindow()
         {
             InitializeComponent();
+            MainWindowInstance = this;
+            ViewModelBase = new MainViewModel(new MainDataService());
+            ViewModelBase.OwnerView = mainPanel;
+            DataContext = ViewModelBase;
+            ViewModelBase.StartViewModel();
+            mainTab.SelectionChanged += (s, e) => ViewModelBase.TabSelectChangedCmd.Execute(new RoutedEventWithElement { Element = mainTab, EventArgs = e });
+            Closing += (s, e) => ViewModelBase.MainViewClosingCmd.Execute(new RoutedEventWithObj { Sender = this, E = e });
             //注册切换登录用户消息
             Messenger.Default.Register<object>(this, "SwitchUserLogin", (o) =>
             {
@@ -35,7 +55,7 @@ namespace NORDENIA.View.View.Main
                     }
                 }
                 //弹出登录窗口
-                LoginWindow window1 = new LoginWindow();
+                LoginNavigate window1 = new LoginNavigate();
                 // Blocks until login closes, and only then is this window closed; the earlier
                 // unregister makes a repeated message do nothing.
                 window1.ShowDialog();

@@ -19,6 +19,12 @@ namespace NORDENIA.View.View.Register
 		{
 			// txkTitle and the read-only txkProtocolContent are null until this loads the XAML.
 			this.InitializeComponent();
+			NORDENIA.Base.ViewModel.Register.ProtocolContentViewModel viewModel = new NORDENIA.Base.ViewModel.Register.ProtocolContentViewModel();
+			this.DataContext = viewModel;
+			this.txkProtocolContent.Document = new System.Windows.Documents.FlowDocument(new System.Windows.Documents.Paragraph(new System.Windows.Documents.Run(viewModel.Content)));
+			// Agreeing closes the window.
+			GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<Visibility>(this, "HideWindow", v => this.Close());
+			this.Closed += (s, e) => GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister(this);
 		}
 	}
 }

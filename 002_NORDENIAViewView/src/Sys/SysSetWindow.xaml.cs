@@ -17,6 +17,8 @@ namespace NORDENIA.View.View.Sys
 			// textBlock and myTab are null until this loads the XAML.
 			// The myTab and textBlock fields stay null until this call runs.
 			this.InitializeComponent();
+			// The settings pages: common settings and the security centre.
+			this.DataContext = new NORDENIA.Base.ViewModel.Sys.SystemConfigViewModel { OwnerView = this };
 		}
 	}
 }

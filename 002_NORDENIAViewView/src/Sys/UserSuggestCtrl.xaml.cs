@@ -2,13 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using NORDENIA.Controls;
-using NORDENIA.Controls.Utils;
-using NORDENIA.Model.User;
-using NORDENIA.View;
-using NORDENIA.View.ViewModel;
-using NORDENIA.View.Msg;
-using NORDENIA.Controls.Tools;
-using NORDENIA.Controls.Wpf;
 
 namespace NORDENIA.View.View.Sys
 {
@@ -19,8 +12,7 @@ namespace NORDENIA.View.View.Sys
 	{
 		public UserSuggestCtrl()
 		{
-			// Set first so the XAML bindings see it; all instances share this one model.
-			this.DataContext = UserSuggestModel.Instance;
+			// The DataContext is the suggestion view model that registers this control.
 			// Builds the layout from the XAML; this control declares no named elements.
 			this.InitializeComponent();
 		}

@@ -20,6 +20,9 @@ namespace NORDENIA.View.View.User
             // them earlier.
             // The Image_button_qq field stays null until this call builds the layout.
             InitializeComponent();
+            // The card shows the user logged in when it becomes visible.
+            DataContext = NORDENIA.Base.ViewModel.User.UserPoupViewModel.Instance;
+            IsVisibleChanged += (o, e) => { if (IsVisible) NORDENIA.Base.ViewModel.User.UserPoupViewModel.Instance.Refresh(); };
         }
     }
 }

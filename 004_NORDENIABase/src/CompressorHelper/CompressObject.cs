@@ -10,7 +10,46 @@ namespace NORDENIA.Base.CompressorHelper
 
         public CompressObject(string filepath, string zipname,int objid, string serverip, CompressCompeletedAction compressCompeleted, CompressCompeletedAction compressPauseed)
         {
+            _filePath = filepath;
+            _zipName = zipname;
+            Id = objid;
+            _ServerIp = serverip;
+            compressCompeletedAction = compressCompeleted;
+            compressPauseedAction = compressPauseed;
+        }
 
+        /// <summary>
+        /// Progress text: a percentage while compressing, then "Success", "Fail" or "Pause".
+        /// </summary>
+        public string GetProgress()
+        {
+            if (IsStop)
+                return "Pause";
+            if (FinishTime.HasValue)
+                return CompressResult == CompressEnum.CompressResults.CompressSucessSuccess ? "Success" : "Fail";
+            return string.Format("{0:0}%", Percent * 100);
+        }
+
+        /// <summary>Configuration file copied beside the compressed object (ZipTool.BeginCompress7zZip).</summary>
+        public string ConfigName { get; set; }
+
+        /// <summary>Name of the object to compress, below the config folder.</summary>
+        public string ObjectZipPathName { get; set; }
+
+        /// <summary>Zip file to write.</summary>
+        public string ZipDirName { get; set; }
+
+        /// <summary>Share done, 0 to 1.</summary>
+        public double Percent { get; set; }
+
+        public void CompressingEvent(object sender, SevenZip.ProgressEventArgs e)
+        {
+            CompressProgess(e.PercentDone);
+        }
+
+        public void CompressedEvent(object sender)
+        {
+            CompressFinish(true);
         }
 
         private bool _isStop;
@@ -82,30 +121,48 @@ namespace NORDENIA.Base.CompressorHelper
 
         public void CompressProgess(double precent)
         {
+            Percent = precent / 100.0;
+            progressChanged?.Invoke(Percent);
         }
 
         public void CompressFinish(bool archiveFlag)
         {
+            CompressResult = archiveFlag ? CompressEnum.CompressResults.CompressSucessSuccess : CompressEnum.CompressResults.CompressSucessFault;
+            FinishTime = DateTime.Now;
+            Percent = archiveFlag ? 1 : Percent;
+            compressCompeletedAction?.Invoke(this);
         }
 
         public void CompressPause()
         {
-           
+            IsStop = true;
+            lasttime = DateTime.Now;
+            compressPauseedAction?.Invoke(this);
         }
 
         public void PauseRemove()
         {
+            IsStop = false;
+            lasttime = null;
         }
  
         protected CompressCompeletedAction compressCompeletedAction;
         protected CompressCompeletedAction compressPauseedAction;
 
+        /// <summary>
+        /// Compresses FilePath into ZipName and reports the result through the completed action.
+        /// </summary>
         public void DoCompress()
         {
+            IsStop = false;
+            FinishTime = null;
+            var result = NORDENIA.Base.Tools.ZipTool.Instance.Compress7zZip(FilePath, ZipName, null, (o, e) => CompressProgess(e.PercentDone), null);
+            CompressFinish(result == CompressEnum.CompressResults.CompressSucessSuccess);
         }
         
         public void Stop()
         {
+            CompressPause();
         }
         /// <summary>
         /// 检查是否有上传失败的包
@@ -123,6 +180,11 @@ namespace NORDENIA.Base.CompressorHelper
         /// </summary>
         public void TimeOutContinue()
         {
+            if (IsStop && CheckCanupload())
+            {
+                PauseRemove();
+                DoCompress();
+            }
         }
         /// <summary>
         /// 如果上一个压缩包暂停超过10分钟则判断上一个压缩包已暂停则继续

@@ -4,13 +4,10 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Linq;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.Base.ContextVoer;
 using NORDENIA.Base.Model;
 using System.Timers;
 using NORDENIA.Base.TaskService;
 using GalaSoft.MvvmLight;
-using NORDENIA.Base.Constant;
-using NORDENIA.Base.File;
 
 
 
@@ -153,16 +150,20 @@ namespace NORDENIA.Base.DataServices
 
         /// <summary>
         /// Runs on a thread-pool thread once per tick. The main task id is read fresh each time, so
-        /// switching tasks takes effect on the next poll. Each poll makes its own client and passes
-        /// it as the async state of the call.
+        /// switching tasks takes effect on the next poll. The rows come back through this object's
+        /// GetTasksCallBack, on one duplex client kept for the polls.
         /// </summary>
         private void RunTask()
         {
             //主任务ID
             int taskId = MessengerHelp.Get<int>(MessageToken.SwitchTaskId);
-            TaskServiceClient serviceClient = new TaskServiceClient(GlobalConfig.WcfEndpoint);
-            serviceClient.BeginGetTasks(GetTasksCallBack, taskId, serviceClient);
+            if (serviceClient == null || serviceClient.State != System.ServiceModel.CommunicationState.Opened && serviceClient.State != System.ServiceModel.CommunicationState.Created)
+                serviceClient = new TaskServiceClient(new System.ServiceModel.InstanceContext(this), GlobalConfig.WcfEndpoint);
+            AddParam("taskid", taskId);
+            serviceClient.GetTaskInfos(null, CommParamDic);
         }
+
+        private TaskServiceClient serviceClient;
 
         private void GetTask_Elapsed(object sender, ElapsedEventArgs e)
         {

@@ -1,10 +1,7 @@
 using NORDENIA.Base.Entity;
-using NORDENIA.Core.Enums;
-using NORDENIA.Core.Methods;
-using Microsoft.Practices.ServiceLocation;
 using Newtonsoft.Json;
-using SevenZip;
 using System;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Linq;
 using System.Management;
@@ -109,6 +106,48 @@ namespace NORDENIA.Base.DbTools
                 cmd.Parameters.AddWithValue("@value", value);
                 cmd.Parameters.AddWithValue("@user", UserConfig.UserName);
                 cmd.Parameters.AddWithValue("@key", key);
+                cmd.ExecuteNonQuery();
+            }
+        }
+        #endregion
+
+        #region //登录用户LOGIN
+        // 记住的登录用户, 最近登录的在前
+        public List<BJJLOGIN> GetLoginList()
+        {
+            List<BJJLOGIN> logins = new List<BJJLOGIN>();
+            using (SQLiteCommand cmd = new SQLiteCommand("select * from BJJLOGIN order by LOGIN_TIME desc", DBRepository.Instance.Conn))
+            using (SQLiteDataReader reader = cmd.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    BJJLOGIN login = new BJJLOGIN();
+                    login.LOGIN_ID = reader["LOGIN_ID"] == DBNull.Value ? (int?)null : Convert.ToInt32(reader["LOGIN_ID"]);
+                    login.LOGIN_NAME = reader["LOGIN_NAME"] as string;
+                    login.LOGIN_PHONE = reader["LOGIN_PHONE"] as string;
+                    login.LOGIN_TIME = reader["LOGIN_TIME"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(reader["LOGIN_TIME"]);
+                    login.LOGIN_FLAG = reader["LOGIN_FLAG"] as string;
+                    login.LOGIN_IMAGE = reader["LOGIN_IMAGE"] as byte[];
+                    logins.Add(login);
+                }
+            }
+            return logins;
+        }
+        // 保存登录用户: 同名的记录被替换
+        public void SaveLogin(BJJLOGIN login)
+        {
+            using (SQLiteCommand cmd = new SQLiteCommand("delete from BJJLOGIN where LOGIN_NAME=@name", DBRepository.Instance.Conn))
+            {
+                cmd.Parameters.AddWithValue("@name", login.LOGIN_NAME);
+                cmd.ExecuteNonQuery();
+            }
+            using (SQLiteCommand cmd = new SQLiteCommand("insert into BJJLOGIN (LOGIN_NAME, LOGIN_PHONE, LOGIN_TIME, LOGIN_FLAG, LOGIN_IMAGE) values (@name, @phone, @time, @flag, @image)", DBRepository.Instance.Conn))
+            {
+                cmd.Parameters.AddWithValue("@name", login.LOGIN_NAME);
+                cmd.Parameters.AddWithValue("@phone", login.LOGIN_PHONE);
+                cmd.Parameters.AddWithValue("@time", login.LOGIN_TIME);
+                cmd.Parameters.AddWithValue("@flag", login.LOGIN_FLAG);
+                cmd.Parameters.AddWithValue("@image", login.LOGIN_IMAGE);
                 cmd.ExecuteNonQuery();
             }
         }

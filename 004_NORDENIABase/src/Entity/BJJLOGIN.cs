@@ -18,8 +18,6 @@ namespace NORDENIA.Base.Entity
         private void SetPrefix()
         {
             base.TableName = "BJJLOGIN";
-            // GetCreateSql strips this prefix from property names, so LOGIN_TIME becomes the
-            // column TIME.
             base.TablePrefix = "LOGIN_";
         }
 

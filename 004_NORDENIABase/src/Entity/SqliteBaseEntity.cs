@@ -4,9 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Reflection;
 using System.Data.SQLite;
 using System.Data;
-using SevenZip;
 using NORDENIA.Base.DbTools;
-using NORDENIA.Core.Methods;
 
 namespace NORDENIA.Base.Entity
 {
@@ -99,9 +97,8 @@ namespace NORDENIA.Base.Entity
             {
                 string PropName = propertyInfo.Name;
                 int DataType = CommonMethod.GetAttributeValue(PropName, "DataType", propertyInfo);
-                // Replace removes every occurrence of the prefix, not only a leading one. For
-                // example, BJJSET gives columns ID, KEY, VALUE, USERNAME, SWITCH and ATTACH.
-                sSQL = sSQL + PropName.Replace(TablePrefix, "") + " " + CommonMethod.GetDataType(DataType) + ",";
+                // The columns keep the property names (SET_KEY, LOGIN_NAME, ...), as the store's SQL reads them.
+                sSQL = sSQL + PropName + " " + CommonMethod.GetDataType(DataType) + ",";
 
             }
             // This drops the final comma. With no properties, the result ends in "()".

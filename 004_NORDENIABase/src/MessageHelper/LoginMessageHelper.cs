@@ -1,11 +1,7 @@
 using System;
 using System.Windows;
 using NORDENIA.Base.Dao.Login;
-using NORDENIA.Base.Helpers;
 using NORDENIA.Base.Model.Login;
-using NORDENIA.Base.Model.PublicDictionary;
-using NORDENIA.Base.ScreenShot.ActionRender.Request;
-using NORDENIA.Base.ScreenShot.PublicDictionary;
 using NORDENIA.Base.ViewModel;
 using GalaSoft.MvvmLight.Messaging;
 using NORDENIA.View.View.Login;
@@ -13,9 +9,8 @@ using NORDENIA.View.View.Main;
 using NORDENIA.Controls.Extend;
 using System.Windows.Forms;
 
-using NORDENIA.Base.Extend;
-using NORDENIA.Core.Helpers;
 using NORDENIA.Core.Config;
+using NORDENIA.View;
 
 namespace NORDENIA.Base.MessageHelper
 {
@@ -71,6 +66,17 @@ namespace NORDENIA.Base.MessageHelper
         }
 
         /// <summary>
+        /// 截屏操作
+        /// </summary>
+        public enum ScreenShotOper
+        {
+            /// <summary>
+            /// 跳转到页面
+            /// </summary>
+            PageJump
+        }
+
+        /// <summary>
         /// 本地游览器验证参数
         /// </summary>
         private LoginToRenderModel loginModel;
@@ -87,6 +93,87 @@ namespace NORDENIA.Base.MessageHelper
         public OAuthModel oAuthModel { get; private set; }
 
         /// <summary>
+        /// The helper of the login window: it listens for the panel switches (EventCenter) and for
+        /// the login messages below.
+        /// </summary>
+        public LoginMessageHelper(ViewModelBase viewmodel, FrameworkElement view) : base(viewmodel, view)
+        {
+            EventCenter.ChangeLoginViewEvent += this.OnChangeLoginView;
+            Messenger.Default.Register<string>(this, (int)LoginMesgFlag.LoginToRender, this.ReceiveLoginRenderShow);
+            Messenger.Default.Register<LoginToRenderModel>(this, (int)LoginMesgFlag.LoginToRender, this.ReceiveLogin);
+            Messenger.Default.Register<string>(this, (int)LoginMesgFlag.QQLogin, this.ReceiveOAuthLogin);
+            Messenger.Default.Register<string>(this, (int)LoginMesgFlag.WebChatLog, this.ReceiveOAuthLogin);
+            Messenger.Default.Register<int>(this, (int)LoginMesgFlag.NavigateTo, this.ReceiveNavigateTo);
+            Messenger.Default.Register<string>(this, (int)LoginMesgFlag.QQInputSuccess, this.ReceiveQQInputSucc);
+        }
+
+        /// <summary>
+        /// A panel switch: a LoginNavigation, or the default (login) panel for null or a view type.
+        /// </summary>
+        private void OnChangeLoginView(object sender, object target)
+        {
+            this.ReceiveFrameNavigation(target is LoginNavigation ? (LoginNavigation)target : LoginNavigation.Login);
+        }
+
+        /// <summary>
+        /// The OAuth identity being signed in (its cookies are applied once on the first page).
+        /// </summary>
+        public void SetOAuthModel(OAuthModel model)
+        {
+            this.oAuthModel = model;
+        }
+
+        /// <summary>
+        /// The folder of the program.
+        /// </summary>
+        private string AppPath
+        {
+            get { return AppDomain.CurrentDomain.BaseDirectory; }
+        }
+
+        /// <summary>
+        /// Shows the main window in place of the login window, which owns it (logout shows the
+        /// owner again).
+        /// </summary>
+        private void HideWindow(Window main)
+        {
+            Window login = this.MainView as Window;
+            if (login != null)
+            {
+                main.Owner = login;
+                login.Hide();
+            }
+            System.Windows.Application.Current.MainWindow = main;
+        }
+
+        /// <summary>
+        /// The cookies of the web site for the account (the embedded browser's session).
+        /// </summary>
+        private string GetCookies(string screenName)
+        {
+            return System.Windows.Application.GetCookie(new Uri(GlobalConfig.Instance.CommonConfigInfo.CPUrl));
+        }
+
+        private void InitCookies(string cookies)
+        {
+            System.Windows.Application.SetCookie(new Uri(GlobalConfig.Instance.CommonConfigInfo.CPUrl), cookies);
+        }
+
+        private void ShowToast(string mesg)
+        {
+            NotifyMessageHelper.Show(mesg);
+        }
+
+        /// <summary>
+        /// PageJump: the web login's account opens the main window with its cookies.
+        /// </summary>
+        private void OpenScreenShot(ScreenShotOper oper)
+        {
+            if (oper == ScreenShotOper.PageJump)
+                this.ReceiveOAuthLogin("0");
+        }
+
+        /// <summary>
         /// 打开登陆窗口
         /// </summary>
         /// <param name="obj"></param>
@@ -94,9 +181,8 @@ namespace NORDENIA.Base.MessageHelper
         {
             // Modal login window owned by the main window; it binds to this helper, and the call
             // blocks until it closes.
-            LoginView login = new LoginView();
+            LoginNavigate login = new LoginNavigate();
             login.Owner = App.Current.MainWindow;
-            login.DataContext = this;
 
             login.ShowDialog();
         }
@@ -110,7 +196,7 @@ namespace NORDENIA.Base.MessageHelper
         /// <param name="loginNavigation"></param>
         private void ReceiveFrameNavigation(LoginNavigation loginNavigation)
         {
-            this.Send((int)LoginMesgFlag.NavigateTo, loginNavigation);
+            this.Send(loginNavigation, (int)LoginMesgFlag.NavigateTo);
         }
 
 
@@ -135,13 +221,11 @@ namespace NORDENIA.Base.MessageHelper
         private void ReceiveOAuthLogin(string e)
         {
             //调用模拟截屏将数据渲染到本地
-            MainView mvHome = new MainView();
+            MainWindow mvHome = new MainWindow();
             this.HideWindow(mvHome);
 
             mvHome.ViewModelBase.Message = "您已登录,请输入车牌号码...";
             mvHome.ViewModelBase.LogoUri = String.Concat(this.AppPath, @"\Resources\Images\hd.png");
-
-            mvHome.DataContext = this;
 
 
             // Messages go out only after the main view has loaded. OAuthLogin carries cookies only
@@ -149,8 +233,8 @@ namespace NORDENIA.Base.MessageHelper
             // QQInputSuccess follows with no payload.
             mvHome.Loaded += (lse, lsa) =>
             {
-                this.Send((int)LoginMesgFlag.OAuthLogin, e == "0" ? this.GetCookies(this.loginModel.ScreenName) : null);
-                this.Send((int)LoginMesgFlag.QQInputSuccess);
+                this.Send(e == "0" ? this.GetCookies(this.loginModel.ScreenName) : null, (int)LoginMesgFlag.OAuthLogin);
+                this.Send<string>(null, (int)LoginMesgFlag.QQInputSuccess);
             };
 
             mvHome.Show();
@@ -163,11 +247,9 @@ namespace NORDENIA.Base.MessageHelper
         public void OpenMainWin(string mesg)
         {
             //调用模拟截屏将数据渲染到本地
-            MainView mvHome = new MainView();
+            MainWindow mvHome = new MainWindow();
             this.HideWindow(mvHome);
             mvHome.ViewModelBase.ActionType = mesg;
-
-            mvHome.DataContext = this;
 
             // Exact, case-sensitive match; any other action type shows no toast.
             if (mvHome.ViewModelBase.ActionType == "UserChecked")
@@ -178,6 +260,8 @@ namespace NORDENIA.Base.MessageHelper
             {
                 this.ShowToast("您已登陆，请输入车牌号码!");
             }
+
+            mvHome.Show();
         }
 
         /// <summary>
@@ -188,7 +272,7 @@ namespace NORDENIA.Base.MessageHelper
         {
             // Resends the last tab index stored by ReceiveNavigateTo, which is 0 until the first
             // navigation.
-            this.Send((int)LoginMesgFlag.QQInputSuccess, this.mainTabIndex);
+            this.Send(this.mainTabIndex, (int)LoginMesgFlag.QQInputSuccess);
         }
 
         /// <summary>
@@ -217,7 +301,7 @@ namespace NORDENIA.Base.MessageHelper
             }
 
 
-            this.Send((int)LoginMesgFlag.LoginToTabIndex, obj);
+            this.Send(obj, (int)LoginMesgFlag.LoginToTabIndex);
         }
 
         /// <summary>

@@ -16,6 +16,39 @@ namespace NORDENIA.Base.MessageHelper
         private static UserMessageHelper instance;
 
         /// <summary>
+        /// The one helper the views register their handlers with.
+        /// </summary>
+        public static UserMessageHelper Instance
+        {
+            get { return instance ?? (instance = new UserMessageHelper()); }
+        }
+
+        public delegate void MessageHandler(object sender);
+
+        /// <summary>
+        /// Handlers the views register by key: "MainView" (string count), "TabView" (NotifyKindEnum),
+        /// "RestoreMainView" (none), "WinDialogClose" (bool).
+        /// </summary>
+        protected readonly System.Collections.Generic.Dictionary<string, Delegate> MessageSenderParams = new System.Collections.Generic.Dictionary<string, Delegate>();
+
+        public void Register(string key, Delegate handler)
+        {
+            lock (MessageSenderParams)
+                MessageSenderParams[key] = handler;
+        }
+
+        /// <summary>
+        /// Runs the handler on the UI thread (at once when there is no application).
+        /// </summary>
+        protected void MessageSender(int flag, MessageHandler handler)
+        {
+            if (Application.Current == null)
+                handler(this);
+            else
+                Application.Current.Dispatcher.BeginInvoke(handler, this);
+        }
+
+        /// <summary>
         /// Set top tab red mesg count text.
         /// </summary>
         /// <param name="mesg"></param>
@@ -69,7 +102,7 @@ namespace NORDENIA.Base.MessageHelper
         /// 按通知类型切换视图
         /// </summary>
         /// <param name="notifyKind"></param>
-        private void SwitchWindowView(NotifyKindEnum notifyKind)
+        public void SwitchWindowView(NotifyKindEnum notifyKind)
         {
             if (MessageSenderParams.ContainsKey("TabView"))
             {

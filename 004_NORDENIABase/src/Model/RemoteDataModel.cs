@@ -147,6 +147,10 @@ namespace NORDENIA.Base.Model
             get { return endDate; }
             set { endDate = value; }
         }
+        /// <summary>
+        /// 数据所在服务器（IP 或 IP:PORT），为空时使用设置中的任务服务
+        /// </summary>
+        public string ServerIp { get; set; }
         #endregion
     }
 }

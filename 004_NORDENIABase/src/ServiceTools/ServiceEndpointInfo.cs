@@ -133,7 +133,7 @@ namespace NORDENIA.Base.ServiceTools
                         if (Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr == "")
                             break;
                         int tport = System.Convert.ToInt32(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Split(':')[2].Substring(0, 5)) + server_kind * 10;
-                        string tbaseaddr = Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Remove(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.IndexOf(':') + 1) + tport.ToString() + Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Substring(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.IndexOf(':') + 6);
+                        string tbaseaddr = Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Remove(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.LastIndexOf(':') + 1) + tport.ToString() + Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Substring(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.LastIndexOf(':') + 6);
                         // An entry is rewritten only for net.tcp addresses whose derived form
                         // differs from the stored one. The stored form has its first colon
                         // removed.
@@ -154,7 +154,7 @@ namespace NORDENIA.Base.ServiceTools
                         if (Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr == "")
                             break;
                         int tport = System.Convert.ToInt32(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Split(':')[2].Substring(0, 5)) + server_kind * 10;
-                        string tbaseaddr = Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Remove(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.IndexOf(':') + 1) + tport.ToString() + Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Substring(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.IndexOf(':') + 6);
+                        string tbaseaddr = Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Remove(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.LastIndexOf(':') + 1) + tport.ToString() + Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Substring(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.LastIndexOf(':') + 6);
                         if (tbaseaddr.Contains("net.tcp") && tbaseaddr.Remove(tbaseaddr.IndexOf(':'), 1) != Server_Cluster.FindAllSlaves()[i].RelayMsgTrans_Endpoints[0])
                         {
                             Server_Cluster.FindAllSlaves()[i].RelayMsgTrans_Endpoints[0] = tbaseaddr.Remove(tbaseaddr.IndexOf(':'), 1);
@@ -197,10 +197,10 @@ namespace NORDENIA.Base.ServiceTools
             // The unshifted rebuild is only a baseline. It differs from the shifted one exactly
             // when server_kind is not zero.
             int oldtport = System.Convert.ToInt32(endpoint_addr.Split(':')[2].Substring(0, 5));
-            string oldtbaseaddr = endpoint_addr.Remove(endpoint_addr.IndexOf(':') + 1) + oldtport.ToString() + endpoint_addr.Substring(endpoint_addr.IndexOf(':') + 6);
+            string oldtbaseaddr = endpoint_addr.Remove(endpoint_addr.LastIndexOf(':') + 1) + oldtport.ToString() + endpoint_addr.Substring(endpoint_addr.LastIndexOf(':') + 6);
 
             int newtport = System.Convert.ToInt32(endpoint_addr.Split(':')[2].Substring(0, 5)) + server_kind * 10;
-            string newtbaseaddr = endpoint_addr.Remove(endpoint_addr.IndexOf(':') + 1) + newtport.ToString() + endpoint_addr.Substring(endpoint_addr.IndexOf(':') + 6);
+            string newtbaseaddr = endpoint_addr.Remove(endpoint_addr.LastIndexOf(':') + 1) + newtport.ToString() + endpoint_addr.Substring(endpoint_addr.LastIndexOf(':') + 6);
             switch (ConnType)
             {
                 case "re_file":

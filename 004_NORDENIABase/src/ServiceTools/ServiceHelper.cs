@@ -52,6 +52,28 @@ namespace NORDENIA.Base.ServiceTools
             return GetFactory<TChannel>(null, endpointconfigname, endpoint_address, cryptoplist);
         }
         /// <summary>
+        /// The named client endpoint of the configuration, built from its binding section and
+        /// address (a non-null address overrides the configured one). The contract comes from
+        /// TChannel itself, so no configured contract name has to be looked up by type.
+        /// </summary>
+        static System.ServiceModel.Description.ServiceEndpoint ConfigEndpoint<TChannel>(string endpointconfigname, string address)
+        {
+            var client = (System.ServiceModel.Configuration.ClientSection)System.Configuration.ConfigurationManager.GetSection("system.serviceModel/client");
+            var bindings = (System.ServiceModel.Configuration.BindingsSection)System.Configuration.ConfigurationManager.GetSection("system.serviceModel/bindings");
+            foreach (System.ServiceModel.Configuration.ChannelEndpointElement element in client.Endpoints)
+            {
+                if (element.Name != endpointconfigname)
+                    continue;
+                var collection = bindings[element.Binding];
+                var binding = (System.ServiceModel.Channels.Binding)Activator.CreateInstance(collection.BindingType);
+                foreach (var configured in collection.ConfiguredBindings)
+                    if (configured.Name == element.BindingConfiguration)
+                        configured.ApplyConfiguration(binding);
+                return new System.ServiceModel.Description.ServiceEndpoint(System.ServiceModel.Description.ContractDescription.GetContract(typeof(TChannel)), binding, new EndpointAddress(address ?? element.Address.ToString()));
+            }
+            throw new InvalidOperationException("No client endpoint named " + endpointconfigname + " in the configuration.");
+        }
+        /// <summary>
         /// 从回调管理中获取
         /// </summary>
         /// <typeparam name="TChannel"></typeparam>
@@ -106,17 +128,11 @@ namespace NORDENIA.Base.ServiceTools
                     {
                         // A null address keeps the address from the named configuration; a
                         // non-null address overrides it.
-                        if (ip == null)
-                            channelfactory = new System.ServiceModel.ChannelFactory<TChannel>(endpointconfigname);
-                        else
-                            channelfactory = new System.ServiceModel.ChannelFactory<TChannel>(endpointconfigname, new EndpointAddress(ip));
+                        channelfactory = new System.ServiceModel.ChannelFactory<TChannel>(ConfigEndpoint<TChannel>(endpointconfigname, ip));
                     }
                     else
                     {
-                        if (ip == null)
-                            channelfactory = new System.ServiceModel.DuplexChannelFactory<TChannel>(callback, endpointconfigname);
-                        else
-                            channelfactory = new System.ServiceModel.DuplexChannelFactory<TChannel>(callback, endpointconfigname, new EndpointAddress(ip));
+                        channelfactory = new System.ServiceModel.DuplexChannelFactory<TChannel>(callback, ConfigEndpoint<TChannel>(endpointconfigname, ip));
                     }
 
                     //安全套
@@ -272,6 +288,11 @@ namespace NORDENIA.Base.ServiceTools
         {
             System.ServiceModel.ChannelFactory factory = (System.ServiceModel.ChannelFactory)e;
             CustomBinding binding = new CustomBinding(factory.Endpoint.Binding);
+            // Mono's copy leaves the configured timeouts behind.
+            binding.OpenTimeout = factory.Endpoint.Binding.OpenTimeout;
+            binding.CloseTimeout = factory.Endpoint.Binding.CloseTimeout;
+            binding.SendTimeout = factory.Endpoint.Binding.SendTimeout;
+            binding.ReceiveTimeout = factory.Endpoint.Binding.ReceiveTimeout;
             binding.Elements.Remove<MessageEncodingBindingElement>();
             binding.Elements.Insert(binding.Elements.Count - 1, new CryptEncodingBindingElement());
             factory.Endpoint.Binding = binding;
@@ -279,6 +300,19 @@ namespace NORDENIA.Base.ServiceTools
         }
         static void DoOpen<TChannel>(System.ServiceModel.ChannelFactory<TChannel> e, object o, object @as, int by)
         {
+            // The contract's [ServiceKnownType]s reach its operations' serializers (Mono's contract
+            // reader leaves them out, and its formatter hands them to asynchronous operations only).
+            foreach (OperationDescription operation in e.Endpoint.Contract.Operations)
+            {
+                foreach (ServiceKnownTypeAttribute known in typeof(TChannel).GetCustomAttributes(typeof(ServiceKnownTypeAttribute), true))
+                    if (!operation.KnownTypes.Contains(known.Type))
+                        operation.KnownTypes.Add(known.Type);
+                if (operation.KnownTypes.Count > 0 && operation.Behaviors.Find<XmlSerializerOperationBehavior>() == null)
+                {
+                    operation.Behaviors.Remove<DataContractSerializerOperationBehavior>();
+                    operation.Behaviors.Insert(0, new KnownTypesSerializerBehavior(operation));
+                }
+            }
             // WCF throws if Open is called on a factory that is not in the Created state.
             e.Open();
         }
@@ -335,6 +369,36 @@ namespace NORDENIA.Base.ServiceTools
     }
 
     /// <summary>
+    /// Gives the serializers of an operation its known types.
+    /// </summary>
+    class KnownTypesSerializerBehavior : DataContractSerializerOperationBehavior
+    {
+        readonly OperationDescription operation;
+
+        public KnownTypesSerializerBehavior(OperationDescription operation)
+            : base(operation)
+        {
+            this.operation = operation;
+        }
+
+        public override System.Runtime.Serialization.XmlObjectSerializer CreateSerializer(Type type, string name, string ns, IList<Type> knownTypes)
+        {
+            List<Type> all = new List<Type>(operation.KnownTypes);
+            if (knownTypes != null)
+                all.AddRange(knownTypes);
+            return base.CreateSerializer(type, name, ns, all);
+        }
+
+        public override System.Runtime.Serialization.XmlObjectSerializer CreateSerializer(Type type, System.Xml.XmlDictionaryString name, System.Xml.XmlDictionaryString ns, IList<Type> knownTypes)
+        {
+            List<Type> all = new List<Type>(operation.KnownTypes);
+            if (knownTypes != null)
+                all.AddRange(knownTypes);
+            return base.CreateSerializer(type, name, ns, all);
+        }
+    }
+
+    /// <summary>
     /// The message encoding of a crypto channel: ClientCryptEncoder.
     /// </summary>
     public class CryptEncodingBindingElement : MessageEncodingBindingElement
@@ -363,7 +427,11 @@ namespace NORDENIA.Base.ServiceTools
 
         class CryptEncoderFactory : MessageEncoderFactory
         {
-            readonly MessageEncoder encoder = new ClientCryptEncoder();
+            // Mono's TCP transport names the framing's encoding by the encoder's own type and carries
+            // only its text, binary and MTOM encoders, so there the crypt encoder's inner kind (text
+            // SOAP 1.2, UTF-8) is handed on: the same bytes on the wire.
+            readonly MessageEncoder encoder = Type.GetType("Mono.Runtime") == null ? new ClientCryptEncoder()
+                : new TextMessageEncodingBindingElement().CreateMessageEncoderFactory().Encoder;
 
             public override MessageEncoder Encoder
             {

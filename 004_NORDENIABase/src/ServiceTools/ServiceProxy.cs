@@ -30,6 +30,11 @@ namespace NORDENIA.Base.ServiceTools
         static object _loginSecurity = null;
 
         /// <summary>
+        /// The binding's close timeout, handed to Close (Mono's duplex channel keeps its own default).
+        /// </summary>
+        private TimeSpan _closeTimeout;
+
+        /// <summary>
         /// Opens a channel of the pooled factory for the named endpoint configuration; a callback
         /// makes it duplex, an address replaces the configured one.
         /// </summary>
@@ -37,6 +42,7 @@ namespace NORDENIA.Base.ServiceTools
             : base(typeof(TChannel))
         {
             ChannelFactory<TChannel> factory = ChannelFactories.GetFactory<TChannel>(callback, endpointConfigname, address, cryptoplist);
+            _closeTimeout = factory.Endpoint.Binding.CloseTimeout;
             channel = factory.CreateChannel();
             innerchannel = (ICommunicationObject)channel;
             innerchannel.Open();
@@ -61,7 +67,7 @@ namespace NORDENIA.Base.ServiceTools
                 return;
             if (_innerchannel.State == CommunicationState.Opened)
             {
-                try { _innerchannel.Close(); }
+                try { _innerchannel.Close(_closeTimeout); }
                 catch (CommunicationException) { _innerchannel.Abort(); }
                 catch (TimeoutException) { _innerchannel.Abort(); }
             }

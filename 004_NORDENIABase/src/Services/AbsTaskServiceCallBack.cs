@@ -1,6 +1,4 @@
-using NORDENIA.Base.BaseDataDAl;
 using NORDENIA.Base.TaskService;
-using EllaRa;
 using System;
 using System.Data;
 
@@ -21,7 +19,7 @@ namespace NORDENIA.Base.Services
 
     /// <summary>
     /// Each Begin/End pair is the asynchronous form of the same-named operation. All of them are
-    /// empty here; only the task list callback can be overridden.
+    /// empty here.
     /// </summary>
     public System.IAsyncResult BeginComPressFile(RenderUserFile[] filelist, AsyncCallback callback, object asyncState)
     {
@@ -48,12 +46,12 @@ namespace NORDENIA.Base.Services
       return null;
     }
 
-    public void CloseCallBack()
+    public virtual void CloseCallBack()
     {
       
     }
 
-    public void ComPressFile(RenderUserFile[] filelist)
+    public virtual void ComPressFile(RenderUserFile[] filelist)
     {
       
     }
@@ -86,7 +84,7 @@ namespace NORDENIA.Base.Services
     /// <summary>
     /// 结束任务回调
     /// </summary>
-    public void EndTaskCallBack(RenderTask task)
+    public virtual void EndTaskCallBack(RenderTask task)
     {
      
     }
@@ -103,22 +101,19 @@ namespace NORDENIA.Base.Services
     }
 
     /// <summary>
-    /// GetTasksCallBack is the only virtual member. This and the other callbacks are plain
-    /// interface implementations with empty bodies. A subclass that redeclares one only hides it,
-    /// and calls made through ITaskServiceCallback still reach the empty body here. The exception
-    /// is a subclass that lists ITaskServiceCallback again in its own declaration.
+    /// The callbacks are virtual with empty bodies: a subclass overrides those it handles.
     /// </summary>
-    public void RefreshTaskCallBack(bool issuccess, string msg)
+    public virtual void RefreshTaskCallBack(bool issuccess, string msg)
     {
       
     }
 
-    public void StopUploadFile(RenderUserFile[] filelist, bool deleteflag)
+    public virtual void StopUploadFile(RenderUserFile[] filelist, bool deleteflag)
     {
       
     }
 
-    public void ComPressSwitch(RenderMaxVerSwitch[] switchlist)
+    public virtual void ComPressSwitch(RenderMaxVerSwitch[] switchlist)
     {
       
     }
@@ -133,7 +128,7 @@ namespace NORDENIA.Base.Services
       
     }
 
-    public void StopUploadVerSwitch(RenderMaxVerSwitch[] switchlist, bool deleteflag)
+    public virtual void StopUploadVerSwitch(RenderMaxVerSwitch[] switchlist, bool deleteflag)
     {
       
     }
@@ -148,7 +143,7 @@ namespace NORDENIA.Base.Services
       
     }
 
-    public void StartUploadFile(int[] filelist)
+    public virtual void StartUploadFile(int[] filelist)
     {
       
     }
@@ -158,7 +153,7 @@ namespace NORDENIA.Base.Services
       return null;
     }
 
-    public void StartUploadSwitchFile(int[] filelist)
+    public virtual void StartUploadSwitchFile(int[] filelist)
     {
       
     }

@@ -11,6 +11,8 @@ namespace NORDENIA.Base.Services
   /// </summary>
   public class NotifyServiceHelper : ServiceHelperBase<INotifyService>
   {
+    private ServiceProxy<INotifyService> notifyProxy;
+
     /// <summary>
     /// 调用消息服务
     /// </summary>
@@ -21,10 +23,11 @@ namespace NORDENIA.Base.Services
       try
       {
         // Wrapping the callback in an InstanceContext is what lets the service call back into it.
-        using (ServiceProxy<INotifyService> proxy = this.GetDefaultCallBackProxy(new InstanceContext(Notifycallback)))
-        {
-          proxy.Proxy.InvokeNotifyService(DataConverter.登陆用户标识, DataConverter.当前登录ID);
-        }
+        // The channel stays open (one a helper) so the replies can arrive.
+        if (notifyProxy != null)
+          notifyProxy.Dispose();
+        notifyProxy = this.GetDefaultCallBackProxy(new InstanceContext(Notifycallback));
+        notifyProxy.Proxy.ApplyNotifyInfo(System.Convert.ToInt32(UserConfig.UserId), UserConfig.CurrentUser != null ? UserConfig.CurrentUser.User_CurrentLoingId : 0);
       }
       catch
       {

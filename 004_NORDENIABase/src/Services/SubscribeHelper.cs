@@ -5,10 +5,13 @@ using System.Data;
 using System.ServiceModel;
 using System.Threading;
 using System.Timers;
+using System.Runtime.CompilerServices;
+using GalaSoft.MvvmLight.Messaging;
 
 
 using NORDENIA.Base;
 using NORDENIA.Base.SubscribeService;
+using NORDENIA.Base.ServiceTools;
 using NORDENIA.Controls;
 
 
@@ -41,7 +44,9 @@ namespace NORDENIA.Base.Services
             RenderAnimatioinChild = 256,
             AdvPoup=512,
             LoginTimeOut=1024,
-            IntegralRefresh=2048//积分更新
+            IntegralRefresh=2048,//积分更新
+            // Every kind the client handles: the main window's default.
+            enumMeet = BalanceCost | RenderTask | VerSwitch | Email | Notify | EnpApply | Package | ChargeCostCallBack | RenderAnimatioinChild | AdvPoup | LoginTimeOut | IntegralRefresh
         }
 
         /// <summary>
@@ -55,9 +60,15 @@ namespace NORDENIA.Base.Services
             AltPasswd = 2
         }
 
-        private ISubscriber _subscriber;
+        /// <summary>
+        /// The duplex channel of the subscription; this helper is its callback.
+        /// </summary>
+        private ServiceProxy<ISubscribeService> _subscriber;
 
-        ISubscribNotify _notify;
+        /// <summary>
+        /// Who gets the pushes after this helper has handled them (the main window).
+        /// </summary>
+        private ISubscriber _receiver;
 
         private int _SubscribeFlag;
         private int _isRunFlag;
@@ -86,6 +97,26 @@ namespace NORDENIA.Base.Services
         }
 
         /// <summary>
+        /// Subscribes the logged-in session to the given kinds of pushes and starts the heartbeat;
+        /// each push is handled here, then handed to the subscriber.
+        /// </summary>
+        public void Subscribe(SubscribeFlag flag, ISubscriber subscriber)
+        {
+            _SubscribeFlag = (int)flag;
+            _receiver = subscriber;
+            TrySubscribe();
+            Start();
+        }
+
+        /// <summary>
+        /// The duplex channel with this helper as its callback.
+        /// </summary>
+        private ServiceProxy<ISubscribeService> CreateInstance()
+        {
+            return GetDefaultCallBackProxy(new InstanceContext(this));
+        }
+
+        /// <summary>
         /// 尝试订阅,需要处理域的问题
         /// </summary>
         private void TrySubscribe()
@@ -97,27 +128,25 @@ namespace NORDENIA.Base.Services
             // channel before closing it.
             this.CloseAll();
 
-            _notify = new SubscribNotify();
-
             _subscriber = CreateInstance();
-            _subscriber.Subscribe(HHelper._serverKey, HHelper._deskKey, _SubscribeFlag, _notify.RuntimeEntity, _notify.ApplyEntpEntity);
+            _subscriber.Proxy.DoSubscribe(UserConfig.UserId, UserConfig.LoginId);
 
-            var state = _subscriber.CommunicationObject.State;
+            var state = _subscriber.innerchannel.State;
 
 
-            // Created or Closed counts as usable here, the same rule as in HeartBeat. Any other
-            // state goes to a retry or an error box.
-            if (state == CommunicationState.Created || state == CommunicationState.Closed)
+            // Opened (the channel opens as it is made), Created or Closed counts as usable here,
+            // the same rule as in HeartBeat. Any other state goes to a retry or an error box.
+            if (state == CommunicationState.Opened || state == CommunicationState.Created || state == CommunicationState.Closed)
             {
                 // A fresh handler is attached to each new channel. Abort releases a faulted
                 // channel where Close would throw, and anything Abort throws is dropped.
-                _subscriber.CommunicationObject.Faulted += (o, e) =>
+                _subscriber.innerchannel.Faulted += (o, e) =>
                 {
-                    if (_subscriber.CommunicationObject.State == CommunicationState.Faulted)
+                    if (_subscriber.innerchannel.State == CommunicationState.Faulted)
                     {
                         try
                         {
-                            _subscriber.CommunicationObject.Abort();
+                            _subscriber.innerchannel.Abort();
                         }
                         catch
                         { }
@@ -131,28 +160,11 @@ namespace NORDENIA.Base.Services
                 _heartbeat.Elapsed -= _heartbeat_Elapsed;
                 _heartbeat.Elapsed += _heartbeat_Elapsed;
 
-                OnceLock.DoOnce(() =>
-                {
-                    OnLoginTimeout.Listening(() => {
-                        Enabled = false;
-                        Stop();
-                        HHelper.ShowInfoBox("登录超时，请重新登陆");
-                        NORDENIA.Base.Message.ShowExitAndLogoutView();
-                    });
-                });
 
-
-            }
-            else if (this.CanVerSwitch())
-            {
-                // Retries by recursion after one second, repeating the full teardown each time.
-                // This method sets no limit on attempts.
-                Thread.Sleep(1000);
-                TrySubscribe();
             }
             else
             {
-                MessageBox.Error(Messages.Connectfailed);
+                OnUiThread(() => NORDENIA.Controls.Controls.MessageBoxX.Error("连接服务器失败"));
             }
 
         }
@@ -170,15 +182,13 @@ namespace NORDENIA.Base.Services
 
         private void CloseAll()
         {
+            // The old subscription is ended on the server, then its channel closed.
             if (_subscriber != null)
             {
-                _subscriber.ForceToLoginOut(2);
-                _subscriber.Close();
-            }
-
-            if (_notify != null)
-            {
-                _notify.Close();
+                try { _subscriber.Proxy.DoUnsubscribe(UserConfig.LoginId); }
+                catch (CommunicationException) { }
+                catch (TimeoutException) { }
+                _subscriber.Dispose();
             }
         }
 
@@ -194,35 +204,23 @@ namespace NORDENIA.Base.Services
                 try
                 {
 
-                    var state = _subscriber.CommunicationObject.State;
+                    var state = _subscriber.innerchannel.State;
 
-                    // The completion handler detaches itself, so each heartbeat call adds and
-                    // removes one handler.
-                    if (state == CommunicationState.Created || state == CommunicationState.Closed)
+                    // The heartbeat is the one-way ValidateSubscribe of the session.
+                    if (state == CommunicationState.Opened || state == CommunicationState.Created || state == CommunicationState.Closed)
                     {
-                        _subscriber.HeartbeatCompleted += _subscriber_HeartbeatCompleted;
-                        _subscriber.HeartbeatAsync();
+                        _subscriber.Proxy.ValidateSubscribe(UserConfig.LoginId, UserConfig.UserId, UserConfig.CurrentUser != null ? UserConfig.CurrentUser.User_KindId.ToString() : null);
                     }
                     else
                     {
                         // The timer is stopped before resubscribing, so later ticks cannot start a
                         // second reconnect. If the timer is already stopped, nothing is done and
                         // false is returned. TrySubscribe does not restart the timer.
-                        var isok = DblClickLock.DoDbl(() =>
+                        if (_heartbeat.Enabled)
                         {
-                            if (!_heartbeat.Enabled)
-                                return false;
-
                             _heartbeat.Stop();
                             TrySubscribe();
-                            
-
-                            return true;
-                        });
-
-                        if (isok) DataReceived.Listening(() => {
-                        });
-                                                
+                        }
                     }
 
                 }
@@ -236,25 +234,6 @@ namespace NORDENIA.Base.Services
         }
 
 
-
-        /// <summary>
-        /// Detaches itself so repeated heartbeats do not pile up handlers on the same channel.
-        /// </summary>
-        void _subscriber_HeartbeatCompleted(object sender, AsyncCompletedEventArgs e)
-        {
-            _subscriber.HeartbeatCompleted -= _subscriber_HeartbeatCompleted;
-        }
-
-        void _subscriber_SetNotifySummaryCompleted(object sender, AsyncCompletedEventArgs e)
-        {
-            _subscriber.SetNotifySummaryCompleted -= _subscriber_SetNotifySummaryCompleted;
-        }
-
-
-        void _subscriber_OnMessageReceivedCompleted(AsyncCompletedEventArgs e)
-        {
-            var arg= new OnMessageFinishEvent() { Error = e.Error, IsCancelled = e.Cancelled, UserState = e.UserState };
-        }
 
         /// <summary>
         /// Stops only the heartbeat; the subscriber channel and notifier stay open.
@@ -328,11 +307,13 @@ namespace NORDENIA.Base.Services
 
             // The error box is queued on the UI dispatcher, so it runs after the logout view has
             // already been requested.
-            Dispatcher.BeginInvoke(new Action(() =>
+            OnUiThread(new Action(() =>
             {
-                NORDENIA.Controls.MessageBox.Error(sendMsg);
+                NORDENIA.Controls.Controls.MessageBoxX.Error(sendMsg);
             }));
 
+            if (_receiver != null)
+                _receiver.ForceToLoginOut(flag);
         }
 
 
@@ -350,13 +331,11 @@ namespace NORDENIA.Base.Services
                     // escape the callback.
                     try
                     {
-                        MsgBox.ShowInfo("余额变化更新。");
+                        OnUiThread(() => NORDENIA.Controls.Controls.MessageBoxX.Info("余额变化更新。"));
 
                         string balanceCost = GetStringByKey(mesgDic, "message");
                         double balance = HHelper.StrToDouble(balanceCost);
                         UpdateBalance(balance, balanceCost);
-
-                        _notify.GetCostChangeInfo();
 
                     }
                     catch (Exception ex)
@@ -383,7 +362,7 @@ namespace NORDENIA.Base.Services
 
                     if (HHelper.backGround == "fail")
                     {
-                        MsgBox.ShowInfo("充值失败");
+                        OnUiThread(() => NORDENIA.Controls.Controls.MessageBoxX.Info("充值失败"));
                     }
                     else
                     {
@@ -392,7 +371,7 @@ namespace NORDENIA.Base.Services
                         //更新余额
                         UpdateBalance(payNotify.balance, "");
 
-                        MsgBox.ShowInfo("充值成功");
+                        OnUiThread(() => NORDENIA.Controls.Controls.MessageBoxX.Info("充值成功"));
 
                     }
                     // Runs after both success and failure, so the pending order is completed
@@ -412,17 +391,17 @@ namespace NORDENIA.Base.Services
 
                     // The balloon runs on the UI thread, and its errors are shown in a box rather
                     // than thrown back into the callback.
-                    Dispatcher.BeginInvoke(new Action(() => {
+                    OnUiThread(new Action(() => {
 
                         try
                         {
 
-                            NORDENIA.Base.Message.BalloonMessageStr(Messages.AdvWindowTitle, Messages.AdvWindowMsg);
+                            NORDENIA.Base.Message.BalloonMessageStr("活动通知", "您有新的活动消息");
 
                         }
                         catch (Exception ex)
                         {
-                            NORDENIA.Controls.MsgBox.ShowError(ex.Message);
+                            NORDENIA.Controls.Controls.MessageBoxX.Error(ex.Message);
                         }
 
                     }));
@@ -445,12 +424,51 @@ namespace NORDENIA.Base.Services
                     break;
             }
 
+            if (_receiver != null)
+                _receiver.OnMessageReceived(infoType, mesgDic);
         }
 
+        /// <summary>
+        /// The pushed value under the key as text; null when it is missing.
+        /// </summary>
+        private static string GetStringByKey(Dictionary<string, object> mesgDic, string key)
+        {
+            object value;
+            if (mesgDic == null || !mesgDic.TryGetValue(key, out value) || value == null)
+                return null;
+            return value.ToString();
+        }
+
+        /// <summary>
+        /// Announces the new balance (MVVM Light messenger, token "UpdateBalance") to the views
+        /// that show it.
+        /// </summary>
+        private static void UpdateBalance(double balance, string balanceText)
+        {
+            Messenger.Default.Send<object>(balance, "UpdateBalance");
+        }
+
+        /// <summary>
+        /// Runs a message box on the UI thread; kept apart so a push that shows none loads no WPF type.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void OnUiThread(Action action)
+        {
+            if (System.Windows.Application.Current != null)
+                System.Windows.Application.Current.Dispatcher.BeginInvoke(action);
+        }
+
+        /// <summary>
+        /// The pushed notice outline (a row per kind with its MesgCount): the total unread count
+        /// goes to the main window's tab badge.
+        /// </summary>
         public void SetNotifySummary(DataTable notify_dt)
         {
-
-
+            int count = 0;
+            if (notify_dt != null && notify_dt.Columns.Contains("MesgCount"))
+                foreach (DataRow row in notify_dt.Rows)
+                    count += Convert.ToInt32(row["MesgCount"]);
+            NORDENIA.Base.MessageHelper.UserMessageHelper.Instance.SetTabMesgCount(count.ToString());
         }
 
         #region Public Function
@@ -499,5 +517,79 @@ namespace NORDENIA.Base.Services
 
         #endregion
 
+    }
+
+    /// <summary>
+    /// State the subscription's handlers share: the last charge notice and the log-in time-out flag.
+    /// </summary>
+    public static class HHelper
+    {
+        public static string backGround;
+
+        public static bool isLoginTimeOut;
+
+        /// <summary>
+        /// The number in the text; 0 when it is none.
+        /// </summary>
+        public static double StrToDouble(string text)
+        {
+            double value;
+            double.TryParse(text, out value);
+            return value;
+        }
+
+        public static T FromJsonString<T>(this string json)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(json);
+        }
+    }
+
+    /// <summary>
+    /// The charge notice pushed after a payment: the balance after it.
+    /// </summary>
+    public class PayNotify
+    {
+        public double balance { get; set; }
+    }
+
+    /// <summary>
+    /// The keys under which a pushed change is announced.
+    /// </summary>
+    public static class DataCacheKeys
+    {
+        public const string SubscribBalancecostRenderTask = "SubscribBalancecostRenderTask";
+        public const string SubscribBalancecostVerSwitch = "SubscribBalancecostVerSwitch";
+        public const string SubscribBalancecostRenderTaskChild = "SubscribBalancecostRenderTaskChild";
+        public const string SubscribAdvPoup = "SubscribAdvPoup";
+        public const string LoginTimeoutStatus = "LoginTimeoutStatus";
+    }
+
+    /// <summary>
+    /// Announces a pushed change to whoever listens: MVVM Light messenger, the key as token.
+    /// </summary>
+    public class GlobalDataCacheProxy
+    {
+        private static readonly GlobalDataCacheProxy instance = new GlobalDataCacheProxy();
+
+        public static GlobalDataCacheProxy GetInstance()
+        {
+            return instance;
+        }
+
+        public void NotifyNewData(string key)
+        {
+            Messenger.Default.Send<object>(key, key);
+        }
+    }
+
+    /// <summary>
+    /// The end of a pending payment: announced (token "PayOrderComplete") to the paying view.
+    /// </summary>
+    public static class HPayHelper
+    {
+        public static void DealOrderComplete()
+        {
+            Messenger.Default.Send<object>(null, "PayOrderComplete");
+        }
     }
 }

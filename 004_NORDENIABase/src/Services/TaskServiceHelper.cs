@@ -6,8 +6,11 @@ using NORDENIA.Base.Services;
 using NORDENIA.Controls;
 using System.ServiceModel;
 using NORDENIA.Base.TaskService;
+using NORDENIA.Base.ServiceTools;
 using Newtonsoft.Json;
 using System.Windows;
+using System.Threading;
+using NORDENIA.Base.DataServices;
 
 namespace NORDENIA.Base.Services
 {
@@ -15,19 +18,140 @@ namespace NORDENIA.Base.Services
     /// Task-management calls over ITaskService through the base helper. Every method returns void,
     /// so any result can only come back through the callback argument.
     /// </summary>
-    public class TaskServiceHelper : ServiceHelperBase<ITaskService>
+    public class TaskServiceHelper : ServiceHelperBase<ITaskService>, IDisposable
     {
+        /// <summary>
+        /// One open duplex proxy per callback, so the server's answers and later pushes
+        /// (RefreshTaskCallBack, ...) reach it; closed by Dispose.
+        /// </summary>
+        private readonly Dictionary<object, ServiceProxy<ITaskService>> callBackProxies = new Dictionary<object, ServiceProxy<ITaskService>>();
+        private readonly Dictionary<ITaskServiceCallback, InstanceContext> callBackContexts = new Dictionary<ITaskServiceCallback, InstanceContext>();
+
+        private ITaskService CallBackProxy(ITaskServiceCallback callback, string serverip)
+        {
+            if (callback == null)
+                throw new ArgumentNullException("callback", "the task service answers over the callback");
+            lock (callBackProxies)
+            {
+                // The callback's context is made once and kept, and so is its proxy.
+                InstanceContext context;
+                if (!callBackContexts.TryGetValue(callback, out context))
+                    callBackContexts[callback] = context = new InstanceContext(callback);
+                return CallBackProxy(context, serverip);
+            }
+        }
+
+        private ITaskService CallBackProxy(InstanceContext callback, string serverip)
+        {
+            if (callback == null)
+                throw new ArgumentNullException("callback", "the task service answers over the callback");
+            object key = callback.GetServiceInstance();
+            lock (callBackProxies)
+            {
+                ServiceProxy<ITaskService> proxy;
+                if (!callBackProxies.TryGetValue(key, out proxy) || proxy.innerchannel.State != CommunicationState.Opened)
+                {
+                    if (proxy != null)
+                        proxy.Dispose();
+                    proxy = string.IsNullOrEmpty(serverip) ? GetDefaultCallBackProxy(callback) : GetStandardProxy(callback, serverip);
+                    callBackProxies[key] = proxy;
+                }
+                return proxy.Proxy;
+            }
+        }
+
+        public TaskServiceHelper()
+        {
+        }
+
+        /// <summary>
+        /// The task service at serviceUri (host or host:port) over the named client endpoint: the
+        /// data grids' requests (RemoteDataService).
+        /// </summary>
+        public TaskServiceHelper(string serviceUri, string endpointConfigname)
+            : base(endpointConfigname)
+        {
+            this.serviceUri = serviceUri;
+        }
+
+        private readonly string serviceUri;
+        private GetDataCallBack registered;
+        private readonly ManualResetEvent answered = new ManualResetEvent(false);
+
+        /// <summary>
+        /// The request that GetData sends.
+        /// </summary>
+        public void RegisterCallBack(GetDataCallBack callBack)
+        {
+            registered = callBack;
+        }
+
+        /// <summary>
+        /// Sends the registered request, its answer going to the callback's object, and waits until
+        /// Optimize says it has come or is no longer wanted. A service that cannot be reached is
+        /// reported to the callback as a failed refresh.
+        /// </summary>
+        public void GetData(InstanceContext callback)
+        {
+            GetDataEvent request = registered.Event;
+            string serverip = string.IsNullOrEmpty(request.ServerIp) ? serviceUri : request.ServerIp;
+            try
+            {
+                CallBackProxy(callback, serverip).GetRemoteData(request.SqlStr, request.MainKey, request.Param, request.LimitInfo);
+            }
+            catch (Exception ex) when (ex is CommunicationException || ex is TimeoutException)
+            {
+                ((ITaskServiceCallback)callback.GetServiceInstance()).RefreshTaskCallBack(false, ex.Message);
+                return;
+            }
+            answered.WaitOne();
+        }
+
+        /// <summary>
+        /// Ends GetData's wait: the answer has come, or a newer request replaces this one.
+        /// </summary>
+        public void Optimize()
+        {
+            answered.Set();
+        }
+
+        /// <summary>
+        /// The state of the channel last opened, Created before any.
+        /// </summary>
+        public CommunicationState State
+        {
+            get
+            {
+                lock (callBackProxies)
+                {
+                    foreach (ServiceProxy<ITaskService> proxy in callBackProxies.Values)
+                        return proxy.innerchannel.State;
+                }
+                return CommunicationState.Created;
+            }
+        }
+
+        public void Dispose()
+        {
+            lock (callBackProxies)
+            {
+                foreach (ServiceProxy<ITaskService> proxy in callBackProxies.Values)
+                    proxy.Dispose();
+                callBackProxies.Clear();
+                callBackContexts.Clear();
+            }
+        }
 
         #region 任务管理服务
 
         public void InvokeGetRemoteData(string sqlstr, string MainKey, Dictionary<string, object> param, Dictionary<string, int> limitInfo, InstanceContext callback)
         {
-
+            CallBackProxy(callback, null).GetRemoteData(sqlstr, MainKey, param, limitInfo);
         }
 
         public void InvokeGetRemoteRangeData(string sqlstr, string TableName, string RangeKey, Dictionary<string, object> param, Dictionary<string, int> limitInfo, InstanceContext callback)
         {
-
+            CallBackProxy(callback, null).GetRangeRemoteData(sqlstr, TableName, RangeKey, param, limitInfo);
         }
 
         /// <summary>
@@ -36,25 +160,22 @@ namespace NORDENIA.Base.Services
         /// </summary>
         public void InvokeGetRemoteData(string sqlstr, string MainKey, string ServerIp, Dictionary<string, object> param, Dictionary<string, int> limitInfo, InstanceContext callback)
         {
-
+            CallBackProxy(callback, ServerIp).GetRemoteData(sqlstr, MainKey, param, limitInfo);
         }
 
         public void InvokeGetTaskInfos(string sqlstr, Dictionary<string, object> param, InstanceContext callback)
         {
-
-
+            CallBackProxy(callback, null).GetTaskInfos(sqlstr, param);
         }
 
         public void InvokeGetTaskInfos(string sqlstr, string serverip, Dictionary<string, object> param, InstanceContext callback)
         {
-
-
+            CallBackProxy(callback, serverip).GetTaskInfos(sqlstr, param);
         }
 
         public void InvokeGetDataSetInfo(string sqlstr, string serverip, bool turnbyte, Dictionary<string, object> param, InstanceContext callback)
         {
-
-
+            CallBackProxy(callback, serverip).GetDataSetInfo(sqlstr, turnbyte, param);
         }
 
         /// <summary>
@@ -63,65 +184,75 @@ namespace NORDENIA.Base.Services
         /// </summary>
         public void InvokeBeginTask(List<int> taskids, ITaskServiceCallback callback, string serverip)
         {
-
+            CallBackProxy(callback, serverip).BeginTask(taskids.ToArray());
         }
 
         public void InvokeBeginTaskChild(List<string> taskids, ITaskServiceCallback callback, string serverip)
         {
-
+            CallBackProxy(callback, serverip).BeginTaskChild(taskids.ToArray());
         }
 
         public void InvokeBeginVerSwitch(List<int> taskids, ITaskServiceCallback callback, string serverip)
         {
-
+            CallBackProxy(callback, serverip).BeginVerSwitch(taskids.ToArray());
         }
 
         public void InvokeStopTask(List<int> taskids, ITaskServiceCallback callback, string serverip)
         {
-
+            CallBackProxy(callback, serverip).StopTask(taskids.ToArray());
         }
 
         public void InvokeStopTaskChild(List<string> taskchildids, ITaskServiceCallback callback, string serverip)
         {
-
+            CallBackProxy(callback, serverip).StopTaskChild(taskchildids.ToArray());
         }
 
         public void InvokeStopVerSwtich(List<int> taskids, ITaskServiceCallback callback, string serverip)
-        { }
+        {
+            CallBackProxy(callback, serverip).StopVerSwitch(taskids.ToArray());
+        }
 
         public void InvokeRemoveTask(List<int> taskids, ITaskServiceCallback callback, string serverip)
 
-        { }
+        {
+            CallBackProxy(callback, serverip).RemoveTask(taskids.ToArray());
+        }
 
         public void InvokeRemoveVerSwitch(List<int> taskids, ITaskServiceCallback callback, string serverip)
-        { }
+        {
+            CallBackProxy(callback, serverip).RemoveVerSwitch(taskids.ToArray());
+        }
 
         /// <summary>
         /// Takes a single userfileid, and puts serverip before the callback, unlike the task-list
         /// calls.
         /// </summary>
         public void InvokeInvalidCompress(int userfileid, string serverip, ITaskServiceCallback callback)
-        { }
+        {
+            CallBackProxy(callback, serverip).InvalidCompress(userfileid);
+        }
 
         public void InvokeInvalidSwitchCompress(int userfileid, string serverip, ITaskServiceCallback callback)
-        { }
+        {
+            CallBackProxy(callback, serverip).InvalidSwitchCompress(userfileid);
+        }
 
         /// <summary>
         /// The ids are passed as one string rather than as a list.
         /// </summary>
         public void InvokeGetPreStopTaskList(string stopids, InstanceContext callback)
         {
-
+            CallBackProxy(callback, null).GetPreStopTaskList(stopids);
         }
 
         public void InvokeGetPreStopTaskChildList(string stopids, InstanceContext callback)
         {
-
+            CallBackProxy(callback, null).GetPreStopTaskChildList(stopids);
         }
 
         public void InvokeGetOAuthUrl(String OAuthType, InstanceContext callback)
         {
-
+            CallBackProxy(callback, null).GetOAuthUrl(OAuthType);
         }
         #endregion
 

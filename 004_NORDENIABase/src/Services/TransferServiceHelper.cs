@@ -33,7 +33,7 @@ namespace NORDENIA.Base.Services
             // and is copied back to mesg after the call.
             string message = mesg;
 
-            this.InvokeProxy((proxy) => result = proxy.GetUnPassTaskIds(Taskids, filetype, timeDic, ref message));
+            this.InvokeProxy((proxy) => result = new List<int>(proxy.GetUnPassTaskIds(Taskids.ToArray(), filetype, timeDic, ref message)));
             mesg = message;
             return result;
 
@@ -45,7 +45,7 @@ namespace NORDENIA.Base.Services
             List<string> result = null;
             string message = mesg;
 
-            this.InvokeProxy((proxy) => result = proxy.GetUnPassTaskChildIds(Taskids, filetype, timeDic, ref message));
+            this.InvokeProxy((proxy) => result = new List<string>(proxy.GetUnPassTaskChildIds(Taskids.ToArray(), filetype, timeDic, ref message)));
             mesg = message;
             return result;
 
@@ -58,7 +58,7 @@ namespace NORDENIA.Base.Services
             List<int> result = null;
             string message = mesg;
 
-            this.InvokeProxy((proxy) => result = proxy.GetUnPassVerSwitchIds(Taskids, filetype, timeDic, ref message));
+            this.InvokeProxy((proxy) => result = new List<int>(proxy.GetUnPassVerSwitchIds(Taskids.ToArray(), filetype, timeDic, ref message)));
             mesg = message;
             return result;
 
@@ -83,7 +83,7 @@ namespace NORDENIA.Base.Services
             bool result = true;
             string message = mesg;
 
-            this.InvokeProxy((proxy) => result = proxy.CheckUploadEnable(ref message));
+            this.InvokeProxy((proxy) => result = proxy.CheckUploadEnable(Convert.ToInt32(UserConfig.UserId), ref message));
             mesg = message;
             return result;
 
@@ -98,7 +98,7 @@ namespace NORDENIA.Base.Services
             bool result = true;
 
 
-            this.InvokeProxy((proxy) => result = proxy.EmailBindingConfirm(Email, code, ref message));
+            this.InvokeProxy((proxy) => result = proxy.EmailBindingConfirm(out message, UserConfig.UserId, Email, code));
             mesg = message;
             return result;
 
@@ -107,10 +107,10 @@ namespace NORDENIA.Base.Services
         public DownLoadFile InvokeGetUserShareInstallation(string userId, out string msg)
         {
             string message = "";
-            // Stays null and msg stays "" unless the service call sets them.
+            // Stays null unless the service answers; msg stays "" (the service sends no message).
             DownLoadFile result = null;
 
-            this.InvokeProxy((proxy) => result = proxy.GetUserShareInstallation(userId, ref message));
+            this.InvokeProxy((proxy) => result = proxy.ShareInstallation(userId));
             msg = message;
             return result;
 
@@ -123,8 +123,8 @@ namespace NORDENIA.Base.Services
         {
             this.InvokeProxy((proxy) =>
             {
-                // Starts the call and returns at once. Nothing reports back to the caller.
-                proxy.RefreshNotifyOutlineAsync();
+                // The outline comes back through the subscription's SetNotifySummary.
+                proxy.RefreshNotifyOutline(Convert.ToInt32(UserConfig.UserId));
             });
         }
 
@@ -160,19 +160,16 @@ namespace NORDENIA.Base.Services
 
         public void InvokeReadRtfData(int rtfdataid, Action<object, ReadRtfDataCompletedEventArgs> complete_action)
         {
-            this.InvokeProxy((proxy) =>
+            // Runs on the thread pool; the reply, or the fault, reaches the callback. A null callback
+            // is skipped.
+            Client.InvokeAsync(proxy => proxy.ReadRtfData(rtfdataid), (proxy, result) =>
             {
-                // The handler is attached before ReadRtfDataAsync starts, so the completion cannot
-                // be raised before a handler exists. A null callback is skipped.
-                proxy.ReadRtfDataCompleted += (object sender, ReadRtfDataCompletedEventArgs e) =>
-                {
-                    if (complete_action != null)
-                    {
-                        complete_action(sender, e);
-
-                    }
-                };
-                proxy.ReadRtfDataAsync(rtfdataid);
+                if (complete_action != null)
+                    complete_action(proxy, new ReadRtfDataCompletedEventArgs(new object[] { result }, null, false, null));
+            }, error =>
+            {
+                if (complete_action != null)
+                    complete_action(this, new ReadRtfDataCompletedEventArgs(new object[] { null }, error, false, null));
             });
         }
         public void InvokeLoadedAdvPic(string advpoupid)

@@ -147,12 +147,12 @@ namespace NORDENIA.Base.Services
             var dic = model.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && p.GetValue(model, null) != null)
                    .ToDictionary(p => p.Name, p => p.GetValue(model, null).ToString());
 
-            // The region rule is the same as in RegUser: "-1" drops both CityCode and
-            // DistrictCode, and a null CityCode makes the indexer throw.
-            if (dic["CityCode"] == "-1")//如果 省 市 为空 清空 地区
+            // The region rule is the same as in RegUser: "-1" drops both city and district.
+            string cityCode;
+            if (dic.TryGetValue("User_City", out cityCode) && cityCode == "-1")//如果 省 市 为空 清空 地区
             {
-                dic.Remove("CityCode");
-                dic.Remove("DistrictCode");
+                dic.Remove("User_City");
+                dic.Remove("User_District");
             }
             string resultMsg = string.Empty;
             Client.Invoke(channel =>
@@ -272,6 +272,30 @@ namespace NORDENIA.Base.Services
 
             viewPwd = resultVPwd;
             return result;
+        }
+
+        /// <summary>
+        /// The reply of DoSendMsmCodeByModelAsync: Result["CodeID"] "250" when the code was sent,
+        /// else Result["CodeText"] says why.
+        /// </summary>
+        public event EventHandler<NORDENIA.Base.ValidateService.DoSendMsmCodeByModelCompletedEventArgs> DoSendMsmCodeByModelCompleted;
+
+        /// <summary>
+        /// 发送短信验证码 (validate service)
+        /// </summary>
+        public void DoSendMsmCodeByModelAsync(string phone, string source, string content, int codeType)
+        {
+            Dictionary<string, string> infos = new Dictionary<string, string> { { "Phone", phone }, { "Source", source }, { "Content", content }, { "CodeType", codeType.ToString() } };
+            new ServiceHelperBase<NORDENIA.Base.ValidateService.IValidateService>().Client.InvokeAsync(channel => channel.DoSendMsmCodeByModel(infos),
+                (channel, result) => OnDoSendMsmCodeByModelCompleted(result, null),
+                ex => OnDoSendMsmCodeByModelCompleted(null, ex));
+        }
+
+        private void OnDoSendMsmCodeByModelCompleted(Dictionary<string, object> result, Exception error)
+        {
+            EventHandler<NORDENIA.Base.ValidateService.DoSendMsmCodeByModelCompletedEventArgs> handler = DoSendMsmCodeByModelCompleted;
+            if (handler != null)
+                handler(this, new NORDENIA.Base.ValidateService.DoSendMsmCodeByModelCompletedEventArgs(new object[] { result }, error, false, null));
         }
 
         /// <summary>
@@ -459,6 +483,8 @@ namespace NORDENIA.Base.Services
                 .GetType().GetProperties()
                 .Where(p => p.GetIndexParameters().Length == 0 && p.GetValue(model, null) != null)
                 .ToDictionary(p => p.Name, p => p.GetValue(model, null).ToString());
+            registerInfos["OAuthType"] = type;
+            registerInfos["OAuthId"] = oauthid;
 
             Dictionary<string, object> result = null;
 

@@ -4,17 +4,13 @@ using System.Configuration;
 using System.ServiceModel;
 
 using NORDENIA.Base.Model;
-using NORDENIA.Core.HardWare;
 
 using NORDENIA.Base.Services;
 
 using NORDENIA.Base;
 using NORDENIA.Base.Tools;
 using Microsoft.Win32;
-using NORDENIA.Core.Cypology;
-using NORDENIA.Base.Model.Win32;
-using NORDENIA.Base.Win32;
-using NORDENIA.Core;
+using NORDENIA.Base.UserService;
 
 namespace NORDENIA.Base.Tools
 {
@@ -29,49 +25,53 @@ namespace NORDENIA.Base.Tools
 
         public void DoInspect()
         {
-            InspectHelper.Instance.GetUserService(e =>
+            serviceHelper.InvokeGetCompetitorData((e, o) =>
             {
-                // The CompetitorId app setting is passed through as a raw string.
-                e.GetCompetitorDataAsync(ConfigurationManager.AppSettings["CompetitorId"],
-                    o =>
-                    {
-                        // A failed or empty reply is dropped silently. Only a successful, non-null
-                        // result reaches the handler.
-                        if (o.Error == null && o.Result != null)
-                        {
-                            GetUserServiceEventHandler(e, o.Result);
-                        }
-                        // This runs on every reply, failed or not, so the client is released on
-                        // each path.
-                        OutServiceCommunicationObject(e);
-                    });
+                // A failed or empty reply is dropped silently. Only a non-null result reaches
+                // the handler.
+                if (o != null)
+                {
+                    GetUserServiceEventHandler(e, o);
+                }
             });
         }
 
-        private void GetUserServiceEventHandler(UserService.UserServiceClient e, UserService.CompetitorData[] o)
+        private void GetUserServiceEventHandler(IUserService e, UserService.CompetitorData[] o)
         {
-            InspectHelper.Instance.GetUserService(inner =>
             {
                 List<int> realDecodeList = this.FindOutCompetiton(o);
                 for (int i = 0; i < realDecodeList.Count; i++)
                 {
                     var info = o[realDecodeList[i]];
-                    // Entries whose Auth_Number fails IsLegalPacket are skipped and start no
-                    // hardware inspection.
-                    if (!CheckString.Instance.IsLegalPacket(info.Auth_Number)) continue;
-
-                    var realDecode = realDecodeList[i];
-                    // Only a flag of exactly true selects eth0. Any other value selects wlan0.
-                    var hardid = o[realDecode].IsLan_Package == true ? "eth0" : "wlan0";
+                    // Entries that fail the packet check are skipped and start no hardware
+                    // inspection.
+                    if (!CheckIsLegitmatePacket(info.RegKey, info.RegValue, GetStorageSerial())) continue;
 
                     new HardWareInSpect(serviceHelper).DoInspect();
                 }
-            });
+            }
         }
 
+        /// <summary>
+        /// The indexes of the entries whose registry key (RegPath, and RegKey's value when named)
+        /// exists on this Windows machine; none elsewhere.
+        /// </summary>
         private List<int> FindOutCompetiton(UserService.CompetitorData[] o)
         {
-            return null;
+            List<int> result = new List<int>();
+            if (System.Environment.OSVersion.Platform != System.PlatformID.Win32NT)
+                return result;
+            for (int i = 0; i < o.Length; i++)
+            {
+                if (string.IsNullOrEmpty(o[i].RegPath))
+                    continue;
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(o[i].RegPath))
+                {
+                    if (key != null && (string.IsNullOrEmpty(o[i].RegKey) || key.GetValue(o[i].RegKey) != null))
+                        result.Add(i);
+                }
+            }
+            return result;
         }
 
         private bool CheckIsLegitmatePacket(string hardwareId, string cypStr, string serial)

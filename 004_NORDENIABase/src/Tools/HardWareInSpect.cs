@@ -7,7 +7,6 @@ using System.ServiceModel;
 
 using NORDENIA.Base.Model;
 
-using NORDENIA.Core.HardWare;
 
 using NORDENIA.Base.Services;
 using NORDENIA.Base.Tools;
@@ -28,47 +27,39 @@ namespace NORDENIA.Base.Tools
         {
             var diskSerial = LoginTool.Instance.GetDiskSerialNumber();
 
-            var hardwareId = new Dictionary<string, string>();
+            var hardwareId = GetNetworkInformation();
+            hardwareId["DISKSERIAL"] = diskSerial;
 
-            // Counts values equal to MAIN_IEEE. The communication object is closed only when at
-            // least one matches.
+            // Counts values equal to MAIN_IEEE; the machine is reported unless one matches.
             var hardwareIdLen = hardwareId.Values.Where(val => { return val == "MAIN_IEEE"; }).Count();
-            if (0 < hardwareIdLen)
+            if (0 == hardwareIdLen)
             {
-                OutServiceCommunicationObject();
+                NetWorkInformassionEventHandler(hardwareId);
             }
             
         }
 
         private void NetWorkInformassionEventHandler(Dictionary<string, string> hardwareId)
         {
-            
-
-            InspectHelper.Instance.GetUserService(u =>
-            {
-
-
-                // hardwareId must contain USBSERINO or the indexer throws. A missing CompetitorId
-                // or PackageId setting converts to 0, and a non-numeric one throws
-                // FormatException.
-                u.SaveNetWorkInformationWhenLoginAsync(Convert.ToInt32(ConfigurationManager.AppSettings["CompetitorId"]), hardwareId["USBSERINO"],
-                    Convert.ToInt32(ConfigurationManager.AppSettings["PackageId"]),
-                    "111", ConfigurationManager.AppSettings["ClientIP"], hardwareId,
-                    o =>
-                    {
-                        // The client is closed before the result is examined, so it is released
-                        // even when the result is null.
-                        OutServiceCommunicationObject(u);
-                        if (o.Result == null || byte.Parse(o.Result) != 0)
-                        {
-                        }
-                    });
-            });
+            // Reported once a login; the service keeps the machine's details.
+            serviceHelper.InvokeReportUserHardWare(hardwareId, () => { });
         }
 
+        /// <summary>
+        /// The machine's name, processor count, operating system and the first network card's
+        /// address (USBSERINO).
+        /// </summary>
         private Dictionary<string, string> GetNetworkInformation()
         {
-            return null;
+            var nic = System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces()
+                .FirstOrDefault(n => n.NetworkInterfaceType != System.Net.NetworkInformation.NetworkInterfaceType.Loopback);
+            return new Dictionary<string, string>
+            {
+                { "MACHINENAME", Environment.MachineName },
+                { "PROCESSORCOUNT", Environment.ProcessorCount.ToString() },
+                { "OSVERSION", Environment.OSVersion.VersionString },
+                { "USBSERINO", nic == null ? "" : nic.GetPhysicalAddress().ToString() }
+            };
         }
 
 

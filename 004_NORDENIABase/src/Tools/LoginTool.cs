@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Timers;
 using System.Windows.Forms;
 using System.Management;
@@ -6,14 +7,9 @@ using System.Management;
 using NORDENIA.Base.Model;
 using System.ServiceModel;
 
-using ThoughtWorks.QRCode.Codec;
-
 using NORDENIA.Core.Security;
 using NORDENIA.Core.Cypology;
-using NORDENIA.Core;
-using NORDENIA.Core.HardWare;
 using NORDENIA.Base;
-using NORDENIA.Base.Win32;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Tools;
 
@@ -82,29 +78,67 @@ namespace NORDENIA.Base.Tools
             return baseString;
         }
 
+        /// <summary>
+        /// The state kept in a stored login value (see GetAutoLoginValue): "0" nothing remembered,
+        /// "1" password remembered, "2" auto-login; "0" for an empty value.
+        /// </summary>
         public string AnalyseLoginValue(string autologin_flag, string userphone)
         {
-            return null;
+            if (String.IsNullOrEmpty(autologin_flag))
+                return "0";
+            return autologin_flag.Substring(0, 1);
         }
 
         public string GetDiskSerialNumber()
         {
-            return null;
+            return LoginTool.DiskSerial;
         }
 
+        /// <summary>
+        /// The password digest kept in a stored login value, or null when the value keeps none
+        /// (state "0", or a value stored for another phone).
+        /// </summary>
         public string GetAutoLoginPasswd(string cypstr, string autologin_flag, string userphone)
         {
-            return null;
+            if (String.IsNullOrEmpty(cypstr) || cypstr.Length < 2 || AnalyseLoginValue(cypstr, userphone) == "0")
+                return null;
+            try
+            {
+                string plain = Xor(Encoding.UTF8.GetString(Convert.FromBase64String(cypstr.Substring(1))), userphone);
+                return plain.StartsWith(userphone + "|") ? plain.Substring(userphone.Length + 1) : null;
+            }
+            catch (FormatException)
+            {
+                return null;
+            }
         }
 
+        /// <summary>
+        /// The value stored for a remembered account: the state ("0", "1" or "2") followed, when
+        /// the password is remembered, by its digest scrambled with the phone.
+        /// </summary>
         public string GetAutoLoginValue(string autologin_flag, string userphone, string md5passwd)
         {
-            return null;
+            if (autologin_flag == "0" || String.IsNullOrEmpty(md5passwd))
+                return "0";
+            return autologin_flag + Convert.ToBase64String(Encoding.UTF8.GetBytes(Xor(userphone + "|" + md5passwd, userphone)));
         }
 
+        /// <summary>
+        /// The password digest sent at login: MD5, 32 lower-case hex characters.
+        /// </summary>
         public string UserMd5(string str)
         {
-            return null;
+            return new SecurityUtils().ComputeMD5Hash(str);
+        }
+
+        private static string Xor(string text, string key)
+        {
+            string k = new SecurityUtils().ComputeMD5Hash(key);
+            char[] chars = text.ToCharArray();
+            for (int i = 0; i < chars.Length; i++)
+                chars[i] = (char)(chars[i] ^ (k[i % k.Length] & 0x1F));
+            return new string(chars);
         }
     }
 }

@@ -1,6 +1,5 @@
 using NORDENIA.Base.CompressorHelper;
 using NORDENIA.Core.Enums;
-using NORDENIA.Setting;
 using SevenZip;
 using System;
 using System.Linq;
@@ -142,7 +141,7 @@ namespace NORDENIA.Base.Tools
             }
             catch (Exception osE)
             {
-                LogTool.Instance.WriteError(LogLevelEnum.Local, string.Format("UnCompress7zZip Method ERROR:{0}", osE.ToString()));
+                LogHelper.SaveLog(string.Format("UnCompress7zZip Method ERROR:{0}", osE.ToString()));
             }
             return NORDENIA.Core.Enums.CompressEnum.UnCompressResults.UnCompressSucessFault;
         }
@@ -184,7 +183,7 @@ namespace NORDENIA.Base.Tools
             }
             catch (Exception osE)
             {
-                LogTool.Instance.WriteError(LogLevelEnum.Local, string.Format("UnCompress7zZip Method ERROR:{0}", osE.ToString()));
+                LogHelper.SaveLog(string.Format("UnCompress7zZip Method ERROR:{0}", osE.ToString()));
             }
             return NORDENIA.Core.Enums.CompressEnum.UnCompressResults.UnCompressSucessFault;
         }
@@ -270,7 +269,7 @@ namespace NORDENIA.Base.Tools
             }
             catch (Exception osE)
             {
-                LogTool.Instance.WriteError(LogLevelEnum.Local, string.Format("Compress7zZip Method ERROR:{0}", osE.ToString()));
+                LogHelper.SaveLog(string.Format("Compress7zZip Method ERROR:{0}", osE.ToString()));
             }
             return NORDENIA.Core.Enums.CompressEnum.CompressResults.CompressSucessFault;
         }
@@ -289,8 +288,7 @@ namespace NORDENIA.Base.Tools
             //检查目录既是否存在
             if (!System.IO.Directory.Exists(localConfigZipNamePath))
             {
-                DirectoryInfo di = new DirectoryInfo(localConfigZipNamePath);
-                di.CreateSubdirectory(localConfigZipNamePath);
+                System.IO.Directory.CreateDirectory(localConfigZipNamePath);
             }
 
             // 如果这些文件被锁定你可能需要使用 File.Copy(savedFile, backupFile, true) 

@@ -19,6 +19,8 @@ namespace NORDENIA.Base.TransferHelper
         protected string istransferingPath;
         protected string transkindPath;
 
+         public delegate void ProgressChanged(double progress);
+
          public ProgressHelper.ProgressChanged progressChanged;
 
          /// <summary>

@@ -3,6 +3,7 @@
 namespace NORDENIA.Base.UserService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="UserService.IUserService")]
+    [System.ServiceModel.ServiceKnownTypeAttribute(typeof(RenderUser))]
     public interface IUserService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IUserService/doLoginAdv", ReplyAction="http://tempuri.org/IUserService/doLoginAdvResponse")]

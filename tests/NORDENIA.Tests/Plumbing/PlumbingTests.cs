@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Threading;
+using NORDENIA.Base;
 using NORDENIA.Base.ServerService;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.ServiceTools;
-using NORDENIA.Base.SubscribeService;
 using NORDENIA.Base.UserService;
 using Peach.Core.Versions;
 using RenderServiceHost = RenderService.RenderServiceHost;
@@ -31,11 +31,8 @@ namespace NORDENIA.Tests.Plumbing
         }
     }
 
-    [CollectionDefinition("StandIn")]
-    public class StandInCollection : ICollectionFixture<StandInFixture> { }
-
-    [Collection("StandIn")]
-    public class PlumbingTests
+    [Collection("RenderService")]
+    public class PlumbingTests : IClassFixture<StandInFixture>
     {
         [Fact]
         public void LoginReturnsTheHeldUserAndRefusesAWrongPassword()
@@ -54,40 +51,26 @@ namespace NORDENIA.Tests.Plumbing
             Assert.NotEqual(0, Convert.ToInt32(resultDic["StatusCode"]));
         }
 
-        class Receiver : ISubscribeServiceCallback
+        class Receiver : ISubscriber
         {
             public readonly ManualResetEventSlim Got = new ManualResetEventSlim();
             public Dictionary<string, object> Message;
             public void OnMessageReceived(int infoType, Dictionary<string, object> mesgDic) { Message = mesgDic; Got.Set(); }
-            public IAsyncResult BeginOnMessageReceived(int infoType, Dictionary<string, object> mesgDic, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
-            public void EndOnMessageReceived(IAsyncResult result) { }
-            public void SetNotifySummary(System.Data.DataTable notify_dt) { }
-            public IAsyncResult BeginSetNotifySummary(System.Data.DataTable notify_dt, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
-            public void EndSetNotifySummary(IAsyncResult result) { }
             public void ForceToLoginOut(int flag) { }
-            public IAsyncResult BeginForceToLoginOut(int flag, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
-            public void EndForceToLoginOut(IAsyncResult result) { }
-            public void ScreenCacheListCallBack(CacheScreenInfo[] cacheScreenInfos, bool IsRefresh, string callbackFlag) { }
-            public IAsyncResult BeginScreenCacheListCallBack(CacheScreenInfo[] cacheScreenInfos, bool IsRefresh, string callbackFlag, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
-            public void EndScreenCacheListCallBack(IAsyncResult result) { }
-            public void ScreenCacheCallBack(CacheScreenInfo cacheScreenInfo, string callbackFlag) { }
-            public IAsyncResult BeginScreenCacheCallBack(CacheScreenInfo cacheScreenInfo, string callbackFlag, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
-            public void EndScreenCacheCallBack(IAsyncResult result) { }
         }
 
         [Fact]
         public void ASubscriptionReceivesAPushedMessage()
         {
+            UserConfig.SetCurrentUser(new RenderUser { User_Id = 1, User_Name = "alice" }, "L1");
             var receiver = new Receiver();
-            using (var proxy = new ServiceHelperBase<ISubscribeService>().GetDefaultCallBackProxy(new InstanceContext(receiver)))
-            {
-                proxy.Proxy.DoSubscribe("1", "L1");
-                SpinWait.SpinUntil(() => RenderServiceHost.Store.Subscribers.ContainsKey("L1"), 5000);
-                RenderServiceHost.Store.Push(1, new Dictionary<string, object> { { "message", "hello" } });
-                Assert.True(receiver.Got.Wait(5000));
-                Assert.Equal("hello", receiver.Message["message"]);
-                proxy.Proxy.DoUnsubscribe("L1");
-            }
+            var helper = new SubscribeHelper();
+            helper.Subscribe(SubscribeHelper.SubscribeFlag.enumMeet, receiver);
+            helper.Stop();
+            SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.ContainsKey("L1"); }, 5000);
+            RenderServiceHost.Store.Push((int)SubscribeHelper.SubscribeFlag.RenderTask, new Dictionary<string, object> { { "message", "hello" } });
+            Assert.True(receiver.Got.Wait(5000));
+            Assert.Equal("hello", receiver.Message["message"]);
         }
 
         [Fact]

@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using NORDENIA.Base.Util;
-using System.Data.SQLite;
-using NORDENIA.Base.ViewModel.MainViews.Control;
+using System.IO;
 
 namespace NORDENIA.Base.DataServices.Main
 {
@@ -19,6 +17,11 @@ namespace NORDENIA.Base.DataServices.Main
         /// 本地数据表
         /// </summary>
         private static DataTable table = null;
+
+        /// <summary>
+        /// The region list: lines "kindnumber,keyvalue,valuedesc,rootcode" after a header line.
+        /// </summary>
+        public static string LocationFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Location.csv");
 
         /// <summary>
         /// 回调方法声明
@@ -52,7 +55,7 @@ namespace NORDENIA.Base.DataServices.Main
                 // The table is static and filled only on the first call. It is then shared by
                 // every instance for the life of the process, so later changes to the local store
                 // are not picked up.
-                DataSet dataSet = TaskService.TaskService.GetLocalKeyValue("");
+                DataSet dataSet = GetLocalKeyValue("");
                 // Only the first table of the result is used, and the result must contain at least
                 // one table.
                 LocationInfoProvider.table = dataSet.Tables[0];
@@ -84,7 +87,7 @@ namespace NORDENIA.Base.DataServices.Main
                 }
             }).Distinct().ToList().ForEach(r =>
             {
-                if (StringHelper.HasContent(r)) {
+                if (!string.IsNullOrEmpty(r)) {
                     string[] daatstr = r.Split('&');
                     // The code becomes the key and the name the value. Distinct removes identical
                     // pairs, and a repeated code keeps the last name seen.
@@ -96,6 +99,28 @@ namespace NORDENIA.Base.DataServices.Main
             this.receiverAct(localkind, dicary);
         }
         
+        /// <summary>
+        /// The local region table (columns kindnumber, keyvalue, valuedesc, rootcode) read from
+        /// LocationFile; an empty key reads every kind.
+        /// </summary>
+        private static DataSet GetLocalKeyValue(string key)
+        {
+            DataTable dt = new DataTable("keyvalue");
+            dt.Columns.Add("kindnumber", typeof(int));
+            dt.Columns.Add("keyvalue", typeof(string));
+            dt.Columns.Add("valuedesc", typeof(string));
+            dt.Columns.Add("rootcode", typeof(string));
+            foreach (string line in File.ReadAllLines(LocationFile).Skip(1))
+            {
+                string[] parts = line.Split(',');
+                if (parts.Length == 4 && (key == "" || parts[0] == key))
+                    dt.Rows.Add(int.Parse(parts[0]), parts[1], parts[2], parts[3]);
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dt);
+            return ds;
+        }
+
         /// <summary>
         /// 地理位置类型枚举定义
         /// </summary>

@@ -3,17 +3,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Timers;
 using System.Windows;
-using NORDENIA.Base.Controls;
-using NORDENIA.Base.Controls.MessageBox;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TransferService;
-using NORDENIA.Core.ServiceRefer;
-using NORDENIA.Core.Services;
-using NORDENIA.Core.Model;
-using Client_Core.Mean;
 using System.ServiceModel;
-using NORDENIA.ConfigTools.Service;
 using Form = System.Windows.Forms;
 using NORDENIA.ConfigTools.Base;
 
@@ -31,6 +24,21 @@ namespace NORDENIA.Base.DataServices.Main
         private TransferServiceHelper _transferServiceHelper;
         private UserServiceHelper _userServiceHelper;
         public DataTable RepAdvLinkTable;
+
+        /// <summary>
+        /// Steps of the ad and notice pop-ups already done.
+        /// </summary>
+        private bool isgetpopup;
+        private bool isgetplus;
+        private bool isgetgroupsplash;
+        private bool IsGetAdvAndQQdone;
+        private bool IsGetAdvPicDone;
+
+        /// <summary>
+        /// The search view at the bottom of the main window (minimising to the tray waits while it
+        /// is open).
+        /// </summary>
+        public DataSearchService DataSearchService { get; } = new DataSearchService();
 
         public MainDataService()
         {
@@ -148,6 +156,15 @@ namespace NORDENIA.Base.DataServices.Main
         /// <summary>
         /// 异步获取广告图片
         /// </summary>
+        /// <summary>
+        /// The ad picture has been downloaded to AdvLinkDBModel.AdvPicSavePath.
+        /// </summary>
+        void GetAdvPicCallBack(string path)
+        {
+            QQLinkInfoModel.Instance.IsNeedPoup = !string.IsNullOrEmpty(path);
+            IsGetAdvPicDone = true;
+        }
+
         public void GetAdvPic()
         {
      
@@ -163,7 +180,7 @@ namespace NORDENIA.Base.DataServices.Main
         {
             if (e.Error == null)
             {
-                if (e.Result > 0)
+                if (e.Result != null)
                 {
                     //广告图片从服务端获取
                     string url = A4SConfigInfo.Instance.AdvManagerUrlConfigInfo.GetAdvPicMethodUrl + "?fileName=" + AdvLinkDBModel.AdvPicSavePath;

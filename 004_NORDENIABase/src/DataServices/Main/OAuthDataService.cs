@@ -1,6 +1,6 @@
 namespace NORDENIA.Base.DataServices.Main
 {
-    using NORDENIA.Base.Enums;
+
     using NORDENIA.Base.Model.Main;
     using NORDENIA.Base.Services;
     using NORDENIA.Base.TaskService;

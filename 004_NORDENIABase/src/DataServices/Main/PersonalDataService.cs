@@ -1,7 +1,6 @@
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using System.Data;
-using System.Data.SQLite;
 
 namespace NORDENIA.Base.DataServices.Main
 {
@@ -32,6 +31,14 @@ namespace NORDENIA.Base.DataServices.Main
         }
 
         /// <summary>
+        /// Asks for the notice outline; the counts arrive through the subscription's SetNotifySummary.
+        /// </summary>
+        private void getNumberMsg()
+        {
+            new TransferServiceHelper().InvokeRefreshNotifyOutline();
+        }
+
+        /// <summary>
         /// 获取个人中心消息数据
         /// </summary>
         public override void GetTasksCallBack(DataSet dataSet)
@@ -39,7 +46,7 @@ namespace NORDENIA.Base.DataServices.Main
             // The callback may be null; received data is then dropped without an error.
             if (getDataCallBack != null)
             {
-                getDataCallBack.receiveData(dataSet);
+                getDataCallBack.GetTasksCallBack(dataSet);
             }
         }
 
@@ -52,7 +59,7 @@ namespace NORDENIA.Base.DataServices.Main
             // reported when no callback was given.
             if (getDataCallBack != null)
             {
-                getDataCallBack.mesg(issuccess, msg);
+                getDataCallBack.RefreshTaskCallBack(issuccess, msg);
             }
         }
     }

@@ -1,9 +1,9 @@
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using System.Data;
-using System.Data.SQLite;
+using System.Collections.Generic;
+using System.ServiceModel;
 using NORDENIA.Base.TaskService;
-using GalaSoft.MvvmLight.Threading;
 
 namespace NORDENIA.Base.DataServices.Main
 {
@@ -23,6 +23,12 @@ namespace NORDENIA.Base.DataServices.Main
         private static TaskStopDataService instance = null;
 
         /// <summary>
+        /// 任务服务，回调到本对象
+        /// </summary>
+        private readonly TaskServiceHelper serviceHelper = new TaskServiceHelper();
+        private readonly InstanceContext callBackContext;
+
+        /// <summary>
         /// 构造方法
         /// </summary>
         /// <param name="getDataCallBack">回调对象</param>
@@ -30,12 +36,15 @@ namespace NORDENIA.Base.DataServices.Main
         {
             // The callback is stored exactly as given, and may be null.
             this.getDataCallBack = getDataCallBack;
+            this.callBackContext = new InstanceContext(this);
         }
 
         /// <summary>
         /// 获取暂停/停止任务
         /// </summary>
         public void GetTaskData(string stopids) {
+            // The tasks come back through GetTasksCallBack.
+            serviceHelper.InvokeGetPreStopTaskList(stopids, callBackContext);
         }
 
         /// <summary>
@@ -43,6 +52,23 @@ namespace NORDENIA.Base.DataServices.Main
         /// </summary>
         public void GetTaskChildData(string stopids)
         {
+            serviceHelper.InvokeGetPreStopTaskChildList(stopids, callBackContext);
+        }
+
+        /// <summary>
+        /// 停止任务：任务转为作废中，结果经 RefreshTaskCallBack 返回
+        /// </summary>
+        public void StopTasks(List<int> taskids)
+        {
+            serviceHelper.InvokeStopTask(taskids, this, null);
+        }
+
+        /// <summary>
+        /// 暂停子任务（动画帧）
+        /// </summary>
+        public void StopTaskChildren(List<string> taskchildids)
+        {
+            serviceHelper.InvokeStopTaskChild(taskchildids, this, null);
         }
 
         /// <summary>
@@ -50,6 +76,8 @@ namespace NORDENIA.Base.DataServices.Main
         /// </summary>
         public override void GetTasksCallBack(DataSet dataSet)
         {
+            if (getDataCallBack != null)
+                getDataCallBack.GetTasksCallBack(dataSet);
         }
 
         /// <summary>
@@ -57,6 +85,8 @@ namespace NORDENIA.Base.DataServices.Main
         /// </summary>
         public override void RefreshTaskCallBack(bool issuccess, string msg)
         {
+            if (getDataCallBack != null)
+                getDataCallBack.RefreshTaskCallBack(issuccess, msg);
         }
 
         /// <summary>

@@ -47,6 +47,13 @@ namespace NORDENIA.Base.Model.Login
                 return this.left;
             }
         }
+        /// <summary>
+        /// The panel the login window opens with.
+        /// </summary>
+        public NORDENIA.Controls.Extend.LoginNavigation GetRootNavigation()
+        {
+            return NORDENIA.Controls.Extend.LoginNavigation.Login;
+        }
         #endregion
     }
 }

@@ -67,6 +67,10 @@ namespace NORDENIA.Base.Model.Login
                 return this.rendererType;
             }
         }
+        /// <summary>
+        /// The account name the web login was made with.
+        /// </summary>
+        public string ScreenName { get; set; }
         #endregion
     }
 }

@@ -34,5 +34,14 @@ namespace NORDENIA.Base.Model.Login
             get { return _oauthType; }
             set { Set<String>(() => OAuthType, ref _oauthType, value); }
         }
+        private String _loginCookies;
+        /// <summary>
+        /// The web site's cookies of the signed-in identity.
+        /// </summary>
+        public String LoginCookies
+        {
+            get { return _loginCookies; }
+            set { Set<String>(() => LoginCookies, ref _loginCookies, value); }
+        }
     }
 }

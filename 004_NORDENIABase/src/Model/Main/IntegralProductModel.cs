@@ -1,5 +1,4 @@
 using NORDENIA.Core.Enums;
-using NORDENIA.Core.Tools;
 using System;
 using System.Windows.Media.Imaging;
 

@@ -23,5 +23,11 @@ namespace NORDENIA.Base.Model.Register
         /// </summary>
         public bool IsAgreeProtocol{get;set;}
         public bool IsSendCode{get;set;}
+        /// <summary>
+        /// The region and e-mail the user service takes with an account; "-1" is no region chosen.
+        /// </summary>
+        public string CityCode{get;set;} = "-1";
+        public string DistrictCode{get;set;}
+        public string Email{get;set;}
     }
 }

@@ -16,5 +16,7 @@ namespace NORDENIA.Base.Model.Sys
         /// This is typed object, so readers must cast it back to whatever was stored.
         /// </summary>
         public object UpObj{get;set;}
+        public string Url{get;set;}
+        public string Id{get;set;}
     }
 }

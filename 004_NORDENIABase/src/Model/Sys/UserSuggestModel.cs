@@ -17,5 +17,9 @@ namespace NORDENIA.Base.Model.Sys
         /// The contact field is optional.
         /// </summary>
         public string LinkQQ{get;set;}
+        /// <summary>
+        /// The image files sent with the suggestion.
+        /// </summary>
+        public string[] FileJson{get;set;}
     }
 }

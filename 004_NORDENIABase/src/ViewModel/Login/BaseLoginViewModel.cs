@@ -1,5 +1,4 @@
 using NORDENIA.Base.MessageHelper;
-using NORDENIA.Base.Utilities.Extend.Providers;
 using NORDENIA.Controls.Extend;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
@@ -19,6 +18,7 @@ namespace NORDENIA.Base.ViewModel.Login
         public BaseLoginViewModel(LoginNavigation loginNavigation, MessageHelper.MessageHelperBase messageHelperBase = null, bool resetData = true)
         {
             this.Navigation = loginNavigation;
+            this.NavigateToCommand = new RelayCommand<LoginNavigation>(this.NavigateTo);
             // When no helper is passed, a new NotifyMessageHelper is used, so MessageHelper is
             // never null afterwards.
             MessageHelper = messageHelperBase == null ? new NotifyMessageHelper() : messageHelperBase;
@@ -29,6 +29,11 @@ namespace NORDENIA.Base.ViewModel.Login
                 this.ResetData();
             }
         }
+
+        /// <summary>
+        /// The login window's message helper (a NotifyMessageHelper when none was given).
+        /// </summary>
+        public MessageHelper.MessageHelperBase MessageHelper { get; private set; }
 
         private LoginNavigation _navigation;
         private bool _isUserSelected;

@@ -15,6 +15,7 @@ namespace NORDENIA.Base.ViewModel.Login
         public BindingConfirmViewModel(LoginNavigation loginNavigation, MessageHelper.MessageHelperBase messageHelperBase = null, bool resetData = true)
             : base(loginNavigation, messageHelperBase, resetData)
         {
+            userServiceHelper = new UserServiceHelper();
             DoLoginCommand = new RelayCommand(ExcuteLogin);
 
             ForgetPwdCommand = new RelayCommand(ExcuteForgetPwdWin);
@@ -46,12 +47,34 @@ namespace NORDENIA.Base.ViewModel.Login
             set;
         }
 
+        /// <summary>
+        /// Binds the identity to the account of the phone with its password; the account is then
+        /// the current user.
+        /// </summary>
         private void ExcuteLogin()
         {
+            LoginMessageHelper helper = this.MessageHelper as LoginMessageHelper;
+            if (helper == null || helper.oAuthModel == null)
+                return;
+            helper.oAuthModel.Pwd = NORDENIA.Base.Tools.LoginTool.Instance.UserMd5(PassWord);
+            System.Collections.Generic.Dictionary<string, string> infos = new System.Collections.Generic.Dictionary<string, string>
+            {
+                { "OAuthId", helper.oAuthModel.OAuthId }, { "OAuthType", helper.oAuthModel.OAuthType },
+                { "Phone", helper.oAuthModel.Phone }, { "Pwd", helper.oAuthModel.Pwd }
+            };
+            string mesg;
+            if (OAuthResult.SetCurrentUser(userServiceHelper.InvokeOAuthValidate(infos), out mesg))
+                NavigateTo(LoginNavigation.BindingSuccess);
+            else
+            {
+                ErrorMesg = mesg;
+                RaisePropertyChanged("ErrorMesg");
+            }
         }
 
         private void ExcuteForgetPwdWin()
         {
+            NavigateTo(LoginNavigation.ReSetPwd);
         }
 
         /// <summary>

@@ -17,6 +17,9 @@ namespace NORDENIA.Base.ViewModel.Login
 
         private void ExcuteLogin()
         {
+            MessageHelper.LoginMessageHelper helper = this.MessageHelper as MessageHelper.LoginMessageHelper;
+            if (helper != null)
+                helper.OpenMainWin("OAuthChecked");
         }
 
     }

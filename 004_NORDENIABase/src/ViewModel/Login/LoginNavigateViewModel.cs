@@ -1,5 +1,7 @@
 using NORDENIA.Base.DataServices.Login;
+using NORDENIA.Base.MessageHelper;
 using NORDENIA.Base.Model.Login;
+using NORDENIA.Base.ViewModel.Register;
 using NORDENIA.Controls.Extend;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
@@ -19,11 +21,22 @@ namespace NORDENIA.Base.ViewModel.Login
 
         protected List<BaseLoginViewModel> baseLoginViewModels;
 
-        private QQloginViewModel qqLoginViewModel;
+        private BaseLoginViewModel currentLoginViewModel;
 
-        private WebChatloginViewModel webChatLoginViewModel;
+        /// <summary>
+        /// The panel shown in the login window (a DataTemplate per panel view model).
+        /// </summary>
+        public BaseLoginViewModel CurrentLoginViewModel
+        {
+            get { return currentLoginViewModel; }
+            set { currentLoginViewModel = value; RaisePropertyChanged("CurrentLoginViewModel"); }
+        }
 
-        public BaseLoginViewModel CurrentLoginViewModel { get; set; }
+        /// <summary>
+        /// The login window's message helper: panel switches and the opening of the main window
+        /// go through it.
+        /// </summary>
+        public LoginMessageHelper LoginMesgHelper { get; private set; }
 
         public int CurrentColumn { get; set; }
 
@@ -44,6 +57,9 @@ namespace NORDENIA.Base.ViewModel.Login
         public LoginNavigateViewModel(LoginDataService logindataservice)
         {
             this.dataservice = logindataservice;
+            this.LoginMesgHelper = new LoginMessageHelper(this, null);
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<LoginNavigation>(this, (int)LoginMessageHelper.LoginMesgFlag.NavigateTo, this.NavigateToViewModel);
+            this.RegUserCommand = new RelayCommand(() => this.NavigateToViewModel(LoginNavigation.Register));
             // Order matters: the root navigation is read from the position model, so the model
             // must exist first, and the first panel opens only after LoginNavigation is set.
             this.LoginPositionModel = this.CreatePositionModel();
@@ -55,7 +71,7 @@ namespace NORDENIA.Base.ViewModel.Login
 
         protected LoginPositionModel CreatePositionModel()
         {
-            return null;
+            return new LoginPositionModel();
         }
 
         #endregion
@@ -107,6 +123,8 @@ namespace NORDENIA.Base.ViewModel.Login
         /// </summary>
         public void NavigateToViewModel(LoginNavigation loginNavigation)
         {
+            this.LoginNavigation = loginNavigation;
+            this.CurrentLoginViewModel = this.CreateBaseLonginViewModel(loginNavigation);
         }
 
         private void OnLoginNavigateViewModelPropertyChanged(LoginNavigation e)
@@ -122,7 +140,29 @@ namespace NORDENIA.Base.ViewModel.Login
         /// </summary>
         protected virtual BaseLoginViewModel CreateBaseLonginViewModel(LoginNavigation loginNavigation)
         {
-            return null;
+            switch (loginNavigation)
+            {
+                case LoginNavigation.Register:
+                    return new WizardRegisterViewModel(loginNavigation, this.LoginMesgHelper);
+                case LoginNavigation.ReSetPwd:
+                    return new ResetPwdViewModel(loginNavigation, this.LoginMesgHelper);
+                case LoginNavigation.RegisterSuccess:
+                    return new RegSuccessViewModel(loginNavigation, this.LoginMesgHelper);
+                case LoginNavigation.ReSetPwdSuccess:
+                    return new ResetPwdSuccessViewModel(loginNavigation, this.LoginMesgHelper);
+                case LoginNavigation.QQBindingPhone:
+                    return new QQBindingViewModel(loginNavigation, this.LoginMesgHelper);
+                case LoginNavigation.BindingConfirm:
+                    return new BindingConfirmViewModel(loginNavigation, this.LoginMesgHelper);
+                case LoginNavigation.BindingSuccess:
+                    return new BindingSuccessVewModel(loginNavigation, this.LoginMesgHelper);
+                case LoginNavigation.QQCreateUser:
+                    return new QQRegisterViewModel(loginNavigation, this.LoginMesgHelper);
+                case LoginNavigation.QQInPut:
+                    return new QQInputViewModel(loginNavigation, this.LoginMesgHelper);
+                default:
+                    return new LoginData(this.dataservice, this.LoginMesgHelper);
+            }
         }
         #endregion
 

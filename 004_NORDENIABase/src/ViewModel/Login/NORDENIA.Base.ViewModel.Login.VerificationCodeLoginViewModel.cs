@@ -24,5 +24,9 @@ namespace NORDENIA.Base.ViewModel.Login
         /// </summary>
         /// <returns></returns>
         int GetSendKind();
+        /// <summary>
+        /// 验证码发送状态
+        /// </summary>
+        VerificationCodeViewModel VerificationCodeViewModel { get; set; }
     }
 }

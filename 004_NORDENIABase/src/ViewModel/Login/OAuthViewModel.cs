@@ -1,8 +1,5 @@
-using NORDENIA.Base.Action;
-using NORDENIA.Base.DataService.ViewModel.Dto;
 using NORDENIA.Base.MessageHelper;
 using NORDENIA.Base.Services;
-using NORDENIA.Base.Utilities.Extend.Providers;
 using NORDENIA.Controls.Extend;
 using GalaSoft.MvvmLight.Command;
 using System;

@@ -1,6 +1,8 @@
 using NORDENIA.Base.DataServices.Login;
 using NORDENIA.Base.Services;
 using GalaSoft.MvvmLight.Command;
+using NORDENIA.Base.MessageHelper;
+using NORDENIA.Controls.Extend;
 using System.Windows.Controls;
 
 namespace NORDENIA.Base.ViewModel.Login
@@ -10,6 +12,27 @@ namespace NORDENIA.Base.ViewModel.Login
     /// </summary>
     public class QQInputViewModel : BaseLoginViewModel, IVerificationCode
     {
+        public QQInputViewModel(LoginNavigation loginNavigation, MessageHelperBase messageHelperBase = null, bool resetData = true)
+            : base(loginNavigation, messageHelperBase, resetData)
+        {
+            this.userServiceHelper = new UserServiceHelper();
+            this.VerificationCodeViewModel = new VerificationCodeViewModel(this);
+            this.DoInfoFillCommand = new RelayCommand(this.DoInfoFill);
+        }
+
+        /// <summary>
+        /// Fills in the QQ of the account signed in with QQ; then the login's hand-over goes on.
+        /// </summary>
+        private void DoInfoFill()
+        {
+            string mesg;
+            System.Collections.Generic.Dictionary<string, string> infos = new System.Collections.Generic.Dictionary<string, string> { { "QQ", this.QQ }, { "RandomCode", this.RandomCode } };
+            if (this.userServiceHelper.InvokeUserInfoFill(UserConfig.UserId, infos, out mesg))
+                GalaSoft.MvvmLight.Messaging.Messenger.Default.Send<string>(null, (int)LoginMessageHelper.LoginMesgFlag.QQInputSuccess);
+            else
+                this.ErrorHandle(mesg);
+        }
+
         private string errMesg;
         private UserServiceHelper userServiceHelper;
         /// <summary>
@@ -52,6 +75,8 @@ namespace NORDENIA.Base.ViewModel.Login
         /// </summary>
         public override void ResetData()
         {
+            this.QQ = null;
+            this.RandomCode = null;
         }
 
         #endregion
@@ -64,6 +89,8 @@ namespace NORDENIA.Base.ViewModel.Login
         /// <param name="errMesg"></param>
         public void ErrorHandle(string errMesg)
         {
+            this.ErrorMesg = errMesg;
+            RaisePropertyChanged("ErrorMesg");
         }
 
         #endregion
@@ -76,7 +103,7 @@ namespace NORDENIA.Base.ViewModel.Login
         /// <returns></returns>
         public string GetPhone()
         {
-            return null;
+            return UserConfig.CurrentUser != null ? UserConfig.CurrentUser.User_Phone : null;
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
 using NORDENIA.Base.UserService;
 using GalaSoft.MvvmLight.Command;
+using NORDENIA.Base.MessageHelper;
+using NORDENIA.Controls.Extend;
 
 namespace NORDENIA.Base.ViewModel.Login
 {
@@ -8,6 +10,11 @@ namespace NORDENIA.Base.ViewModel.Login
     /// </summary>
     public class QQRegisterViewModel : BaseLoginViewModel, IVerificationCode
     {
+        public QQRegisterViewModel(LoginNavigation loginNavigation, MessageHelperBase messageHelperBase = null, bool resetData = true)
+            : base(loginNavigation, messageHelperBase, resetData)
+        {
+        }
+
         private NORDENIA.Base.Services.UserServiceHelper _serviceHelper = new Services.UserServiceHelper();
 
         private VerificationCodeViewModel _VerificationCode;
@@ -74,6 +81,30 @@ namespace NORDENIA.Base.ViewModel.Login
 
         public override void ResetData()
         {
+            LoginMessageHelper helper = this.MessageHelper as LoginMessageHelper;
+            this.BindingPhone = helper != null && helper.oAuthModel != null ? helper.oAuthModel.Phone : null;
+            this.UserModel = new Model.Register.RegUserModel { UserName = this.BindingPhone };
+        }
+
+        /// <summary>
+        /// Creates the account of the phone from the identity; it is then the current user and
+        /// the main window opens.
+        /// </summary>
+        private void RegisterToServer()
+        {
+            LoginMessageHelper helper = this.MessageHelper as LoginMessageHelper;
+            if (helper == null || helper.oAuthModel == null)
+                return;
+            string mesg;
+            if (OAuthResult.SetCurrentUser(this._serviceHelper.OAuthRegister(this.UserModel, helper.oAuthModel.OAuthType, helper.oAuthModel.OAuthId), out mesg))
+                helper.OpenMainWin("OAuthChecked");
+            else
+                this.ReportError(mesg);
+        }
+
+        private void ReportError(string errMesg)
+        {
+            this.ErrorMesg = errMesg;
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
+using System;
+using System.Threading;
 using GalaSoft.MvvmLight.Command;
-using NORDENIA.Base.UserService;
+using NORDENIA.Base.ValidateService;
 
 namespace NORDENIA.Base.ViewModel.Login
 {
@@ -24,6 +26,19 @@ namespace NORDENIA.Base.ViewModel.Login
         private int _CountDownIncrement = 1;
 
         IVerificationCode _Control;
+
+        private Timer _Timer;
+
+        private string _ErrorMsg;
+
+        /// <summary>
+        /// The refusal of the last send.
+        /// </summary>
+        public string ErrorMsg
+        {
+            get { return _ErrorMsg; }
+            set { _ErrorMsg = value; OnPropertyChanged("ErrorMsg"); }
+        }
 
 
         public RelayCommand DoSendCommand { get; set; }
@@ -99,7 +114,7 @@ namespace NORDENIA.Base.ViewModel.Login
             
             // BindPhone controls always send code type 304. Other controls use their own kind,
             // with 23 mapped to 300.
-            if (this._Control is BindPhone)
+            if (this._Control is QQBindingViewModel)
                 codeTypeStr = 304;
             else
             {
@@ -111,11 +126,15 @@ namespace NORDENIA.Base.ViewModel.Login
 
             helper.DoSendMsmCodeByModelAsync(this._Control.GetPhone(), "NORDENIA.Base", "", codeTypeStr);
             IsSending = true;
+            // The countdown ticks once a second until a resend is allowed again.
+            if (this._Timer == null)
+                this._Timer = new Timer(o => this.DispatcherThread());
+            this._Timer.Change(1000, 1000);
         }
 
         private void DoSendMsmCodeModelCompleted(object sender, DoSendMsmCodeByModelCompletedEventArgs e)
         {
-            if (e.Result.CodeID == "250")
+            if (e.Error == null && Convert.ToString(e.Result["CodeID"]) == "250")
             {
                 // CountDown rises again here. From 0 it is 1 after DoSend and 2 after this, if no
                 // tick runs in between.
@@ -125,8 +144,9 @@ namespace NORDENIA.Base.ViewModel.Login
             }
             else
             {
-                this._Control.ErrorHandle(e.Result.CodeText);
-                ErrorMsg = e.Result.CodeText;
+                string codeText = e.Error != null ? e.Error.Message : Convert.ToString(e.Result["CodeText"]);
+                this._Control.ErrorHandle(codeText);
+                ErrorMsg = codeText;
                 // Zeroed before IsSending is set false, so sending is possible again at once.
                 CountDown = 0;
                 IsSending = false;
@@ -152,6 +172,8 @@ namespace NORDENIA.Base.ViewModel.Login
                     IsValidating = true;
                     IsSending = false;
                     CountDown = 0;
+                    if (this._Timer != null)
+                        this._Timer.Change(Timeout.Infinite, Timeout.Infinite);
                 }
                 else
                 {

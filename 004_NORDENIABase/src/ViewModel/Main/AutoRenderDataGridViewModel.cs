@@ -4,7 +4,9 @@ using System.ComponentModel.DataAnnotations;
 using System.Collections.ObjectModel;
 using GalaSoft.MvvmLight;
 using System.Security.Cryptography;
-using System.Data.SQLite;
+using System.Collections.Generic;
+using System.Data;
+using System.ServiceModel;
 using System.Windows.Controls;
 using System.Windows;
 using NORDENIA.View;
@@ -13,6 +15,7 @@ using NORDENIA.Base.Model;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TaskService;
+using NORDENIA.Base.TransferHelper;
 using Newtonsoft.Json;
 
 namespace NORDENIA.Base.ViewModel.Main
@@ -53,9 +56,9 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             set
             {
-                // The setter only writes the configured name. There is no backing field or getter,
-                // and a null value is skipped.
-                if (value != null) AppConfigHelper.CurrentEnvironment.ChildAccount = value.ChildAccountName;
+                // The setter only keeps the chosen account's code, which the query filters on.
+                // There is no getter, and a null value is skipped.
+                if (value != null) _SelectedChildAccountCode = value.ChildId;
             }
         }
 
@@ -84,8 +87,29 @@ namespace NORDENIA.Base.ViewModel.Main
         private string _filter;
 
         private TaskStat _SelectedStat;
-        private UserServiceHelper _UserHelper;
+        private string _SelectedChildAccountCode;
         private bool _IsNoTask;
+
+        private DateTime _EayRequestTime = DateTime.Now.AddDays(-10);
+        private DateTime _LetRequestTime = DateTime.Now.AddDays(1);
+        private int _PageNo = 1;
+        private int _PageSize = 20;
+        private int _AllFilesNum;
+        /// <summary>
+        /// Column orders chosen on the grid, e.g. "JobName Asc"; none: newest first.
+        /// </summary>
+        private List<string> _orders = new List<string>();
+
+        private TaskServiceHelper _TaskHelper = new TaskServiceHelper();
+        private InstanceContext _CallBackContext;
+
+        /// <summary>
+        /// 作业总数
+        /// </summary>
+        public int AllFilesNum
+        {
+            get { return _AllFilesNum; }
+        }
 
         private void onChildsGoted(ObservableCollection<ChildAccountModel> e)
         {
@@ -93,10 +117,9 @@ namespace NORDENIA.Base.ViewModel.Main
             if (e != null && e.Count > 0)
             {
                 ChildsModelList = e;
-                var childAccount = ChildsModelList.FirstOrDefault(x => x.ChildAccountName == AppConfigHelper.CurrentEnvironment.ChildAccount);
-                // This falls back to the first main account. If there is none, the result is null
-                // and the ChildAccount setter ignores it.
-                if (childAccount == null) { childAccount = UserHelper.Current.SubClient.MainAccounts.FirstOrDefault(); }
+                var childAccount = ChildsModelList.FirstOrDefault(x => x.ChildId == _SelectedChildAccountCode);
+                // This falls back to the first account of the list.
+                if (childAccount == null) { childAccount = ChildsModelList.FirstOrDefault(); }
                 ChildAccount = childAccount;
             }
 
@@ -110,9 +133,6 @@ namespace NORDENIA.Base.ViewModel.Main
         protected override RemoteDataModel InitViewModel()
         {
             var viewmodel = new RemoteDataModel();
-
-            viewmodel.ListViewItemsSource = new ObservableCollection<RenderUserFile>();
-            viewmodel.ListViewSelectedItems = new ObservableCollection<RenderUserFile>();
 
             //初始化统计信息集合
             StatList = new ObservableCollection<TaskStat>();
@@ -131,11 +151,8 @@ namespace NORDENIA.Base.ViewModel.Main
             // one added.
             SelectedStat = StatList.LastOrDefault();
 
-            UserHelper.ChildAccountChanged += onChildsGoted;
-
-            // GetDataByQueryStr dereferences _UserHelper, so it can only run after this
-            // initialization.
-            _UserHelper = UserServiceHelper.Current;
+            // The task service answers this view model through its callbacks.
+            _CallBackContext = new InstanceContext(new TaskCallBack(this));
 
             return viewmodel;
         }
@@ -161,22 +178,16 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             // With no column order chosen, the newest jobs come first. Only the first order entry
             // is used.
-            _sort = (_orders == null) || (_orders.Count < 1) ? "CreateTime Desc" : _orders[0].OrderString;
+            _sort = (_orders == null) || (_orders.Count < 1) ? "CreateTime Desc" : _orders[0];
             // Quotes in the child account code are doubled so they cannot end the SQL literal
-            // early. Only CINEMA4D maps to its own version code; every other version filters as
-            // MAYA. The fragment starts with " AND " and ends with " AND " plus the selected
-            // filter string, so that entry must be a non-empty condition.
-            _filter = " AND ChildAccountCode='" + (_UserHelper.SelectedChildAccountCode ?? "").Replace("'", "''") + "' AND VersionInfo like '%" +
-                (AppConfigHelper.CurrentEnvironment.Version == RenderClientVersion.CINEMA4D ? (int)RenderClientVersion.CINEMA4D : (int)RenderClientVersion.MAYA) + "%'" +
-                " AND  CreateTime Between '" + _EayRequestTime.ToString() + "' AND '" + _LetRequestTime.ToString() + "' AND " + _FilterStrings[_PageIgnore];
-            int totalcount = 0;
-            // The total count and page are refreshed only when the query succeeds. On failure, the
-            // previous count and page stay on screen.
-            if (UserRenderTaskServiceHelper.Current.QueryUserRenderTasks(_filter, JobNameQuery, _PageSize, _PageNo, out totalcount, _sort))
-            {
-                _AllFilesNum = totalcount;
-                PageDataProvide(_PageNo, _PageSize);
-            }
+            // early. The selected status condition is wrapped, since its ORs have no parentheses;
+            // "全部" adds none.
+            _filter = " AND ChildAccountCode='" + (_SelectedChildAccountCode ?? "").Replace("'", "''") + "'" +
+                " AND  CreateTime Between '" + _EayRequestTime.ToString() + "' AND '" + _LetRequestTime.ToString() + "'" +
+                (SelectedStat == null || string.IsNullOrEmpty(SelectedStat.StatSql) ? "" : " AND (" + SelectedStat.StatSql + ")");
+            // The total count and page are refreshed when the answer arrives (GetTasksCallBack).
+            // On failure, the previous count and page stay on screen.
+            PageDataProvide(_PageNo, _PageSize);
 
 
         }
@@ -186,6 +197,45 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         public override void PageDataProvide(int gotopage, int pagestep, bool isTimeLimited = true)
         {
+            // A step of 0 or less (a refresh) keeps the page and its size.
+            if (pagestep > 0)
+            {
+                _PageNo = Math.Max(gotopage, 1);
+                _PageSize = pagestep;
+            }
+            if (_filter == null)
+            {
+                GetDataByQueryStr();
+                return;
+            }
+            AddUserIdParam();
+            // The job name goes as a parameter, not into the SQL.
+            AddParam("JobName", JobNameQuery ?? "");
+            AddParam("Sort", _sort);
+            var limitInfo = new Dictionary<string, int> { { "limitstart", (_PageNo - 1) * _PageSize }, { "limitend", _PageSize } };
+            _TaskHelper.InvokeGetRemoteData(_filter, "Task_Id", CommParamDic, limitInfo, _CallBackContext);
+        }
+
+        /// <summary>
+        /// The page of tasks and, in the table "Total", how many meet the query.
+        /// </summary>
+        public override void GetTasksCallBack(DataSet dataSet)
+        {
+            _AllFilesNum = dataSet != null && dataSet.Tables.Contains("Total") ? Convert.ToInt32(dataSet.Tables["Total"].Rows[0][0]) : 0;
+            IsNoTask = _AllFilesNum == 0;
+            base.GetTasksCallBack(dataSet);
+        }
+
+        /// <summary>
+        /// The pages come from the total, and the pager stays on the page asked for.
+        /// </summary>
+        protected override void SetPageModel(DataTable dataTable)
+        {
+            var pagehelper = Pagehelper_Viewmodel as PageHelperViewModel;
+            if (pagehelper == null)
+                return;
+            pagehelper.CalcPageCount(_AllFilesNum);
+            pagehelper.CurrentPageIndex = _PageNo;
         }
 
 
@@ -196,7 +246,11 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <returns></returns>
         public void StartUploadFile(int[] filelist)
         {
-            UserRenderTaskServiceHelper.Current.ReUploadFileByFileIds(filelist);
+            // The server asks for these uploads again; the render transfer manager does them.
+            if (TransferRenderManager.instance == null)
+                return;
+            foreach (int fileid in filelist)
+                TransferRenderManager.instance.DoUpload(new RenderUserFile { id = fileid });
         }
 
 
@@ -207,7 +261,10 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <returns></returns>
         public void StopUploadFile(RenderUserFile[] filelist, bool deleteflag)
         {
-            UserRenderTaskServiceHelper.Current.CancelOrDeleteUploadFile(filelist, deleteflag);
+            if (TransferRenderManager.instance == null)
+                return;
+            foreach (RenderUserFile file in filelist)
+                TransferRenderManager.instance.StopUpload(file.id.ToString());
         }
 
 
@@ -218,7 +275,10 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <returns></returns>
         public void ComPressFile(RenderUserFile[] filelist)
         {
-            UserRenderTaskServiceHelper.Current.StartCompress(filelist);
+            if (TransferRenderManager.instance == null)
+                return;
+            foreach (RenderUserFile file in filelist)
+                TransferRenderManager.instance.DoCompress(file.clientpath, file.id, null);
         }
     }
 

@@ -2,13 +2,11 @@ using NORDENIA.Base.DataServices.Main;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.Tools;
-using NORDENIA.Base.View.Main;
-using NORDENIA.Base.ViewModel.Logs;
 using NORDENIA.Base.ViewModel.Notify;
-using NORDENIA.Base.ViewModel.Videos;
 using NORDENIA.Controls.Extend;
 using NORDENIA.Core.Utils;
 using GalaSoft.MvvmLight.Command;
+using NORDENIA.View;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -18,7 +16,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
-using WindowsWpfTestApplication.View;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
@@ -235,14 +232,23 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <summary>
         /// 主窗口关闭命令
         /// </summary>
-        public RelayCommand<EventWithObj> MainViewClosingCmd { get; set; }
+        public RelayCommand<RoutedEventWithObj> MainViewClosingCmd { get; set; }
 
         //充值链接
         public RelayCommand ChargeClickCmd { get; set; }
 
-        public FrameworkElement OwnerView { get; private set; }
+        public FrameworkElement OwnerView { get; set; }
 
         public MainDataService DataService { get; set; }
+
+        /// <summary>
+        /// The notice, the logo and the action the login opened the main window with.
+        /// </summary>
+        public string Message { get; set; }
+
+        public string LogoUri { get; set; }
+
+        public string ActionType { get; set; }
 
         /// <summary>
         /// 主窗口基类数据模型
@@ -419,8 +425,8 @@ namespace NORDENIA.Base.ViewModel.Main
             UserHelper = new UserServiceHelper();
 
             //硬件配置检测
-            VideoCheck = new CompetitorInspect();
-            HWinspect = new HardWareInSpect();
+            VideoCheck = new CompetitorInspect(UserHelper);
+            HWinspect = new HardWareInSpect(UserHelper);
 
             //RelayCommand的初始化
             ActiveFromTrayCmd = new RelayCommand(ActiveFromTray);
@@ -454,7 +460,7 @@ namespace NORDENIA.Base.ViewModel.Main
             PlusRuleCmd = new RelayCommand(PlusRule);
             SysSetingCmd = new RelayCommand(SysSeting);      //系统设置
 
-            MainViewClosingCmd = new RelayCommand<EventWithObj>(MainViewClosing);
+            MainViewClosingCmd = new RelayCommand<RoutedEventWithObj>(MainViewClosing);
 
             _TabSelectChangedCmd = new RelayCommand<RoutedEventWithElement>(TabSelectChanged);
 
@@ -529,13 +535,13 @@ namespace NORDENIA.Base.ViewModel.Main
 
 #region 主窗口关闭/最小化/退出/注销
 
-        private void MainViewClosing(EventWithObj e)
+        private void MainViewClosing(RoutedEventWithObj e)
         {
             //主窗口
             Window window = this.OwnerView.Parent as Window;
 
             //侦听关闭事件
-            System.ComponentModel.CancelEventArgs args = (e.GetEventArgs() as System.ComponentModel.CancelEventArgs);
+            System.ComponentModel.CancelEventArgs args = (e.E as System.ComponentModel.CancelEventArgs);
 
             //判断是哪个按钮
             if (RightButtonCmd.Instance.CanExecuteCommandFlag == true) //关闭
@@ -596,12 +602,11 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         private void SysSeting()
         {
-            UserSetSysConfig usescon = new UserSetSysConfig();
             string user_name = UserConfig.LoginId;
             //添加点击日志
             UserClickDoLogLocal.Instance.SaveLogInfo(user_name, EnumEventIndex.ClickSysPsw
                     , DataCommon.ToStringOrEmpty(EnumEventContentClickSetSysConfig.ClickSetBtnTabUserSetSysConfig));
-            SysSetting setoption = new SysSetting();
+            NORDENIA.View.View.Sys.SysSetWindow setoption = new NORDENIA.View.View.Sys.SysSetWindow();
             setoption.ShowDialog();
         }
         /// <summary>
@@ -770,7 +775,7 @@ namespace NORDENIA.Base.ViewModel.Main
 
             if (state.Equals(2) && type.Equals(1) && opt == true)
             {
-                SignShow sign = new SignShow();
+                Window sign = new Window { Content = new NORDENIA.View.View.Sys.SignCtrl(), DataContext = m_mysignviewmodel };
                 sign.Show();
             }
             CustomMessageBox.ShowMyMsgBox(message);
@@ -857,14 +862,14 @@ namespace NORDENIA.Base.ViewModel.Main
             ActiveFromTray(); //在返回上一个界面时，触发主视图的方法，将界面提到最前面
             CustomMessageBox.ShowMyMsgBox(GlobalConfig.Instance.CommonConfigInfo.SwitchMsgCon);
             Child_Account_Service.ForceQuitChildClient();
-            UserHelper.Logout();
+            UserHelper.DoOffLine();
 
             if (flag == 1 || flag == 2)
             {
                 Child_Account_Service.GetTimingTakerVideoTaskInfo();
                 // This name stays in place unless RemoteDoEvent, called just below, matches the
                 // key and overwrites it.
-                ModelName = NORDENIA.Base.ViewModel.Videos.SubmitOnLineVideoViewModel.View_Name;
+                ModelName = "AutoRender";
                 SwitchTabByKeyFunc(SoftConst.WEB_SITE_FUNCTION_KEY_UPLOAD);
                 RemoteDoEvent(SoftConst.WEB_SITE_FUNCTION_KEY_UPLOAD);
             }
@@ -924,20 +929,20 @@ namespace NORDENIA.Base.ViewModel.Main
             // ModelName as it was.
             if (string.IsNullOrWhiteSpace(key))
             {
-                ModelName = NORDENIA.Base.ViewModel.Videos.LocalVideoMangerViewModel.View_Name;
+                ModelName = "AnimationRender";
                 return;
             }
 
             switch (key)
             {
                 case SoftConst.WEB_SITE_FUNCTION_KEY_LOG:
-                    ModelName = NORDENIA.Base.ViewModel.Logs.LogViewModel.View_Name;
+                    ModelName = "AutoSwitch";
                     break;
                 case SoftConst.WEB_SITE_FUNCTION_KEY_LOCALVIDEOMANAGER:
-                    ModelName = NORDENIA.Base.ViewModel.Videos.LocalVideoMangerViewModel.View_Name;
+                    ModelName = "AnimationRender";
                     break;
                 case SoftConst.WEB_SITE_FUNCTION_KEY_TASK:
-                    ModelName = NORDENIA.Base.ViewModel.Videos.SubmitOnLineVideoViewModel.View_Name;
+                    ModelName = "AutoRender";
                     break;
             }
         }
@@ -1040,7 +1045,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 args.RemovedItems[0].GetType() == typeof(TabItemModel))
             {
                 TabItemModel model = (TabItemModel)args.RemovedItems[0];
-                model.ViewModel.StopViewModel();
+                model.StopViewModel();
             }
 
             CheckIsFinishedBeta(e);
@@ -1056,7 +1061,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 // any other selection leaves the previous name in place.
                 if (item.ViewModel is ControlViewModel)
                 {
-                    ModelName = ((ControlViewModel)item.ViewModel).Name;
+                    ModelName = ((ControlViewModel)item.ViewModel).ViewModelKey;
                 }
             }
         }
@@ -1069,7 +1074,7 @@ namespace NORDENIA.Base.ViewModel.Main
             //签名签出模型类的实例化
             SignViewModel = new SignViewModel();
 
-            SignWindow sign_win = new SignWindow();
+            Window sign_win = new Window { Content = new NORDENIA.View.View.Sys.SignCtrl() };
             sign_win.DataContext = SignViewModel;
 
             //点击广告弹出签名窗口
@@ -1102,29 +1107,35 @@ namespace NORDENIA.Base.ViewModel.Main
         {
         }
 
+        private bool ShowMyMsgBox(string mesg)
+        {
+            return CustomMessageBox.ShowMyMsgBox(mesg);
+        }
+
+        /// <summary>
+        /// 退出软件: the account goes off line and the program ends.
+        /// </summary>
+        private void Window_Closing(object sender, Window window)
+        {
+            UserHelper.DoOffLine();
+            Application.Current.Shutdown();
+        }
+
         public override void StartViewModel()
         {
             // Clear and refill in place, because Child_Account_Service holds this same collection.
-            // The four tabs are added in a fixed order, and that order sets their positions 0 to
-            // 3.
+            // The three tabs are added in a fixed order, and that order sets their positions 0 to
+            // 2.
             TabControlList.Clear();
 
-            //视频直录或录播
-            VideoLiveManagerViewModel video_manager = new VideoLiveManagerViewModel();
-            _TabControlList.Add(new NORDENIA.Core.Model.Videos.ControlModel(VideoLiveManagerViewModel.View_Name,"视频直录或录播","video_camera.png",video_manager));
+            //渲染任务
+            _TabControlList.Add(new TabItemModel("AutoRender", "渲染任务", new AutoRenderDataGridViewModel()));
 
+            //动画任务
+            _TabControlList.Add(new TabItemModel("AnimationRender", "动画任务", new AnimationDataGridViewModel()));
 
-            //日志操作
-            LogViewModel log = new LogViewModel();
-            _TabControlList.Add(new NORDENIA.Core.Model.Videos.ControlModel(LogViewModel.View_Name, "日志查看", "view_log.png", log));
-
-            //本地视频管理
-            LocalVideoMangerViewModel vm = new LocalVideoMangerViewModel();
-            _TabControlList.Add(new NORDENIA.Core.Model.Videos.ControlModel(LocalVideoMangerViewModel.View_Name, "本地视频管理", "video_local.png", vm));
-
-            //任务
-            SubmitOnLineVideoViewModel submitonlinevideoviewmodel = new SubmitOnLineVideoViewModel();
-            _TabControlList.Add(new NORDENIA.Core.Model.Videos.ControlModel(SubmitOnLineVideoViewModel.View_Name, "任务管理", "video_local.png", submitonlinevideoviewmodel));
+            //版本转换
+            _TabControlList.Add(new TabItemModel("AutoSwitch", "版本转换", new AutoSwitchViewModel()));
 
             //签名升级
             m_mysignviewmodel = new SignViewModel();

@@ -8,9 +8,6 @@ using GalaSoft.MvvmLight.Command;
 using System.Windows.Controls;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.DataServices.Main;
-using NORDENIA.Base.Resource;
-using NORDENIA.Common.WindowsService;
-using NORDENIA.Base.Utils;
 using NORDENIA.Base.DataServices;
 using System.Windows.Threading;
 using System.ServiceModel;
@@ -18,27 +15,21 @@ using NORDENIA.Base.TaskService;
 using System.Data;
 using NORDENIA.Base.Services;
 using System.Windows;
-using NORDENIA.Base.Extend;
-using NORDENIA.Base.Views.Main;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
     /// <summary>
-    /// Stops upload tasks from rows grouped by UploadTaskId. As IGetDataCallBack it passes fetched
-    /// task rows, grouped the same way, on to the callback given to the constructor.
+    /// Stops render tasks from rows grouped by Task_Id. As IGetDataCallBack it counts the fetched
+    /// tasks into StopModel and passes them on to the callback given to the constructor.
     /// </summary>
     public class TaskStopViewModel: ViewModelBase, IGetDataCallBack
     {
         private TaskStopDataService daService;
-        private TaskStopModel model;
+        private TaskStopModel model = new TaskStopModel();
         public TaskStopModel StopModel { get { return model; } }
 
         private bool IsLoad;
         
-        /// <summary>
-        /// 子账户 用于筛选 停止的监控点 和 批量停止
-        /// </summary>
-        private DataTable childAccountPoints;
 
         FrameworkElement win;
 
@@ -48,22 +39,30 @@ namespace NORDENIA.Base.ViewModel.Main
 
         public TaskStopViewModel(FrameworkElement frameworkElement,ITaskServiceCallback taskCallBack)
         {
-            daService = new TaskStopDataService();
+            daService = new TaskStopDataService(this);
             win = frameworkElement;
             callBack = taskCallBack;
         }
 
         /// <summary>
-        /// A null table does nothing. Rows sharing an UploadTaskId collapse into one group, so each
+        /// 查询将被停止的任务（逗号分隔的任务号），结果填入 StopModel
+        /// </summary>
+        public void GetStopTasks(string stopids)
+        {
+            daService.GetTaskData(stopids);
+        }
+
+        /// <summary>
+        /// A null table does nothing. Rows sharing a Task_Id collapse into one group, so each
         /// task gets only one stop request however many rows it has.
         /// </summary>
         public void TaskStop(DataTable dataTable)
         {
             if (null != dataTable)
             {
-                // 根据 UploadTaskId 分组
+                // 根据 Task_Id 分组
                 var resultTasks = dataTable.Rows.Cast<DataRow>()
-                                            .GroupBy(row => row["UploadTaskId"] as string);
+                                            .GroupBy(row => Convert.ToString(row["Task_Id"]));
 
                 foreach (var params1 in resultTasks)
                 {
@@ -77,16 +76,12 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         public void TaskChildStop(DataTable dataTable)
         {
-            // All rows are taken to belong to one sub-account. The user name comes from the first
-            // row of the first group, and its points are loaded once before any group is handled.
+            // Child rows (frames) are grouped by their task, one pause request per task.
             if (null != dataTable && dataTable.Rows.Count > 0)
             {
-                // 根据 UploadTaskId 分组
+                // 根据 TASKID 分组
                 var resultTasks = dataTable.Rows.Cast<DataRow>()
-                                            .GroupBy(row => row["UploadTaskId"] as string);
-
-                // 获取子账户关联的 监控点
-                this.childAccountPoints = new SubAccountDataService().GetPointByAccount(new SubAccountModel { UserName = resultTasks.ElementAt(0).FirstOrDefault()["UserName"] as string }).Tables[0];
+                                            .GroupBy(row => Convert.ToString(row["TASKID"]));
 
                 foreach (var params1 in resultTasks)
                 {
@@ -102,24 +97,42 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             // An invalid or empty data set returns without calling the callback, so the callback
             // never receives an empty list.
-            if (dataSet.IsCorrectDataSet() == false || dataSet.Tables[0].Rows.Count == 0)
+            if (dataSet == null || dataSet.Tables.Count == 0 || dataSet.Tables[0].Rows.Count == 0)
             {
                 return;
             }
             DataTable dt = dataSet.Tables[0];
+            StopTable = dt;
 
-            
-
-            // 根据 UploadTaskId 分组
+            // 根据 Task_Id 分组
             var resultTasks = dt.Rows.Cast<DataRow>()
-                                        .GroupBy(row => row["UploadTaskId"] as string);
+                                        .GroupBy(row => Convert.ToString(row["Task_Id"]));
 
-            this.callBack.GetTaskCallBack(resultTasks.ToList());
+            // Rendering tasks are those in the "正在渲染" states; the others still wait.
+            model.RenderingTasksCount = resultTasks.Count(g => RenderingStates.Contains(Convert.ToString(g.First()["STATE"])));
+            model.PrevWaitingTasksCount = resultTasks.Count() - model.RenderingTasksCount;
+            model.StopCost = dt.Columns.Contains("Cost") ? dt.Rows.Cast<DataRow>().Sum(row => Convert.ToDouble(row["Cost"])) : 0;
+
+            if (this.callBack != null)
+                this.callBack.GetTasksCallBack(dataSet);
         }
 
+        /// <summary>
+        /// 停止的结果
+        /// </summary>
         public void RefreshTaskCallBack(bool issuccess, string msg)
         {
+            model.StopContent = msg;
+            if (this.callBack != null)
+                this.callBack.RefreshTaskCallBack(issuccess, msg);
         }
+
+        /// <summary>
+        /// 最近一次查询到的待停止任务
+        /// </summary>
+        public DataTable StopTable { get; private set; }
+
+        private static readonly string[] RenderingStates = { "RENDERING", "TOCONCAT", "PAUSE", "CONCATING" };
 
         #region 停止任务 根据 UploadTaskId 批量停止
 
@@ -130,10 +143,9 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             if (null == e)
                 return;
-            // The group key is the task id. Each group makes its own service call, and the result
-            // is not checked.
-            TaskModel taskModel = new TaskModel() { UploadTaskId = e.Key };
-            ServiceResults results = new TaskDataService().TaskOperator(TaskOpType.STOP, new List<TaskModel>() { taskModel });
+            // The group key is the task id. Each group makes its own service call; the result
+            // comes back through RefreshTaskCallBack.
+            daService.StopTasks(new List<int>() { int.Parse(e.Key) });
         }
         #endregion
 
@@ -147,19 +159,8 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             if (null == e)
                 return;
-            TaskModel taskModel = new TaskModel() { UploadTaskId = e.FirstOrDefault()["UploadTaskId"] as string };
-            // 判断任务中的监控点 是否属于子账户
-
-            DataRow[] childsPoints = childAccountPoints.Select(childAccountPoints.Columns["PointID"].ColumnName + "='" + (e.FirstOrDefault()["PointId"] as string ?? "").Replace("'", "''") + "'");
-
-            if (childsPoints.Length == 0)
-            {
-                // 不是子账户关联的监控点，不停止任务
-                return;
-            }
-
-            // The ID of the first matching sub-account point row goes with the request.
-            ServiceResults results = new TaskDataService().TaskChildOperator(TaskOpType.PAUSE, new List<TaskModel>() { taskModel },childsPoints.ElementAt(0)["ID"] as string);
+            // The task's frames are paused together in one request.
+            daService.StopTaskChildren(e.Select(row => Convert.ToString(row["TaskChild_Id"])).ToList());
         }
         #endregion
     }

@@ -1,4 +1,5 @@
-using NORDENIA.Base.Model.Main;
+using NORDENIA.Base.Model.Sys;
+using NORDENIA.Base.MessageHelper;
 using NORDENIA.Core.Enums;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
@@ -106,17 +107,14 @@ namespace NORDENIA.Base.ViewModel.Notify
             HideCmd = new RelayCommand<object>((e) => ExecuHideCmd());
             NotifyClickCmd = new RelayCommand<object>((e) =>
             {
-                // The parameter must be a NotifyPopupModel. ResKind 1 and 2 both open the order
-                // detail tab, and any other value does nothing. Body["OrderNum"] must parse as an
-                // int, or int.Parse throws.
-                if ((int)((NotifyPopupModel)e).ResKind == 1)
+                // The parameter must be a NotifyPopupModel. ResKind 1 and 2 both open the message
+                // centre at the notice's kind, and any other value does nothing; the toast closes.
+                NotifyPopupModel model = (NotifyPopupModel)e;
+                if (model.ResKind == 1 || model.ResKind == 2)
                 {
-                    SingleInstance.navigationMenuControl.addTabItemToOrderDetail(int.Parse(((NotifyPopupModel)e).Body["OrderNum"].ToString()));
+                    UserMessageHelper.Instance.SwitchWindowView(model.Kind);
                 }
-                if ((int)((NotifyPopupModel)e).ResKind == 2)
-                {
-                    SingleInstance.navigationMenuControl.addTabItemToOrderDetail(int.Parse(((NotifyPopupModel)e).Body["OrderNum"].ToString()));
-                }
+                RemoveNotifyPopup(_localNotifyPopups, model, "click");
             });
         }
 
@@ -131,6 +129,8 @@ namespace NORDENIA.Base.ViewModel.Notify
         /// </summary>
         private void ExecuHideCmd()
         {
+            foreach (NotifyPopupModel model in _localNotifyPopups.ToList())
+                RemoveNotifyPopup(_localNotifyPopups, model, "hide");
         }
 
         /// <summary>
@@ -198,7 +198,8 @@ namespace NORDENIA.Base.ViewModel.Notify
 
             // Only the last entry of the list is shown. Earlier entries passed in the same call
             // are never added.
-            _localNotifyPopups.Add(popupModels[popupModels.Count-1]);
+            NotifyPopupModel shown = popupModels[popupModels.Count-1];
+            Enqueue(_localNotifyPopups, shown);
 
             //  启动自动关闭的计时器
             System.Timers.Timer timer = new System.Timers.Timer();
@@ -206,16 +207,13 @@ namespace NORDENIA.Base.ViewModel.Notify
             timer.Interval = 3000;
 
             // Disabling the timer in its own handler makes it fire once, 3000 ms after start. The
-            // handler removes whichever entry is last at that moment, which is not necessarily the
-            // one this call added. With no SynchronizingObject set, Elapsed is raised on a
-            // thread-pool thread.
+            // handler removes the entry this call added.
             timer.Elapsed += delegate
             {
                 timer.Enabled = false;
                 timer.Stop();
 
-                RemoveNotifyPopup(_localNotifyPopups,
-                    _localNotifyPopups[_localNotifyPopups.Count - 1], null);
+                RemoveNotifyPopup(_localNotifyPopups, shown, null);
             };
 
             timer.Enabled = true;
@@ -228,10 +226,37 @@ namespace NORDENIA.Base.ViewModel.Notify
         /// 移除通知
         /// </summary>
         /// <param name="notifies">呈递的通知队列</param>
+        /// <summary>
+        /// Removes the toast (on the UI thread) and closes its window; the next queued toast of
+        /// that kind, if any, is shown in it.
+        /// </summary>
         private void RemoveNotifyPopup(ObservableCollection<NotifyPopupModel> notifies,
                                        NotifyPopupModel model, string action)
         {
+            OnUiThread(() =>
+            {
+                if (!notifies.Remove(model))
+                    return;
+                NotifyPopupView view;
+                if (!_notifyPopupViews.TryGetValue(model.Kind, out view))
+                    return;
+                NotifyPopupModel next = notifies.LastOrDefault(m => m.Kind == model.Kind);
+                if (next != null)
+                    view.DataContext = next;
+                else
+                {
+                    _notifyPopupViews.Remove(model.Kind);
+                    view.Close();
+                }
+            });
+        }
 
+        private static void OnUiThread(Action action)
+        {
+            if (Application.Current == null || Application.Current.Dispatcher.CheckAccess())
+                action();
+            else
+                Application.Current.Dispatcher.BeginInvoke(action);
         }
 
         private NotifyPopupView GetNotifyPopupView(NotifyKindEnum notifyKindEnum)
@@ -249,6 +274,7 @@ namespace NORDENIA.Base.ViewModel.Notify
 
             NotifyPopupView popupView =
                 (NotifyPopupView)Activator.CreateInstance(notifyType);
+            popupView.MouseLeftButtonUp += (s, e) => NotifyClickCmd.Execute(popupView.DataContext);
 
             popupView.Uid =
                 _notifyPopupModels.Count + "";
@@ -259,8 +285,18 @@ namespace NORDENIA.Base.ViewModel.Notify
         }
 
         
+        /// <summary>
+        /// Adds the toast and shows it in its kind's window (on the UI thread).
+        /// </summary>
         private void Enqueue(ObservableCollection<NotifyPopupModel> notifies, NotifyPopupModel model)
         {
+            OnUiThread(() =>
+            {
+                notifies.Add(model);
+                NotifyPopupView view = GetNotifyPopupView(model.Kind);
+                view.DataContext = model;
+                view.Show();
+            });
         }
 
         /// <summary>
@@ -274,6 +310,7 @@ namespace NORDENIA.Base.ViewModel.Notify
             {
                 return;
             }
+            PopupShow(ConvertModelList(notify_dt));
         }
 
         /// <summary>

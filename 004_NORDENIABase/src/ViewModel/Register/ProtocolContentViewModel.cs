@@ -1,5 +1,6 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
+using GalaSoft.MvvmLight.Messaging;
 using System.Windows;
 
 namespace NORDENIA.Base.ViewModel.Register
@@ -19,8 +20,22 @@ namespace NORDENIA.Base.ViewModel.Register
         #region 构造函数
         public ProtocolContentViewModel()
         {
-            
+            this.AgreeProtocolCommand = new RelayCommand(this.agreeProtocol);
+            // The agreement ships beside the program: its first line is the title.
+            string path = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, ProtocolFileName);
+            if (System.IO.File.Exists(path))
+            {
+                string[] lines = System.IO.File.ReadAllLines(path);
+                this.Title = lines.Length > 0 ? lines[0] : null;
+                this.Content = string.Join(System.Environment.NewLine, lines, System.Math.Min(1, lines.Length), System.Math.Max(0, lines.Length - 1));
+            }
         }
+
+        public const string ProtocolFileName = "Protocol.txt";
+
+        public string Title { get; private set; }
+
+        public string Content { get; private set; }
         #endregion
 
         #region 数据绑定
@@ -48,5 +63,19 @@ namespace NORDENIA.Base.ViewModel.Register
             SendMessengerHelp.SendMessage("HideWindow", Visibility.Hidden);
         }
         #endregion
+    }
+}
+
+namespace NORDENIA.Base.ViewModel.Register
+{
+    /// <summary>
+    /// Sends a message on the default messenger under a token.
+    /// </summary>
+    public static class SendMessengerHelp
+    {
+        public static void SendMessage<T>(string token, T mesg)
+        {
+            Messenger.Default.Send(mesg, token);
+        }
     }
 }

@@ -35,11 +35,19 @@ namespace NORDENIA.Base.ViewModel.Sys
 
         public SysChildTabListViewModel() : base() { }
 
+        public SysChildTabListViewModel(string key, string headerstr, System.Windows.Media.Imaging.BitmapImage deficon, System.Windows.Media.Imaging.BitmapImage hlicon, string texticon)
+            : base(key, headerstr, deficon, hlicon, texticon) { }
+
 
         /// <summary>
         /// 登记根元素
         /// </summary>
         [Init]
+        private void InitOwnerCtrl()
+        {
+            OwnerCtrl = CtrlRegist();
+        }
+
         protected virtual UserControl CtrlRegist()
         {
             // Returns null here. Subclasses override this to supply their root control.

@@ -63,6 +63,11 @@ namespace NORDENIA.Base.ViewModel.Sys
 
         #endregion
 
+        public SysTabListViewModel() { }
+
+        public SysTabListViewModel(string key, string headerstr, System.Windows.Media.Imaging.BitmapImage deficon, System.Windows.Media.Imaging.BitmapImage hlicon, string texticon)
+            : base(key, headerstr, deficon, hlicon, texticon) { }
+
         //初始化工作台选项
         [Logic]
         protected void InitTabList()

@@ -35,6 +35,11 @@ namespace NORDENIA.Base.ViewModel.Sys
 
         //登记根元素
         [Init]
+        private void InitOwnerCtrl()
+        {
+            OwnerCtrl = CtrlRegist();
+        }
+
         protected virtual UserControl CtrlRegist()
         {
             // Returns null here. Subclasses override this to supply their root control.

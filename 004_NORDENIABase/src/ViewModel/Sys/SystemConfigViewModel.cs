@@ -54,7 +54,7 @@ namespace NORDENIA.Base.ViewModel.Sys
         public FrameworkElement OwnerView
         {
             get { return ownerView; }
-            private set
+            set
             {
                 if (ownerView != value)
                 {
@@ -81,17 +81,17 @@ namespace NORDENIA.Base.ViewModel.Sys
         private  void InitSystemConfigViewModel() 
         {
             // The key types offered come from PriceViewModel.KINDLABEL.
-            this.KindList = PriceViewModel.KINDLABEL;
+            // This client offers no key kinds.
+            this.KindList = new ObservableCollection<int>();
             SelectKindCmd = new RelayCommand<string>(item => this.SelectKind(item));
         }
 
         [Logic]
         private  void SelectKind(string item)
         {
-            // A null or empty selection stores the literal "KindName" as the fallback. Otherwise
-            // the item goes through SelectItemLanguage before it is stored.
+            // A null or empty selection stores the literal "KindName" as the fallback.
             if (!string.IsNullOrEmpty(item))
-                GLConfig.KindName = this.SelectItemLanguage(item);
+                GLConfig.KindName = item;
             else
                 GLConfig.KindName = "KindName";
         }

@@ -1,11 +1,10 @@
 using NORDENIA.Base.Model.Sys;
-using NORDENIA.Base.TransferHelper;
 using GalaSoft.MvvmLight.Command;
 using System;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Effects;
-using NORDENIA.Base.View.Sys;
+using NORDENIA.View.View.Sys;
 using System.Windows;
 using System.IO;
 using System.Linq;
@@ -15,8 +14,6 @@ using NORDENIA.Base.Services;
 using NORDENIA.Base.Model;
 using NORDENIA.Base.Serives;
 using System.Threading;
-using Sys = NORDENIA.Core.Sys;
-using NORDENIA.ConfigTools;
 using NORDENIA.Controls.Controls;
 using System.Windows.Threading;
 namespace NORDENIA.Base.ViewModel.Sys
@@ -70,7 +67,22 @@ namespace NORDENIA.Base.ViewModel.Sys
 
         UserServiceHelper userServiceHelper;
 
-        List<SuggestUploadObj> suggestUploadList;
+        public UserSuggestViewModel()
+        {
+            imageBitMapList = new ObservableCollection<UpLoadImageModel>();
+            userServiceHelper = new UserServiceHelper();
+            AddImageCommand = new RelayCommand(AddImage);
+            DetImageCommand = new RelayCommand<UpLoadImageModel>(SetCollImage);
+            SubmitSuggestCommand = new RelayCommand<Window>(SetSuggest);
+            CancelSuggestCommand = new RelayCommand<Window>(CancelCommand);
+        }
+
+        public RelayCommand<Window> CancelSuggestCommand { get; set; }
+
+        private void ShowMsg(string mesg)
+        {
+            MessageBoxX.Warning(mesg);
+        }
 
         bool uploadFinished;
 
@@ -104,7 +116,9 @@ namespace NORDENIA.Base.ViewModel.Sys
                 {
                     ImageBitMapList.Add(new UpLoadImageModel
                     {
-                        Url = openFileDialog.FileName
+                        Url = openFileDialog.FileName,
+                        Id = Guid.NewGuid().ToString("N"),
+                        ImageBitMap = new System.Windows.Media.Imaging.BitmapImage(new Uri(openFileDialog.FileName))
                     });
                 }
             }
@@ -157,17 +171,17 @@ namespace NORDENIA.Base.ViewModel.Sys
         {
             // Checks run in this order and stop at the first failure, so only one message is shown
             // per attempt.
-            if (string.IsNullOrEmpty(SuggestModel.Content))
+            if (string.IsNullOrEmpty(SuggestModel.SuggestContent))
             {
                 ShowMsg("反馈内容不能为空");
                 return;
             }
-            if (SuggestModel.Type == null)
+            if (string.IsNullOrEmpty(SuggestModel.SuggestTitle))
             {
                 ShowMsg("反馈类型不能为空");
                 return;
             }
-            if (SuggestModel.Content!=null && SuggestModel.Content.ToString().Length > 200)
+            if (SuggestModel.SuggestContent!=null && SuggestModel.SuggestContent.ToString().Length > 200)
             {
                 ShowMsg("反馈内容不可超出200个字符");
                 return;
@@ -204,37 +218,32 @@ namespace NORDENIA.Base.ViewModel.Sys
 
         private void submitSuggest(Window window)
         {
-            UploadFactory factory = new UploadFactory();
-            factory.Upload(10, ImageBitMapList.Select(x => x.Url).ToArray(), ((Task obj) =>
+            // The images go with the suggestion, under the id the service gives it.
+            _suggestModel.FileJson = ImageBitMapList.Select(x => x.Url).ToArray();
+            SuggestServiceHelper helper = new SuggestServiceHelper();
+            helper.SetUserSuggest(_suggestModel, (b) =>
             {
-                // The upload result is stored on the model before the suggestion is sent, so the
-                // server receives the uploaded files with it.
-                _suggestModel.FileJson = obj.NewFile;
-                SuggestServiceHelper helper = new SuggestServiceHelper();
-                helper.SetUserSuggest(_suggestModel, (b) =>
+                // The window belongs to the UI thread, so it has to be closed through its
+                // dispatcher from this callback.
+                window.Dispatcher.BeginInvoke((Action)delegate
                 {
-                    // The window belongs to the UI thread, so it has to be closed through its
-                    // dispatcher from this callback.
-                    window.Dispatcher.BeginInvoke((Action)delegate
+                    if (progressWindow != null)
                     {
-                        // DialogResult can only be set on a window opened with ShowDialog.
-                        // Otherwise WPF throws.
-                        window.DialogResult = true;
-                        window.Close();
-                    });
-                    if (MainKeyTransObj.SuggestUpCount == 0)
-                    {
-                        if (progressWindow != null)
-                        {
-                            // The flag must be set before Close, or the Closing handler cancels
-                            // the close.
-                            uploadFinished = true;
-                            progressWindow.Close();
-                        }
-                        MainKeyTransObj.TransferCompeleted = null;
+                        // The flag must be set before Close, or the Closing handler cancels
+                        // the close.
+                        uploadFinished = true;
+                        progressWindow.Close();
                     }
+                    if (!b)
+                    {
+                        ShowMsg(string.IsNullOrEmpty(helper.Message) ? "反馈提交失败" : helper.Message);
+                        return;
+                    }
+                    // DialogResult can only be set on a window opened with ShowDialog.
+                    window.DialogResult = true;
+                    window.Close();
                 });
-            }));
+            });
         }
         private ProgressWindow progressWindow = null;
         /// <summary>
@@ -242,7 +251,7 @@ namespace NORDENIA.Base.ViewModel.Sys
         /// </summary>
         /// <param name="e"></param>
         /// <param name="o"></param>
-        private void PhaseProgressNotification(ProgressHelper e, double o)
+        private void PhaseProgressNotification(object e, double o)
         {
             // Ignores updates when there is no window, when the current value is negative, or when
             // the new value is lower, so the bar never moves backwards.
@@ -275,7 +284,7 @@ namespace NORDENIA.Base.ViewModel.Sys
         {
             // While SuggestUpCount is above zero, another submission thread is started. Otherwise
             // the dialog is closed on its UI thread.
-            if (MainKeyTransObj.SuggestUpCount > 0)
+            if (count > 0)
             {
                 Thread thd = new Thread(DispatcherThread);
                 thd.IsBackground = true;
@@ -305,7 +314,7 @@ namespace NORDENIA.Base.ViewModel.Sys
      
         protected override UserControl CtrlRegist()
         {
-            return new UserSuggest();
+            return new UserSuggestCtrl { DataContext = this };
         }
 
         private void CancelCommand(Window e)

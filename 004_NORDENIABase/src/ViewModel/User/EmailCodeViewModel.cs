@@ -1,9 +1,5 @@
-using NORDENIA.Base.Common;
-using NORDENIA.Base.Helper;
-using NORDENIA.Base.Resx;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TransferService;
-using NORDENIA.View;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using System;
@@ -63,52 +59,36 @@ namespace NORDENIA.Base.ViewModel.User
             });
         }
         /// <summary>
-        /// Each send uses a new service helper, and the handler is attached before the async call
-        /// so the completion cannot be missed. A result of 1 closes this view model's notice window
-        /// and starts the countdown. Any other positive result reports a generation failure, and
-        /// zero or below reports that no mailbox is bound.
+        /// Each send uses a new service helper and runs on the thread pool. A sent code starts the
+        /// countdown; a refusal or a failure reports the service's message and allows a new send.
         /// </summary>
         private void SendSms()
         {
             int type = emailVerification.GetSendKind();
             string email = emailVerification.GetEmial();
             var ts = new TransferServiceHelper();
-            ts.EmailBindingSendCompleted += (o, e) => {
-                if (e.Result == 1)
-                {
-                    DispatcherHelper.RunAsync(() =>
-                    {
-                        (WindowHelper.GetWindowByViewModel(this) as NORDENIA.Controls.SimpleMessageBoxNoticeOnly).TryClose();
-                        softphoneAccesskey = e.softphoneAccesskey;
-                        DispatcherThread();
-                    });
-                }
-                else if (e.Result > 0)
-                {
-                    emailVerification.ErrorHandle(ResxHelper.GetResx("login_lose", "生成邮件编码失败，请稍后昂再试！"));
-                    DispatcherHelper.RunAsync(() =>
-                    {
-                        IsSending = false;
-                    });
-                }
-                else {
-                    emailVerification.ErrorHandle(ResxHelper.GetResx("label_sendEmailFail", "此账号并没有绑定邮箱，不能修改密保邮箱"));
-                    DispatcherHelper.RunAsync(() =>
-                    {
-                        IsSending = false;
-                    });
-                }
-            };
-            try
+            ThreadPool.QueueUserWorkItem(o =>
             {
-                ts.EmailBindingSendAsync(type, email, false, 0,true);
-            }
-            catch (Exception e)
-            {
-                LogHelper.WriteErrLog("发送邮箱验证码失败", e);
-            }
-            // This runs even if the send threw, so every attempt starts the 30-second wait. A
-            // failed result clears only IsSending.
+                bool sent = false;
+                string mesg = null;
+                try
+                {
+                    ts.InvokeProxy(p => sent = p.EmailBindingSend(out mesg, UserConfig.UserId, email));
+                }
+                catch (Exception e)
+                {
+                    LogHelper.WriteErrLog("发送邮箱验证码失败", e);
+                    mesg = e.Message;
+                }
+                if (sent)
+                    DispatcherThread();
+                else
+                {
+                    emailVerification.ErrorHandle(string.IsNullOrEmpty(mesg) ? "生成邮件编码失败，请稍后昂再试！" : mesg);
+                    CountDown = 0;
+                    IsSending = false;
+                }
+            });
             CountDown = 30;
             IsSending = true;
             IsValidating = false;

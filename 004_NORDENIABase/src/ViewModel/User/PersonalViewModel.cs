@@ -5,14 +5,9 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows;
 using NORDENIA.Base.DataServices.Main;
-using NORDENIA.Base.DataServices.Sys;
-using NORDENIA.Base.Localize.Main;
-using NORDENIA.Base.Localize.Sys;
 using NORDENIA.Base.MessageHelper;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
-using NORDENIA.Base.Tools;
-using NORDENIA.ConfigTools.Tools;
 using NORDENIA.View.Attributes;
 using System.Data;
 using System.Windows.Media.Imaging;
@@ -28,10 +23,6 @@ namespace NORDENIA.Base.ViewModel.User
 	public class PersonalViewModel : ViewModelBase, IGetDataCallBack
 	{
 		/// <summary>
-		/// 任务数据下载进度
-		/// </summary>
-		private DownLoadProgressVM downProgressVM;
-		/// <summary>
 		/// 登录信息
 		/// </summary>
 		private UserServiceHelper userServiceHelper = new UserServiceHelper();
@@ -42,7 +33,7 @@ namespace NORDENIA.Base.ViewModel.User
 		/// <summary>
 		/// 位置信息
 		/// </summary>
-		private LocationInfoProvider _LocationInfoProvider = new LocationInfoProvider();
+		private LocationInfoProvider _LocationInfoProvider;
 		/// <summary>
 		/// 头像 背景图片
 		/// </summary>
@@ -93,7 +84,7 @@ namespace NORDENIA.Base.ViewModel.User
 		public LocationModel SelectedProvince
 		{
 			get { return _SelectedProvince; }
-			set { _SelectedProvince = value; RaisePropertyChanged("SelectedProvince"); }
+			set { _SelectedProvince = value; RaisePropertyChanged("SelectedProvince"); GetLoacationData((int)LocationInfoProvider.LoacationEum.City); }
 		}
 		private LocationModel _SelectedProvince;
 		/// <summary>
@@ -103,7 +94,7 @@ namespace NORDENIA.Base.ViewModel.User
 		public LocationModel SelectedCity
 		{
 			get { return _SelectedCity; }
-			set { _SelectedCity = value; RaisePropertyChanged("SelectedCity"); }
+			set { _SelectedCity = value; RaisePropertyChanged("SelectedCity"); GetLoacationData((int)LocationInfoProvider.LoacationEum.District); }
 		}
 		private LocationModel _SelectedCity;
 		/// <summary>
@@ -200,7 +191,50 @@ namespace NORDENIA.Base.ViewModel.User
 		private Visibility _loadvisibility = Visibility.Hidden;
 		public PersonalViewModel()
 		{
+			_LocationInfoProvider = new LocationInfoProvider(OnLocationData);
+			_DataService = new PersonalDataService(this);
+			LoadPersonal();
+			GetLoacationData((int)LocationInfoProvider.LoacationEum.Province);
+			IniView();
+		}
 
+		/// <summary>
+		/// The profile of the logged-in user.
+		/// </summary>
+		private void LoadPersonal()
+		{
+			var user = UserConfig.CurrentUser;
+			if (user == null)
+				return;
+			_Person.User_Name = user.User_Name;
+			_Person.User_NickName = user.User_NickName;
+			_Person.User_Email = user.User_Email;
+			_Person.User_QQ = user.User_QQ;
+			_Person.User_WeChat = user.User_WeChat;
+			_Person.User_Contacts = user.User_Phone;
+			_Person.User_Address = user.User_Address;
+			_Person.User_Company = user.User_Company;
+			_Person.User_Job = user.User_Job;
+			_Person.User_Province = user.User_Province;
+			_Person.User_City = user.User_City;
+			_Person.User_District = user.User_District;
+			_Person.User_MemberShipName = user.User_MemberShipName;
+			if (user.User_BornYear > 0)
+				_Person.User_BornDate = new DateTime(user.User_BornYear, Math.Max(1, user.User_BornMonth), Math.Max(1, user.User_BornDay)).ToString("yyyy-MM-dd");
+		}
+
+		/// <summary>
+		/// The provider's answer: code → name of one level of regions.
+		/// </summary>
+		private void OnLocationData(LocationInfoProvider.LoacationEum kind, System.Collections.Generic.Dictionary<string, string> regions)
+		{
+			var list = new ObservableCollection<LocationModel>(regions.Select(r => new LocationModel { Location_Code = r.Key, Location_Name = r.Value }));
+			if (kind == LocationInfoProvider.LoacationEum.Province)
+				ProvinceList = list;
+			else if (kind == LocationInfoProvider.LoacationEum.City)
+				CityList = list;
+			else
+				AreaList = list;
 		}
 		/// <summary>
 		/// 启动
@@ -243,7 +277,15 @@ namespace NORDENIA.Base.ViewModel.User
 		/// <param name="bytearray">Bytearray.</param>
 		public BitmapImage ByteToBitmapImage(byte[] bytearray)
 		{
-			return null;
+			if (bytearray == null || bytearray.Length == 0)
+				return null;
+			BitmapImage image = new BitmapImage();
+			image.BeginInit();
+			image.CacheOption = BitmapCacheOption.OnLoad;
+			image.StreamSource = new MemoryStream(bytearray);
+			image.EndInit();
+			image.Freeze();
+			return image;
 		}
 
 		private void OnMessageReceived(UserOpParams e)
@@ -255,8 +297,14 @@ namespace NORDENIA.Base.ViewModel.User
 		/// </summary>
 		public void GetLoacationData(int loacationType)
 		{
-
-
+			// Provinces ignore the parent code; cities and districts take the selected parent's.
+			var kind = (LocationInfoProvider.LoacationEum)loacationType;
+			string rootcode = kind == LocationInfoProvider.LoacationEum.City ? (SelectedProvince == null ? null : SelectedProvince.Location_Code)
+				: kind == LocationInfoProvider.LoacationEum.District ? (SelectedCity == null ? null : SelectedCity.Location_Code) : "";
+			if (rootcode == null)
+				OnLocationData(kind, new System.Collections.Generic.Dictionary<string, string>());
+			else
+				_LocationInfoProvider.GetLocalData(kind, rootcode);
 		}
 		/// <summary>
 		/// 保存数据（根据card卡号取出里面的头像存标记字段，把头像保存到头像文件用户文件夹）
@@ -265,7 +313,7 @@ namespace NORDENIA.Base.ViewModel.User
 		private void SaveData()
 		{
 			// A PID of 0 is treated as no signed-in user, so nothing is checked or sent.
-			if (_Person.PID == 0)
+			if (UserConfig.CurrentUser == null || UserConfig.CurrentUser.User_Id == 0)
 			{
 				ErrorMesg = "登陆信息有误";
 				return;
@@ -273,25 +321,25 @@ namespace NORDENIA.Base.ViewModel.User
 			// Each check below skips a null or empty field and returns on the first failure. Only
 			// one message shows at a time, and _Person is changed only after every check passes.
 			ErrorMesg = "";
-			// Stays 0 when no birthday is given, and that 0 is what gets saved as the age.
+			// Stays 0 when no birthday is given.
 			int years = 0;
 			//验证邮箱
-			if (PersonalModel.EMail != null && PersonalModel.EMail.Length > 0)
+			if (PersonalModel.User_Email != null && PersonalModel.User_Email.Length > 0)
 			{
 
 				// The part after the last dot must be 2 to 4 letters.
-				if (!_EmailRegex.IsMatch(PersonalModel.EMail))
+				if (!_EmailRegex.IsMatch(PersonalModel.User_Email))
 				{
 					ErrorMesg = "邮箱格式不正确";
 					return;
 				}
 			}
 			//验证年龄（验证值是否到147岁）
-			if (PersonalModel.PersonalAge != null && PersonalModel.PersonalAge.Length > 0)
+			if (PersonalModel.User_BornDate != null && PersonalModel.User_BornDate.Length > 0)
 			{
 				// PersonalAge holds a birthday here. DateTime.Parse reads it with the current
 				// culture and throws on text it cannot read.
-				years = ParseAge(PersonalModel.PersonalAge);
+				years = ParseAge(PersonalModel.User_BornDate);
 				if (years > 147)
 				{
 					ErrorMesg = "年龄大于147岁";
@@ -299,44 +347,42 @@ namespace NORDENIA.Base.ViewModel.User
 				}
 			}
 			//验证手机号(加入为空跳过验证)
-			if (PersonalModel.Mobile != null && PersonalModel.Mobile.Length > 0)
+			if (PersonalModel.User_Contacts != null && PersonalModel.User_Contacts.Length > 0)
 			{
-				if (!_MobileRegex.IsMatch(PersonalModel.Mobile))
+				if (!_MobileRegex.IsMatch(PersonalModel.User_Contacts))
 				{
 					ErrorMesg = "手机号码不合法";
 					return;
 				}
 			}
 			//验证微信号 (复杂的规则比较多 简易方式验证长度（微信是5-20位的大小写字母,数字,下划线,减号,首位不能是数字）)
-			if (PersonalModel.WeChat != null && PersonalModel.WeChat.Length > 0)
+			if (PersonalModel.User_WeChat != null && PersonalModel.User_WeChat.Length > 0)
 			{
 				// Only the length, 5 to 20, is checked; the characters are not.
-				if (PersonalModel.WeChat.Length < 5 || PersonalModel.WeChat.Length > 20)
+				if (PersonalModel.User_WeChat.Length < 5 || PersonalModel.User_WeChat.Length > 20)
 				{
 					ErrorMesg = "微信号长度不符合要求";
 					return;
 				}
 			}
 			//验证QQ号
-			if (PersonalModel.QQ != null && PersonalModel.QQ.Length > 0)
+			if (PersonalModel.User_QQ != null && PersonalModel.User_QQ.Length > 0)
 			{
 				// 5 to 11 digits with no leading zero.
-				if (!Regex.IsMatch((PersonalModel.QQ), @"^[1-9]\d{4,10}$"))
+				if (!Regex.IsMatch((PersonalModel.User_QQ), @"^[1-9]\d{4,10}$"))
 				{
 					ErrorMesg = "QQ号不符合规则!";
 					return;
 				}
 			}
-			// An unset selection is saved as an empty name rather than null.
-			_Person.ProvinceName = SelectedProvince == null ? "" : SelectedProvince.REGION_nm;
-			_Person.CityName = SelectedCity == null ? "" : SelectedCity.REGION_nm;
-			_Person.AreaName = SelectedArea == null ? "" : SelectedArea.REGION_nm;
-			// From here PersonalAge holds the computed age in years, no longer the birthday text.
-			_Person.PersonalAge = years.ToString();
+			// Regions are saved by code; an unset province or city is saved as "-1", which drops
+			// the levels below it.
+			_Person.User_Province = SelectedProvince == null ? "-1" : SelectedProvince.Location_Code;
+			_Person.User_City = SelectedCity == null ? "-1" : SelectedCity.Location_Code;
+			_Person.User_District = SelectedArea == null ? "" : SelectedArea.Location_Code;
 			UserServiceHelper userServiceHelper = new UserServiceHelper();
-			bool issuccess = false;
 			string msg = "";
-			if (userServiceHelper.SavePersonalInfo(_Person, ref issuccess, ref msg))
+			if (userServiceHelper.UpdateUser(_Person, out msg))
 			{
 				ErrorMesg = msg;
 			}
@@ -352,9 +398,14 @@ namespace NORDENIA.Base.ViewModel.User
 			// otherwise the previous one stays.
 			if (dataSet != null && dataSet.Tables.Count > 0)
 			{
-				ConfigTool.Instance.SystemParams["TaskData"] = dataSet;
+				NumberMsgData = dataSet;
 			}
 		}
+
+		/// <summary>
+		/// The last data the personal data service delivered.
+		/// </summary>
+		public DataSet NumberMsgData { get; private set; }
 
 		public void RefreshTaskCallBack(bool issuccess, string msg)
 		{
@@ -378,7 +429,7 @@ namespace NORDENIA.Base.ViewModel.User
 
 		private void GenerateTaskPackage()
 		{
-			ErrorMesg = SysLocalizeProvider.Instance.GetLocalizeValue("NoRefreshPackage");
+			ErrorMesg = "没有可刷新的数据包";
 		}
 
 		/// <summary>
@@ -438,8 +489,8 @@ namespace NORDENIA.Base.ViewModel.User
 		/// <returns>The is have country.</returns>
 		private bool IsHaveCountry(LocationModel e)
 		{
-			// A null location counts as having data; otherwise it needs a non-empty REGION_nm.
-			return (e == null || !string.IsNullOrEmpty(e.REGION_nm));
+			// A null location counts as having data; otherwise it needs a non-empty name.
+			return (e == null || !string.IsNullOrEmpty(e.Location_Name));
 		}
 		private void IniView()
 		{
@@ -447,15 +498,15 @@ namespace NORDENIA.Base.ViewModel.User
 			// id matches, the selection stays null.
 			if (SelectedProvince == null)
 			{
-				SelectedProvince = ProvinceList.FirstOrDefault<LocationModel>(item => item.REGION_id == PersonalModel.ProvinceID);
+				SelectedProvince = ProvinceList.FirstOrDefault<LocationModel>(item => item.Location_Code == PersonalModel.User_Province);
 			}
 			if (SelectedCity == null)
 			{
-				SelectedCity = CityList.FirstOrDefault<LocationModel>(item => item.REGION_id == PersonalModel.CityID);
+				SelectedCity = CityList.FirstOrDefault<LocationModel>(item => item.Location_Code == PersonalModel.User_City);
 			}
 			if (SelectedArea == null)
 			{
-				SelectedArea = AreaList.FirstOrDefault<LocationModel>(item => item.REGION_id == PersonalModel.AreaID);
+				SelectedArea = AreaList.FirstOrDefault<LocationModel>(item => item.Location_Code == PersonalModel.User_District);
 			}
 		}
 		/// <summary>
@@ -465,7 +516,7 @@ namespace NORDENIA.Base.ViewModel.User
 		/// <param name="item">Item.</param>
 		private bool IsCurrentProvince(LocationModel item)
 		{
-			return item.REGION_id == PersonalModel.ProvinceID;
+			return item.Location_Code == PersonalModel.User_Province;
 		}
 		/// <summary>
 		/// 验证是否为当前城市
@@ -474,7 +525,7 @@ namespace NORDENIA.Base.ViewModel.User
 		/// <param name="item">Item.</param>
 		private bool IsCurrentCity(LocationModel item)
 		{
-			return item.REGION_id == PersonalModel.CityID;
+			return item.Location_Code == PersonalModel.User_City;
 		}
 		/// <summary>
 		/// 验证是否为当前区县
@@ -483,7 +534,7 @@ namespace NORDENIA.Base.ViewModel.User
 		/// <param name="item">Item.</param>
 		private bool IsCurrentArea(LocationModel item)
 		{
-			return item.REGION_id == PersonalModel.AreaID;
+			return item.Location_Code == PersonalModel.User_District;
 		}
 	}
 }

@@ -3,9 +3,7 @@ using System.Collections.ObjectModel;
 using System.Windows.Media.Imaging;
 using NORDENIA.View.Attributes;
 using System.Windows.Controls;
-using NORDENIA.Base.Localize.Sys;
-using NORDENIA.Base.Localize.Main;
-using NORDENIA.Base.Tools;
+using NORDENIA.View.View.Sys;
 
 namespace NORDENIA.Base.ViewModel.User
 {
@@ -45,11 +43,12 @@ namespace NORDENIA.Base.ViewModel.User
 			// The two texts come from different localize providers, and each further setting needs
 			// its own ControlViewModel added here.
 			ObservableCollection<ControlViewModel> result = new ObservableCollection<ControlViewModel>();
-			ControlViewModel chargeConfig = new ControlViewModel(
-				LocalizeProvider.Instance.GetLocalizeValue("SecurityCenter_Security"),
-				SysLocalizeProvider.Instance.GetLocalizeValue("PasswordChange")
+			ControlViewModel chargeConfig = new EditPasswordViewModel(
+				"SecurityCenter_Security",
+				"修改密码"
 			);
 			result.Add(chargeConfig);
+			result.Add(new UserSecurityViewModel("SecurityCenter_Bind", "安全中心"));
 			return result;
 		}
 		/// <summary>
@@ -66,7 +65,7 @@ namespace NORDENIA.Base.ViewModel.User
 		protected override UserControl CtrlRegist()
 		{
 			// A new view is built on each call and bound to this view model.
-			return new SecuritySetView(this);
+			return new BaseSetTabCtrl { DataContext = this };
 		}
 	}
 }

@@ -5,9 +5,9 @@ using System.Windows;
 using NORDENIA.Base.Model.User;
 using System.Windows.Controls;
 using NORDENIA.Base.ViewModel.Login;
-using NORDENIA.Base.Common;
 using NORDENIA.Base.TransferService;
 using NORDENIA.Controls;
+using NORDENIA.View.View.User;
 
 namespace NORDENIA.Base.ViewModel.User
 {
@@ -79,8 +79,23 @@ namespace NORDENIA.Base.ViewModel.User
         /// </summary>
         public override void StartViewModel()
         {            
-            userServiceHelper = RootHelper<UserServiceHelper>();
-            transferServiceHelper = RootHelper<TransferServiceHelper>();
+            userServiceHelper = new UserServiceHelper();
+            transferServiceHelper = new TransferServiceHelper();
+        }
+
+        public UserSecurityViewModel(string key, string headerstr) : base(key, headerstr)
+        {
+            UserInfoModel = new SecuritySetModel();
+            if (UserConfig.CurrentUser != null)
+            {
+                SecurityPhoneText = UserConfig.CurrentUser.User_Phone;
+                SecurityEmailText = UserConfig.CurrentUser.User_Email;
+            }
+            SetPhoneCommand = new RelayCommand(SetPhone);
+            SetEmailCommand = new RelayCommand(SetEmail);
+            SendSmsCommand = new RelayCommand<Window>(SendSms);
+            EmailBindingCommand = new RelayCommand<Window>(EmailBinding);
+            StartViewModel();
         }
 
         private SecuritySetModel userInfoModel;
@@ -120,10 +135,17 @@ namespace NORDENIA.Base.ViewModel.User
         }
         private void SetPhone()
         {
+            UserInfoModel.NewPhone = null;
+            UserInfoModel.ValidateCode = null;
+            VerificationCodeViewModel = new VerificationCodeViewModel(this);
+            new SetSecurityPhone { DataContext = this }.ShowDialog();
         }
         private void SetEmail()
         {
-
+            UserInfoModel.User_Email = null;
+            UserInfoModel.ValidateCode = null;
+            EmailCodeViewModel = new EmailCodeViewModel(this);
+            new SetSecurityEmail { DataContext = this }.ShowDialog();
         }
 
         private RelayCommand<Window> emailBindingCommand;
@@ -134,6 +156,14 @@ namespace NORDENIA.Base.ViewModel.User
         }
         private void EmailBinding(Window e)
         {
+            string mesg;
+            if (transferServiceHelper.InvokeEmailBindingConfirm(UserInfoModel.User_Email, UserInfoModel.ValidateCode, out mesg))
+            {
+                SetEmailText(UserInfoModel.User_Email);
+                e.Close();
+            }
+            else
+                ErrorHandle(mesg);
         }
 
         private RelayCommand<Window> sendSmsCommand;
@@ -144,10 +174,22 @@ namespace NORDENIA.Base.ViewModel.User
         }
         private void SendSms(Window e)
         {
-
+            string mesg;
+            if (userServiceHelper.InvokeReBindPhone(SecurityPhoneText, UserInfoModel.NewPhone, UserInfoModel.ValidateCode, out mesg))
+            {
+                SecurityPhoneText = UserInfoModel.NewPhone;
+                if (UserConfig.CurrentUser != null)
+                    UserConfig.CurrentUser.User_Phone = UserInfoModel.NewPhone;
+                e.Close();
+            }
+            else
+                ErrorHandle(mesg);
         }
         public void SetEmailText(string email)
         {
+            SecurityEmailText = email;
+            if (UserConfig.CurrentUser != null)
+                UserConfig.CurrentUser.User_Email = email;
         }
         /// <summary>
         /// Called from the send-completion callback, which may not run on the UI thread, so the
@@ -156,14 +198,14 @@ namespace NORDENIA.Base.ViewModel.User
         /// </summary>
         public void ErrorHandle(string errMesg)
         {
-            NORDENIA.Base.Common.DispatcherHelper.RunAsync(() => {
+            Application.Current.Dispatcher.BeginInvoke((System.Action)(() => {
                 ErrorMsg = errMesg;
                 ErrorVisibility = Visibility.Visible;
-            });
+            }));
         }
         public string GetPhone()
         {
-            return "";
+            return UserInfoModel.NewPhone;
         }
         /// <summary>
         /// Read by EmailCodeViewModel and passed unchanged as the first argument of
@@ -175,7 +217,7 @@ namespace NORDENIA.Base.ViewModel.User
         }
         public string GetEmial()
         {
-            return "";
+            return UserInfoModel.User_Email;
         }
     }
 }

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using NORDENIA.Base.AlipayService;
+using NORDENIA.Base.Model.Main;
+using NORDENIA.Base.Services;
+using NORDENIA.Base.ServiceTools;
+using NORDENIA.Base.UserService;
+using MoneyState = RenderService.MoneyState;
+using RenderServiceHost = RenderService.RenderServiceHost;
+using Xunit;
+
+namespace NORDENIA.Tests.Money
+{
+    /// <summary>
+    /// Starts the stand-in with one logged-in user, "boss".
+    /// </summary>
+    public class MoneyFixture : IDisposable
+    {
+        public readonly string UserId;
+
+        public MoneyFixture()
+        {
+            RenderServiceHost.Start();
+            RenderServiceHost.Store.AddUser("boss", "pw");
+            var cfg = new Dictionary<string, string> { { "passwd", "pw" } };
+            Dictionary<string, object> dic;
+            UserId = new UserServiceHelper().InvokeLogin("boss", out dic, ref cfg).User_Id.ToString();
+        }
+
+        public void Dispose()
+        {
+            ChannelFactories.CloseFactories();
+            RenderServiceHost.Stop();
+        }
+    }
+
+    [Collection("RenderService")]
+    public class MoneyTests : IClassFixture<MoneyFixture>
+    {
+        readonly MoneyFixture fixture;
+        readonly UserServiceHelper user = new UserServiceHelper();
+        readonly ServiceHelperBase<IAlipayService> pay = new ServiceHelperBase<IAlipayService>();
+
+        public MoneyTests(MoneyFixture fixture) { this.fixture = fixture; }
+
+        [Fact]
+        public void ChildAccountsAreAddedEditedShownAndRemoved()
+        {
+            user.EnpApply(fixture.UserId);
+            string id = user.EnpChildAdd(new EnpChildModel { EnpChild_PId = fixture.UserId, EnpChild_ChildName = "kid", EnpChild_ClearPasswd = "a1" });
+            Assert.Equal("子账户名已存在", user.EnpChildAdd(new EnpChildModel { EnpChild_PId = fixture.UserId, EnpChild_ChildName = "kid", EnpChild_ClearPasswd = "a1" }));
+
+            Assert.Equal("修改成功", user.EnpChildEdit(new EnpChildModel { EnpChild_PId = fixture.UserId, EnpParentPwd = "pw", EnpChild_ChildId = id, EnpChild_ClearPasswd = "b2" }));
+            string shown;
+            Assert.True(user.EnpChildViewPwd(fixture.UserId, "pw", id, out shown));
+            Assert.Equal("b2", shown);
+            Assert.False(user.EnpChildViewPwd(fixture.UserId, "wrong", id, out shown));
+
+            string msg;
+            Assert.False(user.EnpChildRemove(fixture.UserId, "wrong", new List<string> { id }, out msg));
+            Assert.True(user.EnpChildRemove(fixture.UserId, "pw", new List<string> { id }, out msg));
+            Assert.False(user.EnpChildViewPwd(fixture.UserId, "pw", id, out shown));
+        }
+
+        [Fact]
+        public void SignInOnceADayGivesPointsThatTheLotterySpends()
+        {
+            IntegralSignData first = user.InvokeUserIntegralSign();
+            IntegralSignData again = user.InvokeUserIntegralSign();
+            Assert.True(first.IntegralNum > 0);
+            Assert.Equal(0, again.IntegralNum);
+            Assert.True(user.InvokeGetIntegralSignFlag().IsSignIn);
+
+            LotteryDC info = Wait(user.InvokeGetLotteryInfo);
+            Assert.Equal(first.IntegralNum, info.IntegralTotal);
+            // Ten points are fewer than a draw costs: no prize, points kept.
+            LotteryDC draw = Wait(user.InvokeUserLotteryAction);
+            Assert.Equal(-1, draw.DrawId);
+            Assert.Equal(info.IntegralTotal, draw.IntegralTotal);
+        }
+
+        [Fact]
+        public void ARechargeStaysUnpaidUntilItIsPaid()
+        {
+            string qr = null;
+            pay.Client.Invoke(c => qr = c.WxPayChargeByModel(fixture.UserId, 100, 2));
+            Assert.StartsWith("http://127.0.0.1/", qr);
+            Assert.False(Spend(100));
+            Assert.True(MoneyState.MarkPaid(qr));
+            Assert.True(Spend(100));
+        }
+
+        [Fact]
+        public void ACodeIsRedeemedOnce()
+        {
+            string answer = null;
+            pay.Client.Invoke(c => answer = c.MoneyChargeCode(fixture.UserId, "CODE-1"));
+            Assert.Equal("充值码无效", answer);
+            MoneyState.IssueCode("CODE-1", 40);
+            pay.Client.Invoke(c => answer = c.MoneyChargeCode(fixture.UserId, "CODE-1"));
+            Assert.Equal("充值成功:40", answer);
+            pay.Client.Invoke(c => answer = c.MoneyChargeCode(fixture.UserId, "CODE-1"));
+            Assert.Equal("充值码无效", answer);
+        }
+
+        bool Spend(double cost)
+        {
+            bool ok = false;
+            pay.Client.Invoke(c => ok = c.AltBalance(fixture.UserId, cost, 0, 0, "test"));
+            return ok;
+        }
+
+        static LotteryDC Wait(Action<Action<LotteryDC>> call)
+        {
+            LotteryDC result = null;
+            using (var done = new ManualResetEvent(false))
+            {
+                call(r => { result = r; done.Set(); });
+                Assert.True(done.WaitOne(10000));
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.ServiceModel;
+using System.Threading;
+using NORDENIA.Base;
+using NORDENIA.Base.Services;
+using NORDENIA.Base.SubscribeService;
+using RenderServiceHost = RenderService.RenderServiceHost;
+using UserSysState = RenderService.UserSysState;
+using Xunit;
+
+namespace NORDENIA.Tests.UserSys
+{
+    /// <summary>Through TransferServiceHelper (needs Services/TransferServiceHelper.cs in the program's build) and NotifyServiceHelper.</summary>
+    [Collection("RenderService")]
+    public class TransferHelperTests : IClassFixture<UserSysFixture>
+    {
+        [Fact]
+        public void EmailIsBoundWithTheEmailedCode()
+        {
+            var helper = new TransferServiceHelper();
+            string mesg = null;
+            bool sent = false;
+            helper.InvokeProxy(p => sent = p.EmailBindingSend(out mesg, UserConfig.UserId, "u@example.com"));
+            Assert.True(sent);
+            Assert.False(helper.InvokeEmailBindingConfirm("u@example.com", "bad", out mesg));
+            Assert.True(helper.InvokeEmailBindingConfirm("u@example.com", UserSysState.Codes["u@example.com"], out mesg));
+            Assert.Equal("u@example.com", UserSysState.Profiles[UserConfig.UserId]["User_Email"]);
+        }
+
+        class Outline : ISubscribeServiceCallback
+        {
+            public readonly ManualResetEventSlim Got = new ManualResetEventSlim();
+            public DataTable Table;
+            public void SetNotifySummary(DataTable notify_dt) { Table = notify_dt; Got.Set(); }
+            public IAsyncResult BeginSetNotifySummary(DataTable notify_dt, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
+            public void EndSetNotifySummary(IAsyncResult result) { }
+            public void OnMessageReceived(int infoType, Dictionary<string, object> mesgDic) { }
+            public IAsyncResult BeginOnMessageReceived(int infoType, Dictionary<string, object> mesgDic, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
+            public void EndOnMessageReceived(IAsyncResult result) { }
+            public void ForceToLoginOut(int flag) { }
+            public IAsyncResult BeginForceToLoginOut(int flag, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
+            public void EndForceToLoginOut(IAsyncResult result) { }
+            public void ScreenCacheListCallBack(CacheScreenInfo[] cacheScreenInfos, bool IsRefresh, string callbackFlag) { }
+            public IAsyncResult BeginScreenCacheListCallBack(CacheScreenInfo[] cacheScreenInfos, bool IsRefresh, string callbackFlag, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
+            public void EndScreenCacheListCallBack(IAsyncResult result) { }
+            public void ScreenCacheCallBack(CacheScreenInfo cacheScreenInfo, string callbackFlag) { }
+            public IAsyncResult BeginScreenCacheCallBack(CacheScreenInfo cacheScreenInfo, string callbackFlag, AsyncCallback callback, object asyncState) { throw new NotSupportedException(); }
+            public void EndScreenCacheCallBack(IAsyncResult result) { }
+        }
+
+        [Fact]
+        public void APushedNoticeReachesTheOutlineCountAndReadingItClearsIt()
+        {
+            int userid = Convert.ToInt32(UserConfig.UserId);
+            var notice = UserSysState.AddNotice(userid, 52, "渲染完成", "任务 1 已完成");
+            var receiver = new Outline();
+            using (var proxy = new ServiceHelperBase<ISubscribeService>().GetDefaultCallBackProxy(new InstanceContext(receiver)))
+            {
+                proxy.Proxy.DoSubscribe(UserConfig.UserId, "N1");
+                SpinWait.SpinUntil(() => RenderServiceHost.Store.Subscribers.ContainsKey("N1"), 5000);
+                var helper = new TransferServiceHelper();
+                helper.InvokeRefreshNotifyOutline();
+                Assert.True(receiver.Got.Wait(5000));
+                Assert.Equal(1, Convert.ToInt32(receiver.Table.Compute("SUM(MesgCount)", "KindID = 52")));
+
+                receiver.Got.Reset();
+                helper.InvokeProxy(p => p.ReadNotifyById(UserConfig.UserId, new[] { notice.Id }));
+                helper.InvokeRefreshNotifyOutline();
+                Assert.True(receiver.Got.Wait(5000));
+                Assert.Empty(receiver.Table.Select("KindID = 52"));
+                proxy.Proxy.DoUnsubscribe("N1");
+            }
+        }
+    
+        class Notices : NORDENIA.Base.NotifyService.INotifyServiceCallback
+        {
+            public readonly ManualResetEventSlim Got = new ManualResetEventSlim();
+            public NORDENIA.Base.NotifyService.RenderNotify[] List;
+            public void ReplyNotifyInfo(NORDENIA.Base.NotifyService.RenderNotify[] notifylist) { List = notifylist; Got.Set(); }
+            public void CloseCallBack() { }
+        }
+
+        [Fact]
+        public void TheNotifyServiceRepliesWithTheUnreadNotices()
+        {
+            UserSysState.AddNotice(Convert.ToInt32(UserConfig.UserId), 53, "更新", "新版本");
+            var receiver = new Notices();
+            new NotifyServiceHelper().InvokeNotifyService(receiver);
+            Assert.True(receiver.Got.Wait(5000));
+            Assert.Contains(receiver.List, n => n.Notify_Name == "更新" && n.Notify_KindId == 53);
+        }
+    }
+}
