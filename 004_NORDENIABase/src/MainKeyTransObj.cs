@@ -1,6 +1,7 @@
 namespace NORDENIA.Base
 {
     using NORDENIA.Base.ViewModel;
+    using NORDENIA.Base.TransferHelper;
     using NORDENIA.ConfigTools;
     using NORDENIA.Core;
     using System;
@@ -8,7 +9,7 @@ namespace NORDENIA.Base
     /// <summary>
     /// Transfer object keyed by a record id, with its message handlers bound at construction.
     /// </summary>
-    public class MainKeyTransObj : TransferObject
+    public partial class MainKeyTransObj : BaseTransObject
     {
         /// <summary>
         /// Per-instance object intended for locking.
@@ -21,22 +22,34 @@ namespace NORDENIA.Base
         }
         protected string Obj_Id;
 
+        /// <summary>
+        /// Called when the transfer of this object has finished.
+        /// </summary>
+        public delegate void TransferCompeletedAction(MainKeyTransObj transObj);
+
         protected MainKeyTransObj.TransferCompeletedAction transferCompeletedAction;
 
-        public MainKeyTransObj(string objid, string serverip, MainKeyTransObj.TransferCompeletedAction transferCompeleted) : base(serverip)
+        public MainKeyTransObj(string objid, string serverip, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
         {
             this.SynObj = new object();
-            // Creation time of this transfer object.
-            this.InitDateTime = DateTime.Now;
             this.Obj_Id = objid;
-            // The base message handlers are bound to this instance's methods before the completion
-            // callback is stored.
-            this.procPromptmessage = new MsgComm.procPromptmessageEventHandler(this.OnShowPromptmessage);
-            this.procProgressmessage = new MsgComm.procProgressmessageEventHandler(this.OnProgressMessage);
-            this.procconfommessage = new MsgComm.procconfmmessageEventHandler(this.OnConressMessage);
-            this.procCompletemessage = new MsgComm.procCompletemessageEventHandler(this.OnMessageComplete);
-            this.procExceptionmessage = new MsgComm.procExceptionmessageEventHandler(this.OnShowExceptionmessage);
             this.transferCompeletedAction = transferCompeleted;
+        }
+
+        /// <summary>
+        /// Share of the transfer done, 0 to 100.
+        /// </summary>
+        public double TransferProgress { get; set; }
+
+        /// <summary>
+        /// A finished transfer goes to the completion callback.
+        /// </summary>
+        protected override void TransCompelte()
+        {
+            if (this.TransStatu == TransferStatusType.Completed && this.transferCompeletedAction != null)
+            {
+                this.transferCompeletedAction(this);
+            }
         }
     }
 }

@@ -1,9 +1,13 @@
 // Stand-in of the render service (login area): SMS codes, register, password reset and the
-// binding of a QQ/WeChat identity to an account. Accounts are kept in RenderServiceHost.Store
+// binding of a QQ/WeChat identity to an account. QQ/WeChat sign-in is a sign-in service, not
+// rebuilt: GetOAuthUrl names a plain sign-in page this stand-in serves on 127.0.0.1 (OAuthPage),
+// which comes back with a code that QQLogin/WebChatLogin take. Accounts are kept in RenderServiceHost.Store
 // with the MD5 digest of their password (the client logs in with that digest); the codes sent are kept
 // here, for the Store of the current run.
 using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.ServiceModel;
 using System.Text;
@@ -17,6 +21,7 @@ namespace RenderService
         static RenderStore store;
         static readonly Dictionary<string, string> codes = new Dictionary<string, string>();
         static readonly Dictionary<string, string> passwords = new Dictionary<string, string>();
+        static readonly Dictionary<string, string[]> bindings = new Dictionary<string, string[]>();
         static readonly Random random = new Random();
 
         /// <summary>
@@ -40,6 +45,7 @@ namespace RenderService
             store = RenderServiceHost.Store;
             codes.Clear();
             passwords.Clear();
+            bindings.Clear();
         }
 
         public static string Md5(string text)
@@ -125,6 +131,54 @@ namespace RenderService
             return null;
         }
 
+        /// <summary>
+        /// The identity signs in as the account of name (while its password digest is md5passwd).
+        /// </summary>
+        internal static void Bind(string oauthId, string name, string md5passwd)
+        {
+            lock (Sync)
+            {
+                Reset();
+                if (!string.IsNullOrEmpty(oauthId))
+                    bindings[oauthId] = new[] { name, md5passwd };
+            }
+        }
+
+        /// <summary>
+        /// The account the identity is bound to, or null.
+        /// </summary>
+        internal static RenderUser BoundUser(string oauthId)
+        {
+            lock (Sync)
+            {
+                Reset();
+                string[] account;
+                return oauthId != null && bindings.TryGetValue(oauthId, out account) ? store.Check(account[0], account[1]) : null;
+            }
+        }
+
+        /// <summary>
+        /// The subscribed sessions of the account are told to log in again (flag 1: time-out,
+        /// 2: its password changed).
+        /// </summary>
+        internal static void ForceOut(string name, int flag)
+        {
+            List<ISubscribeServiceCallback> targets = new List<ISubscribeServiceCallback>();
+            lock (RenderServiceHost.Store.Logins)
+                lock (RenderServiceHost.Store.Subscribers)
+                    foreach (KeyValuePair<string, string> login in RenderServiceHost.Store.Logins)
+                    {
+                        ISubscribeServiceCallback callback;
+                        if (login.Value == name && RenderServiceHost.Store.Subscribers.TryGetValue(login.Key, out callback))
+                            targets.Add(callback);
+                    }
+            foreach (ISubscribeServiceCallback callback in targets)
+            {
+                try { callback.ForceToLoginOut(flag); }
+                catch (CommunicationException) { }
+            }
+        }
+
         internal static Dictionary<string, object> LoggedIn(RenderUser user)
         {
             string loginid = Guid.NewGuid().ToString("N");
@@ -155,6 +209,30 @@ namespace RenderService
 
         [OperationContract(Action = "http://tempuri.org/IUserService/OAuthRegister", ReplyAction = "http://tempuri.org/IUserService/OAuthRegisterResponse")]
         Dictionary<string, object> OAuthRegister(Dictionary<string, string> registerInfos);
+
+        [OperationContract(Action = "http://tempuri.org/IUserService/QQLogin", ReplyAction = "http://tempuri.org/IUserService/QQLoginResponse")]
+        Dictionary<string, object> QQLogin(Dictionary<string, object> infos);
+
+        [OperationContract(Action = "http://tempuri.org/IUserService/WebChatLogin", ReplyAction = "http://tempuri.org/IUserService/WebChatLoginResponse")]
+        Dictionary<string, object> WebChatLogin(Dictionary<string, object> infos);
+    }
+
+    public partial interface ITaskService
+    {
+        [OperationContract(IsOneWay = true, Action = "http://tempuri.org/ITaskService/GetOAuthUrl")]
+        void GetOAuthUrl(string OAuthType);
+    }
+
+    public partial class TaskService
+    {
+        /// <summary>
+        /// Answers by RefreshTaskCallBack with {error_code: 10000, message: the sign-in page}.
+        /// </summary>
+        public void GetOAuthUrl(string OAuthType)
+        {
+            string page = OAuthPage.Address + "authorize?type=" + Uri.EscapeDataString(OAuthType ?? string.Empty);
+            OperationContext.Current.GetCallbackChannel<ITaskServiceCallback>().RefreshTaskCallBack(true, "{\"error_code\":10000,\"message\":\"" + page + "\"}");
+        }
     }
 
     public partial interface IValidateService
@@ -180,6 +258,7 @@ namespace RenderService
             if (mesg != null)
                 return false;
             LoginState.SetPassword(resetInfo["UserName"], LoginState.Md5(resetInfo["UserPwdOne"]));
+            LoginState.ForceOut(resetInfo["UserName"], 2);
             return true;
         }
 
@@ -200,6 +279,7 @@ namespace RenderService
             RenderUser user = LoginState.Check(phone, pwd);
             if (user == null)
                 return LoginState.Refused("用户名或密码错误");
+            LoginState.Bind(Value(registerInfos, "OAuthId"), phone, pwd);
             return LoginState.LoggedIn(user);
         }
 
@@ -215,8 +295,26 @@ namespace RenderService
                 return LoginState.Refused("该手机号已注册");
             if (!LoginState.CheckCode(name, code))
                 return LoginState.Refused("验证码错误");
-            RenderUser user = LoginState.SetPassword(name, LoginState.Md5(Guid.NewGuid().ToString()));
+            string md5passwd = LoginState.Md5(Guid.NewGuid().ToString());
+            RenderUser user = LoginState.SetPassword(name, md5passwd);
+            LoginState.Bind(Value(registerInfos, "OAuthId"), name, md5passwd);
             return LoginState.LoggedIn(user);
+        }
+
+        static string Value(Dictionary<string, string> infos, string key)
+        {
+            string value;
+            return infos.TryGetValue(key, out value) ? value : null;
+        }
+
+        public Dictionary<string, object> QQLogin(Dictionary<string, object> infos)
+        {
+            return OAuthPage.Login(infos, "QQ");
+        }
+
+        public Dictionary<string, object> WebChatLogin(Dictionary<string, object> infos)
+        {
+            return OAuthPage.Login(infos, "WebChat");
         }
     }
 
@@ -233,6 +331,101 @@ namespace RenderService
                 return new Dictionary<string, object> { { "CodeID", "300" }, { "CodeText", "手机号码不正确" } };
             LoginState.Send(phone);
             return new Dictionary<string, object> { { "CodeID", "250" }, { "CodeText", "发送成功" } };
+        }
+    }
+
+    /// <summary>
+    /// The plain sign-in page of the QQ/WeChat stand-in, on 127.0.0.1 (a free port, opened on
+    /// first use): authorize?type=T asks for the account; signin comes back to
+    /// callback#state=T&amp;code=C (or #error=access_denied when no account is given); QQLogin and
+    /// WebChatLogin take that address once, and answer the account bound to the identity (T,
+    /// account), or its OAuthId to bind.
+    /// </summary>
+    public static class OAuthPage
+    {
+        static HttpListener listener;
+        static string address;
+        static readonly Dictionary<string, string> codes = new Dictionary<string, string>();
+
+        public static string Address
+        {
+            get
+            {
+                lock (codes)
+                {
+                    if (listener == null)
+                        Open();
+                    return address;
+                }
+            }
+        }
+
+        static void Open()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            address = "http://127.0.0.1:" + port + "/oauth/";
+            listener = new HttpListener();
+            listener.Prefixes.Add(address);
+            listener.Start();
+            listener.BeginGetContext(Serve, null);
+        }
+
+        static void Serve(IAsyncResult ar)
+        {
+            HttpListenerContext context;
+            try { context = listener.EndGetContext(ar); }
+            catch (Exception) { return; }
+            listener.BeginGetContext(Serve, null);
+            string type = context.Request.QueryString["type"], account = context.Request.QueryString["account"];
+            string body;
+            if (context.Request.Url.AbsolutePath.EndsWith("/authorize"))
+                body = "<form action=\"signin\"><input type=\"hidden\" name=\"type\" value=\"" + WebUtility.HtmlEncode(type) + "\"/>"
+                    + "<input name=\"account\"/><input type=\"submit\" value=\"授权并登录\"/></form>";
+            else if (context.Request.Url.AbsolutePath.EndsWith("/signin"))
+            {
+                string back = address + "callback";
+                if (string.IsNullOrEmpty(account))
+                    back += "#error=access_denied";
+                else
+                {
+                    string code = Guid.NewGuid().ToString("N");
+                    lock (codes)
+                        codes[code] = type + ":" + account;
+                    back += "#state=" + Uri.EscapeDataString(type ?? string.Empty) + "&code=" + code;
+                }
+                body = "<meta http-equiv=\"refresh\" content=\"0;url=" + back + "\"/><a href=\"" + back + "\">" + back + "</a>";
+            }
+            else
+                body = "OK";
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes("<html><head><meta charset=\"utf-8\"/></head><body>" + body + "</body></html>");
+            context.Response.ContentType = "text/html; charset=utf-8";
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
+        }
+
+        /// <summary>
+        /// infos["Url"]: the address the page came back to, its code of a sign-in of this type.
+        /// </summary>
+        internal static Dictionary<string, object> Login(Dictionary<string, object> infos, string type)
+        {
+            object url;
+            string text = infos.TryGetValue("Url", out url) ? Convert.ToString(url) : string.Empty;
+            int at = text.IndexOf("code=");
+            string code = at < 0 ? string.Empty : text.Substring(at + 5).Split('&')[0], identity;
+            lock (codes)
+            {
+                if (!codes.TryGetValue(code, out identity) || !identity.StartsWith(type + ":"))
+                    return LoginState.Refused("授权无效");
+                codes.Remove(code);
+            }
+            string oauthId = LoginState.Md5(identity);
+            RenderUser user = LoginState.BoundUser(oauthId);
+            Dictionary<string, object> result = user == null ? LoginState.Refused("该账号未绑定") : LoginState.LoggedIn(user);
+            result["OAuthId"] = oauthId;
+            return result;
         }
     }
 }

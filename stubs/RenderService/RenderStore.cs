@@ -55,6 +55,20 @@ namespace RenderService
         }
 
         /// <summary>
+        /// Changes a known user's password; false for an unknown name.
+        /// </summary>
+        public bool SetPassword(string name, string password)
+        {
+            lock (sync)
+            {
+                if (name == null || !users.ContainsKey(name))
+                    return false;
+                passwords[name] = password;
+                return true;
+            }
+        }
+
+        /// <summary>
         /// Sends a message to every subscriber; returns how many got it.
         /// </summary>
         public int Push(int infoType, Dictionary<string, object> mesgDic)

@@ -5,10 +5,13 @@
 // duplex channel (GetTasksCallBack with the rows, RefreshTaskCallBack when a task changes).
 // The list operations take the client's SQL condition and run it on the tables with
 // DataTable.Select (BETWEEN is rewritten to two comparisons); nothing renders.
+// The render screenshots are what the test (standing in for the render farm) puts with
+// TaskStore.PutScreen; the transfer service's CheckScreenEnable/GetScreenShotStream send them.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
 
@@ -199,6 +202,23 @@ namespace RenderService
         {
             SetState("task_child", "TaskChild_Id", ids, "RENDERING", s => !finished.Contains(s));
         }
+
+        /// <summary>Task id → its latest render screenshot.</summary>
+        static readonly Dictionary<int, byte[]> screens = new Dictionary<int, byte[]>();
+
+        /// <summary>The render farm's latest screenshot of a task.</summary>
+        public static void PutScreen(int taskId, byte[] image)
+        {
+            lock (screens)
+                screens[taskId] = image;
+        }
+
+        internal static byte[] Screen(int taskId)
+        {
+            byte[] image;
+            lock (screens)
+                return screens.TryGetValue(taskId, out image) ? image : null;
+        }
     }
 
     public partial interface ITaskService
@@ -232,6 +252,55 @@ namespace RenderService
 
         [OperationContract(IsOneWay = true, Action = "http://tempuri.org/ITaskService/ReStartTaskChild")]
         void ReStartTaskChild(string[] taskchildIds);
+    }
+
+    [DataContract(Name = "ScreenParam", Namespace = "http://www.screenhost.example/Screen")]
+    public class ScreenParam
+    {
+        [DataMember] public string MAIN_NODE_IP { get; set; }
+        [DataMember] public int Task_Id { get; set; }
+        [DataMember] public string Task_Name { get; set; }
+        [DataMember] public string[] Title { get; set; }
+    }
+
+    [DataContract(Name = "ScreenStreamDC", Namespace = "http://schemas.datacontract.org/2004/07/ModelV2_WCF_DC")]
+    public class ScreenStreamDC
+    {
+        [DataMember] public int? iError { get; set; }
+        [DataMember] public byte[] imgStream { get; set; }
+    }
+
+    public partial interface ITransferService
+    {
+        [OperationContract(Action = "http://tempuri.org/ITransferService/CheckScreenEnable", ReplyAction = "http://tempuri.org/ITransferService/CheckScreenEnableResponse")]
+        string CheckScreenEnable(out string mainip, int taskid);
+
+        [OperationContract(Action = "http://tempuri.org/ITransferService/GetScreenShotStream", ReplyAction = "http://tempuri.org/ITransferService/GetScreenShotStreamResponse")]
+        ScreenStreamDC GetScreenShotStream(ScreenParam param_mesg);
+    }
+
+    public partial class TransferService
+    {
+        /// <summary>
+        /// Null when the task has a screenshot (mainip: the node that holds it), else the reason.
+        /// </summary>
+        public string CheckScreenEnable(out string mainip, int taskid)
+        {
+            mainip = null;
+            if (TaskStore.Find(taskid) == null)
+                return "no such task";
+            if (TaskStore.Screen(taskid) == null)
+                return "no screenshot yet";
+            mainip = "127.0.0.1";
+            return null;
+        }
+
+        /// <summary>iError 0 with the image, or 1 when the task has none.</summary>
+        public ScreenStreamDC GetScreenShotStream(ScreenParam param_mesg)
+        {
+            byte[] image = param_mesg == null ? null : TaskStore.Screen(param_mesg.Task_Id);
+            return new ScreenStreamDC { iError = image == null ? 1 : 0, imgStream = image };
+        }
     }
 
     public partial interface ITaskServiceCallback

@@ -17,8 +17,6 @@ namespace RenderService
     public static class UserSysState
     {
         public static readonly object Sync = new object();
-        /// <summary>User name → password set by a password change (login still checks the Store's).</summary>
-        public static readonly Dictionary<string, string> Passwords = new Dictionary<string, string>();
         /// <summary>User id → profile fields as saved.</summary>
         public static readonly Dictionary<string, Dictionary<string, string>> Profiles = new Dictionary<string, Dictionary<string, string>>();
         /// <summary>Phone or email → the code sent to it (a test reads it, or sets it for a phone).</summary>
@@ -206,17 +204,11 @@ namespace RenderService
             List<string> names;
             lock (RenderServiceHost.Store.Logins)
                 names = RenderServiceHost.Store.Logins.Values.Distinct().ToList();
-            lock (UserSysState.Sync)
-                foreach (string name in names)
+            foreach (string name in names)
+                if (RenderServiceHost.Store.Check(name, oldpwd) != null && RenderServiceHost.Store.SetPassword(name, newPwd))
                 {
-                    string changed;
-                    bool match = UserSysState.Passwords.TryGetValue(name, out changed) ? changed == oldpwd : RenderServiceHost.Store.Check(name, oldpwd) != null;
-                    if (match)
-                    {
-                        UserSysState.Passwords[name] = newPwd;
-                        mesg = "修改密码成功";
-                        return true;
-                    }
+                    mesg = "修改密码成功";
+                    return true;
                 }
             mesg = "原密码错误";
             return false;

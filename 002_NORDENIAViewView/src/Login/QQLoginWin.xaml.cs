@@ -15,6 +15,8 @@ namespace NORDENIA.View.View.Login
             // Window content comes from the XAML; setup that needs its elements must follow this
             // call.
             InitializeComponent();
+            // Once the page is loaded its view model finds the browser in it (webCtl).
+            oauthPage.Loaded += (s, e) => ((NORDENIA.Base.ViewModel.Login.OAuthViewModel)DataContext).GetMainViewCommand.Execute(new NORDENIA.Controls.Extend.RoutedEventWithElement { Element = oauthPage, EventArgs = e });
         }
     }
 }

@@ -12,6 +12,8 @@ namespace NORDENIA.View.View.Login
         {
             // Window content comes only from its XAML; any element access must follow this call.
             InitializeComponent();
+            // Once the page is loaded its view model finds the browser in it (webCtl).
+            oauthPage.Loaded += (s, e) => ((NORDENIA.Base.ViewModel.Login.OAuthViewModel)DataContext).GetMainViewCommand.Execute(new NORDENIA.Controls.Extend.RoutedEventWithElement { Element = oauthPage, EventArgs = e });
         }
     }
 }

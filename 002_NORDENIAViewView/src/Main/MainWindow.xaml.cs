@@ -33,6 +33,12 @@ namespace NORDENIA.View.View.Main
             ViewModelBase.StartViewModel();
             mainTab.SelectionChanged += (s, e) => ViewModelBase.TabSelectChangedCmd.Execute(new RoutedEventWithElement { Element = mainTab, EventArgs = e });
             Closing += (s, e) => ViewModelBase.MainViewClosingCmd.Execute(new RoutedEventWithObj { Sender = this, E = e });
+            // The unread notices' count (SubscribeHelper's notice outline) on the badge.
+            NORDENIA.Base.MessageHelper.UserMessageHelper.Instance.Register("MainView", (System.Action<string>)(count =>
+            {
+                int value;
+                mesgContener.MessageCount = int.TryParse(count, out value) ? value : 0;
+            }));
             //注册切换登录用户消息
             Messenger.Default.Register<object>(this, "SwitchUserLogin", (o) =>
             {

@@ -9,12 +9,14 @@ namespace NORDENIA.View.View.Notify
     public partial class MessageCenter : Window
     {
         /// <summary>
-        /// Loads the window's markup: a title block above the message tab control.
+        /// Loads the window's markup: a title block and the kind selector above the message tab control.
         /// </summary>
         public MessageCenter()
         {
             // textBlock and messageTab exist only after this call.
             this.InitializeComponent();
+            // The kinds the centre browses; MainMessageHelper selects one by value.
+            Cbo_Kind.ItemsSource = new[] { NORDENIA.Core.Enums.NotifyKindEnum.All, NORDENIA.Core.Enums.NotifyKindEnum.RenderLog, NORDENIA.Core.Enums.NotifyKindEnum.UpdateLog };
         }
     }
 }

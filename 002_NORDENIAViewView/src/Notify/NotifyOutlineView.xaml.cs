@@ -16,5 +16,16 @@ namespace NORDENIA.View.View.Notify
             // The listbox field stays null until this loads the XAML.
             this.InitializeComponent();
         }
+
+        /// <summary>
+        /// A click on an outline row goes to the view model's item command, the row's Border as
+        /// the source.
+        /// </summary>
+        private void Item_MouseLeftButtonUp(object sender, System.Windows.Input.MouseButtonEventArgs e)
+        {
+            var viewModel = DataContext as NORDENIA.Base.ViewModel.Notify.NotifyViewModel;
+            if (viewModel != null)
+                viewModel.ItemMouseLeftClickCmd.Execute(new NORDENIA.Controls.Extend.RoutedEventWithElement { Element = this, EventArgs = e, ObjSource = (FrameworkElement)sender, Original = new RoutedEventArgs(e.RoutedEvent, sender) });
+        }
     }
 }

@@ -1,9 +1,6 @@
-using NORDENIA.Base.ControlHelper;
-using NORDENIA.Base.Global;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TaskService;
 using NORDENIA.Base.TransferHelper;
-using NORDENIA.Base.Utility;
 using NORDENIA.Base.ViewModel;
 using System;
 using System.Collections.Generic;
@@ -24,8 +21,9 @@ namespace NORDENIA.Base.CompressorHelper
         /// <param name="itransferMangager">传输管理类</param>
         /// <param name="datavm">datavm</param>
         protected CompressHelper(ITransferMangager itransferMangager, DataGridViewModel datavm)
-            : base(itransferMangager, datavm) 
         {
+            this.transferMangager = itransferMangager;
+            this.DataVM = datavm;
             //初始化压缩队列
             this.CompressObjList = new List<CompressObject>();
             //摘要：初始化一个布尔值，该值指示线程是否应自动重置
@@ -388,6 +386,45 @@ namespace NORDENIA.Base.CompressorHelper
                     catch { }
                 }
             }
+        }
+
+        public void DownloadTranfer(Func<IBaseTransferHelper, bool> filter, Action<IDownLoadHelper> action)
+        {
+        }
+
+        public void UpLoadTranfer(Func<IBaseTransferHelper, bool> filter, Action<IUpLoadHelper> action)
+        {
+        }
+
+        public void CompressTranfer(Func<IBaseTransferHelper, bool> filter, Action<ICompressHelper> action)
+        {
+            if (filter(this))
+            {
+                action(this);
+            }
+        }
+
+        /// <summary>
+        /// A file is compressed once: not while it is queued and not stopped.
+        /// </summary>
+        public bool JdgOnceTask(int userfileid)
+        {
+            return !this.CompressObjList.Exists(c => c.UserFileID == userfileid && !c.IsStop);
+        }
+
+        public bool UpLoadState(int userfileid)
+        {
+            return false;
+        }
+
+        public void OnTransferTimeOut()
+        {
+            this.CompressObjList.ForEach(c => this.StopCompress(c.UserFileID));
+        }
+
+        public void mStart()
+        {
+            this.ContinueTranfer();
         }
 
         public bool CanUpLoad(int userfileid)

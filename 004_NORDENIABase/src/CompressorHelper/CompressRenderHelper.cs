@@ -8,6 +8,11 @@ namespace NORDENIA.Base.CompressorHelper
     /// </summary>
     public class CompressRenderHelper : CompressHelper
     {
+        public CompressRenderHelper(ITransferMangager itransferMangager, ViewModel.DataGridViewModel datavm)
+            : base(itransferMangager, datavm)
+        {
+        }
+
         /// <summary>
         /// Does not call the base SetObjBinding, so any progress binding belongs here.
         /// </summary>

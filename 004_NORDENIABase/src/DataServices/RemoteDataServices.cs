@@ -309,19 +309,20 @@ namespace NORDENIA.Base.DataServices
         #endregion
 
         /// <summary>
-        /// Runs the request on a worker thread, so the screen does not wait. A time-limited request
+        /// Runs the request on a thread of its own, so the screen does not wait. A time-limited request
         /// with no answer after TimeLimit is given up, and the callback hears of it as a failed
         /// refresh; a fault reaches the callback the same way.
         /// </summary>
         private void ExecuteWithTimeLimit(Action fun, bool Istimelimited)
         {
+            // Its own thread: the request waits there for the answer, which comes on the pool.
             ManualResetEvent done = new ManualResetEvent(false);
-            ThreadPool.QueueUserWorkItem(delegate
+            new Thread(delegate()
             {
                 try { fun(); }
                 catch (Exception ex) { _callBack.RefreshTaskCallBack(false, ex.Message); }
                 finally { done.Set(); }
-            });
+            }) { IsBackground = true }.Start();
             if (!Istimelimited)
                 return;
             ThreadPool.RegisterWaitForSingleObject(done, delegate(object state, bool timedOut)

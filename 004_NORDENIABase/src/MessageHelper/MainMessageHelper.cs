@@ -1,6 +1,6 @@
 using NORDENIA.Base.ViewModel;
 using NORDENIA.Core.Enums;
-using NORDENIA.View.View;
+using NORDENIA.View.View.Notify;
 using GalaSoft.MvvmLight.Messaging;
 using System;
 using System.Collections.Generic;

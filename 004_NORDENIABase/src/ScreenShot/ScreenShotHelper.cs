@@ -18,7 +18,7 @@ namespace NORDENIA.Base.ScreenShot
     /// Holds the screen-capture tasks in the shared transfer list, reloads them from the task
     /// folder and saves the progress of running ones.
     /// </summary>
-    public class ScreenShotHelper : DependencyTableHelper, IBaseTransferHelper
+    public partial class ScreenShotHelper : DependencyTableHelper, IBaseTransferHelper
     {
         private List<ScreenShotObj> _screenShotList;
 

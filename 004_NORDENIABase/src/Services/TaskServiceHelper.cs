@@ -144,6 +144,15 @@ namespace NORDENIA.Base.Services
 
         #region 任务管理服务
 
+        /// <summary>
+        /// This month's sign rows of the current user (column Date, "yyyy-MM-dd"), answered to
+        /// callBack.GetTasksCallBack.
+        /// </summary>
+        public void GetTasksRequest(AbsTaskServiceCallBack callBack)
+        {
+            InvokeGetRemoteData(null, "Sign_Id", new Dictionary<string, object> { { "userid", UserConfig.UserId } }, null, new InstanceContext(callBack));
+        }
+
         public void InvokeGetRemoteData(string sqlstr, string MainKey, Dictionary<string, object> param, Dictionary<string, int> limitInfo, InstanceContext callback)
         {
             CallBackProxy(callback, null).GetRemoteData(sqlstr, MainKey, param, limitInfo);

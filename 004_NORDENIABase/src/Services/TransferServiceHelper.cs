@@ -70,7 +70,7 @@ namespace NORDENIA.Base.Services
 
             string result = null;
 
-            this.InvokeProxy((proxy) => result = proxy.GetTaskSavePath(taskid));
+            this.InvokeProxy((proxy) => result = proxy.GetTaskSaveOutPut(taskid));
             return result;
 
         }
@@ -130,30 +130,24 @@ namespace NORDENIA.Base.Services
 
         public void InvokeEmailSendResult(int Task_Id, string serverip)
         {
-            this.InvokeProxy((proxy) =>
-            {
-
-                proxy.EmailSendResultAsync(Task_Id, serverip);
-            });
+            // Runs on the thread pool for the current user; nothing waits for the mail. The service
+            // needs no server address.
+            Client.InvokeAsync(proxy => { proxy.EmailSendResult(UserConfig.UserId, Task_Id); return true; }, (proxy, done) => { }, error => { });
         }
 
         public void InvokeEmailSendAnimationResult(string TaskChild_Id, string serverip)
         {
-            this.InvokeProxy((proxy) =>
-            {
-
-                proxy.EmailSendAnimationResultAsync(TaskChild_Id, serverip);
-            });
+            // Runs on the thread pool for the current user; nothing waits for the mail. The service
+            // needs no server address.
+            Client.InvokeAsync(proxy => { proxy.EmailSendAnimationResult(UserConfig.UserId, TaskChild_Id); return true; }, (proxy, done) => { }, error => { });
         }
 
 
         public void InvokeEmailSendVerSwitchResult(int Task_Id, string serverip)
         {
-            this.InvokeProxy((proxy) =>
-            {
-
-                proxy.EmailSendVerSwitchResultAsync(Task_Id, serverip);
-            });
+            // Runs on the thread pool for the current user; nothing waits for the mail. The service
+            // needs no server address.
+            Client.InvokeAsync(proxy => { proxy.EmailSendVerSwitchResult(UserConfig.UserId, Task_Id); return true; }, (proxy, done) => { }, error => { });
         }
 
 
@@ -174,61 +168,39 @@ namespace NORDENIA.Base.Services
         }
         public void InvokeLoadedAdvPic(string advpoupid)
         {
-            this.InvokeProxy((proxy) =>
-            {
-                proxy.LoadedAdvPicCompleted += new EventHandler<AsyncCompletedEventArgs>((e, o) =>
-                {
-
-
-                });
-                proxy.LoadedAdvPicAsync(advpoupid);
-            });
+            Client.InvokeAsync(proxy => { proxy.LoadedAdvPic(advpoupid); return true; }, (proxy, done) => { }, error => { });
         }
 
 
 
         public void InvokeLinkedAdvPic(string advpoupid)
         {
-            this.InvokeProxy((proxy) =>
-            {
-
-                proxy.LinkedAdvPicAsync(advpoupid);
-            });
+            Client.InvokeAsync(proxy => { proxy.LinkedAdvPic(advpoupid); return true; }, (proxy, done) => { }, error => { });
         }
 
 
         public void InvokeGetAdvPic(Action<object, GetAdvPicCompletedEventArgs> complete_action)
         {
 
-            this.InvokeProxy((proxy) =>
+            // Runs on the thread pool; the advert, or the fault, reaches the callback.
+            Client.InvokeAsync(proxy => proxy.GetAdvPic(), (proxy, result) =>
             {
-                // The handler is attached first and the async call started second, so the
-                // completion is not missed.
-                proxy.GetAdvPicCompleted += (object sender, GetAdvPicCompletedEventArgs e) =>
-                {
-                    if (complete_action != null)
-                    {
-                        complete_action(sender, e);
-                    }
-                };
-                proxy.GetAdvPicAsync();
+                if (complete_action != null)
+                    complete_action(proxy, new GetAdvPicCompletedEventArgs(new object[] { result }, null, false, null));
+            }, error =>
+            {
+                if (complete_action != null)
+                    complete_action(this, new GetAdvPicCompletedEventArgs(new object[] { null }, error, false, null));
             });
         }
 
         public void InvokeGetUserPlusInfo(Action<object, GetAdvPicCompletedEventArgs> complete_action)
         {
 
-            this.InvokeProxy((proxy) =>
-            {
-                proxy.GetUserPlusInfoCompleted += (object sender, GetAdvPicCompletedEventArgs e) =>
-                {
-                    if (complete_action != null)
-                    {
-                        complete_action(sender, e);
-                    }
-                };
-                proxy.GetUserPlusInfoAsync();
-            });
+            // The transfer service has no such operation: the user's points come from the user
+            // service (UserServiceHelper.InvokeGetPlusInfo), so the callback gets that as its fault.
+            if (complete_action != null)
+                complete_action(this, new GetAdvPicCompletedEventArgs(new object[] { null }, new NotSupportedException("GetUserPlusInfo is a user service operation"), false, null));
 
         }
 

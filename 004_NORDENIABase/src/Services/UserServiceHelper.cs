@@ -306,6 +306,23 @@ namespace NORDENIA.Base.Services
             Client.Invoke(channel => channel.DoOffLine(UserConfig.UserName, UserConfig.LoginId, UserConfig.CurrentUser != null ? UserConfig.CurrentUser.User_Id : 0));
         }
 
+        private RenderUser lastUpdateUser;
+
+        /// <summary>
+        /// The user service has no read of a user: the signed-in user is the last known one.
+        /// </summary>
+        public void UpdateUserInfo(Action done)
+        {
+            lastUpdateUser = UserConfig.CurrentUser;
+            if (done != null)
+                done();
+        }
+
+        public RenderUser GetLastUpdateUser()
+        {
+            return lastUpdateUser;
+        }
+
 
         #region 个人中心
 

@@ -39,6 +39,15 @@ namespace NORDENIA.Base.Tools
             
         }
 
+        /// <summary>
+        /// The machine's fitness for the sign-in video: 1 a low-resolution camera, 8 a weak machine
+        /// (fewer than two processors), 9 both. No camera driver is read here, so 1 is never set.
+        /// </summary>
+        public int CheckHardWare()
+        {
+            return Environment.ProcessorCount < 2 ? 8 : 0;
+        }
+
         private void NetWorkInformassionEventHandler(Dictionary<string, string> hardwareId)
         {
             // Reported once a login; the service keeps the machine's details.

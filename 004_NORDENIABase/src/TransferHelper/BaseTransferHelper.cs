@@ -24,7 +24,7 @@ namespace NORDENIA.Base.TransferHelper
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void UpdateTransferState(MainKeyTransObj e)
+		protected void UpdateTransferState(MainKeyTransObj e)
 		{
 			// Progress is forced to 100 before the refresh so a completed job shows as full. It
 			// leaves the list before the manager gets it.
@@ -147,6 +147,72 @@ namespace NORDENIA.Base.TransferHelper
 					this.ClientDosPipeTimer();
 				});
 			}
+		}
+
+		public void DownloadTranfer(Func<IBaseTransferHelper, bool> filter, Action<IDownLoadHelper> action)
+		{
+			IDownLoadHelper helper = this as IDownLoadHelper;
+			if (helper != null && filter(this))
+			{
+				action(helper);
+			}
+		}
+
+		public void UpLoadTranfer(Func<IBaseTransferHelper, bool> filter, Action<IUpLoadHelper> action)
+		{
+			IUpLoadHelper helper = this as IUpLoadHelper;
+			if (helper != null && filter(this))
+			{
+				action(helper);
+			}
+		}
+
+		public void CompressTranfer(Func<IBaseTransferHelper, bool> filter, Action<ICompressHelper> action)
+		{
+			ICompressHelper helper = this as ICompressHelper;
+			if (helper != null && filter(this))
+			{
+				action(helper);
+			}
+		}
+
+		public bool JdgOnceTask(int userfileid)
+		{
+			return !this.UpLoadState(userfileid);
+		}
+
+		public bool UpLoadState(int userfileid)
+		{
+			bool transfering = false;
+			this.SynWaitAction(delegate {
+				transfering = this.TransferObjList.Exists(e => e.ObjId == userfileid.ToString() && e.TransStatu == TransferStatusType.Transfering);
+			});
+			return transfering;
+		}
+
+		public void OnTransferTimeOut()
+		{
+			this.CopyObjListToRun(e => { if (e.TransStatu == TransferStatusType.Transfering) e.TransStatu = TransferStatusType.Stop; });
+		}
+
+		public void mStart()
+		{
+			this.ContinueTranfer();
+		}
+
+		/// <summary>
+		/// Shows the named values of the object on its row; the render helpers' rows show the
+		/// server's progress instead, so nothing is bound here.
+		/// </summary>
+		protected virtual void BindObjInfo(MainKeyTransObj obj, params string[] paths)
+		{
+		}
+
+		/// <summary>
+		/// The list of objects changed: a helper that watches its transfers restarts its watch here.
+		/// </summary>
+		protected virtual void ClientDosPipeTimer()
+		{
 		}
 
 		public System.Boolean IsWaiting

@@ -3,19 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using NORDENIA.Base.ConnConfigManager;
 using NORDENIA.Base.DownloadService;
-using NORDENIA.Base.Helper;
 using NORDENIA.Base.Model;
-using NORDENIA.Base.OssSyncService;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.UploadService;
 using NORDENIA.Controls;
-using NORDENIA.Core.ConnConfigManager;
 using NORDENIA.Core.Enums;
-using NORDENIA.Core.JsonSerialize;
-using TransTaskLog = NORDENIA.Base.DownloadService.TaskTransLog;
-using TransTaskChildLog = NORDENIA.Base.DownloadService.TaskChildTransLog;
 
 
 namespace NORDENIA.Base.TransferHelper
@@ -23,6 +16,14 @@ namespace NORDENIA.Base.TransferHelper
      public class DownLoadHelper : BaseTransferHelper, IDownLoadHelper
      {
           protected TransferServiceHelper transferServiceHelper;
+          protected ViewModel.DataGridViewModel DataVM;
+
+          public DownLoadHelper(ITransferMangager itransferMangager, ViewModel.DataGridViewModel datavm)
+               : base(itransferMangager)
+          {
+               this.DataVM = datavm;
+               this.transferServiceHelper = new TransferServiceHelper();
+          }
 
           /// <summary>
           /// The base version does nothing, so subclasses must override it to download anything.

@@ -4,13 +4,9 @@ using System.Linq;
 using System.Windows.Controls;
 using System.Data;
 using NORDENIA.Controls;
-using NORDENIA.Core.Utility;
 using System.Windows;
 using NORDENIA.Core.Enums;
-using NORDENIA.Controls.Interfaces;
-using NORDENIA.Core.Dto;
 using NORDENIA.Base.TransferService;
-using NORDENIA.Base.BLL;
 
 namespace NORDENIA.Base.TransferHelper
 {

@@ -54,6 +54,41 @@ namespace NORDENIA.Base.TransferHelper
         /// </summary>
         /// <param name="progressHelper">传输对象的进度辅助器。</param>
         void TryRemoveObj(ProgressHelper progressHelper);
+
+        /// <summary>
+        /// Runs action on this helper when it downloads and filter accepts it.
+        /// </summary>
+        void DownloadTranfer(System.Func<IBaseTransferHelper, bool> filter, System.Action<IDownLoadHelper> action);
+
+        /// <summary>
+        /// Runs action on this helper when it uploads and filter accepts it.
+        /// </summary>
+        void UpLoadTranfer(System.Func<IBaseTransferHelper, bool> filter, System.Action<IUpLoadHelper> action);
+
+        /// <summary>
+        /// Runs action on this helper when it compresses and filter accepts it.
+        /// </summary>
+        void CompressTranfer(System.Func<IBaseTransferHelper, bool> filter, System.Action<ICompressHelper> action);
+
+        /// <summary>
+        /// Whether this helper may take the job of this user file (it does not hold it already).
+        /// </summary>
+        bool JdgOnceTask(int userfileid);
+
+        /// <summary>
+        /// Whether this helper is transferring the user file now.
+        /// </summary>
+        bool UpLoadState(int userfileid);
+
+        /// <summary>
+        /// The transfers ran over their time: stop this helper's jobs.
+        /// </summary>
+        void OnTransferTimeOut();
+
+        /// <summary>
+        /// Starts this helper's stopped jobs again.
+        /// </summary>
+        void mStart();
     }
 
     /// <summary>
@@ -111,7 +146,31 @@ namespace NORDENIA.Base.TransferHelper
         /// <summary>
         /// 表示空状态。
         /// </summary>
-        Null = 6
+        Null = 6,
+
+        /// <summary>
+        /// The other transfer classes name the same states under these names.
+        /// </summary>
+        WaitState = Waitting, TransferWait = Waitting, Pending = Waitting,
+        Doing = Transfering, Running = Transfering, DoingState = Transfering, UnFinish = Transfering,
+        Success = Completed, SucessState = Completed, Finished = Completed,
+        FailState = Failed, Error = Failed,
+        Stop = Pause, Suspending = Pause, Pausing = Pause,
+
+        /// <summary>
+        /// A downloaded block whose proof matched.
+        /// </summary>
+        Checked = 7,
+
+        /// <summary>
+        /// A job removed by the user.
+        /// </summary>
+        Deleted = 8,
+
+        /// <summary>
+        /// A job whose upload is done and which is submitted to render.
+        /// </summary>
+        TransferSubmitComplete = 9
     }
 
 }

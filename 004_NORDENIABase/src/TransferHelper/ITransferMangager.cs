@@ -24,5 +24,15 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="soure">库表。</param>
         /// <param name="childsource">子库表。</param>
         void DependencyTableBinding(string path, object soure, object childsource);
+
+        /// <summary>
+        /// A helper's transfer object has finished.
+        /// </summary>
+        void TransCompelte(MainKeyTransObj transObj);
+
+        /// <summary>
+        /// Transfers a stopped object again.
+        /// </summary>
+        void TranseObj(MainKeyTransObj transObj);
     }
 }

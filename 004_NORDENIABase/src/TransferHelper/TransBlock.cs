@@ -1,6 +1,3 @@
-using NORDENIA.Core.Common;
-using NORDENIA.Core.Extensions;
-using NORDENIA.Core.FileHelper;
 using GalaSoft.MvvmLight;
 using System;
 using System.Collections.Generic;
@@ -8,7 +5,6 @@ using System.IO;
 using System.ServiceModel;
 using NORDENIA.Core.Enums;
 using System.Windows;
-using NORDENIA.View.Pages.Summary;
 
 namespace NORDENIA.Base.TransferHelper
 {

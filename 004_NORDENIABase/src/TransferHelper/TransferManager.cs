@@ -48,7 +48,7 @@ namespace NORDENIA.Base.TransferHelper
         protected virtual void IintHelpers(DataGridViewModel datavm)
         {
             baseTransferHelpers = new List<IBaseTransferHelper>();
-            baseTransferHelpers.Add(new TransferDownLoadHelper(this, datavm));
+            baseTransferHelpers.Add(new DownLoadHelper(this, datavm));
         }
 
         public void DoDownload(DataTable checkdt, string downloaddir, Dictionary<string, object> timeDic, bool checkUnpay,DownloadFileType type)
@@ -175,7 +175,7 @@ namespace NORDENIA.Base.TransferHelper
         {
             this.baseTransferHelpers.ForEach((e) =>
             {
-                e.UpLoadTranfer(e1 =>(e1 is TransferUploadHelper)||( e1 is TransferRenderHelper), e1 => e1.CreateTask(loginToRenderModel));
+                e.UpLoadTranfer(e1 =>(e1 is UpLoadHelper)||( e1 is UpLoadRenderHelper), e1 => e1.CreateTask(loginToRenderModel));
 
             });
 
@@ -191,6 +191,7 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="serverip"></param>
         public void CreateUpload(int userfileid, string zipfilename, string serverip)
         {
+            baseTransferHelpers.ForEach(e => e.UpLoadTranfer(e1 => (e1 is UpLoadHelper), e1 => e1.CreateUpload(userfileid, zipfilename, serverip)));
         }
         #endregion
 
@@ -203,7 +204,7 @@ namespace NORDENIA.Base.TransferHelper
         {
             // This filter is wider than in DoCompress: upload and render helpers are cleared even
             // when JdgOnceTask fails.
-            baseTransferHelpers.ForEach(e => e.CompressTranfer(e1 => (e1.JdgOnceTask(userfileid))||(e1 is TransferUploadHelper)||(e1 is TransferRenderHelper), e1 => e1.ClearCompress(userfileid)));
+            baseTransferHelpers.ForEach(e => e.CompressTranfer(e1 => (e1.JdgOnceTask(userfileid))||(e1 is UpLoadHelper)||(e1 is UpLoadRenderHelper), e1 => e1.ClearCompress(userfileid)));
 
         }
         #endregion
@@ -216,7 +217,7 @@ namespace NORDENIA.Base.TransferHelper
         public void DoUpload(RenderUserFile userfile)
         {
             // Limited to upload and render helpers, as are CreateTask and StopUpload.
-            baseTransferHelpers.ForEach(e => e.UpLoadTranfer(e1 => (e1 is TransferUploadHelper) || (e1 is TransferRenderHelper), e1 => e1.DoUpload(userfile)));
+            baseTransferHelpers.ForEach(e => e.UpLoadTranfer(e1 => (e1 is UpLoadHelper) || (e1 is UpLoadRenderHelper), e1 => e1.DoUpload(userfile)));
         }
         #endregion
 
@@ -235,7 +236,7 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="obj_id">任务目标ID</param>
         public void StopUpload(string obj_id)
         {            
-            baseTransferHelpers.ForEach(e => e.UpLoadTranfer(e1 =>( e1 is TransferUploadHelper)||(e1 is TransferRenderHelper), e1 => e1.StopUpload(obj_id)));
+            baseTransferHelpers.ForEach(e => e.UpLoadTranfer(e1 =>( e1 is UpLoadHelper)||(e1 is UpLoadRenderHelper), e1 => e1.StopUpload(obj_id)));
         }
         #endregion
 
@@ -266,9 +267,9 @@ namespace NORDENIA.Base.TransferHelper
         #region 判断上传是否超时
         public bool CanUpLoad(int userfileid)
         {
-            // Returns false when the list has no TransferRenderHelper. Otherwise it returns false
+            // Returns false when the list has no UpLoadRenderHelper. Otherwise it returns false
             // as soon as any IUpLoadHelper reports UpLoadState true for this id.
-            if (baseTransferHelpers.Exists(e => e is TransferRenderHelper))
+            if (baseTransferHelpers.Exists(e => e is UpLoadRenderHelper))
             {
                 foreach (var item in baseTransferHelpers.FindAll(e => e is IUpLoadHelper))
                 {
@@ -284,23 +285,38 @@ namespace NORDENIA.Base.TransferHelper
         #endregion
         
 
+        /// <summary>
+        /// The helper has already taken the finished object off its list; nothing more is kept here.
+        /// </summary>
+        public void TransCompelte(MainKeyTransObj transObj)
+        {
+        }
+
+        /// <summary>
+        /// A stopped upload is done again from the start (the stand-in keeps the blocks it has).
+        /// </summary>
+        public void TranseObj(MainKeyTransObj transObj)
+        {
+            DoUpload(new RenderUserFile { id = System.Convert.ToInt32(transObj.ObjId) });
+        }
+
         //重传数据丢失的资源
         public void UploadLost()
         {
             //r到d是否有漏传任务，如果有重传
             foreach (var item in baseTransferHelpers)
             {
-                if (item is TransferRenderHelper)
+                if (item is UpLoadRenderHelper)
                 {
                     // Render helpers run first. The second pass then covers upload and render
                     // helpers together.
-                    item.UpLoadTranfer(e => e is TransferRenderHelper, e => (e as TransferRenderHelper).UploadLostManager());
+                    item.UpLoadTranfer(e => e is UpLoadRenderHelper, e => (e as UpLoadRenderHelper).UploadLost());
                 }                
             }
             //c到updatetime==renderednum的情况下是否有任务，如果有，重传 已经约定文件名，只需传文件
             baseTransferHelpers.ForEach((e) =>
             {
-                e.UpLoadTranfer(e1 =>(e1 is TransferUploadHelper)||( e1 is TransferRenderHelper), e1 => e1.UploadLostManager());
+                e.UpLoadTranfer(e1 =>(e1 is UpLoadHelper)||( e1 is UpLoadRenderHelper), e1 => e1.UploadLost());
             });
         }
     }

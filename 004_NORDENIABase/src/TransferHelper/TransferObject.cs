@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
-using NORDENIA.Controls.Component;
 using NORDENIA.Core;
-using NORDENIA.Core.Properties;
-using NORDENIA.Core.OSS;
-using NORDENIA.Base.Mytask;
 
 namespace NORDENIA.Base.TransferHelper
 {

@@ -1,5 +1,6 @@
 using NORDENIA.Base.ViewModel;
 using NORDENIA.Base.TransferService;
+using NORDENIA.Base.CompressorHelper;
 
 namespace NORDENIA.Base.TransferHelper
 {
@@ -8,6 +9,8 @@ namespace NORDENIA.Base.TransferHelper
         public TransferRenderManager(DataGridViewModel datavm)
             : base(datavm)
         {
+            // The render grid reaches its uploads and compressions through this instance.
+            instance = this;
         }
 
         protected override void IintHelpers(DataGridViewModel datavm)
@@ -15,7 +18,8 @@ namespace NORDENIA.Base.TransferHelper
             // Keeps the base download helper and appends the render helper, which is what lets
             // CanUpLoad return true.
             base.IintHelpers(datavm);
-            this.baseTransferHelpers.Add(new TransferRenderHelper(this));
+            this.baseTransferHelpers.Add(new CompressRenderHelper(this, datavm));
+            this.baseTransferHelpers.Add(new UpLoadRenderHelper(this, datavm));
         }
 
 

@@ -4,15 +4,9 @@ using System.Linq;
 using NORDENIA.Base.Model.Login;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TransferService;
-using NORDENIA.Base.Utils;
 using NORDENIA.Base.ViewModel;
 using NORDENIA.View;
 using System.IO;
-using NORDENIA.Base.Helper;
-using NORDENIA.Base.LogService;
-using NORDENIA.Core.Net;
-using AliyunSDKHelper;
-using Aliyun.OSS;
 
 namespace NORDENIA.Base.TransferHelper
 {
@@ -23,6 +17,15 @@ namespace NORDENIA.Base.TransferHelper
         private object lockObject;
 
         protected List<RenderUserFile> UploadFileList;
+
+        public UpLoadHelper(ITransferMangager itransferMangager, DataGridViewModel datavm)
+            : base(itransferMangager)
+        {
+            this.DataVM = datavm;
+            this.transferServiceHelper = new TransferServiceHelper();
+            this.UploadFileList = new List<RenderUserFile>();
+            this.lockObject = new object();
+        }
 
         #region 创建任务
 

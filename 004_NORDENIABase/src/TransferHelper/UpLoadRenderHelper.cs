@@ -1,16 +1,18 @@
 using System;
 using System.Data;
 using System.Linq;
-using NORDENIA.Base.CllientService;
 using NORDENIA.ConfigTools;
-using NORDENIA.Base.Commond;
-using NORDENIA.Base.Control;
 using System.ServiceModel;
 
 namespace NORDENIA.Base.TransferHelper
 {
     public partial class UpLoadRenderHelper : UpLoadHelper
     {
+        public UpLoadRenderHelper(ITransferMangager itransferMangager, ViewModel.DataGridViewModel datavm)
+            : base(itransferMangager, datavm)
+        {
+        }
+
         #region 动态绑定器
         public override void SetObjBinding(ProgressHelper progressHelper)
         {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading;
 using NORDENIA.Base;
 using NORDENIA.Base.DataServices.Login;
+using NORDENIA.Base.DataServices.Main;
 using NORDENIA.Base.Entity;
 using NORDENIA.Base.Model.Login;
 using NORDENIA.Base.Model.Register;
@@ -33,7 +34,7 @@ namespace NORDENIA.Tests.Login
     [Collection("RenderService")]
     public class LoginTests : IClassFixture<LoginStandIn>
     {
-        static string SendCode(string phone)
+        internal static string SendCode(string phone)
         {
             UserServiceHelper helper = new UserServiceHelper();
             DoSendMsmCodeByModelCompletedEventArgs reply = null;
@@ -84,12 +85,97 @@ namespace NORDENIA.Tests.Login
             model.RandomCode = LoginState.LastCode(phone);
             Assert.True(helper.UpdatePwd(model, out mesg));
             Assert.NotNull(new LoginDataService().Login(new LoginModel { UserName = phone }, LoginTool.Instance.UserMd5("pw3"), out mesg));
+
+            // The session now logged in is told to log in again when the password changes.
+            ManualResetEventSlim forced = new ManualResetEventSlim();
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, NORDENIA.Base.Message.SwitchUserLogin, o => forced.Set());
+            SubscribeHelper subscription = new SubscribeHelper();
+            subscription.Subscribe(SubscribeHelper.SubscribeFlag.enumMeet, null);
+            subscription.Stop();
+            Assert.True(SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.ContainsKey(UserConfig.LoginId); }, 5000));
+            SendCode(phone);
+            model.RandomCode = LoginState.LastCode(phone);
+            Assert.True(helper.UpdatePwd(model, out mesg));
+            Assert.True(forced.Wait(5000));
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister(this);
         }
     }
 
     [Collection("RenderService")]
-    public class OAuthBindingTests : IClassFixture<LoginStandIn>
+    public class OAuthBindingTests : IClassFixture<LoginStandIn>, IGetDataCallBack
     {
+        string answer;
+        readonly ManualResetEventSlim answered = new ManualResetEventSlim();
+
+        public void GetTasksCallBack(System.Data.DataSet dataSet) { }
+
+        public void RefreshTaskCallBack(bool issuccess, string msg)
+        {
+            answer = msg;
+            answered.Set();
+        }
+
+        // What the sign-in window does: GetOAuthUrl names the page, whose sign-in comes back to
+        // an address with the code.
+        string SignIn(string type, string account)
+        {
+            new OAuthDataService(this).GetData(type);
+            Assert.True(answered.Wait(20000));
+            JsonDataResponseModel page = answer.ToObject<JsonDataResponseModel>();
+            Assert.Equal(10000, page.error_code);
+            System.Net.WebClient browser = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 };
+            Assert.Contains("account", browser.DownloadString(page.message));
+            string back = browser.DownloadString(page.message.Replace("authorize?", "signin?account=" + account + "&"));
+            return System.Text.RegularExpressions.Regex.Match(back, "url=([^\"]+)").Groups[1].Value;
+        }
+
+        static Dictionary<string, object> Login(string url, bool qq)
+        {
+            QQLoginClient client = CommonUtil.CreateClient<QQLoginClient>();
+            Dictionary<string, object> result = null;
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            client.QQLoginCompleted += (s, e) => { result = e.Result; done.Set(); };
+            client.WebChatLoginCompleted += (s, e) => { result = e.Result; done.Set(); };
+            if (qq)
+                client.DoQQLoginAsync(url, CommonData.PlatformId);
+            else
+                client.DoWebChatLoginAsync(url, CommonData.PlatformId);
+            Assert.True(done.Wait(20000));
+            return result;
+        }
+
+        [Fact]
+        public void QQSignInBindsThePhoneAccountThenLogsIn()
+        {
+            RenderServiceHost.Store.AddUser("13800000006", LoginTool.Instance.UserMd5("pw"));
+            string url = SignIn("QQ", "10001"), mesg;
+            Assert.Contains("#state=", url);
+            Dictionary<string, object> result = Login(url, true);
+            Assert.False(OAuthResult.SetCurrentUser(result, out mesg));
+            Assert.False(OAuthResult.SetCurrentUser(Login(url, true), out mesg));
+            Assert.Equal("授权无效", mesg);
+
+            Dictionary<string, string> infos = new Dictionary<string, string> { { "OAuthId", (string)result["OAuthId"] }, { "OAuthType", "QQ" }, { "Phone", "13800000006" }, { "Pwd", LoginTool.Instance.UserMd5("pw") } };
+            Assert.True(OAuthResult.SetCurrentUser(new UserServiceHelper().InvokeOAuthValidate(infos), out mesg));
+            answered.Reset();
+            Assert.True(OAuthResult.SetCurrentUser(Login(SignIn("QQ", "10001"), true), out mesg));
+            Assert.Equal("13800000006", UserConfig.UserName);
+        }
+
+        [Fact]
+        public void WeChatSignInCreatesAnAccountThenLogsIn()
+        {
+            const string phone = "13800000007";
+            string mesg;
+            Dictionary<string, object> result = Login(SignIn("WebChat", "wx1"), false);
+            LoginTests.SendCode(phone);
+            RegUserModel model = new RegUserModel { UserName = phone, RandomCode = LoginState.LastCode(phone) };
+            Assert.True(OAuthResult.SetCurrentUser(new UserServiceHelper().OAuthRegister(model, "WebChat", (string)result["OAuthId"]), out mesg));
+            answered.Reset();
+            Assert.True(OAuthResult.SetCurrentUser(Login(SignIn("WebChat", "wx1"), false), out mesg));
+            Assert.Equal(phone, UserConfig.UserName);
+        }
+
         [Fact]
         public void BindingNeedsTheAccountPasswordAndThenLogsIn()
         {

@@ -46,6 +46,12 @@ namespace NORDENIA.Tests.UserSys
             Assert.True(helper.InvokePersonalAltPasswd(out mesg, "pw1", "new1", "new1"));
             // The change-password view model recognises success by this reply.
             Assert.Equal("修改密码成功", mesg);
+            // Login now takes the new password, not the old one.
+            Dictionary<string, object> result;
+            var cfg = new Dictionary<string, string> { { "passwd", "pw1" } };
+            Assert.Equal(0, helper.InvokeLogin("usys", out result, ref cfg).User_Id);
+            cfg = new Dictionary<string, string> { { "passwd", "new1" } };
+            Assert.Equal(Convert.ToInt32(UserConfig.UserId), helper.InvokeLogin("usys", out result, ref cfg).User_Id);
             Assert.True(helper.InvokePersonalAltPasswd(out mesg, "new1", "pw1", "pw1"));
         }
 

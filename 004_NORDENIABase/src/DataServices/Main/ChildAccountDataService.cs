@@ -8,6 +8,7 @@ using NORDENIA.Controls;
 using NORDENIA.Base.DBHelper;
 using NORDENIA.Base.Helpers;
 using NORDENIA.Base.Model.Main;
+using NORDENIA.Base.ViewModel;
 
 namespace NORDENIA.Base.DataServices.Main
 {
@@ -17,6 +18,44 @@ namespace NORDENIA.Base.DataServices.Main
     /// </summary>
     public class ChildAccountDataService : DataServiceBase<ChildAccountModel>
     {
+        private readonly SqlDbHelper helper = new SqlDbHelper();
+
+        /// <summary>
+        /// The main window's tabs; the same collection the main window shows.
+        /// </summary>
+        private readonly ObservableCollection<ControlViewModel> tabs;
+
+        public ChildAccountDataService(ObservableCollection<ControlViewModel> tabs)
+        {
+            this.tabs = tabs;
+        }
+
+        /// <summary>
+        /// The account is taken over elsewhere: every tab's view model stops its work.
+        /// </summary>
+        public void ForceQuitChildClient()
+        {
+            foreach (var tab in tabs.ToList())
+                tab.StopViewModel();
+        }
+
+        /// <summary>
+        /// Restarts the render task tab ("AutoRender") so it reads the tasks anew.
+        /// </summary>
+        public void GetTimingTakerVideoTaskInfo()
+        {
+            var tab = tabs.OfType<TabItemModel>().FirstOrDefault(t => t.ViewModelKey == "AutoRender");
+            var viewModel = tab == null ? null : tab.ViewModel as ViewModelBase;
+            if (viewModel != null)
+                viewModel.StartViewModel();
+        }
+
+        private void OnGetTaskCompleted(ChildAccountModel model, Exception err)
+        {
+            dataItem = model;
+            RaiseUpdate();
+        }
+
         #region 重写方法
         public override void GetData(Action<ChildAccountModel, Exception> callback)
         {
@@ -39,7 +78,7 @@ namespace NORDENIA.Base.DataServices.Main
                 var obj = ds.AsEnumerable().Select((DataRow row) => {
                                      return new ChildAccountModel
                                                 {
-                                                    UserID = DataConvert.DataRowToValue<int>(row, "UserID")
+                                                    ChildId = DataConvert.DataRowToValue<string>(row, "UserID")
                                                  };
                                      }).FirstOrDefault();
 

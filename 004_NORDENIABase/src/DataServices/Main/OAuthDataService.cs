@@ -5,6 +5,7 @@ namespace NORDENIA.Base.DataServices.Main
     using NORDENIA.Base.Services;
     using NORDENIA.Base.TaskService;
     using System.Data;
+    using System.ServiceModel;
 
     public class OAuthDataService : DataServiceBase<TaskStopModel>
     {
@@ -15,11 +16,16 @@ namespace NORDENIA.Base.DataServices.Main
             this._getDataCallBack = getDataCallBack;
         }
 
+        /// <summary>
+        /// The task service: its answer to GetOAuthUrl comes back to this object's RefreshTaskCallBack.
+        /// </summary>
+        private readonly TaskServiceHelper serviceHelper = new TaskServiceHelper();
+
         public void GetData(string OAuthType)
         {
-            // The sign-in type is passed through unchanged. Each call uses a fresh helper, and
-            // results reach the constructor's callback.
-            new TransferServiceHelper().GetTaskListAsync((int)Modules.MainData, (int)DataTasksAsyncNames.GetOAuthDataAsync, this._getDataCallBack, OAuthType);
+            // The sign-in type is passed through unchanged; the sign-in page's address reaches the
+            // constructor's callback.
+            serviceHelper.InvokeGetOAuthUrl(OAuthType, new InstanceContext(this));
         }
 
         public override void GetTasksCallBack(DataSet dataSet)

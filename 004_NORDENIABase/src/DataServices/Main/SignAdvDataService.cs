@@ -20,6 +20,33 @@ namespace NORDENIA.Base.DataServices.Main
 
         public void GetData()
         {
+            new NORDENIA.Base.Services.UserServiceHelper().InvokeGetPoupInfo(info =>
+            {
+                // The popup information carries the advert table ("adv", JSON) and the count of
+                // adverts seen ("advCount"); with no advert nothing is raised.
+                if (info == null || !info.ContainsKey("adv"))
+                    return;
+                DataTable table = new DataTable();
+                table.Columns.Add("adv");
+                table.Columns.Add("advCount");
+                object advCount;
+                info.TryGetValue("advCount", out advCount);
+                table.Rows.Add(info["adv"] == null ? null : info["adv"].ToString(), advCount);
+                DataSet dataSet = new DataSet();
+                dataSet.Tables.Add(table);
+                GetTasksCallBack(dataSet);
+            });
+        }
+
+        private SignAdvModel target;
+
+        /// <summary>
+        /// The advert answered later is written into model.
+        /// </summary>
+        public void GetSignAdv(SignAdvModel model)
+        {
+            target = model;
+            GetData();
         }
 
         #endregion public methods.
@@ -71,6 +98,11 @@ namespace NORDENIA.Base.DataServices.Main
         /// <param name="observable">Observable.</param>
         protected override void NotifyObjRaiseUpdate(ObservableObject observable)
         {
+            SignAdvModel model = observable as SignAdvModel;
+            if (model == null || target == null)
+                return;
+            target.AdvItem = model.AdvItem;
+            target.LimitItem = model.LimitItem;
         }
 
         #endregion utility methods.

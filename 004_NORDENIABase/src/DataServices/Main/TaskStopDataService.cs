@@ -72,6 +72,14 @@ namespace NORDENIA.Base.DataServices.Main
         }
 
         /// <summary>
+        /// 重新开始子任务（动画帧）
+        /// </summary>
+        public void BeginTaskChildren(List<string> taskchildids)
+        {
+            serviceHelper.InvokeBeginTaskChild(taskchildids, this, null);
+        }
+
+        /// <summary>
         /// 获取机位暂停或停止任务
         /// </summary>
         public override void GetTasksCallBack(DataSet dataSet)

@@ -23,6 +23,9 @@ namespace NORDENIA.Base.Model.Balance
         private string _advName;
         private string _advUrl;
         private System.Windows.Visibility _advisibility = System.Windows.Visibility.Collapsed;
+        private string _modelHeaderReminder;
+        private string _modelTailReminder;
+        private string _unit;
 
         /// <summary>
         /// These collections start null, so assign them before binding or iterating.
@@ -175,6 +178,49 @@ namespace NORDENIA.Base.Model.Balance
             set
             {
                 this._advisibility = value;
+            }
+        }
+
+        /// <summary>
+        /// The price tooltip's texts for one rate: the head line, the tail line (how the unit price
+        /// is made up) and the unit.
+        /// </summary>
+        public string ModelHeaderReminder
+        {
+            get
+            {
+                return this._modelHeaderReminder;
+            }
+            set
+            {
+                this._modelHeaderReminder = value;
+                this.OnPropertyChanged("ModelHeaderReminder");
+            }
+        }
+
+        public string ModelTailReminder
+        {
+            get
+            {
+                return this._modelTailReminder;
+            }
+            set
+            {
+                this._modelTailReminder = value;
+                this.OnPropertyChanged("ModelTailReminder");
+            }
+        }
+
+        public string Unit
+        {
+            get
+            {
+                return this._unit;
+            }
+            set
+            {
+                this._unit = value;
+                this.OnPropertyChanged("Unit");
             }
         }
     }

@@ -60,6 +60,8 @@ namespace NORDENIA.Base.ViewModel.Login
             this.LoginMesgHelper = new LoginMessageHelper(this, null);
             GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<LoginNavigation>(this, (int)LoginMessageHelper.LoginMesgFlag.NavigateTo, this.NavigateToViewModel);
             this.RegUserCommand = new RelayCommand(() => this.NavigateToViewModel(LoginNavigation.Register));
+            this.QQLoginCommand = new RelayCommand(() => this.OAuthLogin(new NORDENIA.View.View.Login.QQLoginWin(), new QQloginViewModel(LoginNavigation.QQLogin, this.LoginMesgHelper)));
+            this.WebChatLoginCommand = new RelayCommand(() => this.OAuthLogin(new NORDENIA.View.View.Login.WebChatLoginWin(), new WebChatloginViewModel(LoginNavigation.WebChatLogin, this.LoginMesgHelper)));
             // Order matters: the root navigation is read from the position model, so the model
             // must exist first, and the first panel opens only after LoginNavigation is set.
             this.LoginPositionModel = this.CreatePositionModel();
@@ -167,8 +169,15 @@ namespace NORDENIA.Base.ViewModel.Login
         #endregion
 
         #region oAuth登录
-        public void OAuthLogin()
+        /// <summary>
+        /// The sign-in window, owned by the login window, shows the sign-in page until the
+        /// sign-in ends.
+        /// </summary>
+        public void OAuthLogin(Window window, OAuthViewModel viewModel)
         {
+            window.DataContext = viewModel;
+            window.Owner = this.LoginMesgHelper.Main_View as Window;
+            window.ShowDialog();
         }
         #endregion
 

@@ -15,14 +15,16 @@ namespace NORDENIA.Base.ViewModel.Login
     public class OAuthViewModel : BaseLoginViewModel, IGetDataCallBack
     {
         /// <summary>
-        /// ResetData runs from the base constructor, so OpenOAuth starts before this body runs and
-        /// before GetMainViewCommand exists. OAuthType then holds only what a field initializer
-        /// gave it.
+        /// oAuthType names the sign-in ("QQ", "WebChat"). ResetData (which asks the server for the
+        /// sign-in page) runs here, once the type is set, not from the base constructor.
         /// </summary>
-        public OAuthViewModel(LoginNavigation loginNavigation, MessageHelper.MessageHelperBase messageHelperBase = null, bool resetData = true)
-            : base(loginNavigation, messageHelperBase, resetData)
+        public OAuthViewModel(string oAuthType, LoginNavigation loginNavigation, MessageHelper.MessageHelperBase messageHelperBase = null, bool resetData = true)
+            : base(loginNavigation, messageHelperBase, false)
         {
+            OAuthType = oAuthType;
             GetMainViewCommand = new RelayCommand<RoutedEventWithElement>(GetMainView);
+            if (resetData)
+                ResetData();
         }
 
         public RelayCommand<RoutedEventWithElement> GetMainViewCommand { get; set; }
@@ -36,6 +38,16 @@ namespace NORDENIA.Base.ViewModel.Login
         protected NORDENIA.Base.DataServices.Main.OAuthDataService oAuthDataService;
 
         protected string OAuthType;
+
+        /// <summary>
+        /// The sign-in page the server named; the browser goes there once it is hosted.
+        /// </summary>
+        private Uri oAuthUrl;
+
+        /// <summary>
+        /// Set by hrefPause: the browser goes nowhere else.
+        /// </summary>
+        private bool hrefPaused;
 
 
 
@@ -81,12 +93,14 @@ namespace NORDENIA.Base.ViewModel.Login
                 {
                     webCtl.LoadCompleted += new LoadCompletedEventHandler(webCtl_LoadCompleted);
                     webCtl.Navigating += new NavigatingCancelEventHandler(webCtl_Navigating);
+                    if (oAuthUrl != null)
+                        webCtl.Navigate(oAuthUrl);
                 }
                 else
                 {
                     // Without a browser control named webCtl no callback can be caught, so the
                     // flow falls back to LoginView.
-                    EventCenter.OnChangeLoginViewEvent(this, typeof(LoginView));
+                    EventCenter.OnChangeLoginViewEvent(this, typeof(NORDENIA.View.View.Login.LoginNavigate));
                 }
 
 
@@ -99,7 +113,53 @@ namespace NORDENIA.Base.ViewModel.Login
         public void OpenOAuth()
         {
             oAuthDataService = new NORDENIA.Base.DataServices.Main.OAuthDataService(this);
-            oAuthDataService.OpenOAuth<OpenIdRes>(OAuthType, null, null);
+            oAuthDataService.GetData(OAuthType);
+        }
+
+        /// <summary>
+        /// The browser stops where it is: the sign-in page has done its part.
+        /// </summary>
+        protected void hrefPause()
+        {
+            hrefPaused = true;
+        }
+
+        protected void ShowLoading()
+        {
+            if (OAuthWin != null)
+                OAuthWin.Cursor = System.Windows.Input.Cursors.Wait;
+        }
+
+        /// <summary>
+        /// Closes the sign-in window.
+        /// </summary>
+        protected void Close()
+        {
+            Window window = OAuthWin as Window;
+            if (window != null)
+                window.Close();
+        }
+
+        /// <summary>
+        /// The user service's answer to the sign-in, on the UI thread: the window closes; the
+        /// identity's account becomes the current user and the main window opens (flag: QQLogin or
+        /// WebChatLog), or an identity bound to no account goes on to bind a phone.
+        /// </summary>
+        protected void OAuthLogined(System.Collections.Generic.Dictionary<string, object> result, LoginMessageHelper.LoginMesgFlag flag)
+        {
+            Close();
+            string mesg;
+            object oAuthId;
+            LoginMessageHelper helper = MessageHelper as LoginMessageHelper;
+            if (OAuthResult.SetCurrentUser(result, out mesg))
+                MessageHelper.Send<string>(null, (int)flag);
+            else if (helper != null && result != null && result.TryGetValue("OAuthId", out oAuthId))
+            {
+                helper.SetOAuthModel(new NORDENIA.Base.Model.Login.OAuthModel { OAuthId = Convert.ToString(oAuthId), OAuthType = OAuthType });
+                NavigateTo(LoginNavigation.QQBindingPhone);
+            }
+            else
+                NotifyMessageHelper.ShowError(mesg);
         }
 
 
@@ -115,6 +175,7 @@ namespace NORDENIA.Base.ViewModel.Login
         void webCtl_Navigating(object sender, NavigatingCancelEventArgs e)
         {
             Navigatetin(e.Uri != null ? e.Uri.ToString() : null);
+            e.Cancel = hrefPaused;
         }
 
         protected virtual void Navigatetin(string url)
@@ -171,6 +232,15 @@ namespace NORDENIA.Base.ViewModel.Login
             if (issuccess)
             {
                 JsonDataResponseModel responseModel = msg.ToObject<JsonDataResponseModel>();
+                Uri page;
+                if (responseModel.error_code == 10000 && Uri.TryCreate(responseModel.message, UriKind.Absolute, out page))
+                {
+                    // The answer to GetOAuthUrl: the sign-in page.
+                    oAuthUrl = page;
+                    if (webCtl != null)
+                        webCtl.Dispatcher.BeginInvoke(new Action(() => webCtl.Navigate(page)));
+                    return;
+                }
                 // 10000 is the only code that leads to the branch below. Any other code stores the
                 // message under AppCallBackDataKey.
                 if (responseModel.error_code != 10000)

@@ -1,5 +1,6 @@
 using NORDENIA.Base.UserService;
 using GalaSoft.MvvmLight.Command;
+using NORDENIA.Controls.Extend;
 using System;
 using System.Linq;
 
@@ -7,6 +8,11 @@ namespace NORDENIA.Base.ViewModel.Login
 {
     public class QQloginViewModel : OAuthViewModel
     {
+        public QQloginViewModel(LoginNavigation loginNavigation, MessageHelper.MessageHelperBase messageHelperBase = null)
+            : base("QQ", loginNavigation, messageHelperBase)
+        {
+        }
+
         /// <summary>
         /// Handles each page the embedded browser loads. Base handling runs first, then the URL
         /// decides the login outcome.
@@ -15,7 +21,7 @@ namespace NORDENIA.Base.ViewModel.Login
         {
             base.Navigatetin(url);
             //QQ登录回调
-            if(url.Contains("http://appsapi.example/login_jump"))
+            if(url != null && url.Contains("http://appsapi.example/login_jump"))
             {
                 // The login_jump callback is rewritten to the graph.qq.com address before the
                 // service call. The return keeps any later branch from also firing.
@@ -24,7 +30,7 @@ namespace NORDENIA.Base.ViewModel.Login
                 qclogin.DoQQLoginAsync(url.Replace("http://appsapi.example/login_jump", "https://graph.qq.com/oauth2.0/login_jump"), CommonData.PlatformId);
                 return;
             }
-            if(url == string.Empty)
+            if(string.IsNullOrEmpty(url))
             {
                 return;
             }
@@ -40,12 +46,12 @@ namespace NORDENIA.Base.ViewModel.Login
             {
                 // This branch comes before the generic #error branch, which would also match this
                 // URL.
-                DialogService.Instance.MessageBox("提示", "你已取消登录", MessageBoxKind.OKOnly, MessageBoxAniKind.Normal, null);
+                NORDENIA.Base.MessageHelper.NotifyMessageHelper.Show("你已取消登录");
                 Close();
             }
             else if (url.Contains("#error"))
             {
-                DialogService.Instance.MessageBox("提示", "登录出错", MessageBoxKind.OKOnly, MessageBoxAniKind.Normal, null);
+                NORDENIA.Base.MessageHelper.NotifyMessageHelper.Show("登录出错");
                 Close();
 
             }
@@ -53,15 +59,9 @@ namespace NORDENIA.Base.ViewModel.Login
 
         private void Qclogin_QQLoginCompleted(object sender, QQLoginCompletedEventArgs e)
         {
-            // Member login and the cache save run on a pool thread. Home is queued on the
-            // dispatcher without waiting for them.
-            System.Threading.ThreadPool.QueueUserWorkItem(obj =>
-            {
-                MemberManager.Instance.FireMemberLogined(e.Result);
-                CacheManager.SaveMemberCache();
-            });
-
-            window.Dispatcher.BeginInvoke(new Action(() => { ViewModelLocator.ShowHome(); }));
+            // The answer comes on a pool thread; the current user is set and home opens on the UI
+            // thread.
+            OAuthWin.Dispatcher.BeginInvoke(new Action(() => { OAuthLogined(e.Error == null ? e.Result : null, NORDENIA.Base.MessageHelper.LoginMessageHelper.LoginMesgFlag.QQLogin); }));
         }
 
 

@@ -1,23 +1,37 @@
 using NORDENIA.Base.UserService;
+using NORDENIA.Controls.Extend;
 using System;
 
 namespace NORDENIA.Base.ViewModel.Login
 {
     public class WebChatloginViewModel : OAuthViewModel
     {
+        public WebChatloginViewModel(LoginNavigation loginNavigation, MessageHelper.MessageHelperBase messageHelperBase = null)
+            : base("WebChat", loginNavigation, messageHelperBase)
+        {
+        }
+
         /// <summary>
-        /// As in the QQ handler, member login and the cache save go to a pool thread while home
-        /// opens on the UI thread.
+        /// The sign-in page comes back with "#state=": the address goes to WebChatLogin.
+        /// </summary>
+        protected override void Navigatetin(string url)
+        {
+            base.Navigatetin(url);
+            if (url != null && url.Contains("#state="))
+            {
+                this.ShowLoading();
+                var webchatlogin = CommonUtil.CreateClient<QQLoginClient>();
+                webchatlogin.WebChatLoginCompleted += Webchatlogin_WebChatLoginCompleted;
+                webchatlogin.DoWebChatLoginAsync(url, CommonData.PlatformId);
+            }
+        }
+
+        /// <summary>
+        /// As in the QQ handler, the current user is set and home opens on the UI thread.
         /// </summary>
         private void Webchatlogin_WebChatLoginCompleted(object sender, WebChatLoginCompletedEventArgs e)
         {
-            System.Threading.ThreadPool.QueueUserWorkItem(obj =>
-            {
-                MemberManager.Instance.FireMemberLogined(e.Result);
-                CacheManager.SaveMemberCache();
-            });
-
-            window.Dispatcher.BeginInvoke(new Action(() => { ViewModelLocator.ShowHome(); }));
+            OAuthWin.Dispatcher.BeginInvoke(new Action(() => { OAuthLogined(e.Error == null ? e.Result : null, NORDENIA.Base.MessageHelper.LoginMessageHelper.LoginMesgFlag.WebChatLog); }));
         }
     }
 }

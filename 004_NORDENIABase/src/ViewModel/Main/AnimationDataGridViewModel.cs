@@ -1,11 +1,17 @@
 using NORDENIA.Base.Model.Main;
+using NORDENIA.Base.ScreenShot;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TaskService;
-using NORDENIA.Core.Common;
+using NORDENIA.Controls.Controls;
+using GalaSoft.MvvmLight.Command;
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Data;
 using System.Linq;
+using System.ServiceModel;
 using System.Threading.Tasks;
+using System.Windows.Input;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
@@ -25,6 +31,83 @@ namespace NORDENIA.Base.ViewModel.Main
         UserServiceHelper userhelper;
 
         ITaskCallBack callback;
+
+        ObservableCollection<ChildAccountModel> _childsModelList;
+
+        TaskStat LastStat;
+
+        bool IsDataProvidedfromHomewindow;
+
+        /// <summary>
+        /// The task service answers this view model through the callback's context.
+        /// </summary>
+        InstanceContext _CallBackContext;
+
+        TaskServiceHelper _TaskHelper = new TaskServiceHelper();
+
+        int _PageNo = 1;
+
+        int _PageSize = 20;
+
+        int _AllFilesNum;
+
+        ScreenInfo _screenShot;
+
+        /// <summary>
+        /// The selected status's condition; "status=1" until a status is chosen.
+        /// </summary>
+        TaskStat CurrentStat
+        {
+            get { return _selectedstat ?? LastStat; }
+        }
+
+        /// <summary>
+        /// The image viewer's commands, which the view pushes here (OneWayToSource).
+        /// </summary>
+        public ICommand ShowViewerCmd { get; set; }
+
+        public ICommand CloseImgViewerCmd { get; set; }
+
+        /// <summary>
+        /// 查询
+        /// </summary>
+        public RelayCommand QueryCmd { get; private set; }
+
+        /// <summary>
+        /// A row's frames (child tasks) go to the child grid.
+        /// </summary>
+        public RelayCommand<DataRowView> DetailCmd { get; private set; }
+
+        /// <summary>
+        /// Stops a row's task (TaskStopViewModel).
+        /// </summary>
+        public RelayCommand<DataRowView> StopCmd { get; private set; }
+
+        /// <summary>
+        /// Fetches a row's render screenshot and opens it in the viewer.
+        /// </summary>
+        public RelayCommand<DataRowView> ScreenShotCmd { get; private set; }
+
+        /// <summary>
+        /// The last screenshot fetched, shown as a thumbnail.
+        /// </summary>
+        public ScreenInfo ScreenShot
+        {
+            get { return _screenShot; }
+            set
+            {
+                _screenShot = value;
+                base.RaisePropertyChanged("ScreenShot");
+            }
+        }
+
+        /// <summary>
+        /// 作业总数
+        /// </summary>
+        public int AllFilesNum
+        {
+            get { return _AllFilesNum; }
+        }
 
 
         public ObservableCollection<TaskStat> StatList
@@ -60,6 +143,7 @@ namespace NORDENIA.Base.ViewModel.Main
             {
                 _childsModelList = value;
                 base.RaisePropertyChanged("ChildsModelList");
+                ChildsModelListChanged(value);
             }
         }
 
@@ -68,7 +152,7 @@ namespace NORDENIA.Base.ViewModel.Main
             set
             {
                 IsDataProvidedfromHomewindow = true;
-                childviewmodel.SearchCondition = " where CREATEDATE=ANY(SELECT REGDATE from _CHILD_LIST_ WHERE LOGINNAME='" + EscapeSqlText(value.LoginName) + "');";
+                childviewmodel.SearchCondition = " where CREATEDATE=ANY(SELECT REGDATE from _CHILD_LIST_ WHERE LOGINNAME='" + EscapeSqlText(value.ChildName) + "');";
             }
         }
 
@@ -87,7 +171,11 @@ namespace NORDENIA.Base.ViewModel.Main
         public bool IsNoTask
         {
             get { return _isnotask; }
-            set { _isnotask = value; }
+            set
+            {
+                _isnotask = value;
+                base.RaisePropertyChanged("IsNoTask");
+            }
         }
 
         public AnimationChildDataGridViewModel AnimationChildDataGridViewModel
@@ -106,6 +194,21 @@ namespace NORDENIA.Base.ViewModel.Main
                 return;
             this.childviewmodel.Taskid = taskid;
             childviewmodel.SearchCondition = " where TASKID='" + EscapeSqlText(taskid) + "'";
+        }
+
+        /// <summary>
+        /// The task's render screenshot through the transfer service; a task with none leaves the
+        /// viewer closed.
+        /// </summary>
+        public void ShowScreenShot(int taskid, string taskname)
+        {
+            string mesg;
+            byte[] img = new ScreenShotHelper().GetScreenShot(taskid, taskname, out mesg);
+            if (img == null)
+                return;
+            ScreenShot = new ScreenInfo { ImgBytes = img, TaskName = taskname };
+            if (ShowViewerCmd != null)
+                ShowViewerCmd.Execute(ScreenShot);
         }
 
         void ChildsModelListChanged(ObservableCollection<ChildAccountModel> e)
@@ -144,73 +247,79 @@ namespace NORDENIA.Base.ViewModel.Main
             StatList = new ObservableCollection<TaskStat>();
             childviewmodel = new AnimationChildDataGridViewModel();
             userhelper = new UserServiceHelper();
-            Query = NORDENIAApp.GetInstance().CurrentUser.LoginName;
-            GetDataFunc = GetDataByQueryStr;
-            UploadFunc = StartUploadFile;
-            StopItemsFunc = StopUploadFile;
-            PageStepchanged += ManageChildModel;
-            UploadStatusChanged += InitiateDataLoad;
+            ChildsModelListChanged(null);
+            new PageHelperViewModel(this);
+            QueryCmd = new RelayCommand(ReSetTime);
+            DetailCmd = new RelayCommand<DataRowView>(row => GetDetailTable(Convert.ToString(row["Task_Id"])), row => row != null);
+            StopCmd = new RelayCommand<DataRowView>(row => new TaskStopViewModel(null, null).TaskStop(SingleRow(row)), row => row != null);
+            ScreenShotCmd = new RelayCommand<DataRowView>(row => ShowScreenShot(Convert.ToInt32(row["Task_Id"]), Convert.ToString(row["JobName"])), row => row != null);
 
             callback = new TaskCallBack(this);
+            _CallBackContext = new InstanceContext(callback);
 
-            return null;
+            return new NORDENIA.Base.Model.RemoteDataModel();
+        }
+
+        static DataTable SingleRow(DataRowView row)
+        {
+            DataTable table = row.Row.Table.Clone();
+            table.ImportRow(row.Row);
+            return table;
         }
 
         #region Task progress control methods
 
         public void ReSetTime()
         {
-            endtime = DateTime.Now;
-            starttime = DateTime.Now;
+            _PageNo = 1;
+            GetDataByQueryStr();
         }
 
         public void GetDataByQueryStr()
         {
-
-            if (string.IsNullOrWhiteSpace(SearchCondition))
-                return;
-
-            StackFunc(() =>
-            {
-                if (CurrentStat == null)
-                    SearchCondition = "where " + SearchCondition;
-                else
-                    SearchCondition = CurrentStat.StatSql + SearchCondition;
-
-                var searchCondition = SearchCondition + " LIMIT " + (GotoPage - 1) * PageStep + "," + PageStep;
-
-                RenderFileServices.GetInstance(UserServiceHelper.UserServiceURI).FileQueryAsync(NORDENIAApp.GetInstance().UserSession,
-                    GeneralResultHelper.RenderFilesTableName, GeneralResultHelper.RenderFileInfoPath, searchCondition, callback);
-            }, 
-            () =>
-            {
-                return !IsUploading;
-            });
-
+            PageDataProvide(_PageNo, _PageSize);
         }
 
-        private void TimeCountEvent()
-        {
-            if ((DateTime.Now - starttime).TotalMilliseconds > GeneralResultHelper.TimeLimitPermilliSeconds)
-            {
-                return;
-            }
-            DependentActionList.Update();
-            string executeString = SearchCondition + " LIMIT " + (GotoPage - 1) * PageStep + "," + PageStep;
-
-            object eventargs;
-            if (PageDataProviderHelper.GetInstance().GetData(executeString, out eventargs))
-                EventArgsUpdateHelper.GetInstance().RaiseDataGridLoaded(ref currentTable, eventargs);
-        }
-
+        /// <summary>
+        /// The page of the chosen status's tasks whose job name holds JobNameQuery; the rows come
+        /// back through GetTasksCallBack. A refresh (step 0 or less) keeps the page, and the
+        /// frames of the task shown in the child grid are fetched again with it.
+        /// </summary>
         public override void PageDataProvide(int gotopage, int pagestep, bool isTimeLimited = true)
         {
-
+            if (pagestep > 0)
+            {
+                _PageNo = Math.Max(gotopage, 1);
+                _PageSize = pagestep;
+            }
+            else if (childviewmodel != null && !string.IsNullOrEmpty(childviewmodel.Taskid))
+                childviewmodel.RefreshData();
+            string searchCondition = CurrentStat == null || string.IsNullOrEmpty(CurrentStat.StatSql) ? "" : CurrentStat.StatSql;
+            // The current user's tasks: the user goes as a parameter with every query.
+            AddUserIdParam();
+            AddParam("JobName", JobNameQuery ?? "");
+            AddParam("Sort", "CreateTime Desc");
+            var limitInfo = new Dictionary<string, int> { { "limitstart", (_PageNo - 1) * _PageSize }, { "limitend", _PageSize } };
+            _TaskHelper.InvokeGetRemoteData(searchCondition, "Task_Id", CommParamDic, limitInfo, _CallBackContext);
         }
 
-        private int GetMaxCount()
+        /// <summary>
+        /// The page of tasks and, in the table "Total", how many meet the query.
+        /// </summary>
+        public override void GetTasksCallBack(DataSet dataSet)
         {
-            return GeneralResultHelper.MaxOnePageCount;
+            _AllFilesNum = dataSet != null && dataSet.Tables.Contains("Total") ? Convert.ToInt32(dataSet.Tables["Total"].Rows[0][0]) : 0;
+            IsNoTask = _AllFilesNum == 0;
+            base.GetTasksCallBack(dataSet);
+        }
+
+        protected override void SetPageModel(DataTable dataTable)
+        {
+            var pagehelper = Pagehelper_Viewmodel as PageHelperViewModel;
+            if (pagehelper == null)
+                return;
+            pagehelper.CalcPageCount(_AllFilesNum);
+            pagehelper.CurrentPageIndex = _PageNo;
         }
         #endregion
 
@@ -230,7 +339,7 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <param name="filelist">待暂停的文件编号</param>
         public void StopUploadFile(RenderUserFile[] filelist, bool deleteflag)
         {
-            PageStepchanged(PageStep);
+            PageDataProvide(_PageNo, _PageSize);
         }
         #endregion
 

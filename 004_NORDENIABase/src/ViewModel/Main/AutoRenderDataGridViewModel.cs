@@ -16,6 +16,10 @@ using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TaskService;
 using NORDENIA.Base.TransferHelper;
+using NORDENIA.Base.ScreenShot;
+using NORDENIA.Controls.Controls;
+using GalaSoft.MvvmLight.Command;
+using System.Windows.Input;
 using Newtonsoft.Json;
 
 namespace NORDENIA.Base.ViewModel.Main
@@ -111,6 +115,54 @@ namespace NORDENIA.Base.ViewModel.Main
             get { return _AllFilesNum; }
         }
 
+        private ScreenInfo _ScreenShot;
+
+        /// <summary>
+        /// The image viewer's commands, which the view pushes here (OneWayToSource).
+        /// </summary>
+        public ICommand ShowViewerCmd { get; set; }
+
+        public ICommand CloseImgViewerCmd { get; set; }
+
+        /// <summary>
+        /// 查询：从第一页重新查询
+        /// </summary>
+        public RelayCommand QueryCmd { get; private set; }
+
+        /// <summary>
+        /// Stops a row's task (TaskStopViewModel).
+        /// </summary>
+        public RelayCommand<DataRowView> StopCmd { get; private set; }
+
+        /// <summary>
+        /// Fetches a row's render screenshot and opens it in the viewer.
+        /// </summary>
+        public RelayCommand<DataRowView> ScreenShotCmd { get; private set; }
+
+        /// <summary>
+        /// The last screenshot fetched, shown as a thumbnail.
+        /// </summary>
+        public ScreenInfo ScreenShot
+        {
+            get { return _ScreenShot; }
+            set { _ScreenShot = value; RaisePropertyChanged("ScreenShot"); }
+        }
+
+        /// <summary>
+        /// The task's render screenshot through the transfer service; a task with none leaves the
+        /// viewer closed.
+        /// </summary>
+        public void ShowScreenShot(int taskid, string taskname)
+        {
+            string mesg;
+            byte[] img = new ScreenShotHelper().GetScreenShot(taskid, taskname, out mesg);
+            if (img == null)
+                return;
+            ScreenShot = new ScreenInfo { ImgBytes = img, TaskName = taskname };
+            if (ShowViewerCmd != null)
+                ShowViewerCmd.Execute(ScreenShot);
+        }
+
         private void onChildsGoted(ObservableCollection<ChildAccountModel> e)
         {
             // A null or empty list leaves the current child list and account unchanged.
@@ -153,6 +205,16 @@ namespace NORDENIA.Base.ViewModel.Main
 
             // The task service answers this view model through its callbacks.
             _CallBackContext = new InstanceContext(new TaskCallBack(this));
+
+            new PageHelperViewModel(this);
+            QueryCmd = new RelayCommand(ReSetTime);
+            StopCmd = new RelayCommand<DataRowView>(row =>
+            {
+                DataTable table = row.Row.Table.Clone();
+                table.ImportRow(row.Row);
+                new TaskStopViewModel(null, null).TaskStop(table);
+            }, row => row != null);
+            ScreenShotCmd = new RelayCommand<DataRowView>(row => ShowScreenShot(Convert.ToInt32(row["Task_Id"]), Convert.ToString(row["JobName"])), row => row != null);
 
             return viewmodel;
         }
@@ -292,6 +354,14 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             statname = name;
             statsql = sql;
+        }
+
+        /// <summary>
+        /// The tasks of one child account.
+        /// </summary>
+        public TaskStat(ChildAccountModel child)
+            : this(child.ChildName, "ChildAccountCode='" + (child.ChildId ?? "").Replace("'", "''") + "'")
+        {
         }
         
         /// <summary>

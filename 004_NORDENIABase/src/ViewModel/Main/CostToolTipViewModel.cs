@@ -1,13 +1,14 @@
 using NORDENIA.Base.DataServices.Balance;
 using NORDENIA.Base.Helper;
 using NORDENIA.Base.Model.Balance;
-using NORDENIA.View.Controls;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using System;
 using System.Windows;
 using NORDENIA.Base.Properties;
 using NORDENIA.Controls.Extend;
+using SqlHelpers = NORDENIA.Base.DBHelper;
+using SqlHelper = NORDENIA.Base.DBHelper.SqlDbHelper;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
@@ -24,6 +25,22 @@ namespace NORDENIA.Base.ViewModel.Main
                 return this.CostChargeContext;
             }
         }
+        NORDENIA.Base.Model.Balance.CostChargeModel costChargeContext;
+        /// <summary>
+        /// The rate that cases 1 and 2 of TooltipProvider fetched last.
+        /// </summary>
+        private NORDENIA.Base.Model.Balance.CostChargeModel CostChargeContext
+        {
+            get { return costChargeContext; }
+            set { costChargeContext = value; RaisePropertyChanged("CostChargeModel"); }
+        }
+
+        /// <summary>
+        /// The window that shows the tooltip; in case 1 its DataContext is the course or membership
+        /// being bought.
+        /// </summary>
+        public Window ParentWindow { get; set; }
+
         MemLevelDataService MemLevelDataService;
         public RelayCommand<object> ToolTipLoadedCommand { get; set; }
 

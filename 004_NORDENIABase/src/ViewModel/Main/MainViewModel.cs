@@ -427,6 +427,9 @@ namespace NORDENIA.Base.ViewModel.Main
             //硬件配置检测
             VideoCheck = new CompetitorInspect(UserHelper);
             HWinspect = new HardWareInSpect(UserHelper);
+            // Reported once a login: the machine's hardware and the competitor programs found.
+            HWinspect.DoInspect();
+            VideoCheck.DoInspect();
 
             //RelayCommand的初始化
             ActiveFromTrayCmd = new RelayCommand(ActiveFromTray);

@@ -1,5 +1,3 @@
-using NORDENIA.Base.Common;
-using NORDENIA.Base.Control;
 using NORDENIA.Base.DataServices.Main;
 using NORDENIA.Base.Model;
 using NORDENIA.Base.Services;
@@ -13,6 +11,7 @@ using System.Windows.Threading;
 using System.Linq;
 using System.Windows.Forms;
 using NORDENIA.Controls.Controls;
+using NORDENIA.View.View.Main;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
@@ -46,6 +45,21 @@ namespace NORDENIA.Base.ViewModel.Main
         public RelayCommand JumpToScoreCmd { set; get; }
         public RelayCommand<string> JumpToAdvCmd { set; get; }
         public RelayCommand JumpToLotteryCmd { set; get; }
+
+        private string _resultMsg;
+        public string ResultMsg
+        {
+            get { return _resultMsg; }
+            set { _resultMsg = value; RaisePropertyChanged("ResultMsg"); }
+        }
+
+        /// <summary>
+        /// The main window's sign page: reads the user's sign state at once.
+        /// </summary>
+        public SignViewModel() : this(new UserServiceHelper())
+        {
+            PassDataVessel.Instance.GetBBXMData(new GetBBXMAsyncCallBack());
+        }
 
         public SignViewModel(UserServiceHelper serviceHelper)
         {
@@ -122,6 +136,24 @@ namespace NORDENIA.Base.ViewModel.Main
         public void CancleFlag()
         {
             _bOnlyOnce = false;
+        }
+
+        /// <summary>
+        /// The sign page is closed: its popup and panel are hidden.
+        /// </summary>
+        public void MySignClose()
+        {
+            SignPopu = false;
+            SignVisibility = Visibility.Hidden;
+        }
+
+        /// <summary>
+        /// The last-login record is dropped: the next sign state runs the task update again.
+        /// </summary>
+        public void MyCloseSign()
+        {
+            SignPopu = false;
+            CancleFlag();
         }
 
         #region Private
@@ -310,7 +342,7 @@ namespace NORDENIA.Base.ViewModel.Main
         private void UpdateSignInfo()
         {
             _serviceHelper.UpdateUserInfo(null);
-            NORDENIA.Base.UserService.UserInfo user = _serviceHelper.GetLastUpdateUser();
+            NORDENIA.Base.UserService.RenderUser user = _serviceHelper.GetLastUpdateUser();
             PassDataVessel.Instance.UserInfo = user;
             PassDataVessel.Instance.GetBBXMData(new GetBBXMAsyncCallBack());
 

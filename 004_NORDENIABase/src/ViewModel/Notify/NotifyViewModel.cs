@@ -1,9 +1,7 @@
-using NORDENIA.Base.Ioc;
-using NORDENIA.Base.Model.Main;
+using NORDENIA.Base.MessageHelper;
+using NORDENIA.Base.Model.Sys;
 using NORDENIA.Base.NotifyService;
 using NORDENIA.Base.Services;
-using NORDENIA.Base.Util;
-using NORDENIA.ConfigTools.RegionLocate;
 using NORDENIA.Controls.Extend;
 using NORDENIA.Core.Enums;
 using GalaSoft.MvvmLight;
@@ -14,7 +12,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
@@ -51,25 +48,9 @@ namespace NORDENIA.Base.ViewModel.Notify
 
 		private DataTable _outLineTable;
 
-		private Timer _popupOutTimer;
-
 		private NotifyServiceHelper notifyService;
 
 		private TransferServiceHelper transferService;
-
-		private NotifyModel _notifyModel;
-
-		public NotifyModel NotifyModel
-		{
-			get
-			{
-				return this._notifyModel;
-			}
-			set
-			{
-				this._notifyModel = value;
-			}
-		}
 
 		public DataTable OutLineTable
 		{
@@ -91,88 +72,124 @@ namespace NORDENIA.Base.ViewModel.Notify
 			this.ItemMouseLeftClickCmd = new RelayCommand<RoutedEventWithElement>(new Action<RoutedEventWithElement>(this.ItemMouseLeftClick), (RoutedEventWithElement o) => true);
 		}
 
+		/// <summary>
+		/// The main window's notices: subscribes to the notify service for the current user; its
+		/// reply fills the outline and the tab badge.
+		/// </summary>
+		public NotifyViewModel(string modelName) : this()
+		{
+			this.notifyService = new NotifyServiceHelper();
+			this.transferService = new TransferServiceHelper();
+			this.notifyService.InvokeNotifyService(this);
+		}
+
+		/// <summary>
+		/// The top message cue: how long it shows (ms), its picture text and its delay.
+		/// </summary>
+		public int NotifyTime
+		{
+			get;
+			set;
+		}
+
+		public string NotifyPictureText
+		{
+			get;
+			set;
+		}
+
+		public int SetDelayTime
+		{
+			get;
+			set;
+		}
+
+		private bool _isPopupOpen;
+
+		/// <summary>
+		/// Whether the summary popup (the outline) is open.
+		/// </summary>
+		public bool IsPopupOpen
+		{
+			get
+			{
+				return this._isPopupOpen;
+			}
+			set
+			{
+				this._isPopupOpen = value;
+				base.RaisePropertyChanged("IsPopupOpen");
+			}
+		}
+
+		private void SetPopupOpen(bool isopen)
+		{
+			this.IsPopupOpen = isopen;
+		}
+
+		private void ShowNotifySummary()
+		{
+			this.SetPopupOpen(true);
+		}
+
+		private void HideNotifySummary()
+		{
+			this.SetPopupOpen(false);
+		}
+
+		/// <summary>
+		/// Ignoring the notices marks them all read and closes the summary.
+		/// </summary>
+		private void IgnoreNotify(object o)
+		{
+			this.InvokeReadAllNotify(NotifyKindEnum.All);
+			this.SetPopupOpen(false);
+		}
+
+		private void ItemMouseLeftClick(RoutedEventWithElement e)
+		{
+			this.HandleItemClick(e);
+		}
+
+		public void NofityClose()
+		{
+			this.SetPopupOpen(false);
+		}
+
+		/// <summary>
+		/// Minimized to the tray: the window leaves the screen until ActivityWindow.
+		/// </summary>
+		public void MinimizeWindow(Window window)
+		{
+			window.WindowState = WindowState.Minimized;
+		}
+
+		/// <summary>
+		/// Shows the window opened from the advert, owned by the main window.
+		/// </summary>
+		public void OpenAdvNotify(FrameworkElement owner, Window window)
+		{
+			window.Owner = owner != null ? Window.GetWindow(owner) : null;
+			window.Show();
+		}
+
+		/// <summary>
+		/// Brings the main window back from the tray (MinToSysTray hides it by opacity).
+		/// </summary>
+		public void ActivityWindow(FrameworkElement view)
+		{
+			Window window = view != null ? Window.GetWindow(view) : null;
+			if (window != null)
+			{
+				window.Opacity = 1;
+				window.Activate();
+			}
+		}
+
 		public void LocalPopupShow(NotifyPopupModel popupModel)
 		{
-			this.notifyPopupViewModel = new NotifyPopupViewModel(popupModel);
-		}
-
-		private void ShowApplyUserList()
-		{
-			if (this.OutLineTable != null && this.OutLineTable.Rows.Count > 0)
-			{
-				NotifyPopupModel notifyPopupModel = new NotifyPopupModel
-				{
-					UserCode = RequestSession.UserGUID.ToString(),
-					KindID = 51,
-					IsAutoClose = true
-				};
-				VssPopupMessage message = new VssPopupMessage
-				{
-					KindEnum = NotifyKindEnum.ApplyUserList,
-					Model = notifyPopupModel,
-					Data = this.OutLineTable,
-					AppName = "NORDENIA.GenTray"
-				};
-				Messenger.Default.Send<VssPopupMessage>(message);
-			}
-		}
-
-		private DataTable BuildApplyUserTable(DataTable notify_dt)
-		{
-			// The result has the same columns as the input, so the ItemArray copy below lines up
-			// column for column.
-			DataTable dataTable = (notify_dt != null) ? notify_dt.Clone() : new DataTable();
-			dataTable.Clear();
-			string empty = string.Empty;
-			if (notify_dt != null && notify_dt.Rows.Count > 0)
-			{
-				// Select() returns a snapshot array, so rows can be removed from the table inside
-				// this loop; enumerating Rows directly would throw once the collection changes.
-				// Rows without a creator code are removed from the caller's table itself.
-				foreach (DataRow dataRow in notify_dt.Select())
-				{
-					if (!dataRow["CreateUserCode"].IsNotNullAndEmpty())
-					{
-						notify_dt.Rows.Remove(dataRow);
-						notify_dt.AcceptChanges();
-					}
-				}
-				List<string> list = new List<string>();
-				foreach (DataRow dataRow in notify_dt.Rows)
-				{
-					if (dataRow["CreateUserCode"] != null)
-					{
-						empty = dataRow["CreateUserCode"].ToString().Trim();
-						// Codes are trimmed and kept once each, in first-seen order, which sets
-						// the order of the output rows.
-						if (!list.Contains(empty) && !string.IsNullOrEmpty(empty))
-						{
-							list.Add(empty);
-						}
-					}
-				}
-				foreach (string text in list)
-				{
-					int num = notify_dt.Select(null, null, DataViewRowState.OriginalRows).Count((DataRow dr) => dr["CreateUserCode"].ToString() == text);
-					DataRow dataRow2 = dataTable.NewRow();
-					// Single quotes are doubled for the filter expression, so a code a'b becomes
-					// CreateUserCode='a''b'. The newest row of that creator is copied as the
-					// group's representative row.
-					dataRow2.ItemArray = notify_dt.Select("CreateUserCode='" + text.Replace("'", "''") + "'", "CreatedTime Desc")[0].ItemArray;
-					// This overwrites the copied outline text. For creator name X with 3 rows it
-					// becomes "承办审批/审批用户--X/3个用户申请".
-					dataRow2["OutlineCode"] = string.Concat(new object[]
-					{
-						"承办审批/审批用户--",
-						dataRow2["CreateUserName"],
-						"/",
-						num,
-						"个用户申请"
-					});
-					dataTable.Rows.Add(dataRow2);
-				}
-			}
-			return dataTable;
+			this.notifyPopupViewModel = this.notifyPopupViewModel ?? new NotifyPopupViewModel();
+			this.notifyPopupViewModel.LocalPopupShow(popupModel);
 		}
 
 		protected NotifyKindEnum GetNotifyEnumByKind(int kindid)
@@ -197,35 +214,10 @@ namespace NORDENIA.Base.ViewModel.Notify
 			}
 		}
 
-		/// <summary>
-		/// Nothing happens unless the timer already exists. When it does, it fires every 5 seconds
-		/// and keeps repeating.
-		/// </summary>
-		private void StartPopupOutTimer()
-		{
-			if (this._popupOutTimer != null)
-			{
-				this._popupOutTimer.Interval = 5000.0;
-				this._popupOutTimer.AutoReset = true;
-				this._popupOutTimer.Elapsed += this.OnPopupOutTimerElapsed;
-				this._popupOutTimer.Enabled = true;
-				this._popupOutTimer.Start();
-			}
-		}
-
-		private void OnPopupOutTimerElapsed(object sender, ElapsedEventArgs e)
-		{
-			// Timer Elapsed runs on a thread-pool thread, so the check is marshalled to the UI
-			// dispatcher.
-			App.Current.Dispatcher.BeginInvoke(new Action(this.CheckPopupOut), new object[0]);
-		}
-
 		public void InvokeNotify()
 		{
-			NotifyServiceHelper notifyServiceHelper = this.notifyService;
-			notifyServiceHelper.BeginGetNewestMesgSummary(this.GetTotalMesgCount(), new Action<object, AsyncCompletedEventArgs>(delegate(object sender, AsyncCompletedEventArgs e)
-			{
-			}));
+			// The outline comes back through the subscription's SetNotifySummary.
+			this.transferService.InvokeRefreshNotifyOutline();
 		}
 
 		private int GetTotalMesgCount()
@@ -235,13 +227,14 @@ namespace NORDENIA.Base.ViewModel.Notify
 			{
 				// Sums MesgCount over all rows, so counts of 2 and 5 give 7. A null or empty table
 				// gives 0.
-				result = this.OutLineTable.AsEnumerable().Aggregate(0, (int total, DataRow row) => row["MesgCount"].ToInt32() + total);
+				result = this.OutLineTable.AsEnumerable().Aggregate(0, (int total, DataRow row) => Convert.ToInt32(row["MesgCount"]) + total);
 			}
 			return result;
 		}
 
 		protected virtual void OpenMesgCenterByKind(DataRowView dataRowView)
 		{
+			UserMessageHelper.Instance.SwitchWindowView(this.GetNotifyEnumByKind(Convert.ToInt32(dataRowView["KindID"])));
 		}
 
 		public void RefreshNotifyOutline()
@@ -249,88 +242,27 @@ namespace NORDENIA.Base.ViewModel.Notify
 			this.InvokeNotify();
 		}
 
-		private void ShowUpdateLogPopup()
-		{
-			if (NotifyViewModel.RenderHost.GetExportModelEntry(44).IsVisible())
-			{
-				NotifyPopupModel notifyPopupModel = new NotifyPopupModel();
-				notifyPopupModel.UserCode = RequestSession.UserGUID.ToString();
-				notifyPopupModel.KindID = 53;
-				List<NotifyModel> allNotify = this.transferService.GetAllNotify();
-				// The close button is hidden while any kind-53 notification is pending.
-				if (allNotify != null && allNotify.Where((NotifyModel ns) => ns.KindID == 53).Count<NotifyModel>() > 0)
-				{
-					notifyPopupModel.CloseBtnVisible = Visibility.Hidden;
-				}
-			}
-		}
-
 		private void HandleItemClick(object e)
 		{
 			RoutedEventWithElement routedEventWithElement = e as RoutedEventWithElement;
-			// Only clicks whose source is a Border bound to a DataRowView are handled. Kinds other
-			// than RenderLog and UpdateLog do nothing here.
+			// Only clicks whose source is a Border bound to a DataRowView are handled: the row's
+			// kind opens the message centre.
 			if (routedEventWithElement != null && routedEventWithElement.Original.Source is Border)
 			{
 				DataRowView dataRowView = ((Border)routedEventWithElement.Original.Source).DataContext as DataRowView;
 				if (dataRowView != null)
 				{
-					int kindid = Convert.ToInt32(dataRowView["KindID"]);
-					NotifyKindEnum notifyEnumByKind = this.GetNotifyEnumByKind(kindid);
-					if (notifyEnumByKind == NotifyKindEnum.RenderLog)
-					{
-						// If the center already shows render logs, it is refiltered and marked
-						// read in place. Otherwise the overridable opener shows it first.
-						if (ViewModelSource.GetViewModel<MessageViewModel>().CurrentKind == NotifyKindEnum.RenderLog)
-						{
-							ViewModelSource.GetViewModel<MessageViewModel>().ExtColumnValue = dataRowView["ExtColumn_CaseName"].ToString();
-							ViewModelSource.GetViewModel<MessageViewModel>().CenterInvokeReadAllNotify(notifyEnumByKind, true);
-						}
-						else
-						{
-							this.OpenMesgCenterByKind(dataRowView);
-						}
-						ViewModelSource.GetViewModel<MessageViewModel>().LocateNotifyContentByNodeID(Convert.ToInt32(dataRowView["CaseNodeID"]), Convert.ToInt32(dataRowView["ExtColumn_SubjectID"]));
-						ViewModelSource.GetViewModel<MessageViewModel>().View.OpenAndActivate();
-					}
-					else if (notifyEnumByKind == NotifyKindEnum.UpdateLog)
-					{
-						ViewModelSource.GetViewModel<MessageViewModel>().LocateNotifyContentByUpdatelog();
-						ViewModelSource.GetViewModel<MessageViewModel>().View.OpenAndActivate();
-					}
+					this.OpenMesgCenterByKind(dataRowView);
 				}
 			}
 		}
 
 		public void InvokeReadAllNotify(NotifyKindEnum notifyKindEnum)
 		{
-			List<NotifyModel> list = null;
-			// AssignLawyer marks only the filtered subset as read, and every other kind marks all
-			// notifications. A null list sends nothing.
-			if (notifyKindEnum == NotifyKindEnum.AssignLawyer)
-			{
-				list = this.FilterAssignNotify(this.transferService.GetAllNotify());
-			}
-			else
-			{
-				list = this.transferService.GetAllNotify();
-			}
-			if (list != null)
-			{
-				RenderNotify[] mesgs = list.Select((NotifyModel ns) => new RenderNotify
-				{
-					MesgGuid = ns.MesgGuid.ToGuid()
-				}).ToArray<RenderNotify>();
-				this.notifyService.BeginSetReadAllNotify(notifyKindEnum, mesgs, new Action<object, AsyncCompletedEventArgs>(this.OnSetReadAllNotifyCompleted));
-			}
-		}
-
-		public void IgnoreMesg()
-		{
-			this.SetPopupOpen(false);
-			// Listening is stopped before the render service itself.
-			NotifyViewModel.RenderHost.SetStopRenderListen(RequestSession.UserGUID, null);
-			NotifyViewModel.RenderHost.StopRenderService(RequestSession.UserGUID);
+			// The server marks the user's notices of that kind read (All: every kind); the outline
+			// is then asked for again.
+			this.transferService.InvokeProxy((proxy) => proxy.ReadNotify(UserConfig.UserId, (int)notifyKindEnum));
+			this.InvokeNotify();
 		}
 
 		public IAsyncResult BeginSetNotifySummary(DataTable notify_dt, AsyncCallback callback, object asyncState)
@@ -357,59 +289,29 @@ namespace NORDENIA.Base.ViewModel.Notify
 
 		public virtual void SetNotifySummary(DataTable notify_dt)
 		{
+			this.OutLineTable = notify_dt;
+			base.RaisePropertyChanged("OutLineTable");
+			UserMessageHelper.Instance.SetTabMesgCount(this.GetTotalMesgCount().ToString());
 		}
 
 		public void ReplyNotifyInfo(RenderNotify[] notifylist)
 		{
-			base.RaisePropertyChanged("OutLineTable");
-			NotifyViewModel.RenderHost.SetStopRenderListen(RequestSession.UserGUID, notifylist);
-			// The same claims are passed to both the service start and the listen start.
-			string claims = NotifyViewModel.RenderHost.GetClaims();
-			NotifyViewModel.RenderHost.StartRenderService(RequestSession.UserGUID, claims);
-			NotifyViewModel.RenderHost.StartRenderListen(RequestSession.UserGUID, claims);
+			// The unread notices, one outline row per kind with its count and newest time.
+			DataTable outline = new DataTable("NotifySummary");
+			outline.Columns.Add("KindID", typeof(int));
+			outline.Columns.Add("MesgCount", typeof(int));
+			outline.Columns.Add("CreatedTime", typeof(DateTime));
+			foreach (IGrouping<int, RenderNotify> kind in (notifylist ?? new RenderNotify[0]).GroupBy((RenderNotify n) => n.Notify_KindId))
+			{
+				outline.Rows.Add(kind.Key, kind.Count(), kind.Max((RenderNotify n) => n.Notify_CreateTime));
+			}
+			this.SetNotifySummary(outline);
 		}
 
 		public void CloseCallBack()
 		{
-			// The dispatcher is used because this callback can arrive off the UI thread.
-			App.Current.Dispatcher.BeginInvoke(new Action(delegate
-			{
-				Messenger.Default.Send<VssPopupMessage>(new VssPopupMessage
-				{
-					KindEnum = NotifyKindEnum.ApplyUserList
-				});
-				// While export entry 44 is visible, only the update-log popup path runs.
-				if (NotifyViewModel.RenderHost.GetExportModelEntry(44).IsVisible())
-				{
-					this.ShowUpdateLogPopup();
-					return;
-				}
-				if (!base.View.IsMouseOver)
-				{
-					if (NotifyViewModel.RenderHost.LocalPopupModel == null)
-					{
-						// A one-shot delay: the handler stops its own timer and then closes the
-						// menu 2 seconds later.
-						DispatcherTimer hideTimer = new DispatcherTimer(new TimeSpan(0, 0, 2), DispatcherPriority.Normal, delegate(object sender, EventArgs e)
-						{
-							DispatcherTimer dispatcherTimer = (DispatcherTimer)sender;
-							dispatcherTimer.Stop();
-							base.View.CloseMenuPopup();
-						}, this.View.Dispatcher);
-						hideTimer.Start();
-						return;
-					}
-				}
-				else
-				{
-					if (base.View.IsClaimPopupOpen)
-					{
-						ViewModelSource.GetViewModel<ClaimPopupViewModel>().RefreshClaimData();
-						return;
-					}
-					ViewModelSource.GetViewModel<NotifyPopupViewModel>().RefreshNotifyData();
-				}
-			}), new object[0]);
+			// The server closed the notices: the summary popup closes.
+			this.SetPopupOpen(false);
 		}
 	}
 }

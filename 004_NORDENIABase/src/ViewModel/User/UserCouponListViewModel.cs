@@ -44,6 +44,15 @@ namespace NORDENIA.Base.ViewModel.User
             base.PageDataProvide(gotopage, pagestep, isTimeLimited);
         }
 
+        /// <summary>
+        /// The page has arrived (or came back empty): the next request may go.
+        /// </summary>
+        protected override void GetTasksCallBack(System.Data.DataTable dataTable)
+        {
+            (_Query as OfflineQueryParameterModel).IsBusy = false;
+            base.GetTasksCallBack(dataTable);
+        }
+
         public void GetListData(string kindstr)
         {
             // Finds the window's view model by its element name and filters that instance's list,

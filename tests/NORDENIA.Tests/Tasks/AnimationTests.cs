@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using NORDENIA.Base.DataServices;
+using NORDENIA.Base.DataServices.Main;
+using NORDENIA.Base.Model;
+using NORDENIA.Base.ScreenShot;
+using RenderService;
+using Xunit;
+
+namespace NORDENIA.Tests.Tasks
+{
+    [Collection("RenderService")]
+    public class AnimationTests : IClassFixture<TaskStandInFixture>
+    {
+        static string FrameState(string id)
+        {
+            lock (TaskStore.Data)
+                return (string)TaskStore.Data.Tables["task_child"].Select("TaskChild_Id='" + id + "'")[0]["STATE"];
+        }
+
+        [Fact]
+        public void TheChildGridListsTheFramesOfTheChosenTaskOnly()
+        {
+            int id = TaskStore.AddTask(121, "anim", "RENDERING", frames: 3);
+            TaskStore.AddTask(121, "other", "RENDERING", frames: 2);
+            var grid = new Grid();
+            // AnimationChildDataGridViewModel: condition from GetDetailTable, key TaskChild_Id, one page.
+            new RemoteDataService(grid, new RemoteDataModel()).GetPagingData(" where TASKID='" + id + "'", "TaskChild_Id", new Dictionary<string, object>(), 1, 0);
+            Assert.True(grid.Got.WaitOne(20000));
+            Assert.Equal(new[] { 1, 2, 3 }, grid.Data.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => (int)r["Frame"]));
+        }
+
+        [Fact]
+        public void APausedFrameStartsAgainButAFinishedOneStaysFinished()
+        {
+            int id = TaskStore.AddTask(122, "anim", "RENDERING", frames: 2);
+            lock (TaskStore.Data)
+            {
+                TaskStore.Data.Tables["task_child"].Select("TaskChild_Id='" + id + "_1'")[0]["STATE"] = "PAUSE";
+                TaskStore.Data.Tables["task_child"].Select("TaskChild_Id='" + id + "_2'")[0]["STATE"] = "COMPLETED";
+            }
+            new TaskStopDataService(new Grid()).BeginTaskChildren(new List<string> { id + "_1", id + "_2" });
+            Assert.True(SpinWait.SpinUntil(() => FrameState(id + "_1") == "RENDERING", 5000));
+            Assert.Equal("COMPLETED", FrameState(id + "_2"));
+        }
+
+        [Fact]
+        public void ATasksScreenshotIsFetchedAndATaskWithoutOneGivesTheReason()
+        {
+            int shot = TaskStore.AddTask(123, "shot", "RENDERING");
+            int none = TaskStore.AddTask(123, "none", "RENDERING");
+            TaskStore.PutScreen(shot, new byte[] { 1, 2, 3 });
+            string mesg;
+            Assert.Equal(new byte[] { 1, 2, 3 }, new ScreenShotHelper().GetScreenShot(shot, "shot", out mesg));
+            Assert.Null(new ScreenShotHelper().GetScreenShot(none, "none", out mesg));
+            Assert.False(string.IsNullOrEmpty(mesg));
+        }
+    }
+}
