@@ -52,6 +52,23 @@ namespace RenderService
         public readonly Dictionary<string, double> Codes = new Dictionary<string, double>();
         public readonly Dictionary<string, List<Child>> Children = new Dictionary<string, List<Child>>();
         public readonly HashSet<string> EnpApplied = new HashSet<string>();
+        /// <summary>The plan price list (TransferService GetPlusItems): empty until a test's own AddPlusItem.</summary>
+        public readonly System.Data.DataTable PlusItems = NewPlusItems();
+
+        static System.Data.DataTable NewPlusItems()
+        {
+            var t = new System.Data.DataTable("PlusItems");
+            foreach (string c in new[] { "Id", "Name", "Cost", "Info", "Bz", "Unit" })
+                t.Columns.Add(c);
+            return t;
+        }
+
+        /// <summary>Puts a plan on the price list (a test's own call).</summary>
+        public static void AddPlusItem(string id, string name, string cost, string unit)
+        {
+            lock (Current)
+                Current.PlusItems.Rows.Add(id, name, cost, "", "", unit);
+        }
         public readonly Random Random = new Random();
         public int NextChildId = 1;
 
@@ -420,6 +437,21 @@ namespace RenderService
         public string Refund(Dictionary<string, object> refundInfo, int[] taskids)
         {
             return "无可退款的支付";
+        }
+    }
+
+    public partial interface ITransferService
+    {
+        [OperationContract(Action = "http://tempuri.org/ITransferService/GetPlusItems", ReplyAction = "http://tempuri.org/ITransferService/GetPlusItemsResponse")]
+        System.Data.DataTable GetPlusItems();
+    }
+
+    public partial class TransferService
+    {
+        public System.Data.DataTable GetPlusItems()
+        {
+            lock (MoneyState.Current)
+                return MoneyState.Current.PlusItems.Copy();
         }
     }
 }

@@ -339,6 +339,9 @@ namespace RenderService
 
     public partial interface ITaskService
     {
+        [OperationContract(IsOneWay = true, Action = "http://tempuri.org/ITaskService/BeginTask")]
+        void BeginTask(int[] taskids);
+
         [OperationContract(IsOneWay = true, Action = "http://tempuri.org/ITaskService/BeginVerSwitch")]
         void BeginVerSwitch(int[] verswitchids);
 
@@ -351,6 +354,12 @@ namespace RenderService
 
     public partial class TaskService
     {
+        /// <summary>Sends the uploaded render tasks to render (TaskStore.Begin).</summary>
+        public void BeginTask(int[] taskids)
+        {
+            TaskStore.Begin(taskids ?? new int[0]);
+        }
+
         /// <summary>Starts the uploaded switch jobs; the stand-in finishes them at once.</summary>
         public void BeginVerSwitch(int[] verswitchids)
         {

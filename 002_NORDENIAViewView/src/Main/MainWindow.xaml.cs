@@ -23,6 +23,33 @@ namespace NORDENIA.View.View.Main
         /// </summary>
         public static MainWindow MainWindowInstance { get; private set; }
 
+        /// <summary>
+        /// The main window open now, for the panels that run one of its menu items.
+        /// </summary>
+        public static MainWindow Instance()
+        {
+            return MainWindowInstance;
+        }
+
+        /// <summary>
+        /// Runs a menu item by its key: the points store, a web address (arg), the lottery.
+        /// </summary>
+        public void ExecuteEx(string menu, string arg = null)
+        {
+            switch (menu)
+            {
+                case NORDENIA.Base.Constant.menuModuleScore:
+                    ViewModelBase.GoIntegralStoreCmd.Execute(null);
+                    break;
+                case NORDENIA.Base.Constant.menuSDGO:
+                    System.Diagnostics.Process.Start(arg);
+                    break;
+                case NORDENIA.Base.Constant.menuPRIZE_NUMBER_STANDING:
+                    new NORDENIA.View.View.Sys.MyLotteryWin { Owner = this }.Show();
+                    break;
+            }
+        }
+
         public MainWindow()
         {
             InitializeComponent();

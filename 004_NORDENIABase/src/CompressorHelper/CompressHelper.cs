@@ -12,7 +12,7 @@ namespace NORDENIA.Base.CompressorHelper
     /// <summary>
     /// 压缩服务管理类
     /// </summary>
-    public class CompressHelper : DependencyTableHelper, IBaseTransferHelper,ICompressHelper
+    public partial class CompressHelper : DependencyTableHelper, IBaseTransferHelper,ICompressHelper
     {
         #region 构造函数
         /// <summary>
@@ -94,50 +94,6 @@ namespace NORDENIA.Base.CompressorHelper
         {
         }
 
-        public override void ReBindingObjList()
-        {
-            // The list is cleared and rebuilt on the UI thread with one row per queued object.
-            // Every rebind issues new GuidIds.
-            Application.Current.Dispatcher.Invoke(new Action(delegate()
-            {
-                if (null != this.DataGridVM.TransFileManageList)
-                {
-                    this.DataGridVM.TransFileManageList.Clear();
-                    foreach (var obj in this.CompressObjList)
-                    {
-                        var progress = new ProgressHelper();
-                        progress.Src = obj.FileName;
-                        progress.Dest = obj.ZipFilePath;
-                        progress.FileName = obj.FileName;
-                        progress.FilePath = obj.FilePath;
-                        progress.Id = obj.UserFileID;
-                        progress.IsRemind = false;
-                        progress.Key = obj.FileName;
-                        progress.Size = ValueHelper.GetFileSize(obj.FilePath);
-                        progress.GuidId = ValueHelper.GetGuid();
-                        progress.ServerIP = obj.ServerIP;
-
-                        progress.LocalPath = ExistsHelper.GetPath(obj.FilePath);
-                        progress.LocalRelativePath = ExistsHelper.GetPath(obj.FilePath);
-
-
-                        progress.WorkType = WorkTypeEnum.Compress;
-                        progress.Status = ProgressObjStatusEnum.Compress;
-                        bool isZip = ExistsHelper.IsZip(obj.FilePath);
-                        // Files that are already zip archives skip compression and are shown as
-                        // uploads.
-                        if (isZip)
-                        {
-                            progress.WorkType = WorkTypeEnum.Upload;
-                            progress.Status = ProgressObjStatusEnum.Upload;
-                        }
-                        progress.CompressHelper = this;
-                        this.DataGridVM.TransFileManageList.Add(progress);
-                    } 
-                }
-            }));
-        }
-
         public void ContinueTranfer()
         {
             // This releases one waiting thread, and then the event resets itself.
@@ -187,48 +143,14 @@ namespace NORDENIA.Base.CompressorHelper
             // and restarts the queue instead of adding a duplicate.
             if (null != compressObj)
             {
-                compressObj.IsStop = false;
+                compressObj.PauseRemove();
                 this.TryStartNextCompress();
                 return;
             }
 
 
-            #region 构造进度显示对象
-            ProgressHelper progressHelper = new ProgressHelper();
-            progressHelper.WorkType = WorkTypeEnum.Compress;
-            progressHelper.Status = ProgressObjStatusEnum.Compress;
-            progressHelper.Id = -1;
-            progressHelper.GuidId = ValueHelper.GetGuid();
-
-            progressHelper.LocalPath = ExistsHelper.GetPath(filepath);
-            progressHelper.LocalRelativePath = ExistsHelper.GetPath(filepath);
-
-            // 浏览器上传传0
-            progressHelper.UploadCategory = (int)UploadCategoryEnum.BrowserUpload;
-
-            progressHelper.Src = filepath;
-            progressHelper.Dest = zipFilePath;
-            progressHelper.FileName = ExistsHelper.GetFileName(filepath);
-
-            progressHelper.FilePath = filepath;
-            progressHelper.Id = userfileid;
-            progressHelper.IsRemind = false;
-            progressHelper.Key = ExistsHelper.GetFileName(filepath);
-            progressHelper.Size = ValueHelper.GetFileSize(filepath);
-            progressHelper.CompressHelper = this;
-            progressHelper.ServerIP = serverip;
-            #endregion
-
             //初始化压缩对象
-            this.CompressObjList.Add(new CompressObject
-            {
-                FilePath = filepath,
-                ZipFilePath = zipFilePath,
-                TakeTime = 0,
-                UserFileID = userfileid,
-                FileName = ExistsHelper.GetFileName(filepath),
-                ServerIP = serverip
-            });
+            this.CompressObjList.Add(new CompressObject(filepath, zipFilePath, userfileid, serverip, this.CompressCompeleted, null));
             this.TryStartNextCompress();
         }
 
@@ -240,106 +162,16 @@ namespace NORDENIA.Base.CompressorHelper
         public void ClearCompress(int userfileid)
         {
             // An unknown id does nothing.
-            var obj = this.CompressObjList.Find(c => c.UserFileID == userfileid);
+            var obj = this.CompressObjList.Find(c => c.ObjId == userfileid);
             if (null != obj)
             {
-                Application.Current.Dispatcher.Invoke(new Action(delegate()
+                //终止压缩
+                obj.CompressPause();
+                if (System.IO.File.Exists(obj.ZipName))
                 {
-                    bool isCancelled = true;
-                    int temp = 0;
-            
-                    // Each pass runs on the UI thread, and temp drives the loop. At 0 it keeps
-                    // trying to close a connection. At 1 a connection was closed, so the next pass
-                    // stops the job and deletes the archive. At 2 the time limit has passed and
-                    // the throw sends control to the catch.
-                    while (isCancelled == true)
-                    {
-                        if (temp == 1)
-                        {
-                            isCancelled = false;
-
-                            //终止压缩
-                            obj.IsStop = true;
-                            if (System.IO.File.Exists(obj.ZipFilePath))
-                            {
-                                //删除已压缩文件
-                                System.IO.File.Delete(obj.ZipFilePath);
-                            }
-
-                        }
-                        else
-                        {
-                            try
-                            {
-                                // With no task service or a faulted Client1, the loop ends at
-                                // once, and the job is neither stopped nor its archive deleted.
-                                if (this.TaskSvrHelper == null || this.TaskSvrHelper.Client1.State == System.ServiceModel.CommunicationState.Faulted)
-                                {
-                                    break;
-                                }
-                                // Retries are capped at 5 seconds after GetFirstTime. While
-                                // Client1 stays Opening and Client2 is not Opened, the loop spins
-                                // on the UI thread until that limit.
-                                if ((DateTime.Now - this.TaskSvrHelper.GetFirstTime()).TotalSeconds >= 5)
-                                {
-                                    temp = 2;
-                                    throw new Exception();
-                                }
-
-                                else
-                                {
-                                    // This call is already on the dispatcher thread, so Invoke
-                                    // runs the delegate at once, and temp is set before the loop
-                                    // checks it again.
-                                    System.Windows.Application.Current.Dispatcher.Invoke(new Action(delegate()
-                                    {
-                                        if (this.TaskSvrHelper != null)
-                                        {
-                                            if (this.TaskSvrHelper.Client1 != null && this.TaskSvrHelper.Client1.State == System.ServiceModel.CommunicationState.Opened)
-                                            {
-                                                temp = 1;
-                                                this.TaskSvrHelper.CloseConnect();
-                                            }
-                                            else
-                                            {
-                                                // A Client1 that is neither Opened nor Opening is
-                                                // closed and restarted, and the next pass tries
-                                                // again.
-                                                if (this.TaskSvrHelper.Client1 != null && this.TaskSvrHelper.Client1.State != System.ServiceModel.CommunicationState.Opening)
-                                                {
-                                                    this.TaskSvrHelper.CloseConnect();
-                                                    this.TaskSvrHelper.RestartClient();
-                                                }
-                                                else
-                                                {
-                                                    // While Client1 is still Opening, an Opened Client2
-                                                    // is closed instead.
-                                                    if (this.TaskSvrHelper.Client2 != null && this.TaskSvrHelper.Client2.State == System.ServiceModel.CommunicationState.Opened)
-                                                    {
-                                                        temp = 1;
-                                                        this.TaskSvrHelper.CloseConnect();
-                                                    }
-                                                }
-
-                                            }
-                                        }
-                                    }));
-                                }
-                            }
-                            catch (Exception e1)
-                            {
-                                // On timeout or any other exception, only the partial archive is
-                                // deleted before leaving. IsStop is not set here.
-                                if (System.IO.File.Exists(obj.ZipFilePath))
-                                {
-                                    //删除已压缩文件
-                                    System.IO.File.Delete(obj.ZipFilePath);
-                                }
-                                break;
-                            }
-                        }
-                    }
-                }));
+                    //删除已压缩文件
+                    System.IO.File.Delete(obj.ZipName);
+                }
             }
         }
 
@@ -352,12 +184,12 @@ namespace NORDENIA.Base.CompressorHelper
         {
             // This only raises the stop flag. The entry stays queued and its partial archive is
             // kept, so a later DoCompress on the same path resumes it.
-            var obj = this.CompressObjList.Find(c=>c.UserFileID==userfileid);
+            var obj = this.CompressObjList.Find(c=>c.ObjId==userfileid);
             if (null != obj)
             {
 
                     //终止压缩
-                    obj.IsStop = true;
+                    obj.CompressPause();
 
             }
         }
@@ -368,24 +200,6 @@ namespace NORDENIA.Base.CompressorHelper
         /// </summary>
         public void OverTimeUpload()
         {
-            //获取所有任务
-            var list = null == this.DataVM.TransingList ? new List<ProgressHelper>() : this.DataVM.TransingList.FindAll(p => p.WorkType == WorkTypeEnum.Compress);
-            foreach (var p in list)
-            {
-                // UploadTime is in minutes. For example, 30 gives 30 * 60 * 1000 = 1,800,000 ms
-                // since AddTime.
-                if ((DateTime.Now - p.AddTime).TotalMilliseconds >= System.Configs.ConfigsHelper.UploadTime * 60 * 1000)
-                {
-                    // Errors are swallowed so that one failing cancel does not skip the remaining
-                    // entries.
-                    try
-                    {
-                        p.IsRemind = false;
-                        p.CancelCommand.Execute(null);
-                    }
-                    catch { }
-                }
-            }
         }
 
         public void DownloadTranfer(Func<IBaseTransferHelper, bool> filter, Action<IDownLoadHelper> action)
@@ -409,7 +223,7 @@ namespace NORDENIA.Base.CompressorHelper
         /// </summary>
         public bool JdgOnceTask(int userfileid)
         {
-            return !this.CompressObjList.Exists(c => c.UserFileID == userfileid && !c.IsStop);
+            return !this.CompressObjList.Exists(c => c.ObjId == userfileid && !c.IsStop);
         }
 
         public bool UpLoadState(int userfileid)
@@ -419,7 +233,7 @@ namespace NORDENIA.Base.CompressorHelper
 
         public void OnTransferTimeOut()
         {
-            this.CompressObjList.ForEach(c => this.StopCompress(c.UserFileID));
+            this.CompressObjList.ForEach(c => this.StopCompress(c.ObjId));
         }
 
         public void mStart()
@@ -436,12 +250,14 @@ namespace NORDENIA.Base.CompressorHelper
 
         public void TryAddObj(ProgressHelper progressHelper)
         {
-            this.AddTransingObj(progressHelper);
+            var obj = progressHelper as CompressObject;
+            if (obj != null && !this.CompressObjList.Contains(obj))
+                this.CompressObjList.Add(obj);
         }
 
         public void TryRemoveObj(ProgressHelper progressHelper)
         {
-            this.RemoveTransingObj(progressHelper); 
+            this.CompressObjList.Remove(progressHelper as CompressObject);
         }
 
         #region Private
@@ -459,19 +275,40 @@ namespace NORDENIA.Base.CompressorHelper
             {
                 // Nothing is compressed when CompressInterface.Instance is null. The full file
                 // path is passed to CompressDirecotry.
-                if (CompressInterface.Instance != null)
-                {
-                    AnynchronousCompress.CompressDirecotry(e.FilePath);
-                }
+                e.DoCompress();
             }
             catch (Exception ex) { }
             #endregion
         }
 
 
-        private void BaseActionAfterUpload(Action e)
+        /// <summary>
+        /// Starts the first queued object that is neither stopped, finished nor running.
+        /// </summary>
+        private void TryStartNextCompress()
         {
-            base.ActionAfterUpload(e);
+            lock (this.CompressObjList)
+            {
+                if (this.CompressObjList.Exists(c => c.IsTrunToUpload && !c.FinishTime.HasValue && !c.IsStop))
+                    return;
+                var next = this.CompressObjList.Find(c => !c.IsStop && !c.FinishTime.HasValue);
+                if (next == null)
+                    return;
+                next.IsTrunToUpload = true;
+                this.BeginCompress(next);
+            }
+        }
+
+        /// <summary>
+        /// A good zip is uploaded; a bad one is reported to the server. Then the next one starts.
+        /// </summary>
+        private void CompressCompeleted(CompressObject e)
+        {
+            if (e.CompressResult == NORDENIA.Core.Enums.CompressEnum.CompressResults.CompressSucessSuccess)
+                this.transferMangager.CreateUpload(e.ObjId, e.ZipName, e.ServerIp);
+            else
+                this.InvokeInvalidCompress(e.ObjId, e.ServerIp, null);
+            this.TryStartNextCompress();
         }
 
         /// <summary>
@@ -480,7 +317,7 @@ namespace NORDENIA.Base.CompressorHelper
         /// <param name="e"></param>
         private void BeginCompress(CompressObject e)
         {
-            Global.TaskHelper.ToDo(new Action<CompressObject>(StartCompress), e);
+            System.Threading.ThreadPool.QueueUserWorkItem(o => StartCompress(e));
         }
 
 

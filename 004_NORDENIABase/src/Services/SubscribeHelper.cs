@@ -311,9 +311,6 @@ namespace NORDENIA.Base.Services
             {
                 NORDENIA.Controls.Controls.MessageBoxX.Error(sendMsg);
             }));
-
-            if (_receiver != null)
-                _receiver.ForceToLoginOut(flag);
         }
 
 

@@ -85,7 +85,7 @@ namespace NORDENIA.Base.TransferHelper
 				}
 				catch (Exception exception)
 				{
-					exception.WriteError();
+					LogHelper.WriteErrLog(exception.Message, exception);
 				}
 			}
 		}
@@ -119,7 +119,7 @@ namespace NORDENIA.Base.TransferHelper
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void SetObjBinding(ProgressHelper progressHelper)
 		{
-			MainKeyTransObj obj2 = (MainKeyTransObj)progressHelper.BindObj;
+			MainKeyTransObj obj2 = (MainKeyTransObj)progressHelper;
 			this.BindObjInfo(obj2, "MasterKey,AttachType,AttachTable,TransferProgress,TransStatu,RealTransJOInfo");
 		}
 
@@ -132,7 +132,7 @@ namespace NORDENIA.Base.TransferHelper
 			{
 				this.SynWaitAction(delegate {
 					this.ClientDosPipeTimer();
-					this.TransferObjList.Add((MainKeyTransObj)progressHelper.BindObj);
+					this.TransferObjList.Add((MainKeyTransObj)progressHelper);
 				});
 			}
 		}
@@ -143,7 +143,7 @@ namespace NORDENIA.Base.TransferHelper
 			if (this.IsWaiting)
 			{
 				this.SynWaitAction(delegate {
-					this.TransferObjList.Remove((MainKeyTransObj)progressHelper.BindObj);
+					this.TransferObjList.Remove((MainKeyTransObj)progressHelper);
 					this.ClientDosPipeTimer();
 				});
 			}

@@ -14,7 +14,7 @@ namespace NORDENIA.Base.TransferHelper
     /// Fans each operation out to every helper in baseTransferHelpers, pairing a filter lambda with
     /// an action lambda.
     /// </summary>
-    public class TransferManager : ITransferMangager, ICompressHelper, IDownLoadHelper,IUpLoadHelper
+    public partial class TransferManager : ITransferMangager, ICompressHelper, IDownLoadHelper,IUpLoadHelper
     {
         private System.Timers.Timer transTimer;//传输总体超时监测
         private System.Timers.Timer transLostTimer;//传输引擎死链监测
@@ -77,15 +77,6 @@ namespace NORDENIA.Base.TransferHelper
                 // Turned off before cleanup and not turned back on here; EnableTransTimer must run
                 // again to resume checking.
                 this.transTimer.Enabled = false;
-
-                // Every job in the engine is paused, stopped and removed, not only the jobs from
-                // this manager.
-                foreach (var item in Transmit.JobAssist.TransferJobManager.GetInstance().GetAllTransferJobs())
-                {
-                    item.Pause();
-                    item.Stop();
-                    item.Remove();
-                }
 
                 baseTransferHelpers.ForEach(e1 => e1.OnTransferTimeOut());
 

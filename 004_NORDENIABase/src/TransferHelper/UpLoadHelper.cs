@@ -5,12 +5,11 @@ using NORDENIA.Base.Model.Login;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TransferService;
 using NORDENIA.Base.ViewModel;
-using NORDENIA.View;
 using System.IO;
 
 namespace NORDENIA.Base.TransferHelper
 {
-    public class UpLoadHelper : BaseTransferHelper, IUpLoadHelper
+    public partial class UpLoadHelper : BaseTransferHelper, IUpLoadHelper
     {
         protected TransferServiceHelper transferServiceHelper;
         protected DataGridViewModel DataVM;
@@ -35,23 +34,6 @@ namespace NORDENIA.Base.TransferHelper
 
         #endregion
 
-
-        #region 转换数据结构
-
-        /// <summary>
-        /// 转化返回结果可用的数据结构
-        /// </summary>
-        /// <param name="RemoteObj">服务端返回的,服务对象</param>
-        /// <param name="LoaclType">本地要转化的类型</param>
-        /// <returns></returns>
-        protected object ConvertLocalObj(object RemoteObj, Type LoaclType)
-        {
-            object connLocalObj = null;
-            connLocalObj = (object)transferServiceHelper.DeepCopyData(RemoteObj, LoaclType);//通过反射构造对象
-            return connLocalObj;
-        }
-
-        #endregion
 
         #region 回调函数
 
@@ -79,12 +61,12 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="serverip"></param>
         public void CreateUpload(int userfileid, string zipfilename, string serverip)
         {
-            transferServiceHelper.StartCreateUploadUserFileAsync(userfileid, zipfilename, serverip);
-
-            transferServiceHelper.TransferService.CreateUploadUserFileCompleted += (e, o) =>
-                                                                                   {
-
-                                                                                   };
+            // The zip is queued under its file id; the server then asks for it (StartUploadFile) or
+            // it is uploaded at once.
+            RenderUserFile file = new RenderUserFile { id = userfileid, clientpath = zipfilename };
+            if (UploadFileList.Find(r => r.id == userfileid) == null)
+                UploadFileList.Add(file);
+            DoUpload(file);
         }
         #endregion
 
@@ -93,60 +75,15 @@ namespace NORDENIA.Base.TransferHelper
         /// </summary>
         public void DoUpload(RenderUserFile userfile)
         {
-            MainKeyTransObj MainKey = new MainKeyTransObj();
-            MainKey.ID = userfile.id;
-            MainKey.TKInputTransData = null;
-            MainKey.LocalFullPath = userfile.filename;
-            // When IsNullOrEmpty returns false for the key, no render task is created.
-            if (!MainKey.IsNullOrEmpty(StatusMessage.SAVE_ERROR_NO_MAINKEY, "FileOperater.StartUpload()"))
+            // The server names the file by id: its zip is the one queued by CreateUpload.
+            RenderUserFile file = UploadFileList.Find(r => r.id == userfile.id) ?? userfile;
+            if (string.IsNullOrEmpty(file.clientpath) || !File.Exists(file.clientpath) || UpLoadState(file.id))
             {
                 return;
             }
-
-            TaskUpLoadTransObj TaskUpLoad = new TaskUpLoadTransObj(MainKey.LocalFullPath);
-            TaskUpLoad.LoginUser = transoData.LoginUser;
-            TaskUpLoad.toRenderModel = transoData.toRenderModel;
-            TaskUpLoad.MainKey = MainKey;
-
-            RenderTaskUpLoadObj renderTaskUpLoadObj = CreateRenderTask(TaskUpLoad);
-
-            // A null result means no render task exists, so upload parameters are never requested.
-            if (renderTaskUpLoadObj == null) return;
-
-            // 获取任务的上传信息
-
-            AliYunUpLoadTransObj AliYunUpLoadTransObj = new AliYunUpLoadTransObj();
-            AliYunUpLoadTransObj.MainKey = MainKey;
-
-            Action<MainKeyTransObj> renderUploadParams = (e) =>
-            {
-                // The upload object starts with the local key and has it replaced by the key from
-                // the upload-parameter response before StartUploadAsync.
-                AliYunUpLoadTransObj.MainKey = e;
-
-                // IsNullOrEmpty returning true here lets the upload start. This is the same gate
-                // as the early return at the top of DoUpload, now applied to the key built from
-                // the service response.
-                if (e.IsNullOrEmpty(StatusMessage.SAVE_ERROR_NO_MAINKEY, "FileOperater.StartUpload()"))
-                {
-                    //拿到了必要的标记信息
-                    TltkService.StartUploadAsync(AliYunUpLoadTransObj);
-
-                }
-                else
-                {
-                    StatusMessage.SAVE_ERROR_NO_MAINKEY.SendMsg("FileOperater.StartUpload()");
-                }
-            };
-            //注册回调事件
-            #region 调用获取渲染上传参数的服务。渲染上传参数
-            this.BeforeDoSendRequest<RenderTaskUpLoadObj>(StatusMessage.GET_UPLOAD_PARAM, renderTaskUpLoadObj, null,
-                 () => CreateRenderGetRenderUploadParamFunc(),
-                (mk) => OSSKeyCorrectIsFalse(mk),
-                (e) => renderUploadParams(GetMainKeyFromRenderObjFunc(e)),
-                (e) => { },//service 返回值验证错误处理
-                (e) => { });//调用远程服务异常
-            #endregion 调用获取渲染上传参数的服务，渲染上传参数
+            System.Threading.Thread thread = new System.Threading.Thread(() => UploadBlocks(file));
+            thread.IsBackground = true;
+            thread.Start();
         }
 
         /// <summary>
@@ -155,16 +92,17 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="obj_id"></param>
         public void StopUpload(string obj_id)
         {
-            transferServiceHelper.StopUploadAsync(obj_id);
+            lock (lockObject)
+                stoppedIds.Add(obj_id);
         }
         #endregion
 
         #region 上传客户端崩溃，重新处理仍在上传中的记录
         public void UploadLost()
         {
-            // Entries still flagged IsUploading are ones whose upload never finished. Each goes
-            // through the full DoUpload path again, including CreateRenderTask.
-            List<RenderUserFile> ListUserFile = UploadFileList.FindAll(r => r.model.IsUploading);
+            // Entries still in the list are ones whose upload never finished. Those not uploading
+            // now go through DoUpload again.
+            List<RenderUserFile> ListUserFile = UploadFileList.FindAll(r => !UpLoadState(r.id));
             if (ListUserFile.Count != 0)
             {
                 foreach (RenderUserFile _userfile in ListUserFile)
@@ -174,36 +112,65 @@ namespace NORDENIA.Base.TransferHelper
             }
         }
         #endregion
-        #region 添加文件列表
-        public void TryAddUserFile(RenderUserFile renderUserFile)
-        {
-            // A duplicate id is ignored, so the list holds at most one entry per id.
-            if (UploadFileList.Find(r => r.id == renderUserFile.id) == null)
-                UploadFileList.Add(renderUserFile);
-            // The count goes onto the passed object even when an entry with the same id already
-            // exists and nothing is added. For example, three finished entries with one succeeded
-            // give 2.
-            renderUserFile.LogHasNeverHandle = Convert.ToInt32(UploadFileList.Where(r => !r.model.IsSucceed && r.model.IsFinished).Count());
-        }
-        #endregion
-        #region 删除文件列表
-        public void TryRemoveUserFile(RenderUserFile renderUserFile)
-        {
-            // The in-memory entry is dropped first. The local file, the upload and the database
-            // record are then handled by obj_id, not id.
-            UploadFileList.RemoveAll(r => r.id == renderUserFile.id);
+        #region 分块上传
+        /// <summary>
+        /// Block size of the upload service.
+        /// </summary>
+        public const int BlockSize = 512 * 1024;
 
-            //执行本地清除操作
-            if (File.Exists(renderUserFile.filename))
+        private readonly List<string> stoppedIds = new List<string>();
+
+        private readonly TaskServiceHelper taskServiceHelper = new TaskServiceHelper();
+
+        /// <summary>
+        /// Creates the file on the server, sends its blocks (the last one combines them), sends the
+        /// missing ones again, and starts the task. Runs on its own thread, which owns the key object.
+        /// </summary>
+        protected void UploadBlocks(RenderUserFile file)
+        {
+            MainKeyTransObj mainKey = new MainKeyTransObj(file.id.ToString(), null, e => this.UpdateTransferState(e));
+            mainKey.TransStatu = TransferStatusType.Transfering;
+            this.SynWaitAction(() => { this.TransferObjList.RemoveAll(o => o.ObjId == mainKey.ObjId); this.TransferObjList.Add(mainKey); });
+            lock (lockObject)
+                stoppedIds.Remove(file.id.ToString());
+            try
             {
-                File.Delete(renderUserFile.filename);
+                byte[] content = File.ReadAllBytes(file.clientpath);
+                int blocknum = Math.Max(1, (int)((content.LongLength + BlockSize - 1) / BlockSize));
+                transferServiceHelper.InvokeProxy(p => p.CreateUploadUserFile(file.id, file.clientpath, blocknum, content.LongLength));
+                bool missflag = true;
+                new ServiceHelperBase<UploadService.IUploadService>().InvokeProxy(p =>
+                {
+                    IEnumerable<int> blocks = Enumerable.Range(0, blocknum);
+                    // Up to three rounds: all blocks, then those the server reports missing.
+                    for (int round = 0; round < 3 && missflag; round++)
+                    {
+                        foreach (int index in blocks)
+                        {
+                            lock (lockObject)
+                                if (stoppedIds.Contains(file.id.ToString()))
+                                    return;
+                            byte[] block = content.Skip(index * BlockSize).Take(BlockSize).ToArray();
+                            p.FileBlockUpload(out missflag, index.ToString(), index == blocknum - 1, block, file.id);
+                            mainKey.TransferProgress = 100.0 * (index + 1) / blocknum;
+                        }
+                        blocks = p.MissingBlockFileUpload(0, blocknum, file.id).Concat(new[] { blocknum - 1 }).Distinct().ToArray();
+                    }
+                });
+                if (missflag)
+                {
+                    mainKey.TransStatu = TransferStatusType.Stop;
+                    return;
+                }
+                UploadFileList.RemoveAll(r => r.id == file.id);
+                taskServiceHelper.InvokeBeginTask(new List<int> { file.id }, new TaskCallBack(this.DataVM), null);
+                mainKey.TransStatu = TransferStatusType.Completed;
             }
-
-            //执行上传端 服务端文件的删除
-            transferServiceHelper.StopUploadAsync(renderUserFile.obj_id);
-
-            //删除数据库上传记录
-            LogMessageSqliteDb.DeleteByObjID(renderUserFile.obj_id);
+            catch (Exception ex)
+            {
+                mainKey.TransStatu = TransferStatusType.Failed;
+                UploadJobCompleted(null, ex);
+            }
         }
         #endregion
     }

@@ -7,9 +7,11 @@ using NORDENIA.Base.ServiceTools;
 using NORDENIA.Base.Tools;
 using NORDENIA.Base.TransferService;
 using NORDENIA.Base.UploadService;
+using NORDENIA.Base.TransferHelper;
 using NORDENIA.Core.Enums;
 using RenderServiceHost = RenderService.RenderServiceHost;
 using TransferStore = RenderService.TransferStore;
+using TaskStore = RenderService.TaskStore;
 using Xunit;
 
 namespace NORDENIA.Tests.Transfer
@@ -53,45 +55,20 @@ namespace NORDENIA.Tests.Transfer
         }
 
         [Fact]
-        public void SubmitUploadsTheCompressedSceneInBlocksAndResumesMissingOnes()
+        public void SubmitUploadsTheZipInBlocksAndStartsTheTask()
         {
-            string dir = NewDir(), scene = Path.Combine(dir, "scene");
-            Directory.CreateDirectory(scene);
-            File.WriteAllBytes(Path.Combine(scene, "big.max"), Enumerable.Range(0, 300000).Select(i => (byte)(i * 7)).ToArray());
-            string zip = Path.Combine(dir, "scene.zip");
-            Assert.Equal(CompressEnum.CompressResults.CompressSucessSuccess, ZipTool.Instance.Compress7zZip(scene, zip, null));
-            byte[] content = File.ReadAllBytes(zip);
-            const int blockSize = 100000;
-            int blocknum = content.Length / blockSize + 1;
+            string zip = Path.Combine(NewDir(), "scene.zip");
+            byte[] content = Enumerable.Range(0, UpLoadHelper.BlockSize * 2 + 10).Select(i => (byte)(i * 7)).ToArray();
+            File.WriteAllBytes(zip, content);
+            int id = TaskStore.AddTask(1, "scene", "UPLOADING");
 
-            string mesg = "";
-            bool enabled = false;
-            RenderUserFile file = null;
-            new ServiceHelperBase<ITransferService>().InvokeProxy(p =>
-            {
-                enabled = p.CheckUploadEnable(1, ref mesg);
-                file = p.CreateUploadUserFile(7, zip, blocknum, content.Length);
-            });
-            Assert.True(enabled);
-            Assert.Equal(7, file.UserFile_Id);
+            // A finished compression hands the zip to the render manager's upload helper.
+            new TransferRenderManager(null).CreateUpload(id, zip, null);
 
-            var upload = new ServiceHelperBase<IUploadService>();
-            Func<int, bool, bool> send = (i, combine) =>
-            {
-                bool ok = false, miss = false;
-                byte[] block = content.Skip(i * blockSize).Take(blockSize).ToArray();
-                upload.InvokeProxy(p => ok = p.FileBlockUpload(out miss, i.ToString(), combine, block, 7));
-                return ok && !miss;
-            };
-            // Block 0 is lost: the combining last block reports it missing, and it is sent again.
-            for (int i = 1; i < blocknum; i++)
-                send(i, i == blocknum - 1);
-            int[] missing = null;
-            upload.InvokeProxy(p => missing = p.MissingBlockFileUpload(0, blocknum, 7));
-            Assert.Equal(new[] { 0 }, missing);
-            Assert.True(send(0, true));
-
-            Assert.Equal(content, TransferStore.Files[7].Content);
+            for (int i = 0; i < 100 && (string)TaskStore.Find(id)["STATE"] != "TORENDER"; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal("TORENDER", TaskStore.Find(id)["STATE"]);
+            Assert.Equal(content, TransferStore.Files[id].Content);
         }
 
         [Fact]

@@ -31,7 +31,7 @@ namespace NORDENIA.Base.DataServices.Balance
             Exception err;
             DataTable table = helper.ExecuteDataSet(sql, parameters, out err).Tables[0];
             if (err != null)
-                LogHelper.WriteLog(err.Message);
+                LogHelper.WriteErrLog("GetCostRate " + tableName, err);
             if (table.Rows.Count == 0)
                 return new CostChargeModel();
             return table.Rows[0].ToObject<CostChargeModel>(null);

@@ -1,11 +1,12 @@
 using NORDENIA.Base.Model.Balance;
-using NORDENIA.Base.Transfer;
 using System.Data;
 using System.ServiceModel;
-using NORDENIA.Base.Common;
 using System.Windows.Forms;
 using NORDENIA.Controls;
 using NORDENIA.Base.TransferService;
+using NORDENIA.Base.Helpers;
+using NORDENIA.Base.Services;
+using System.Collections.ObjectModel;
 
 
 namespace NORDENIA.Base.DataServices.Balance
@@ -20,10 +21,35 @@ namespace NORDENIA.Base.DataServices.Balance
         public void GetData()
         {
 
-            PdrClient<NORDENIA.Base.TransferService.MemLevelServicesClient, NORDENIA.Base.TransferService.IMemLevelServices> pdrClient =
- new PdrClient<NORDENIA.Base.TransferService.MemLevelServicesClient, NORDENIA.Base.TransferService.IMemLevelServices>();
+            // The price list is the transfer service's GetPlusItems; the level is the signed-in
+            // user's. The answer comes back in GetTasksCallBack as table "PlusItems".
+            new TransferServiceHelper().Client.InvokeAsync(proxy => proxy.GetPlusItems(), (proxy, table) =>
+            {
+                DataSet dataSet = new DataSet();
+                if (table != null)
+                {
+                    table.TableName = "PlusItems";
+                    dataSet.Tables.Add(table);
+                }
+                GetTasksCallBack(dataSet);
+            }, error => LogHelper.WriteErrLog("GetPlusItems", error));
+        }
 
-            pdrClient.ServiceClient.GetMemLevelsAsync(X.UserId, -1);
+        /// <summary>
+        /// A new model with the user's membership level and the price rows of table "PlusItems".
+        /// </summary>
+        public void SetBind(DataSet dataSet)
+        {
+            CostChargeModel model = new CostChargeModel();
+            if (UserConfig.CurrentUser != null)
+                model.MemberShipLevel = UserConfig.CurrentUser.User_MemberShipLevel;
+            model.PlusItems = new ObservableCollection<PLusItem>();
+            if (dataSet != null && dataSet.Tables.Contains("PlusItems"))
+            {
+                foreach (DataRow row in dataSet.Tables["PlusItems"].Rows)
+                    model.PlusItems.Add(row.ToObject<PLusItem>(null));
+            }
+            dataItem = model;
         }
 
         public override void GetTasksCallBack(DataSet dataSet)

@@ -205,6 +205,8 @@ namespace NORDENIA.Base.ViewModel.Main
 
             // The task service answers this view model through its callbacks.
             _CallBackContext = new InstanceContext(new TaskCallBack(this));
+            // The server's upload and compress requests go to the render transfer manager.
+            new TransferRenderManager(this);
 
             new PageHelperViewModel(this);
             QueryCmd = new RelayCommand(ReSetTime);
@@ -312,7 +314,7 @@ namespace NORDENIA.Base.ViewModel.Main
             if (TransferRenderManager.instance == null)
                 return;
             foreach (int fileid in filelist)
-                TransferRenderManager.instance.DoUpload(new RenderUserFile { id = fileid });
+                TransferRenderManager.instance.DoUpload(new TransferService.RenderUserFile { id = fileid });
         }
 
 

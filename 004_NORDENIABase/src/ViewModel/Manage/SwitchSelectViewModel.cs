@@ -1,8 +1,5 @@
-using NORDENIA.Base.Common;
-using NORDENIA.Base.ConfigTools;
+using NORDENIA.Base.ViewModel.Main;
 using NORDENIA.Controls.Controls;
-using NORDENIA.View;
-using NORDENIA.View.Lhdj;
 using GalaSoft.MvvmLight.Command;
 using System;
 using System.Collections.ObjectModel;
@@ -31,11 +28,18 @@ namespace NORDENIA.Base.ViewModel.Manage
 
         public string DstVersion { set; get; }
 
-        public ObservableCollection<bool?> DstVersionList { set; get; }
+        public ObservableCollection<VersionPick> DstVersionList { set; get; }
 
         public RelayCommand FileSelectCmd { set; get; }
 
         public RelayCommand<MessageBoxX> SummitCmd { set; get; }
+
+        /// <summary>
+        /// The dialog's tab: 0 the scene, 1 the target version.
+        /// </summary>
+        public int ViewSelectedIndex { set; get; }
+
+        private bool _selected;
 
         public SwitchSelectViewModel()
         {
@@ -44,47 +48,20 @@ namespace NORDENIA.Base.ViewModel.Manage
             ErrorVisibility = Visibility.Hidden;
             ErrorMsg = "";
             DstVersion = "";
-            DstVersionList = new ObservableCollection<bool?>();
-            FillDstVersionList(DstVersionList, 5);
+            DstVersionList = new ObservableCollection<VersionPick>();
+            FillDstVersionList(DstVersionList);
 
             FileSelectCmd = new RelayCommand(() =>
             {
                 var dialog = new System.Windows.Forms.OpenFileDialog();
-                dialog.Filter = "Base文件2.db|base*.db|Base文件3.db|Base*.db";
-                string strPath = SqlitePathConfigTool.GetPath();
-                // An empty configured path opens the dialog in the application's base directory.
-                if (strPath == "")
-                {
-                    dialog.InitialDirectory= AppDomain.CurrentDomain.BaseDirectory;
-                }
-                else 
-                {
-                    dialog.InitialDirectory = strPath;
-                }
+                dialog.Filter = "3ds Max 场景|*.max";
+                dialog.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory;
 
                 if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     FilePath = dialog.FileName;
-
                     ErrorMsg = "";
-
-                    DstVersion = TicketDataControlHelper.Instance().GetCurVersionNumber(FilePath);
-                    // An empty version number rejects the file. All versions are cleared, but
-                    // FilePath keeps the chosen name.
-                    if (DstVersion == "")
-                    {
-                        SrcVersion = "";
-                        SummitVersion = "";
-                        DstVersion = "";
-
-                        Vworkbase.NewMsgBox.Error(false, "源头DB文件，请重新选择！", "消息");
-                        return;
-                    }
-
-                    // Source and target versions are both read with product code "7", the same
-                    // code that is passed to CommTicketView.
-                    SrcVersion = ProductCodeHelper.Instance().GetVersionNum("7");
-                    SummitVersion = ProductCodeHelper.Instance().GetVersionNum("7");
+                    RaisePropertyChanged("FilePath");
                 }
             });
 
@@ -93,46 +70,65 @@ namespace NORDENIA.Base.ViewModel.Manage
                 // A null or empty FilePath stops the submit and shows the error text.
                 if (FilePath == null ||FilePath == "")
                 {
-                    ErrorMsg = "未选择DB文件";
+                    ErrorMsg = "未选择场景文件";
                     ErrorVisibility = Visibility.Visible;
+                    RaisePropertyChanged("ErrorMsg");
+                    RaisePropertyChanged("ErrorVisibility");
                     return;
                 }
-
-                CommTicketView ctv = new CommTicketView(FilePath, 7);
-                ctv.SetInfo(SrcVersion, SummitVersion);
-                ctv.ShowDialog();
-                string strret = ctv.GetRetMessage();
-                // Only an "ok" result clears the selection and offers a restart; any other result
-                // leaves the fields as they are.
-                if (strret == "ok")
-                {
-                    SrcVersion = "";
-                    SummitVersion = "";
-                    DstVersion = "";
-                    FilePath = "";
-
-                    System.Windows.Forms.DialogResult dr;
-                    dr = Vworkbase.NewMsgBox.Yn("消息", "您是否需要重新启动消息！");
-                    if (dr == System.Windows.Forms.DialogResult.OK)
-                    {
-                        System.Windows.Forms.Application.Restart();
-                    }
-                }
-            });
+                SummitVersion = DstVersion;
+                _selected = true;
+                if (msg != null)
+                    msg.Close();
+            }, msg => !string.IsNullOrEmpty(DstVersion));
         }
 
-        private void FillDstVersionList(ObservableCollection<bool?> list, int count)
+        /// <summary>
+        /// Clears the last choice; keepFile keeps the scene chosen before.
+        /// </summary>
+        public void Init(bool keepFile)
         {
-            // end is the first day of the current month at the current time of day. Each of the
-            // count entries is false for a day before now and null otherwise. On the 3rd with
-            // count 5, days 1 and 2 give false, days 4 and 5 give null, and day 3 compares two Now
-            // readings taken moments apart.
-            DateTime end = DateTime.Now.AddDays(-DateTime.Now.Day + 1);
-            for (int i = 0; i < count; i++)
-            {
-                list.Add(end < DateTime.Now ? false : new bool?());
-                end = end.AddDays(1);
-            }
+            if (!keepFile)
+                FilePath = "";
+            SummitVersion = "";
+            ErrorMsg = "";
+            ErrorVisibility = Visibility.Hidden;
+            _selected = false;
+        }
+
+        /// <summary>
+        /// Goes to the tab that still needs a choice: the scene first, then the version.
+        /// </summary>
+        public void ChangeView()
+        {
+            ViewSelectedIndex = string.IsNullOrEmpty(FilePath) ? 0 : 1;
+            RaisePropertyChanged("ViewSelectedIndex");
+        }
+
+        /// <summary>
+        /// Shows the choice dialog (SwitchSelectView) until it is submitted or closed.
+        /// </summary>
+        public void ShowSelect()
+        {
+            if (_selected)
+                return;
+            var view = new NORDENIA.View.View.Main.SwitchSelectView { DataContext = this };
+            view.ShowDialog();
+        }
+
+        /// <summary>
+        /// Whether a scene and a target version were submitted.
+        /// </summary>
+        public bool ChangeViewSelect()
+        {
+            return _selected && !string.IsNullOrEmpty(FilePath) && !string.IsNullOrEmpty(SummitVersion);
+        }
+
+        private void FillDstVersionList(ObservableCollection<VersionPick> list)
+        {
+            // Every version the switch can convert to, oldest first.
+            foreach (VersionPick pick in Enum.GetValues(typeof(VersionPick)))
+                list.Add(pick);
         }
     }
 }
