@@ -350,7 +350,9 @@ namespace RenderService
                     return LotteryData(p, -1);
                 p.Total -= MoneyState.LotteryCost;
                 p.Draws++;
-                return LotteryData(p, M.Random.Next(1, MoneyState.Prizes + 1));
+                int prize = M.Random.Next(1, MoneyState.Prizes + 1);
+                MallState.Record(MoneyState.LastUser(), prize);
+                return LotteryData(p, prize);
             }
         }
 
@@ -359,7 +361,9 @@ namespace RenderService
             lock (M)
             {
                 MoneyState.Points p = M.For(MoneyState.LastUser());
-                return new Dictionary<string, object> { { "Integral", p.Total }, { "SignTotalDays", p.SignDays.Count } };
+                var info = new Dictionary<string, object> { { "Integral", p.Total }, { "SignTotalDays", p.SignDays.Count } };
+                MallState.Fill(info, MoneyState.LastUser());
+                return info;
             }
         }
     }

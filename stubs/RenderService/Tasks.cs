@@ -347,7 +347,11 @@ namespace RenderService
             DataSet result;
             try
             {
-                result = TaskStore.Query(condition, MainKey, sort as string, start, count, jobName as string);
+                // The record grids' tables (stubs/RenderService/Records.cs) are picked by their key too.
+                if (RecordStore.Handles(MainKey))
+                    result = RecordStore.Query(Convert.ToInt32(user), sqlstr, MainKey, start, count, jobName as string, param.ContainsKey("ChildAccountCode") ? param["ChildAccountCode"] as string : null);
+                else
+                    result = TaskStore.Query(condition, MainKey, sort as string, start, count, jobName as string);
             }
             catch (Exception ex) when (ex is EvaluateException || ex is SyntaxErrorException || ex is ArgumentException || ex is FormatException)
             {

@@ -94,6 +94,7 @@ namespace RenderService
         [DataMember] public int Notify_KindId { get; set; }
         [DataMember] public string Notify_Name { get; set; }
         [DataMember] public int Notify_RtfDataId { get; set; }
+        [DataMember] public int Notify_StatId { get; set; }
         [DataMember] public int Notify_UserId { get; set; }
     }
 
@@ -464,14 +465,14 @@ namespace RenderService
 
     public partial class NotifyService
     {
-        /// <summary>Replies on the caller's callback with the user's unread notices.</summary>
+        /// <summary>Replies on the caller's callback with the user's notices (Notify_StatId 1: read).</summary>
         public void ApplyNotifyInfo(int userid, int loginid)
         {
             var callback = OperationContext.Current.GetCallbackChannel<INotifyServiceCallback>();
             RenderNotify[] list;
             lock (UserSysState.Sync)
-                list = UserSysState.Notices.Where(n => n.UserId == userid && !n.Read)
-                    .Select(n => new RenderNotify { Notify_Id = n.Id, Notify_KindId = n.KindId, Notify_Name = n.Title, Notify_Content = n.Content, Notify_CreateTime = n.Created, Notify_RtfDataId = n.Id, Notify_UserId = n.UserId })
+                list = UserSysState.Notices.Where(n => n.UserId == userid)
+                    .Select(n => new RenderNotify { Notify_Id = n.Id, Notify_KindId = n.KindId, Notify_Name = n.Title, Notify_Content = n.Content, Notify_CreateTime = n.Created, Notify_RtfDataId = n.Id, Notify_UserId = n.UserId, Notify_StatId = n.Read ? 1 : 0 })
                     .ToArray();
             callback.ReplyNotifyInfo(list);
         }

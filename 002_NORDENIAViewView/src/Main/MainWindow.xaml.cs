@@ -66,6 +66,8 @@ namespace NORDENIA.View.View.Main
                 int value;
                 mesgContener.MessageCount = int.TryParse(count, out value) ? value : 0;
             }));
+            // The main window's messages: the message centre by notice kind ("TabView").
+            new NORDENIA.Base.MessageHelper.MainMessageHelper(ViewModelBase, this);
             //注册切换登录用户消息
             Messenger.Default.Register<object>(this, "SwitchUserLogin", (o) =>
             {

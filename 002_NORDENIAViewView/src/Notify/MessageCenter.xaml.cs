@@ -17,6 +17,11 @@ namespace NORDENIA.View.View.Notify
             this.InitializeComponent();
             // The kinds the centre browses; MainMessageHelper selects one by value.
             Cbo_Kind.ItemsSource = new[] { NORDENIA.Core.Enums.NotifyKindEnum.All, NORDENIA.Core.Enums.NotifyKindEnum.RenderLog, NORDENIA.Core.Enums.NotifyKindEnum.UpdateLog };
+            // One list a kind; choosing a kind shows its list.
+            foreach (NORDENIA.Core.Enums.NotifyKindEnum kind in Cbo_Kind.ItemsSource)
+                messageTab.Items.Add(new TabItem { Header = kind.ToString(), Content = new NotifyMessage { Kind = kind } });
+            Cbo_Kind.SelectionChanged += (s, e) => messageTab.SelectedIndex = System.Math.Max(0, Cbo_Kind.SelectedIndex);
+            Cbo_Kind.SelectedIndex = 0;
         }
     }
 }

@@ -49,6 +49,12 @@ namespace NORDENIA.Base.MessageHelper
 
         public MainMessageHelper(ViewModelBase viewmodel, FrameworkElement view) : base(viewmodel, view)
         {
+            // A notice kind asked for (UserMessageHelper.SwitchWindowView) opens the centre on it.
+            UserMessageHelper.Instance.Register("TabView", new Action<NotifyKindEnum>(kind =>
+            {
+                OpenMsgCenter();
+                OnMsgCenterSet(kind);
+            }));
         }
 
         protected virtual void PopupLocalNotify(String jobname)

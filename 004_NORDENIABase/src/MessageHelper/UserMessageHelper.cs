@@ -27,7 +27,7 @@ namespace NORDENIA.Base.MessageHelper
 
         /// <summary>
         /// Handlers the views register by key: "MainView" (string count), "TabView" (NotifyKindEnum),
-        /// "RestoreMainView" (none), "WinDialogClose" (bool).
+        /// "RestoreMainView" (none), "WinDialogClose" (bool), "NotifySummary" (DataTable).
         /// </summary>
         protected readonly System.Collections.Generic.Dictionary<string, Delegate> MessageSenderParams = new System.Collections.Generic.Dictionary<string, Delegate>();
 
@@ -60,6 +60,21 @@ namespace NORDENIA.Base.MessageHelper
                 // completes before the handler returns.
                 Dispatcher.CurrentDispatcher.Invoke(new Action(() => SetCountTabItem(mesg)));
             });
+        }
+
+        /// <summary>
+        /// The subscription's notice outline to the handler registered under "NotifySummary"
+        /// (the main window's NotifyViewModel: outline and badge); without one, the badge only.
+        /// </summary>
+        public void SetNotifySummary(System.Data.DataTable notify_dt, string mesgcount)
+        {
+            Delegate dg;
+            lock (MessageSenderParams)
+                MessageSenderParams.TryGetValue("NotifySummary", out dg);
+            if (dg != null)
+                dg.DynamicInvoke(notify_dt);
+            else
+                SetTabMesgCount(mesgcount);
         }
 
         /// <summary>

@@ -151,6 +151,14 @@ namespace NORDENIA.Base.Model
         /// 数据所在服务器（IP 或 IP:PORT），为空时使用设置中的任务服务
         /// </summary>
         public string ServerIp { get; set; }
+        /// <summary>
+        /// 记录总数（记录表格的查询结果）
+        /// </summary>
+        public int RecordsCount { get; set; }
+        /// <summary>
+        /// 总页数
+        /// </summary>
+        public int PageCount { get; set; }
         #endregion
     }
 }

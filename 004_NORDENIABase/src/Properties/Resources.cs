@@ -20,5 +20,13 @@ namespace NORDENIA.Base.Properties
         {
             get { return "元整"; }
         }
+
+        /// <summary>
+        /// The title of the member charge record grid.
+        /// </summary>
+        public static string MemCostRecord
+        {
+            get { return "充值记录"; }
+        }
     }
 }

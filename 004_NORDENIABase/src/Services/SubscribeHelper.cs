@@ -456,8 +456,8 @@ namespace NORDENIA.Base.Services
         }
 
         /// <summary>
-        /// The pushed notice outline (a row per kind with its MesgCount): the total unread count
-        /// goes to the main window's tab badge.
+        /// The pushed notice outline (a row per kind with its MesgCount) goes to the notices' view
+        /// model, and the total unread count to the main window's tab badge.
         /// </summary>
         public void SetNotifySummary(DataTable notify_dt)
         {
@@ -465,7 +465,7 @@ namespace NORDENIA.Base.Services
             if (notify_dt != null && notify_dt.Columns.Contains("MesgCount"))
                 foreach (DataRow row in notify_dt.Rows)
                     count += Convert.ToInt32(row["MesgCount"]);
-            NORDENIA.Base.MessageHelper.UserMessageHelper.Instance.SetTabMesgCount(count.ToString());
+            NORDENIA.Base.MessageHelper.UserMessageHelper.Instance.SetNotifySummary(notify_dt, count.ToString());
         }
 
         #region Public Function

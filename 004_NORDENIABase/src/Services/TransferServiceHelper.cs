@@ -194,6 +194,50 @@ namespace NORDENIA.Base.Services
             });
         }
 
+        /// <summary>
+        /// The answer of GetUploadVerSwitch: the switch jobs to upload.
+        /// </summary>
+        public event EventHandler<GetUploadVerSwitchCompletedEventArgs> GetUploadVerSwitchCompleted;
+
+        /// <summary>
+        /// Asks on the thread pool for the user's switch jobs among ids; the jobs, or the fault,
+        /// reach GetUploadVerSwitchCompleted.
+        /// </summary>
+        public void GetUploadVerSwitch(string userid, List<int> ids)
+        {
+            Client.InvokeAsync(proxy => proxy.GetUploadVerSwitch(Convert.ToInt32(userid), 0, ids.ToArray()), (proxy, result) =>
+            {
+                if (GetUploadVerSwitchCompleted != null)
+                    GetUploadVerSwitchCompleted(proxy, new GetUploadVerSwitchCompletedEventArgs(new object[] { result }, null, false, null));
+            }, error =>
+            {
+                if (GetUploadVerSwitchCompleted != null)
+                    GetUploadVerSwitchCompleted(this, new GetUploadVerSwitchCompletedEventArgs(new object[] { null }, error, false, null));
+            });
+        }
+
+        /// <summary>
+        /// Creates a version switch job; its id is the answer's RenderMaxVerSwitchId.
+        /// </summary>
+        public UploadSwitchDC InvokeCreateSwitchJob(SwitchJobDC switchmesg)
+        {
+            UploadSwitchDC result = null;
+
+            this.InvokeProxy((proxy) => result = proxy.CreateSwitchJob(switchmesg));
+            return result;
+        }
+
+        /// <summary>
+        /// Registers the scene a switch job uploads (its path, block count and size).
+        /// </summary>
+        public RenderMaxVerSwitch InvokeCreateUploadVerSwitch(int verswitchId, string clientpath, int blocknum, long totalSize)
+        {
+            RenderMaxVerSwitch result = null;
+
+            this.InvokeProxy((proxy) => result = proxy.CreateUploadVerSwitch(verswitchId, clientpath, blocknum, totalSize));
+            return result;
+        }
+
         public void InvokeGetUserPlusInfo(Action<object, GetAdvPicCompletedEventArgs> complete_action)
         {
 

@@ -608,6 +608,30 @@ namespace NORDENIA.Base.Services
         }
 
         /// <summary>
+        /// 我的积分 (GetUserPlusInfo's "Integral"), or null when it is not known.
+        /// </summary>
+        public string GetMyIntegral()
+        {
+            Dictionary<string, object> info = null;
+            Client.Invoke(channel => { info = channel.GetUserPlusInfo(); });
+            object integral;
+            return info != null && info.TryGetValue("Integral", out integral) && integral != null ? integral.ToString() : null;
+        }
+
+        /// <summary>
+        /// 刷新我的积分: RefreshTaskCallBack(true, points) or (false, why).
+        /// </summary>
+        public void GetMyInt(IGetDataCallBack callBack)
+        {
+            InvokeGetPlusInfo(info =>
+            {
+                object integral = null;
+                bool ok = info != null && info.TryGetValue("Integral", out integral) && integral != null;
+                callBack.RefreshTaskCallBack(ok, ok ? integral.ToString() : "no points");
+            });
+        }
+
+        /// <summary>
         /// 获取用户积分
         /// </summary>
         /// <param name="action"></param>

@@ -1750,5 +1750,65 @@ namespace NORDENIA.Base.TaskService
                 this.waittimeField = value;
             }
         }
+
+        /// <summary>
+        /// 任务编号 (the switch job's id)
+        /// </summary>
+        public int Task_id
+        {
+            get { return this.MaxVerSwitch_Id; }
+            set { this.MaxVerSwitch_Id = value; }
+        }
+
+        /// <summary>
+        /// 源文件编号 (the switch job's id)
+        /// </summary>
+        public long Source_Id
+        {
+            get { return this.MaxVerSwitch_Id; }
+            set { this.MaxVerSwitch_Id = (int)value; }
+        }
+
+        /// <summary>
+        /// 源文件名
+        /// </summary>
+        public string Source_Name
+        {
+            get { return this.MaxVerSwitch_Name; }
+            set { this.MaxVerSwitch_Name = value; }
+        }
+
+        /// <summary>
+        /// 作业文件名 (the job's name)
+        /// </summary>
+        public string Jpg_filename
+        {
+            get { return this.MaxVerSwitch_JobName; }
+            set { this.MaxVerSwitch_JobName = value; }
+        }
+
+        /// <summary>
+        /// 本地文件路径
+        /// </summary>
+        public string Path
+        {
+            get { return this.MaxVerSwitch_ClientPath; }
+            set { this.MaxVerSwitch_ClientPath = value; }
+        }
+
+        /// <summary>
+        /// 压缩进度 (0..1)
+        /// </summary>
+        public double ZipProgress { get; set; }
+
+        /// <summary>
+        /// Compresses the scene at Path into Path + ".7z" beside it; ZipProgress is 1 when done.
+        /// </summary>
+        public void ZipFile()
+        {
+            ZipProgress = 0;
+            NORDENIA.Base.Tools.ZipTool.Instance.Compress7zZip(this.Path, this.Path + ".7z", null);
+            ZipProgress = 1;
+        }
     }
 }

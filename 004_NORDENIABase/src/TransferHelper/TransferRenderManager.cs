@@ -15,9 +15,10 @@ namespace NORDENIA.Base.TransferHelper
 
         protected override void IintHelpers(DataGridViewModel datavm)
         {
-            // Keeps the base download helper and appends the render helper, which is what lets
-            // CanUpLoad return true.
+            // Keeps the base download helper and appends the render helpers, which is what lets
+            // CanUpLoad return true; the render download helper does the downloads.
             base.IintHelpers(datavm);
+            this.baseTransferHelpers.Add(new DownLoadRenderHelper(this, datavm));
             this.baseTransferHelpers.Add(new CompressRenderHelper(this, datavm));
             this.baseTransferHelpers.Add(new UpLoadRenderHelper(this, datavm));
         }

@@ -14,7 +14,7 @@ namespace NORDENIA.Base.ViewModel
     /// <summary>
     /// 通用viewmodel基类
     /// </summary>
-    public class DataGridViewModel : GalaSoft.MvvmLight.ViewModelBase, IGetDataCallBack
+    public partial class DataGridViewModel : GalaSoft.MvvmLight.ViewModelBase, IGetDataCallBack
     {
         /// <summary>
         /// 默认快速加载

@@ -4,8 +4,10 @@ using System.Data;
 using System.ServiceModel;
 using System.Threading;
 using NORDENIA.Base;
+using NORDENIA.Base.DataServices.Sys;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.SubscribeService;
+using NORDENIA.Core.Enums;
 using RenderServiceHost = RenderService.RenderServiceHost;
 using UserSysState = RenderService.UserSysState;
 using Xunit;
@@ -82,14 +84,33 @@ namespace NORDENIA.Tests.UserSys
             public void CloseCallBack() { }
         }
 
-        [Fact]
-        public void TheNotifyServiceRepliesWithTheUnreadNotices()
+        class Lists : IGetDataCallBack
         {
-            UserSysState.AddNotice(Convert.ToInt32(UserConfig.UserId), 53, "更新", "新版本");
-            var receiver = new Notices();
-            new NotifyServiceHelper().InvokeNotifyService(receiver);
-            Assert.True(receiver.Got.Wait(5000));
-            Assert.Contains(receiver.List, n => n.Notify_Name == "更新" && n.Notify_KindId == 53);
+            public readonly ManualResetEventSlim Got = new ManualResetEventSlim();
+            public DataTable Table;
+            public void GetTasksCallBack(DataSet dataSet) { Table = dataSet.Tables["Notify"]; Got.Set(); }
+            public void RefreshTaskCallBack(bool issuccess, string msg) { }
+            public DataTable Ask(Action request) { Got.Reset(); request(); Assert.True(Got.Wait(5000)); return Table; }
+        }
+
+        [Fact]
+        public void TheMessageCentreListsByKindMarksReadAndDeletes()
+        {
+            int userid = Convert.ToInt32(UserConfig.UserId);
+            var render = UserSysState.AddNotice(userid, 52, "渲染完成", "任务 2 已完成");
+            UserSysState.AddNotice(userid, 53, "更新", "新版本");
+            var lists = new Lists();
+            var service = new NotifyDataService(lists);
+            string id = "Notify_Id = " + render.Id;
+            var table = lists.Ask(() => service.GetData(NotifyKindEnum.RenderLog));
+            Assert.Equal(0, (int)table.Select(id)[0]["Notify_StatId"]);
+            Assert.Empty(table.Select("Notify_KindId <> 52"));
+            service.ReadNotifyById(new[] { render.Id });
+            table = lists.Ask(() => service.GetData(NotifyKindEnum.All));
+            Assert.Equal(1, (int)table.Select(id)[0]["Notify_StatId"]);
+            Assert.NotEmpty(table.Select("Notify_KindId = 53"));
+            service.DeleteNotify(new[] { render.Id });
+            Assert.Empty(lists.Ask(() => service.GetData(NotifyKindEnum.All)).Select(id));
         }
     }
 }

@@ -1,10 +1,11 @@
 namespace NORDENIA.Base.DataServices.Lottery
 {
-    using NORDENIA.Base.Enums;
     using NORDENIA.Base.Model.Lottery;
-    using NORDENIA.Base.MyResources;
     using NORDENIA.Base.Services;
+    using NORDENIA.Base.UserService;
     using NORDENIA.ConfigTools.Base;
+    using System;
+    using System.Collections.Generic;
     using System.Data;
     using System.Linq;
     using System.Timers;
@@ -23,14 +24,44 @@ namespace NORDENIA.Base.DataServices.Lottery
 
         public LotteryDataService()
         {
+            this.dataItem = new LotteryModel { MyLottery = new DataTable("MyLottery") };
         }
 
+        UserServiceHelper userServiceHelper = new UserServiceHelper();
+
+        /// <summary>
+        /// The lottery's JSON texts ({data:[...]}) from the user's points info: 0 the wheel's prizes
+        /// ({id,name,start,end}), 1 the winner notices ({infomation}), 2 my prizes ({id,name,time}),
+        /// 3 the mall's products ({id,name,integral,stock}).
+        /// </summary>
+        public string GetCallInfo(int kind)
+        {
+            Dictionary<string, object> info = null;
+            userServiceHelper.Client.Invoke(channel => { info = channel.GetUserPlusInfo(); });
+            object json;
+            if (info == null || !info.TryGetValue(kind == 0 ? "lottery" : kind == 1 ? "notice" : kind == 2 ? "records" : "products", out json) || json == null)
+            {
+                return "{\"data\":[]}";
+            }
+            return json.ToString();
+        }
+
+        /// <summary>
+        /// 抽奖: the server's draw reaches callBack (DrawId -1 when it fails).
+        /// </summary>
+        public void DoLottery(Action<LotteryDC> callBack)
+        {
+            userServiceHelper.InvokeUserLotteryAction(callBack);
+        }
+
+        /// <summary>
+        /// 我的奖品: fills Lottery.MyLottery (columns id, name, time).
+        /// </summary>
         public void GetMyLotteryInfo()
         {
             // Each call replaces the stored callback with a new one bound to this service.
             this._myLotteryInfoCallBack = new MyLotteryInfoCallBack(this);
-            TransferServiceHelper helper = new TransferServiceHelper();
-            helper.GetTaskListAsync((int)Modules.LotteryData, (int)DataTasksAsyncNames.GetMyLotteryInfoAsync, this._myLotteryInfoCallBack);
+            this._myLotteryInfoCallBack.GetTasksCallBack(Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(GetCallInfo(2)));
         }
 
         public override void GetTasksCallBack(DataSet dataSet)
@@ -50,33 +81,45 @@ namespace NORDENIA.Base.DataServices.Lottery
         {
             // Because preserveChanges is false, incoming values overwrite local ones on rows
             // matched by primary key. Unmatched rows are added.
-            LotteryResourceHelper.MyLotteryDataTable.Merge(dataTable, false);
+            this.Lottery.MyLottery.Merge(dataTable, false);
         }
 
         public void SetLotteryItemList(DataTable dataTable)
         {
             // Same merge rule as SetMyLotteryInfo: the server's values replace local ones.
-            LotteryResourceHelper.LotteryItemListDataTable.Merge(dataTable, false);
+            foreach (DataRow row in dataTable.Rows)
+            {
+                this.Lottery.LotteryItemModels.Add(new LotteryItemModel { Id = Convert.ToInt32(row["id"]), Name = Convert.ToString(row["name"]), Start = Convert.ToInt32(row["start"]), End = Convert.ToInt32(row["end"]) });
+            }
         }
 
         public void GetLotteryItems()
         {
             this._lotteryItemsCallBack = new LotteryItemsCallBack(this);
-            TransferServiceHelper helper = new TransferServiceHelper();
-            helper.GetTaskListAsync((int)Modules.LotteryData, (int)DataTasksAsyncNames.GetLotteryItemsAsync, this._lotteryItemsCallBack);
+            this.Lottery.LotteryItemModels = new System.Collections.ObjectModel.ObservableCollection<LotteryItemModel>();
+            this._lotteryItemsCallBack.GetTasksCallBack(Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(GetCallInfo(0)));
+        }
+
+        /// <summary>
+        /// The lottery the wheel shows (DataItem).
+        /// </summary>
+        public LotteryModel Lottery
+        {
+            get { return this.dataItem; }
+            set { this.dataItem = value; }
         }
 
         public int ConvertDrawIdToViewId(int id)
         {
-            // Expects an item with this DRAWID in Lottery.LotteryItems. If several share it, the
-            // first one wins.
-            return this.Lottery.LotteryItems.FirstOrDefault<LotteryItemModel>(item => item.DRAWID == id).VIEWID;
+            // The view id is the 1-based place on the wheel of the first item with this Id
+            // (0 when there is none).
+            return this.Lottery.LotteryItemModels.IndexOf(this.Lottery.LotteryItemModels.FirstOrDefault<LotteryItemModel>(item => item.Id == id)) + 1;
         }
 
         public int ConvertViewIdToDrawId(int vid)
         {
-            // Reverse of ConvertDrawIdToViewId, with the same first-match rule.
-            return this.Lottery.LotteryItems.FirstOrDefault<LotteryItemModel>(item => item.VIEWID == vid).DRAWID;
+            // Reverse of ConvertDrawIdToViewId.
+            return this.Lottery.LotteryItemModels[vid - 1].Id;
         }
 
         internal class MyLotteryInfoCallBack : AbsTaskServiceCallBack

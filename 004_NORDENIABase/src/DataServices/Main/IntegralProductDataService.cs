@@ -1,6 +1,5 @@
 using System.Data;
-using System.Data.SqlClient;
-using NORDENIA.Controls;
+using NORDENIA.Base.DataServices.Lottery;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.Model.Main;
 
@@ -29,8 +28,12 @@ namespace NORDENIA.Base.DataServices.Main
             this.getDataCallBack = getDataCallBack;
         }
 
+        /// <summary>
+        /// 积分商品: the products (table "data": id, name, integral, stock) reach the callback's GetTasksCallBack.
+        /// </summary>
         public void GetDataList()
         {
+            this.GetTasksCallBack(Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(new LotteryDataService().GetCallInfo(3)));
         }
 
         #region 重写方法
@@ -41,6 +44,7 @@ namespace NORDENIA.Base.DataServices.Main
         /// <param name="dataSet">Data set.</param>
         public override void GetTasksCallBack(DataSet dataSet)
         {
+            this.getDataCallBack.GetTasksCallBack(dataSet);
         }
 
         /// <summary>
@@ -50,6 +54,7 @@ namespace NORDENIA.Base.DataServices.Main
         /// <param name="msg">Message.</param>
         public override void RefreshTaskCallBack(bool issuccess, string msg)
         {
+            this.getDataCallBack.RefreshTaskCallBack(issuccess, msg);
         }
         #endregion 重写方法
     }

@@ -9,7 +9,9 @@ namespace NORDENIA.Base.Model.Lottery
     {
         #region  变量设置
         private string name;
-        private string id;
+        private int id;
+        private int start;
+        private int end;
         private byte[] img;
         private int nextId;
         /// <summary>
@@ -40,7 +42,7 @@ namespace NORDENIA.Base.Model.Lottery
         /// <summary>
         /// 奖品的ID
         /// </summary>
-        public string Id
+        public int Id
         {
             set
             {
@@ -56,6 +58,38 @@ namespace NORDENIA.Base.Model.Lottery
         /// <summary>
         /// 奖品图片
         /// </summary>
+        /// <summary>
+        /// First award number of this prize's range (range mode).
+        /// </summary>
+        public int Start
+        {
+            set
+            {
+                this.start = value;
+                this.RaisePropertyChanged("Start");
+            }
+            get
+            {
+                return this.start;
+            }
+        }
+
+        /// <summary>
+        /// Last award number of this prize's range (range mode).
+        /// </summary>
+        public int End
+        {
+            set
+            {
+                this.end = value;
+                this.RaisePropertyChanged("End");
+            }
+            get
+            {
+                return this.end;
+            }
+        }
+
         public byte[] Img
         {
             set
@@ -78,7 +112,7 @@ namespace NORDENIA.Base.Model.Lottery
         {
             set
             {
-                // NextId is an int while Id is a string. NextId defaults to 0 until it is set.
+                // NextId defaults to 0 until it is set.
                 this.nextId = value;
                 this.RaisePropertyChanged("NextId");
             }

@@ -85,7 +85,7 @@ namespace NORDENIA.Base.ViewModel.Main
         }
        
         
-        private CostToolTipViewModel _CostToolTipViewModel;
+        private CostToolTipViewModel _CostToolTipViewModel = new CostToolTipViewModel();
         private ObservableCollection<TaskStat> _StatList;
         private string _sort;
         private string _filter;

@@ -1,12 +1,14 @@
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TaskService;
-using NORDENIA.Core.Common;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Data;
 using System.Linq;
+using System.ServiceModel;
 using System.Threading.Tasks;
+using GalaSoft.MvvmLight.Command;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
@@ -27,6 +29,49 @@ namespace NORDENIA.Base.ViewModel.Main
         UserServiceHelper userhelper;
 
         IVerSwitchCallBack callback;
+
+        ObservableCollection<ChildAccountModel> _childsModelList;
+
+        SwitchStat LastStat;
+
+        /// <summary>
+        /// The SQL condition of the page asked for; the selected stat's condition goes before it.
+        /// </summary>
+        string SearchCondition;
+
+        DateTime starttime;
+
+        DateTime endtime;
+
+        int GotoPage = 1;
+
+        int PageStep = 20;
+
+        /// <summary>
+        /// Loaded's argument when the tab (AutoSwitchViewModel) asks for the page again.
+        /// </summary>
+        public const string TASK_RENDER_RELOAD_FORM_PARENT = "TASK_RENDER_RELOAD_FORM_PARENT";
+
+        private readonly TaskServiceHelper _TaskHelper = new TaskServiceHelper();
+
+        private readonly TransferServiceHelper _TransferHelper = new TransferServiceHelper();
+
+        private InstanceContext _CallBackContext;
+
+        /// <summary>
+        /// The tab's view model, which uploads and stops the switch files the server asks for.
+        /// </summary>
+        public IVerSwitchCallBack Transfer { get; set; }
+
+        /// <summary>
+        /// Reloads the first page of the user's switch jobs.
+        /// </summary>
+        public RelayCommand RefreshFromFrontCommand { get; private set; }
+
+        /// <summary>
+        /// Mails the results of the checked jobs to the user.
+        /// </summary>
+        public RelayCommand SendToEmailCommand { get; private set; }
 
 
         public ObservableCollection<SwitchStat> StatList
@@ -69,7 +114,6 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             set
             {
-                IsDataProvidedfromHomewindow = true;
             }
         }
 
@@ -127,16 +171,64 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             StatList = new ObservableCollection<SwitchStat>();
             userhelper = new UserServiceHelper();
-            Query = NORDENIAApp.GetInstance().CurrentUser.LoginName;
-            GetDataFunc = GetDataByQueryStr;
-            UploadFunc = StartUploadSwitchFile;
-            StopItemsFunc = StopUploadVerSwitch;
-            PageStepchanged += ManageChildModel;
-            UploadStatusChanged += InitiateDataLoad;
+            callback = this;
+            ChildsModelListChanged(null);
+            // The task service answers the page and asks for uploads through this context.
+            _CallBackContext = new InstanceContext(new VerSwitchCallBack(this));
+            RefreshFromFrontCommand = new RelayCommand(ReSetTime);
+            SendToEmailCommand = new RelayCommand(() =>
+            {
+                foreach (DataRow row in GetCheckDataTable().Rows)
+                    _TransferHelper.InvokeEmailSendVerSwitchResult(Convert.ToInt32(row["MaxVerSwitch_Id"]), null);
+            });
 
-            callback = new VerSwitchCallBack(this);
+            return new NORDENIA.Base.Model.RemoteDataModel();
+        }
 
-            return null;
+        /// <summary>
+        /// The checked rows (column IsChecked), an empty table when none.
+        /// </summary>
+        public DataTable GetCheckDataTable()
+        {
+            return GetCheckTable() ?? new DataTable();
+        }
+
+        public void LoadData()
+        {
+            ReSetTime();
+        }
+
+        /// <summary>
+        /// The count under the grid comes with the page (table "Total").
+        /// </summary>
+        public void LoadBottomInfo()
+        {
+        }
+
+        public void Loaded(string from)
+        {
+            GetDataByQueryStr();
+        }
+
+        public override void Loaded(NORDENIA.Controls.Extend.RoutedEventWithElement routedEventWithElement)
+        {
+            LoadData();
+        }
+
+        /// <summary>
+        /// The page of switch jobs and, in "Total", how many meet the query.
+        /// </summary>
+        public override void GetTasksCallBack(DataSet dataSet)
+        {
+            IsNoTask = dataSet == null || !dataSet.Tables.Contains("Total") || Convert.ToInt32(dataSet.Tables["Total"].Rows[0][0]) == 0;
+            DataTable table = dataSet == null || dataSet.Tables.Count == 0 ? null : dataSet.Tables[0];
+            if (table != null && !table.Columns.Contains("IsChecked"))
+            {
+                table.Columns.Add("IsChecked", typeof(bool)).DefaultValue = false;
+                foreach (DataRow row in table.Rows)
+                    row["IsChecked"] = false;
+            }
+            GetTasksCallBack(table);
         }
 
         #region Task progress control methods
@@ -145,31 +237,20 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             endtime = DateTime.Now;
             starttime = DateTime.Now;
+            GotoPage = 1;
+            GetDataByQueryStr();
         }
 
         public void GetDataByQueryStr()
         {
 
-            if (string.IsNullOrWhiteSpace(SearchCondition))
-                return;
-
-            StackFunc(() =>
-            {
-                if (CurrentStat == null)
-                    SearchCondition = "where " + SearchCondition;
-                else
-                    SearchCondition = CurrentStat.StatSql + SearchCondition;
-
-                var searchCondition = SearchCondition + " LIMIT " + (GotoPage - 1) * PageStep + "," + PageStep;
-
-                MaxVerSwitchService.GetInstance(UserServiceHelper.UserServiceVerSwitchURI).
-                    FileQueryAsync(NORDENIAApp.GetInstance().UserSession,
-                    GeneralResultHelper.MaxVerSwitchTableName, GeneralResultHelper.MaxVerSwitchFileInfoPath, searchCondition, callback);
-            },
-            () =>
-            {
-                return !IsUploading;
-            });
+            // The user's own jobs; the job name goes as a parameter, the page as limitInfo.
+            SearchCondition = "MaxVerSwitch_UserId=" + Convert.ToInt32(UserConfig.UserId);
+            if (SelectedStat != null && !string.IsNullOrEmpty(SelectedStat.StatSql))
+                SearchCondition = "(" + SelectedStat.StatSql + ") AND " + SearchCondition;
+            AddParam("JobName", JobNameQuery ?? "");
+            var limitInfo = new Dictionary<string, int> { { "limitstart", (GotoPage - 1) * PageStep }, { "limitend", PageStep } };
+            _TaskHelper.InvokeGetRemoteData(SearchCondition, "MaxVerSwitch_Id", CommParamDic, limitInfo, _CallBackContext);
 
         }
 
@@ -179,12 +260,18 @@ namespace NORDENIA.Base.ViewModel.Main
 
         public override void PageDataProvide(int gotopage, int pagestep, bool isTimeLimited = true)
         {
-
+            // A step of 0 or less (a refresh) keeps the page and its size.
+            if (pagestep > 0)
+            {
+                GotoPage = Math.Max(gotopage, 1);
+                PageStep = pagestep;
+            }
+            GetDataByQueryStr();
         }
 
         private int GetMaxCount()
         {
-            return GeneralResultHelper.MaxOnePageCount;
+            return PageStep;
         }
         #endregion
 
@@ -196,7 +283,8 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <param name="filelist">待上传文件编号</param>
         public void StartUploadSwitchFile(int[] filelist)
         {
-            UploadMaxVerSwitchHelper.GetInstance().StartUploadItems(filelist);
+            if (Transfer != null)
+                Transfer.StartUploadSwitchFile(filelist);
         }
 
         /// <summary>
@@ -205,17 +293,10 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <param name="filelist">待暂停的文件编号</param>
         public void StopUploadVerSwitch(RenderMaxVerSwitch[] filelist, bool deleteflag)
         {
-            while (UploadMaxVerSwitchHelper.GetInstance().currentprocesses.Count != 0
-                || UploadMaxVerSwitchHelper.GetInstance().FirstProcessIsUploadingFlag)
-            {
-                bool stopsuccessflag = UploadMaxVerSwitchHelper.GetInstance().StopUploading(filelist, deleteflag);
-                if (stopsuccessflag)
-                    break;
+            if (Transfer != null)
+                Transfer.StopUploadVerSwitch(filelist, deleteflag);
 
-                continue;
-            }
-
-            PageStepchanged(PageStep);
+            GetDataByQueryStr();
         }
         #endregion
 
@@ -225,23 +306,14 @@ namespace NORDENIA.Base.ViewModel.Main
         public void ComPressSwitch(RenderMaxVerSwitch[] filelist)
         {
 
-            List<RenderMaxVerSwitch> renderfiles = filelist.ShrinkCast<RenderMaxVerSwitch>().ToList();
+            List<RenderMaxVerSwitch> renderfiles = filelist.ToList();
 
             renderfiles.ForEach(content =>
             {
                 content.ZipFile();
             });
 
-            renderfiles.ForEach(content =>
-            {
-                while (content.ZipProgress*100 != 100)
-                {
-
-                }
-                return;
-            });
-
-            PageStepchanged(PageStep);
+            GetDataByQueryStr();
         }
     }
 

@@ -2,46 +2,26 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using NORDENIA.Base.Code.Common;
 using GalaSoft.MvvmLight.Command;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.Base.Code.Control;
 using NORDENIA.Base.Services;
-using NORDENIA.Core.ExtensionHelper;
 using System.Threading.Tasks;
 using NORDENIA.Base.TaskService;
 using NORDENIA.Base.TransferHelper;
-using NORDENIA.Core.Enums;
+using NORDENIA.Base.ViewModel.Manage;
 using NORDENIA.Controls.Extend;
-using NORDENIA.Base.WindowsApi;
-using NORDENIA.Base.Code;
-using NORDENIA.Controls.View;
-using NORDENIA.Core.Code;
-using NORDENIA.Core.Serviecs;
+using NORDENIA.Core.Enums;
 using Application = System.Windows.Application;
 using MessageBox = System.Windows.MessageBox;
-using NORDENIA.Base.Server.File;
-using NORDENIA.Controls;
-using NORDENIA.Base.Model.Main;
-using NORDENIA.Base.Extension;
-using NORDENIA.Base.Code.Global;
 using DataTable = System.Data.DataTable;
-using NORDENIA.Base.Model.Account;
-using NORDENIA.Base.ViewModel.Account;
 using System.Linq;
-using NORDENIA.Base.View.Account;
-using NORDENIA.Base.Model.Login;
-using AliOss.File;
-using NORDENIA.Base.Code.Task;
-using NORDENIA.Base.Code.Enum;
-using Newtonsoft.Json.Linq;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
     /// <summary>
     /// 权限限制视图模型
     /// </summary>
-    public class AutoSwitchViewModel : ControlViewModel, IVerSwitchCallBack
+    public partial class AutoSwitchViewModel : ControlViewModel, IVerSwitchCallBack
     {
         #region 实例属性
         /// <summary>
@@ -112,8 +92,8 @@ namespace NORDENIA.Base.ViewModel.Main
         /// ContinueUpload is subscribed on this same instance.
         /// </summary>
         private TransferServiceHelper _serviceTransfer;
-        //传输管理
-        private TransferManager _transferManager;
+        //传输管理 (the render tab's; it downloads by DownloadFileType)
+        private TransferManager _transferManager { get { return TransferRenderManager.instance; } }
         //视图模型
         private AutoSwitchDataGridViewModel _autotoRenderDataGridViewModel;
 
@@ -125,6 +105,12 @@ namespace NORDENIA.Base.ViewModel.Main
 
         private SwitchSelectViewModel _switchSelectViewModel;
 
+        // The task service's answers to this tab's start, stop and remove.
+        private readonly VerSwitchCallBack _callBack;
+
+        // The switch jobs this client is uploading.
+        private readonly HashSet<int> _uploading = new HashSet<int>();
+
         #endregion
         #endregion
 
@@ -133,6 +119,7 @@ namespace NORDENIA.Base.ViewModel.Main
         /// 构造函数
         /// </summary>
         public AutoSwitchViewModel()
+            : base("AutoSwitch", "版本转换")
         {
             //注册命令
             RegisteCommand();
@@ -140,12 +127,13 @@ namespace NORDENIA.Base.ViewModel.Main
             _service = new TaskServiceHelper();
             // Must exist before TransferManager.CreateInstance below, which receives it.
             _serviceTransfer = new TransferServiceHelper();
-            //传输管理
-            _transferManager = TransferManager.CreateInstance(_serviceTransfer);
-
             _autotoRenderDataGridViewModel = new AutoSwitchDataGridViewModel();
+            // The server's upload and stop requests reach this view model through the grid.
+            _autotoRenderDataGridViewModel.Transfer = this;
 
             _switchSelectViewModel = new SwitchSelectViewModel();
+
+            _callBack = new VerSwitchCallBack(this);
         }
         #endregion
 
@@ -188,69 +176,6 @@ namespace NORDENIA.Base.ViewModel.Main
         #region 方法
 
         /// <summary>
-        /// 自动 - 下载推送完成的文件
-        /// </summary>
-        /// <param name="checkdt"></param>
-        /// <param name="downloaddir"></param>
-        public void AutoDownTask(DataTable checkdt,string downloaddir)
-        {
-            //获取需要下载的内容
-            var taskResult = new AliOssHelper().GetVersionSwitchDownLoadList(GlobalParams.Instance.GetUserId(),
-                0, checkdt.Rows.Cast<DataRow>().Select(p => (long)p["source_id"]).ToList());
-            if (!taskResult.result)
-            {
-                return;
-            }
-        }
-
-        /// <summary>
-        /// 前台传来信息 - 启动自动渲染任务
-        /// </summary>
-        /// <param name="loginToRenderModel"></param>
-        public void AutoRender(LoginToRenderModel loginToRenderModel)
-        {
-            //保存登录信息
-            LoginUserModelExtend.DefaultInstance = null;
-
-            var loginUserModel = loginToRenderModel.LoginUserModel;
-            // The login record is rebuilt from the model handed over by the front end; the login
-            // id is fixed at -1, the state at 1, and the login time is the moment of the handover.
-            LoginUserModelExtend.DefaultInstance = new LoginUserModelExtend()
-            {
-                bp_login_id = -1,
-                bp_login_state = 1,
-                bp_login_time = DateTime.Now,
-                bp_machine_code = loginUserModel.MachineCode,
-                bp_user_id = loginUserModel.UserId,
-                bp_user_name = loginUserModel.UserName,
-                bp_user_remark = loginUserModel.Remark,
-                bp_user_type = loginUserModel.UserType
-            };
-
-            //全局信息
-            var globalParamsModel = loginToRenderModel.GlobalParams;
-            GlobalParams.DefaultInstance = null;
-            // The auto-render flag is always set to true on this path, whatever the incoming model
-            // holds; every other key is copied from the model one to one.
-            GlobalParams.Instance.RefreshGlobalParams(new Dictionary<string, object>()
-            {
-                {"global_params_render_index",globalParamsModel.RenderIndex },
-                {"global_params_message_index",globalParamsModel.MessageIndex },
-                {"global_params_email",globalParamsModel.Email },
-                {"global_params_is_copy_source_file",globalParamsModel.IsCopySourceFile },
-                {"global_params_user_id",globalParamsModel.UserId},
-                {"global_params_render_source_file_path",globalParamsModel.SourceFilePath },
-                {"global_params_render_local_uploaded_file_path",globalParamsModel.LocalUploadedFilePath},
-                {"global_params_download_result_file_path",globalParamsModel.DownLoadResultFilePath},
-                {"global_params_download_source_file_path",globalParamsModel.DownLoadSourceFilePath },
-                {"global_params_render_format",globalParamsModel.RenderFormat},
-                {"global_params_remote_upload_task_id",globalParamsModel.RemoteUploadTaskId},
-                {"global_params_remote_download_task_id",globalParamsModel.RemoteDownLoadTaskId},
-                {"global_params_is_auto_render",true }
-            });
-        }
-
-        /// <summary>
         /// 选中简易视图切换命令
         /// </summary>
         private void OnSwitchSelectCommand()
@@ -286,13 +211,11 @@ namespace NORDENIA.Base.ViewModel.Main
                 return;
             }
 
-            //上传之前将本地正在上传的任务查找出来.
-            var taskList = _service.GetUploadDuringTaskList(GlobalParams.Instance.GetUserId());
-            // A push is refused while any local upload for this user is still running; only the
-            // first such task is named in the message.
-            if (taskList != null && taskList.Any())
+            // The target version comes from the switch choice (SwitchSelectCommand).
+            var version = _switchSelectViewModel.SummitVersion;
+            if (string.IsNullOrEmpty(version))
             {
-                MessageBox.Show(string.Format("请先暂停文件《{0}》的上传任务.", taskList.FirstOrDefault().Source_Name));
+                MessageBox.Show("请先选择目标版本.");
                 return;
             }
 
@@ -300,7 +223,7 @@ namespace NORDENIA.Base.ViewModel.Main
             var openDialog = new System.Windows.Forms.OpenFileDialog
             {
                 Multiselect = true,
-                Filter = CommonDefinition.FileFilter
+                Filter = "3ds Max 场景|*.max"
             };
 
             // Cancelling the file dialog ends the command before the loading overlay is shown.
@@ -312,89 +235,15 @@ namespace NORDENIA.Base.ViewModel.Main
             // Full paths of every chosen file; each one can match any number of jobs below.
             var selectFileList = openDialog.FileNames;
             //显示等紧圈
-            WindowExtend.Instance.ShowLoadingProgress("正在推送文件,请稍后.");
 
             // The service calls and matching run off the UI thread, so every message box in here
             // goes through the dispatcher.
             Task.Factory.StartNew(() =>
             {
-                //根据用户id获取渲染最大切权限文件列表
-                var maxVerFileList = _service.GetRenderMaxVerSwitchs(GlobalParams.Instance.GetUserId());
-                // Without any job from the service, no file can be matched, so the push stops
-                // here.
-                if (maxVerFileList == null || !maxVerFileList.Any())
-                {
-                    //关闭等待圈
-                    WindowExtend.Instance.HideLoadingProgress();
-                    Application.Current.Dispatcher.Invoke(() =>MessageBox.Show("没有找到需要对应的切权限文件."));
-                    return;
-                }
-
-                var injectSourceIdList = new List <long>();
-                //可以用上传的切权限文件列表
-                var renderSwitchInfos = new List<RenderSwitchInfo> ();
-                // Files are walked in path order, so the push list is built in the same order
-                // whatever order the dialog returned.
-                var orderbyFiles = selectFileList.OrderBy(p => p).ToList();
-                foreach (var fileName in orderbyFiles)
-                {
-                    // A job matches when its Jpg_filename, with the PostFixToMp4 suffix removed,
-                    // and the chosen file's name, without extension and after
-                    // FileNameRemoveNumber, pass WildcardExtension.IsMatch. One file can match
-                    // several jobs, and one job can be matched by several files, each giving its
-                    // own entry.
-                    var list =
-                        maxVerFileList.FindAll(
-                            p =>
-                                WildcardExtension.IsMatch(p.Jpg_filename.Replace(CommonDefinition.PostFixToMp4, ""),
-                                    fileName.FileNameEliminateEx().FileNameRemoveNumber()));
-                    if (list != null && list.Any())
-                    {
-                        injectSourceIdList.AddRange(list.Select(p => p.Source_Id).ToList());
-                        // Every pushed entry starts at switch version 1 with Given_Ver_id -1 and
-                        // carries the local file path that will be uploaded for that job.
-                        list.ForEach(p => renderSwitchInfos.Add(new RenderSwitchInfo
-                        {
-                            Current_Switch_Ver_Id = 1,
-                            Jpg_filename = p.Jpg_filename,
-                            Given_Ver_id = -1,
-                            Source_Id = p.Source_Id,
-                            Task_id = p.Task_id,
-                            Uploaded_File_Path = fileName
-                        }));
-                    }
-                }
-
-                var selectList = renderSwitchInfos.Where(p => injectSourceIdList.IndexOf(p.Source_Id) >= 0).ToList();
-                // Reached when none of the chosen files matched a job.
-                if (!selectList.Any())
-                {
-                    //关闭等待圈
-                    WindowExtend.Instance.HideLoadingProgress();
-                    Application.Current.Dispatcher.Invoke(() => MessageBox.Show("没有找到需要对应的切权限文件."));
-                    return;
-                }
-
-                // Creates the new versions on the service for all matched entries in one call.
-                var jsonResult = _service.CreateVersion(GlobalParams.Instance.GetUserId(),
-                    selectList);
-                // A null response and a response whose result is false are both treated as a
-                // failed push.
-                if (jsonResult == null || !jsonResult.result)
-                {
-                    //关闭等待圈
-                    WindowExtend.Instance.HideLoadingProgress();
-                    Application.Current.Dispatcher.Invoke(() => MessageBox.Show("推送文件失败."));
-                    return;
-                }
-
-                // The ids of the tasks created by the push are read from the "task_id" array of
-                // the response; an empty list means nothing can be queued for upload.
-                var taskidList = TransferServiceHelper.GetListFromJArray<int>(jsonResult.GetValueExEx<JArray>("task_id"));
+                // One switch job for each chosen scene, to the chosen version.
+                var taskidList = CreateSwitchJobs(selectFileList, version);
                 if (taskidList == null || !taskidList.Any())
                 {
-                    //关闭等待圈
-                    WindowExtend.Instance.HideLoadingProgress();
                     Application.Current.Dispatcher.Invoke(() => MessageBox.Show("推送文件失败.找不到对应任务."));
                     return;
                 }
@@ -403,13 +252,41 @@ namespace NORDENIA.Base.ViewModel.Main
                 ContinueUpload(taskidList);
 
                 //关闭等待圈
-                WindowExtend.Instance.HideLoadingProgress();
                 // ContinueUpload only starts its own background work, so this message can appear
                 // before the upload tasks are built and queued.
                 Application.Current.Dispatcher.Invoke(()=> MessageBox.Show("推送文件完成."));
 
             });
         }
+        /// <summary>
+        /// Creates a switch job for each scene (SwitchJobDC: the user, the target version) and
+        /// registers the scene it uploads; the jobs' ids.
+        /// </summary>
+        public List<int> CreateSwitchJobs(IEnumerable<string> files, string version)
+        {
+            var pick = (int)(NORDENIA.Base.ViewModel.Main.VersionPick)Enum.Parse(typeof(NORDENIA.Base.ViewModel.Main.VersionPick), version);
+            var ids = new List<int>();
+            foreach (var file in files)
+            {
+                var job = _serviceTransfer.InvokeCreateSwitchJob(new TransferService.SwitchJobDC
+                {
+                    taskID = Convert.ToInt32(UserConfig.UserId),
+                    switch_dic = new Dictionary<int, string> { { pick, version.TrimStart('_') } }
+                });
+                if (job == null)
+                    continue;
+                var size = new FileInfo(file).Length;
+                _serviceTransfer.InvokeCreateUploadVerSwitch(job.RenderMaxVerSwitchId, file, (int)Math.Max(1, (size + SwitchBlockSize - 1) / SwitchBlockSize), size);
+                ids.Add(job.RenderMaxVerSwitchId);
+            }
+            return ids;
+        }
+
+        /// <summary>
+        /// Bytes of one upload block of a switch scene.
+        /// </summary>
+        public const int SwitchBlockSize = 1024 * 1024;
+
         /// <summary>
         /// 暂停任务命令
         /// </summary>
@@ -428,9 +305,9 @@ namespace NORDENIA.Base.ViewModel.Main
             foreach (DataRow dataRow in checkdt.Rows)
             {
                 //任务id
-                var taskId = dataRow.GetValueFromDataRowEx<int>("task_id");
+                var taskId = Convert.ToInt32(dataRow["MaxVerSwitch_Id"]);
                 //取消任务
-                _transferManager.CancelAndDelTask(taskId,0);
+                _service.InvokeStopVerSwtich(new List<int> { taskId }, _callBack, null);
             }
             //状态刷新
             _autotoRenderDataGridViewModel.Loaded(AutoSwitchDataGridViewModel.TASK_RENDER_RELOAD_FORM_PARENT);
@@ -475,21 +352,21 @@ namespace NORDENIA.Base.ViewModel.Main
             ExecuteWithCheckDataTable(checkdt =>
             {
                 //默认下载目录
-                var outPutPath = e == DownloadFileType.RESULT
-                    ? ExtensionPaths.TaskRenderResultFile
-                    : ExtensionPaths.TaskRenderSourceFile;
+                var outPutPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, e == DownloadFileType.RESULT
+                    ? "Result"
+                    : "Source");
                 //按照文件名字分组
-                var groupByFileList = checkdt.Rows.Cast<DataRow>().GroupBy(p => p.GetValueFromDataRowEx<string>("source_name"));
+                var groupByFileList = checkdt.Rows.Cast<DataRow>().GroupBy(p => p.Field<string>("MaxVerSwitch_Name"));
                 // One download task is queued per distinct source_name; all checked rows sharing a
                 // name go into the same task.
                 foreach (var groupByFile in groupByFileList)
                 {
                     //加入传输队列进行传输
-                    TransferManager.CreateInstance().AddDownLoadTask(TransferManager.CreateDownLoadTask(outPutPath,
-                        groupByFile.ToList(), e));
+                    if (_transferManager != null)
+                        _transferManager.DoDownload(groupByFile.CopyToDataTable(), outPutPath, null, false, e);
                 }
                 //通知 - TabControl -> 切换到 任务管理tab页-转交新构建的任务
-                MessengerInstance.Send(new ApplicationMessage<string>(this, MessageToken.TASK_RENDER_TO_DOWN_PAGE));
+                MessengerInstance.Send(new GenericMessage<string>(this, MessageToken.TASK_RENDER_TO_DOWN_PAGE));
                 MessageBox.Show("选中任务结果文件已加入下载队列.");
             });
         }
@@ -513,15 +390,15 @@ namespace NORDENIA.Base.ViewModel.Main
             ExecuteWithCheckDataTable(checkdt =>
             {
                 //按照文件名字分组
-                var groupByFileList = checkdt.Rows.Cast<DataRow>().GroupBy(p => p.GetValueFromDataRowEx<string>("source_name"));
+                var groupByFileList = checkdt.Rows.Cast<DataRow>().GroupBy(p => p.Field<string>("MaxVerSwitch_Name"));
                 foreach (var groupByFile in groupByFileList)
                 {
                     //加入传输队列进行传输
-                    TransferManager.CreateInstance().AddDownLoadTask(TransferManager.CreateDownLoadTask(outPutPath,
-                        groupByFile.ToList(), e));
+                    if (_transferManager != null)
+                        _transferManager.DoDownload(groupByFile.CopyToDataTable(), outPutPath, null, false, e);
                 }
                 //通知 - TabControl -> 切换到 任务管理tab页-转交新构建的任务
-                MessengerInstance.Send(new ApplicationMessage<string>(this, MessageToken.TASK_RENDER_TO_DOWN_PAGE));
+                MessengerInstance.Send(new GenericMessage<string>(this, MessageToken.TASK_RENDER_TO_DOWN_PAGE));
                 MessageBox.Show("选中任务结果文件已加入下载队列.");
             });
         }
@@ -542,38 +419,36 @@ namespace NORDENIA.Base.ViewModel.Main
             }
             // A false result from the confirmation dialog ends the command before anything is
             // removed.
-            if (!(bool) MessageBoxWindow.ShowDialog("确认移除历史纪录吗,请谨慎选择",Environment.GetEnvironmentVariable("COMPUTERNAME")))
+            if (MessageBox.Show("确认移除历史纪录吗,请谨慎选择", Environment.GetEnvironmentVariable("COMPUTERNAME"), System.Windows.MessageBoxButton.OKCancel) != System.Windows.MessageBoxResult.OK)
             {
                 return;
             }
 
             //加载
-            WindowExtend.Instance.ShowLoadingProgress("正在删除历史纪录,请稍等...");
 
             // The service call runs in the background; the checked table captured here is the one
             // read inside the task.
             Task.Factory.StartNew(()=> {
                 //批量删除历史纪录
                 var renderMaxVerSwitchList = new List<RenderMaxVerSwitch>();
+                checkdt.Columns["MaxVerSwitch_Id"].ColumnName = "source_id";
                 // Field<long> needs a non-null long source_id in every checked row; only the
                 // source id is sent for removal.
                 checkdt.Rows.Cast<DataRow>().ToList().ForEach(
                     p => renderMaxVerSwitchList.Add(new RenderMaxVerSwitch
                     {
-                        Source_Id = p.Field<long>("source_id")
+                        Source_Id = Convert.ToInt64(p["source_id"])
                     })
                     );
                 //删除
-                var jsonResult = _service.RemoveVersion(GlobalParams.Instance.GetUserId(),
-                    renderMaxVerSwitchList);
+                _service.InvokeRemoveVerSwitch(renderMaxVerSwitchList.Select(p => p.Task_id).ToList(), _callBack, null);
+                var jsonResult = "已移除.";
 
                 //关闭等待圈
-                WindowExtend.Instance.HideLoadingProgress();
                 //弹窗提示
                 Application.Current.Dispatcher.Invoke(() =>MessageBox.Show(jsonResult ?? "移除失败."));
 
-                //记录日志
-                RefreshCommonDEBUG.ShowSequence("versionSwitchHistory", "removeVersion", _service.ServiceParams);
+                _autotoRenderDataGridViewModel.LoadData();
             });
         }
         /// <summary>
@@ -582,7 +457,7 @@ namespace NORDENIA.Base.ViewModel.Main
         private void OnTaskRefreshCommand()
         {
             //根据用户名获取渲染渲染历史记录
-            _service.GetRenderMaxVerSwitchs(GlobalParams.Instance.GetUserId(), ServiceDataReadyCallBack_BackEnd);
+            _autotoRenderDataGridViewModel.LoadData();
         }
         /// <summary>
         /// 从本地数据库加载
@@ -615,8 +490,8 @@ namespace NORDENIA.Base.ViewModel.Main
             if (!string.IsNullOrEmpty(jobname))
             {
                 // The results arrive through the same callback as the full history refresh.
-                _service.GetRenderMaxVerSwitchsByJobName(GlobalParams.Instance.GetUserId(),
-                    jobname, ServiceDataReadyCallBack_BackEnd);
+                _autotoRenderDataGridViewModel.JobNameQuery = jobname;
+                _autotoRenderDataGridViewModel.LoadData();
             }
             else
             {
@@ -643,7 +518,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 return;
             }
             // An empty default output path means the task has not finished saving yet.
-            var defaultOutPutPath = checkdt.Rows[0].GetValueFromDataRowEx<string>("default_output_path");
+            var defaultOutPutPath = checkdt.Rows[0].Field<string>("MaxVerSwitch_CompletePath");
             if (string.IsNullOrEmpty(defaultOutPutPath))
             {
                 Application.Current.Dispatcher.Invoke(() => MessageBox.Show("当前任务还没有保存完毕"));
@@ -656,7 +531,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 Application.Current.Dispatcher.Invoke(() => MessageBox.Show("目录已经不存在."));
                 return;
             }
-            WindowsApiExtend.OpenDirectory(defaultOutPutPath);
+            System.Diagnostics.Process.Start("explorer.exe", defaultOutPutPath);
         }
 
         /// <summary>
@@ -688,7 +563,6 @@ namespace NORDENIA.Base.ViewModel.Main
         public void ContinueUpload(List<int> taskid_list)
         {
             //显示等紧圈
-            WindowExtend.Instance.ShowLoadingProgress($"正在生成封包数据,请稍后.");
             // Building the upload tasks is requested in the background; the uploads start in the
             // completion handler, not in this method.
             Task.Factory.StartNew(() =>
@@ -699,7 +573,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 // do not start each batch of uploads once per earlier call.
                 _serviceTransfer.GetUploadVerSwitchCompleted += ServiceDataReadyCallBack_GetUploadVerSwitch;
                 //生成
-                _serviceTransfer.GetUploadVerSwitch(GlobalParams.Instance.GetUserId(), taskid_list);
+                _serviceTransfer.GetUploadVerSwitch(UserConfig.UserId, taskid_list);
             }).ContinueWith(p=> {
                 // Runs once the request has been issued, which can be before the completion
                 // handler has queued the uploads.
@@ -715,9 +589,8 @@ namespace NORDENIA.Base.ViewModel.Main
         private void ServiceDataReadyCallBack_GetUploadVerSwitch(object sender, TransferService.GetUploadVerSwitchCompletedEventArgs o)
         {
             //关闭等紧圈
-            WindowExtend.Instance.HideLoadingProgress();
             //启动上传任务
-            StartUploadSwitchFile(o.Result.ToArray());
+            StartUploadSwitchFile(o.Result.Select(p => p.MaxVerSwitch_Id).ToArray());
         }
 
         //开始上传切权限文件
@@ -728,13 +601,13 @@ namespace NORDENIA.Base.ViewModel.Main
             {
                 // The task is looked up by id with type 0, its progress is reset to 0, and it is
                 // then added to the upload queue.
-                _transferManager.GetTask(taskId, 0, out UploadTask task);
-                task.Progress = 0;
-                _transferManager.AddUpLoadTask(task, false);
+                _uploading.Add(taskId);
             }
+            // The uploaded scenes are sent to switch.
+            _service.InvokeBeginVerSwitch(filelist.ToList(), _callBack, null);
 
             //通知 - TabControl -> 切换到 转码任务tab页-转交没有转码的任务
-            Messenger.Default.Send(new ApplicationMessage<string>(this,MessageToken.TASK_RENDER_TO_NORENDER_PAGE));
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(new GenericMessage<string>(this,MessageToken.TASK_RENDER_TO_NORENDER_PAGE));
         }
 
         /// <summary>
@@ -746,7 +619,8 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             //停止上传任务
             foreach (RenderMaxVerSwitch t in filelist)
-                _transferManager.GetTask(t.Task_id, 0, out UploadTask task);
+                _uploading.Remove(t.Task_id);
+            _service.InvokeStopVerSwtich(filelist.Select(t => t.Task_id).ToList(), _callBack, null);
         }
 
         /// <summary>
@@ -756,8 +630,7 @@ namespace NORDENIA.Base.ViewModel.Main
         public void ComPressSwitch(RenderMaxVerSwitch[] filelist)
         {
             // The result is delivered to ServiceDataReadyCallBack_ComPressSwitch.
-            _serviceTransfer.GetCompressSwitch(GlobalParams.Instance.GetUserId(),
-                filelist.ToList(), ServiceDataReadyCallBack_ComPressSwitch);
+            filelist.ToList().ForEach(p => p.ZipFile());
         }
         #endregion
     }

@@ -18,6 +18,18 @@ namespace NORDENIA.Base.ViewModel.Main
     /// </summary>
     public class CostRecordDataGridViewModel : DataGridViewModel
     {
+        // Set before the base constructor's InitViewModel; it keeps the name and child looked for.
+        readonly Donate_ClassBalanceService m_memCostDataService = new Donate_ClassBalanceService(Donate_ClassBalanceService.CostKey);
+
+        /// <summary>
+        /// Keeps to a child account's costs (null: all the user's) and shows them from the first page.
+        /// </summary>
+        public void GetDataByChild(string childAccountCode)
+        {
+            m_memCostDataService.SetChild(childAccountCode);
+            CurrentPage = 1;
+            PageDataProvideCommand.Execute(null);
+        }
         string header;
         public string Header
         {
@@ -27,8 +39,8 @@ namespace NORDENIA.Base.ViewModel.Main
         public override void Loaded(RoutedEventWithElement routedEventWithElement)
         {
             // No DatePick is set here, so a time-limited query reads DatePick as it already
-            // stands.
-            IsTimeLimited = true;
+            // stands; without one the query has no date window.
+            IsTimeLimited = DatePick != null;
             PageDataProvideCommand.Execute(null);  //此事件触发后PageDataProvide(this.CurrentPage, this.PageSize)方法被调用。
         }
 
@@ -66,11 +78,12 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         public void GetDataByQueryStr(string JobNameQuery)
         {
-            RemoteDataModel remoteData = m_memCostDataService.GetCountByClassName1(JobNameQuery, SqlDynamicStrContext.QueryCostSqlStrComparison);
+            RemoteDataModel remoteData = m_memCostDataService.GetCountByClassName1(JobNameQuery, LastQueryStr);
             this.RecordsCount = remoteData.RecordsCount;
             this.PageCount = remoteData.PageCount;
             if (PageDataCache.Count > 0)
                 PageDataCache.Clear();
+            this.CurrentPage = 1;
             PageDataProvide(this.CurrentPage, this.PageSize);
         }
         public override void PageDataProvide(int gotopage, int pagestep, bool isTimeLimited = true)

@@ -234,6 +234,7 @@ namespace NORDENIA.Base.ViewModel.Main
                    && string.IsNullOrWhiteSpace(this.ConfirmMainPwd) == false
                    && this.RegexMainPwd(this.MainPwd, this.ConfirmMainPwd) == false)
             {
+                this.ErrorMesg = "两次输入的子账户登录密码不一致";
             }
 
             // NormalWords mirrors the result; empty means no check failed.

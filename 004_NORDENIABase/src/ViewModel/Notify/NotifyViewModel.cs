@@ -81,6 +81,8 @@ namespace NORDENIA.Base.ViewModel.Notify
 			this.notifyService = new NotifyServiceHelper();
 			this.transferService = new TransferServiceHelper();
 			this.notifyService.InvokeNotifyService(this);
+			// The subscription's outline push reaches this view model through the helper.
+			UserMessageHelper.Instance.Register("NotifySummary", new Action<DataTable>(this.SetNotifySummary));
 		}
 
 		/// <summary>
@@ -301,7 +303,7 @@ namespace NORDENIA.Base.ViewModel.Notify
 			outline.Columns.Add("KindID", typeof(int));
 			outline.Columns.Add("MesgCount", typeof(int));
 			outline.Columns.Add("CreatedTime", typeof(DateTime));
-			foreach (IGrouping<int, RenderNotify> kind in (notifylist ?? new RenderNotify[0]).GroupBy((RenderNotify n) => n.Notify_KindId))
+			foreach (IGrouping<int, RenderNotify> kind in (notifylist ?? new RenderNotify[0]).Where((RenderNotify n) => n.Notify_StatId == 0).GroupBy((RenderNotify n) => n.Notify_KindId))
 			{
 				outline.Rows.Add(kind.Key, kind.Count(), kind.Max((RenderNotify n) => n.Notify_CreateTime));
 			}

@@ -1,0 +1,58 @@
+// Stand-in of the render service, points mall and lottery (money area, helper money5): the wheel's
+// prizes, the winner notices, the mall's products and each user's prize records. The client reads
+// them as JSON texts in GetUserPlusInfo's answer ("lottery", "notice", "products", "records"), next
+// to the points that Money.cs keeps; UserLotteryAction (Money.cs) records each prize here.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace RenderService
+{
+    public static class MallState
+    {
+        /// <summary>The wheel: prize ids 1..MoneyState.Prizes, each with a range of award numbers.</summary>
+        static readonly string[] PrizeNames = { "5积分", "10积分", "20积分", "50积分", "渲染券", "100积分", "谢谢参与", "再来一次" };
+
+        class Won { public string User; public int Prize; public DateTime Time; }
+        static readonly List<Won> records = new List<Won>();
+        static RenderStore owner;
+
+        static List<Won> Records
+        {
+            get
+            {
+                if (owner != RenderServiceHost.Store)
+                {
+                    records.Clear();
+                    owner = RenderServiceHost.Store;
+                }
+                return records;
+            }
+        }
+
+        static string Quote(string s) { return "\"" + s.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\""; }
+
+        /// <summary>Called by UserLotteryAction for each prize drawn (drawId 1..Prizes).</summary>
+        public static void Record(string user, int drawId)
+        {
+            lock (records)
+                Records.Add(new Won { User = user, Prize = drawId, Time = DateTime.Now });
+        }
+
+        /// <summary>Adds the mall's texts to a GetUserPlusInfo answer for user.</summary>
+        public static void Fill(Dictionary<string, object> info, string user)
+        {
+            info["lottery"] = "{\"data\":[" + string.Join(",", PrizeNames.Select((n, i) =>
+                "{\"id\":" + (i + 1) + ",\"name\":" + Quote(n) + ",\"start\":" + (i * 10) + ",\"end\":" + (i * 10 + 10) + "}")) + "]}";
+            lock (records)
+            {
+                // The two newest prizes of anyone, as winner notices.
+                info["notice"] = "{\"data\":[" + string.Join(",", Records.AsEnumerable().Reverse().Take(2).Select(r =>
+                    "{\"infomation\":" + Quote(r.User + ":" + PrizeNames[r.Prize - 1]) + "}")) + "]}";
+                info["records"] = "{\"data\":[" + string.Join(",", Records.Where(r => r.User == user).Select(r =>
+                    "{\"id\":" + r.Prize + ",\"name\":" + Quote(PrizeNames[r.Prize - 1]) + ",\"time\":" + Quote(r.Time.ToString("yyyy-MM-dd HH:mm:ss")) + "}")) + "]}";
+            }
+            info["products"] = "{\"data\":[{\"id\":1,\"name\":\"渲染券10元\",\"integral\":100,\"stock\":50},{\"id\":2,\"name\":\"渲染券50元\",\"integral\":450,\"stock\":10}]}";
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using NORDENIA.Base.ServiceTools;
+using NORDENIA.Base.TransferHelper;
+using NORDENIA.Core.Enums;
+using RenderServiceHost = RenderService.RenderServiceHost;
+using TransferStore = RenderService.TransferStore;
+using Xunit;
+
+namespace NORDENIA.Tests.Download
+{
+    public class DownloadFixture : IDisposable
+    {
+        public DownloadFixture() { RenderServiceHost.Start(); }
+
+        public void Dispose()
+        {
+            ChannelFactories.CloseFactories();
+            RenderServiceHost.Stop();
+        }
+    }
+
+    [Collection("RenderService")]
+    public class DownloadTests : IClassFixture<DownloadFixture>
+    {
+        static byte[] Result(int length, int seed)
+        {
+            return Enumerable.Range(0, length).Select(i => (byte)((i * seed) % 251)).ToArray();
+        }
+
+        static DataTable Rows(params object[] idsAndNames)
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("Task_Id", typeof(int));
+            dt.Columns.Add("JobName", typeof(string));
+            for (int i = 0; i < idsAndNames.Length; i += 2)
+                dt.Rows.Add(idsAndNames[i], idsAndNames[i + 1]);
+            return dt;
+        }
+
+        static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+                Thread.Sleep(100);
+            Thread.Sleep(300);
+        }
+
+        static string NewDir()
+        {
+            return Path.Combine(Path.GetTempPath(), "download-" + Guid.NewGuid().ToString("N"));
+        }
+
+        [Fact]
+        public void RenderResultIsDownloadedInBlocksIntoTheFolder()
+        {
+            byte[] result = Result(TransferStore.DownloadBlockSize * 2 + 17, 7);
+            TransferStore.PutResult(5101, (int)DownloadFileType.RESULT, result);
+            string dir = NewDir(), file = Path.Combine(dir, "scene.png");
+
+            new TransferRenderManager(null).DoDownload(Rows(5101, "scene.png"), dir, null, false, DownloadFileType.RESULT);
+
+            WaitFor(() => File.Exists(file));
+            Assert.Equal(result, File.ReadAllBytes(file));
+            Assert.False(File.Exists(Path.Combine(dir, "~scene.png")));
+        }
+
+        [Fact]
+        public void TaskWithoutResultWritesNothingAndCompleteFileIsNotFetchedAgain()
+        {
+            string dir = NewDir();
+            Directory.CreateDirectory(dir);
+            byte[] result = Result(100, 3), kept = Result(100, 5);
+            TransferStore.PutResult(5202, 0, result);
+            TransferStore.PutResult(5203, 0, Result(10, 1));
+            // A file already there with the full size counts as downloaded.
+            File.WriteAllBytes(Path.Combine(dir, "b.png"), kept);
+
+            // 5201 has no result: the stand-in names no path for it.
+            new TransferRenderManager(null).DoDownload(Rows(5201, "a.png", 5202, "b.png", 5203, ""), dir, null, false, DownloadFileType.RESULT);
+
+            // A row without a name is saved under its task id.
+            WaitFor(() => File.Exists(Path.Combine(dir, "5203")));
+            Assert.Equal(10, new FileInfo(Path.Combine(dir, "5203")).Length);
+            Assert.Equal(kept, File.ReadAllBytes(Path.Combine(dir, "b.png")));
+            Assert.False(File.Exists(Path.Combine(dir, "a.png")) || File.Exists(Path.Combine(dir, "~a.png")));
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using EllaRa.Serialize;
+using NORDENIA.Base.Model.Login;
+using NORDENIA.Base.TransferHelper;
+using SubmitStore = RenderService.SubmitStore;
+using TaskStore = RenderService.TaskStore;
+using TransferStore = RenderService.TransferStore;
+using Xunit;
+
+namespace NORDENIA.Tests.Transfer
+{
+    [Collection("RenderService")]
+    public class SubmitTests : IClassFixture<TransferFixture>
+    {
+        /// <summary>A package the plugin left, its parameter file beside it; the job submitted through the render manager.</summary>
+        static string Submit(object param, string job, string renderer)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "submit-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string package = Path.Combine(dir, job + ".max");
+            File.WriteAllBytes(package, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
+            if (param != null)
+                SerializeParams.SerializeTaskParams(param, dir);
+            new TransferRenderManager(null).CreateTask(new LoginToRenderModel { PackageFilepath = package, JobName = job, RendererType = renderer });
+            return package;
+        }
+
+        static DataRow WaitTask(string job, string state)
+        {
+            for (int i = 0; i < 100; i++, System.Threading.Thread.Sleep(100))
+            {
+                DataRow row = TaskStore.Data.Tables["task"].Select("JobName='" + job + "'").FirstOrDefault();
+                if (row != null && (state == null || (string)row["STATE"] == state))
+                    return row;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void SubmitCreatesTheTaskWithItsParametersAndUploadsThePackage()
+        {
+            string job = "job" + Guid.NewGuid().ToString("N");
+            Submit(new global::EllaRa.Model.VrTaskParams { JobName = job, MaxVersion = "2018", RendererVersion = "5.0" }, job, "vray");
+
+            DataRow task = WaitTask(job, "TORENDER");
+            Assert.NotNull(task);
+            int id = (int)task["Task_Id"];
+            Assert.Equal("2018", SubmitStore.Tasks[id].Task_MaxVer);
+            Assert.NotEmpty(TransferStore.Files[id].Content);
+        }
+
+        [Fact]
+        public void AnimationSubmitCreatesAnAnimationTask()
+        {
+            string job = "anim" + Guid.NewGuid().ToString("N");
+            Submit(new global::EllaRa.Model.VrAnimationTaskParams { JobName = job, MaxVersion = "2020" }, job, "VrayAnimation");
+
+            DataRow task = WaitTask(job, null);
+            Assert.NotNull(task);
+            Assert.NotEmpty(TaskStore.Data.Tables["task_child"].Select("TASKID='" + task["Task_Id"] + "'"));
+        }
+
+        [Fact]
+        public void PackageWithoutParameterFileIsMarkedFailedAndCreatesNoTask()
+        {
+            string job = "none" + Guid.NewGuid().ToString("N");
+            string package = Submit(null, job, "corona");
+
+            Func<DataRow> row = () => UpLoadRenderHelper.UploadQueue.Select().First(r => (string)r["PackageFilepath"] == package);
+            for (int i = 0; i < 50 && (int)row()["UploadProcess"] != (int)TransferStatusType.Failed; i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal((int)TransferStatusType.Failed, row()["UploadProcess"]);
+            Assert.Empty(TaskStore.Data.Tables["task"].Select("JobName='" + job + "'"));
+        }
+    }
+}
