@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Linq;
 
 namespace NORDENIA.Base
 {
@@ -32,6 +33,13 @@ namespace NORDENIA.Base
         public string TopMsgPicCon { get { return Get("TopMsgPicCon"); } }
         public int TopMsgCue { get { return GetInt("TopMsgCue"); } }
         public int TopMessageDelay { get { return GetInt("TopMessageDelay"); } }
+        /// <summary>
+        /// Points mall page address; lottery mode (1: prizes by award-number range, else by id) and,
+        /// for mode 1, the wheel's animation step of each prize (comma list).
+        /// </summary>
+        public string IntegraClientUrl { get { return Get("IntegraClientUrl"); } }
+        public int IntegLotteryModeId { get { return GetInt("IntegLotteryModeId"); } }
+        public int[] GarreliaLuckInfo { get { return (Get("GarreliaLuckInfo") ?? "").Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray(); } }
 
         /// <summary>
         /// WCF endpoint configuration name of the task service.

@@ -84,12 +84,20 @@ namespace NORDENIA.Base
 
         /// <summary>
         /// Login stores its result here; UserId, UserName and LoginId then read from it.
-        /// Null logs the user out.
+        /// Null logs the user out and ends the login's session (ClientUserInfo).
         /// </summary>
         public static void SetCurrentUser(NORDENIA.Base.UserService.RenderUser user, string loginId)
         {
             CurrentUser = user;
             LoginId = loginId;
+            if (user == null && NORDENIA.Core.CryptEncoding.ClientUserInfo.Account != null)
+            {
+                NORDENIA.Core.CryptEncoding.ClientUserInfo.Account = null;
+                NORDENIA.Core.CryptEncoding.ClientUserInfo.SessionID = Guid.Empty;
+                NORDENIA.Core.CryptEncoding.ClientUserInfo.SessionKey = null;
+                // The pooled factories are renewed: channels opened from now on carry the pre-login stamp.
+                NORDENIA.Base.ServiceTools.ChannelFactories.CloseFactories();
+            }
         }
 
         /// <summary>

@@ -106,10 +106,12 @@ namespace RenderService
             return p;
         }
 
-        /// <summary>Pays an order (a test's own call: the stand-in never does it): credits the cost.</summary>
+        /// <summary>Pays an order (a test's own call: the stand-in never does it): credits the cost
+        /// and pushes the charge notice (128, message = {"balance": the new balance}) to the subscribers.</summary>
         public static bool MarkPaid(string payUrl)
         {
             MoneyState s = Current;
+            double balance;
             lock (s)
             {
                 Order o;
@@ -117,9 +119,10 @@ namespace RenderService
                 if (!s.Orders.TryGetValue(id, out o) || o.Paid)
                     return false;
                 o.Paid = true;
-                s.Balances[o.UserId] = s.Balance(o.UserId) + o.Cost;
-                return true;
+                balance = s.Balances[o.UserId] = s.Balance(o.UserId) + o.Cost;
             }
+            RenderServiceHost.Store.Push(128, new Dictionary<string, object> { { "message", "{\"balance\":" + balance.ToString(System.Globalization.CultureInfo.InvariantCulture) + "}" } });
+            return true;
         }
 
         /// <summary>Issues a recharge code worth value (a test's own call).</summary>

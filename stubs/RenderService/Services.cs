@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 
 namespace RenderService
 {
@@ -10,7 +11,8 @@ namespace RenderService
     {
         /// <summary>
         /// vr_cfg carries "passwd"; resultDic gets StatusCode 0 and UserInfo, or StatusCode 1 and
-        /// a Message. A login gets a new login id (vr_cfg["loginid"]).
+        /// a Message. A login gets a new login id (vr_cfg["loginid"]), the user's account id
+        /// (vr_cfg["accountuid"]) and a random session key (vr_cfg["sessionkey"], Base64).
         /// </summary>
         public RenderUser doLoginAdv(out Dictionary<string, object> resultDic, string username, ref Dictionary<string, string> vr_cfg)
         {
@@ -28,13 +30,35 @@ namespace RenderService
             lock (RenderServiceHost.Store.Logins)
                 RenderServiceHost.Store.Logins[loginid] = username;
             vr_cfg["loginid"] = loginid;
+            vr_cfg["accountuid"] = new Guid(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(username))).ToString("N");
+            byte[] key = new byte[32];
+            System.Security.Cryptography.RandomNumberGenerator.Create().GetBytes(key);
+            lock (SessionKeys)
+                SessionKeys[loginid] = key;
+            vr_cfg["sessionkey"] = Convert.ToBase64String(key);
             resultDic["StatusCode"] = 0;
             resultDic["UserInfo"] = user;
             return user;
         }
 
+        /// <summary>
+        /// The session key of each login id.
+        /// </summary>
+        public static readonly Dictionary<string, byte[]> SessionKeys = new Dictionary<string, byte[]>();
+
+        /// <summary>
+        /// The stamp (MesgInfo, MesgValidate) of the last DoOffLine, if it had one.
+        /// </summary>
+        public static string LastInfo;
+        public static byte[] LastValidate;
+
         public void DoOffLine(string username, string loginid, int userid)
         {
+            MessageHeaders headers = OperationContext.Current.IncomingMessageHeaders;
+            int at = headers.FindHeader("MesgInfo", "urn:NORDENIA:CryptEncoding");
+            LastInfo = at < 0 ? null : headers.GetHeader<string>(at);
+            at = headers.FindHeader("MesgValidate", "urn:NORDENIA:CryptEncoding");
+            LastValidate = at < 0 ? null : headers.GetHeader<byte[]>(at);
             lock (RenderServiceHost.Store.Logins)
                 if (loginid != null)
                     RenderServiceHost.Store.Logins.Remove(loginid);

@@ -350,6 +350,8 @@ namespace RenderService
                 // The record grids' tables (stubs/RenderService/Records.cs) are picked by their key too.
                 if (RecordStore.Handles(MainKey))
                     result = RecordStore.Query(Convert.ToInt32(user), sqlstr, MainKey, start, count, jobName as string, param.ContainsKey("ChildAccountCode") ? param["ChildAccountCode"] as string : null);
+                else if (PackageStore.Handles(MainKey))
+                    result = PackageStore.Query(Convert.ToInt32(user), MainKey, start, count);
                 else
                     result = TaskStore.Query(condition, MainKey, sort as string, start, count, jobName as string);
             }

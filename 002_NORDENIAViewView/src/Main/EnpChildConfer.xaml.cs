@@ -11,12 +11,14 @@ namespace NORDENIA.View.View.Main
         #region   构造方法
 
         /// <summary>
-        /// This only loads the markup; this confirm window has no code-behind logic.
+        /// This only loads the markup; this confirm window's logic is in its view model.
         /// </summary>
         public EnpChildConfer()
         {
             // If open when the user is switched, MainWindow closes this window.
             InitializeComponent();
+            // The child window's "EnpChild" message (done, cancelled or refused) closes it.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<NORDENIA.Base.MessageHelper.EnpChildParams>(this, m => { if (m.ActionName == "EnpChild") Close(); });
         }
         #endregion 
     }

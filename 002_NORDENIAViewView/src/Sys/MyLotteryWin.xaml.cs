@@ -23,7 +23,20 @@ namespace NORDENIA.View.View.Sys
             // The textBlock field stays null until this call builds the layout.
             InitializeComponent();
 
-            
+            // The lottery: the points mall view model's wheel, draw, notices and my prizes.
+            var viewModel = new NORDENIA.Base.ViewModel.Main.IntegrationMallViewModel();
+            DataContext = viewModel;
+            // The rules dialog opens as LotteryRuleWin; closing it cancels the dialog.
+            viewModel.VisibilityTipDialog.PropertyChanged += (s, e) =>
+            {
+                var dialog = viewModel.VisibilityTipDialog;
+                if (e.PropertyName != "IsDialogOpen" || !dialog.IsDialogOpen)
+                    return;
+                var rules = new LotteryRuleWin { Owner = this };
+                rules.textBlock.Text = dialog.ConfirmText;
+                rules.Closed += (o, x) => { dialog.IsDialogOpen = false; dialog.AfterCancelDialog?.Invoke(); };
+                rules.Show();
+            };
         }
     }
 }

@@ -82,5 +82,20 @@ namespace NORDENIA.Base.MessageHelper
         /// 加密后的密码
         /// </summary>
         public string Pwd { get; set; }
+
+        /// <summary>
+        /// 子账户Id
+        /// </summary>
+        public string ChildId { get; set; }
+
+        /// <summary>
+        /// 消息Id
+        /// </summary>
+        public string Id { get; set; }
+
+        /// <summary>
+        /// 动作名 ("EnpChild": the child window is done)
+        /// </summary>
+        public string ActionName { get; set; }
     }
 }

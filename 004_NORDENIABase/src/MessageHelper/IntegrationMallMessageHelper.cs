@@ -33,5 +33,10 @@ namespace NORDENIA.Base.MessageHelper
             // The refresh message carries the text to show, and it is shown only as a toast.
             this.ShowToast(e)   ;
         }
+
+        private void ShowToast(string mesg)
+        {
+            NotifyMessageHelper.Show(mesg);
+        }
     }
 }

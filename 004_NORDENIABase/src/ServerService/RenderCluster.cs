@@ -528,5 +528,23 @@ namespace NORDENIA.Base.ServerService
 		public RenderCluster()
 		{
 		}
+
+		private System.Collections.Generic.List<ClusterSlave> slaves;
+
+		/// <summary>
+		/// 集群的从服务器（不随数据契约传输）
+		/// </summary>
+		public System.Collections.Generic.List<ClusterSlave> FindAllSlaves()
+		{
+			return slaves ?? (slaves = new System.Collections.Generic.List<ClusterSlave>());
+		}
+
+		/// <summary>
+		/// 集群以其ip标识（地址表的键与ServiceMap文件名）
+		/// </summary>
+		public override string ToString()
+		{
+			return Cluster_Ip;
+		}
     }
 }

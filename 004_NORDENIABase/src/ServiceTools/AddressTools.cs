@@ -360,7 +360,7 @@ namespace NORDENIA.Base.ServiceTools
 		}
 
 		//缓存服务器地址
-		public static Dictionary<string, string> Address_Route_Dic { get; private set; }
+		public static Dictionary<string, string> Address_Route_Dic { get; internal set; }
 
 		/// <summary>
 		/// 获取服务器所在集群
@@ -463,13 +463,13 @@ namespace NORDENIA.Base.ServiceTools
 			// The lookup always uses "Uri", and addr may be null when every lookup fails.
 			var addr = AddressTools.GetServiceEndPointAddr("Uri", serverIp, server_kind, clientbase.GetType().GetInterfaces()[0].Name);
 
-			clientbase.Endpoint.Behaviors.Remove<UriEndpointBehaviorElement>();
+			clientbase.Endpoint.Behaviors.Remove<Services.ReferenceUriEndpointBehavior>();
 			clientbase.Endpoint.Behaviors.Add(new Services.ReferenceUriEndpointBehavior(addr));
 		}
 
         public static void RemoveViaUri<TChannel>(ClientBase<TChannel> clientbase, string connType, string serverIp, Int32 server_kind) where TChannel : class
         {
-            clientbase.Endpoint.Behaviors.Remove<UriEndpointBehaviorElement>();
+            clientbase.Endpoint.Behaviors.Remove<Services.ReferenceUriEndpointBehavior>();
         }
 
 		//提供符合EllaRa自定义的EndpointAddress匹配方法

@@ -31,6 +31,14 @@ namespace NORDENIA.Base.ServiceTools
         }
 
         /// <summary>
+        /// 构造时所给的地址（AddressTools的地址表以此对象记一个服务地址）
+        /// </summary>
+        public string EndpointAddress
+        {
+            get { return _ServiceMainIp; }
+        }
+
+        /// <summary>
         /// 服务端管理的集群对象
         /// </summary>
         public RenderCluster Server_Cluster
@@ -137,9 +145,9 @@ namespace NORDENIA.Base.ServiceTools
                         // An entry is rewritten only for net.tcp addresses whose derived form
                         // differs from the stored one. The stored form has its first colon
                         // removed.
-                        if (tbaseaddr.Contains("net.tcp") && tbaseaddr.Remove(tbaseaddr.IndexOf(':'), 1) != Server_Cluster.FindAllSlaves()[i].RelayFileTrans_Endpoints[0])
+                        if (tbaseaddr.Contains("net.tcp") && tbaseaddr != Server_Cluster.FindAllSlaves()[i].RelayFileTrans_Endpoints[0])
                         {
-                            Server_Cluster.FindAllSlaves()[i].RelayFileTrans_Endpoints[0] = tbaseaddr.Remove(tbaseaddr.IndexOf(':'), 1);
+                            Server_Cluster.FindAllSlaves()[i].RelayFileTrans_Endpoints[0] = tbaseaddr;
                             HAS_UPDATE_FLAG = true;
                         }
                     }
@@ -155,9 +163,9 @@ namespace NORDENIA.Base.ServiceTools
                             break;
                         int tport = System.Convert.ToInt32(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Split(':')[2].Substring(0, 5)) + server_kind * 10;
                         string tbaseaddr = Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Remove(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.LastIndexOf(':') + 1) + tport.ToString() + Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Substring(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.LastIndexOf(':') + 6);
-                        if (tbaseaddr.Contains("net.tcp") && tbaseaddr.Remove(tbaseaddr.IndexOf(':'), 1) != Server_Cluster.FindAllSlaves()[i].RelayMsgTrans_Endpoints[0])
+                        if (tbaseaddr.Contains("net.tcp") && tbaseaddr != Server_Cluster.FindAllSlaves()[i].RelayMsgTrans_Endpoints[0])
                         {
-                            Server_Cluster.FindAllSlaves()[i].RelayMsgTrans_Endpoints[0] = tbaseaddr.Remove(tbaseaddr.IndexOf(':'), 1);
+                            Server_Cluster.FindAllSlaves()[i].RelayMsgTrans_Endpoints[0] = tbaseaddr;
                             HAS_UPDATE_FLAG = true;
                         }
                     }
@@ -206,17 +214,17 @@ namespace NORDENIA.Base.ServiceTools
                 case "re_file":
                     // With a non-zero kind the shifted, rebuilt address is stored. With kind zero
                     // the address is stored exactly as given.
-                    if (oldtbaseaddr.Remove(oldtbaseaddr.IndexOf(':'), 1) != newtbaseaddr.Remove(newtbaseaddr.IndexOf(':'), 1))
+                    if (oldtbaseaddr != newtbaseaddr)
                     {
-                        this.RelayFileTrans_Endpoints[contract] = newtbaseaddr.Remove(newtbaseaddr.IndexOf(':'), 1);
+                        this.RelayFileTrans_Endpoints[contract] = newtbaseaddr;
                     }
                     else
                         this.RelayFileTrans_Endpoints[contract] = endpoint_addr;
                     break;
                 case "re_msg":
-                    if (oldtbaseaddr.Remove(oldtbaseaddr.IndexOf(':'), 1) != newtbaseaddr.Remove(newtbaseaddr.IndexOf(':'), 1))
+                    if (oldtbaseaddr != newtbaseaddr)
                     {
-                        this.RelayMsgTrans_Endpoints[contract] = newtbaseaddr.Remove(newtbaseaddr.IndexOf(':'), 1);
+                        this.RelayMsgTrans_Endpoints[contract] = newtbaseaddr;
                     }
                     else
                         this.RelayMsgTrans_Endpoints[contract] = endpoint_addr;

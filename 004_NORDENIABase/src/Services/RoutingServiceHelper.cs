@@ -12,6 +12,64 @@ namespace NORDENIA.Base.Services
   /// </summary>
   public class RoutingServiceHelper : ServiceHelperBase<IServerService>
   {
+    public RoutingServiceHelper()
+    {
+    }
+
+    /// <summary>
+    /// 以客户端局域网ip建立（AddressTools）
+    /// </summary>
+    public RoutingServiceHelper(string client_lan_ip)
+    {
+      ClientLanIp = client_lan_ip;
+    }
+
+    /// <summary>
+    /// 客户端局域网ip
+    /// </summary>
+    public string ClientLanIp { get; private set; }
+
+    /// <summary>
+    /// 路由命令：登记的地址报给Router；请求的地址表由Router应答，写入AddressTools的缓存
+    /// </summary>
+    public void CommandRoutingDataService(RoutingCmdDataProxy command)
+    {
+      try
+      {
+        using (ServiceProxy<IServerService> proxy = GetDefaultRoutingProxy())
+        {
+          RenderCluster cluster = command.RenderClusterKey;
+          switch (command.TransferCommand)
+          {
+            case EnumTransferCommand.UpdateService:
+              // The record: connection type, server ip, server kind, contract, address.
+              List<string> record = command.CommandMessage;
+              proxy.Proxy.ClusterServerRegiter(new Dictionary<string, object> { { "ConnType", record[0] }, { "ServerIp", record[1] }, { "ServerKind", record[2] } },
+                new Dictionary<string, string>(), new Dictionary<string, string> { { record[3], record[4] } });
+              break;
+            case EnumTransferCommand.RequestServiceEndpoint:
+              // The router's "Uri" addresses of the cluster's server, by contract.
+              foreach (KeyValuePair<string, string> pair in proxy.Proxy.GetRoutingEndPointDic("Uri", cluster.Cluster_Ip, cluster.Cluster_KindId))
+                AddressTools.ServiceEndpoint_Dic["Head_" + pair.Key + "_Uri_" + cluster.Cluster_Ip + "_" + cluster.Cluster_KindId] = new ServiceEndpointInfo(pair.Value);
+              break;
+            case EnumTransferCommand.RequestServiceEndpointDic:
+              Dictionary<string, string> udp;
+              Dictionary<string, string> tcp = proxy.Proxy.GetClusterServerAddrDic(out udp, cluster.Cluster_Ip, cluster.Cluster_KindId);
+              if (tcp != null && tcp.Count > 0)
+                AddressTools.SetSeviceEndPointInfo(cluster.Cluster_Ip, cluster.Cluster_KindId, tcp, udp);
+              break;
+            case EnumTransferCommand.RequestRouteAddressDic:
+              AddressTools.Address_Route_Dic = proxy.Proxy.GetRouteAddressDic();
+              break;
+          }
+        }
+      }
+      catch (Exception)
+      {
+        // An unreachable router leaves the caches as they are: the caller then reads its files.
+      }
+    }
+
     /// <summary>
     /// 获取连接默认开放的Router地址
     /// </summary>

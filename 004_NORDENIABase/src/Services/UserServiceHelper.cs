@@ -608,6 +608,18 @@ namespace NORDENIA.Base.Services
         }
 
         /// <summary>
+        /// 用户头像: uploads the image in one block into the user's "head" folder, then records its
+        /// extension (".png") as User_ImgPostfix; the picture is only recorded after the upload succeeds.
+        /// </summary>
+        public bool SetPictrueForDB(byte[] image, string postfix, out string msg)
+        {
+            bool sent = false, missflag = false;
+            new ServiceHelperBase<UploadService.IUploadService>().InvokeProxy(p => sent = p.CommFileBlockUploadWithFolder(out missflag, "0", true, image, "head" + postfix, UserConfig.UserId, "head"));
+            msg = "头像上传失败！";
+            return sent && !missflag && UpdateUserData(new Dictionary<string, string> { { "User_ImgPostfix", postfix } }, out msg);
+        }
+
+        /// <summary>
         /// 我的积分 (GetUserPlusInfo's "Integral"), or null when it is not known.
         /// </summary>
         public string GetMyIntegral()

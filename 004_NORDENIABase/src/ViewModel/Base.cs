@@ -457,6 +457,14 @@ namespace NORDENIA.Base.ViewModel
         public virtual void StopViewModel()
         {
         }
+        RelayCommand closeCommand;
+        /// <summary>
+        /// Closes the view model as a tab: stops it.
+        /// </summary>
+        public RelayCommand CloseCommand
+        {
+            get { return closeCommand ?? (closeCommand = new RelayCommand(StopViewModel)); }
+        }
         /// <summary>
         /// The helper is created once per view model and reused. ReleaseMesgRegister clears it so
         /// the next call builds a new one for the given element.

@@ -221,6 +221,34 @@ namespace NORDENIA.Base.ViewModel
             NORDENIA.Core.Util.InitLogicRunner.Run(this);
         }
 
+        private string hostUrl;
+        /// <summary>
+        /// The address of the web page this view model shows (a browser or frame binds to it).
+        /// </summary>
+        public string HostUrl
+        {
+            get { return hostUrl; }
+            set { hostUrl = value; RaisePropertyChanged("HostUrl"); }
+        }
+
+        /// <summary>
+        /// Shows uri in the page host.
+        /// </summary>
+        protected void Navigate(System.Uri uri)
+        {
+            HostUrl = uri.OriginalString;
+        }
+
+        /// <summary>
+        /// Shows url (HostUrl as it is when url is empty), then runs navigated.
+        /// </summary>
+        protected void HistoryNavigate(string url, System.EventHandler navigated)
+        {
+            if (!string.IsNullOrEmpty(url))
+                HostUrl = url;
+            navigated(this, System.EventArgs.Empty);
+        }
+
         /// <summary>
         /// 自定义viewmodel所需内容
         /// </summary>

@@ -5,8 +5,10 @@ using NORDENIA.Base.DbTools;
 using NORDENIA.Base.Entity;
 using NORDENIA.Base.Model.Login;
 using NORDENIA.Base.Services;
+using NORDENIA.Base.ServiceTools;
 using NORDENIA.Base.Tools;
 using NORDENIA.Base.UserService;
+using NORDENIA.Core.CryptEncoding;
 
 namespace NORDENIA.Base.DataServices.Login
 {
@@ -69,6 +71,12 @@ namespace NORDENIA.Base.DataServices.Login
             }
             string loginid;
             vr_cfg.TryGetValue("loginid", out loginid);
+            // The session the login answers: later requests carry the post-login stamp.
+            ClientUserInfo.Account = new ClientAccount { UID = Guid.Parse(vr_cfg["accountuid"]) };
+            ClientUserInfo.SessionID = Guid.Parse(loginid);
+            ClientUserInfo.SessionKey = new SessionKey(Convert.FromBase64String(vr_cfg["sessionkey"]));
+            // The pooled factories are renewed (the login's own channel is closed already).
+            ChannelFactories.CloseFactories();
             UserConfig.SetCurrentUser(user, loginid);
             return user;
         }

@@ -3,6 +3,8 @@ using System.Collections.ObjectModel;
 using System.Data.SQLite;
 using System.Windows;
 using NORDENIA.Base.ViewModel;
+using NORDENIA.Base.ViewModel.Main;
+using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.TaskService;
 using NORDENIA.ConfigTools.Base;
 using GalaSoft.MvvmLight.Threading;
@@ -40,6 +42,13 @@ namespace NORDENIA.Base.DataServices.Main
         /// <returns></returns>
         public ObservableCollection<ViewModelBase> GetDataList()
         {
+            if (this.tabList == null)
+                this.tabList = new ObservableCollection<ViewModelBase>
+                {
+                    new TabItemModel("CostRecord", "消费记录", new CostRecordDataGridViewModel()),
+                    new TabItemModel("ChargeRecord", "充值记录", new ChargeRecordDataGridViewModel()),
+                    new TabItemModel("DonateRecord", "赠送记录", new DonateRecordDataGridViewModel())
+                };
             // Hands back the shared collection itself, not a copy; adding or removing tabs here
             // changes what TabInfoList exposes.
             return this.tabList;

@@ -11,6 +11,8 @@ namespace NORDENIA.Base.UiView.Main
         public EnpChild()
         {
             InitializeComponent();
+            // The child window's "EnpChild" message (done, cancelled or refused) closes it.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<NORDENIA.Base.MessageHelper.EnpChildParams>(this, m => { if (m.ActionName == "EnpChild") Close(); });
         }
 
         void child_Initialized(object sender, System.EventArgs e)

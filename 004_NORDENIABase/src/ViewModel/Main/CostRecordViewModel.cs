@@ -6,11 +6,12 @@ using System.Windows.Controls;
 using System.Windows.Media.Media3D;
 using System.Windows.Media.TextFormatting;
 using NORDENIA.Base.Helper;
-using NORDENIA.Base.Helper.ConfigHelper;
 using NORDENIA.Base.Model;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Controls.Extend;
-using NORDENIA.Core.Commom;
+using NORDENIA.Base.DataServices.Main;
+using NORDENIA.ConfigTools.Base;
+using NORDENIA.Core.Util;
 using GalaSoft.MvvmLight.Command;
 
 namespace NORDENIA.Base.ViewModel.Main
@@ -31,6 +32,36 @@ namespace NORDENIA.Base.ViewModel.Main
 
         private void GetDataChild(ChildAccountModel ChildAccount)
         {
+            // No account (or the "all" entry's empty id) shows all the user's costs again.
+            this.CostGrid.GetDataByChild(ChildAccount == null ? null : ChildAccount.ChildId);
+        }
+
+        /// <summary>
+        /// The cost records' grid: the first tab.
+        /// </summary>
+        CostRecordDataGridViewModel CostGrid
+        {
+            get { return (CostRecordDataGridViewModel)((TabItemModel)this.TabControlList[0]).ViewModel; }
+        }
+
+        /// <summary>
+        /// The record tabs (costs, charges, donations) from the tab service's shared list.
+        /// </summary>
+        [Logic]
+        private void InitTabList()
+        {
+            foreach (ViewModelBase tab in Singleton<CostRecordTabDataService>.GetInstance().GetDataList())
+                this.tabControlList.Add(tab);
+        }
+
+        [Init]
+        private void InitCostRecordViewModel()
+        {
+            TaskRefreshCommand = new RelayCommand(() => ((DataGridViewModel)((TabItemModel)this.TabControlList[this.TabSelectedIndex]).ViewModel).PageDataProvideCommand.Execute(null));
+            TabSelectChangedCmd = new RelayCommand<RoutedEventWithElement>(OnSelectChanged);
+            TaskJobnameQueryCommand = new RelayCommand<RoutedEventWithElement>(e => OnJobnameQuery());
+            TaskJobnameClickCommand = new RelayCommand(OnJobnameClick);
+            TaskRefreshFromFrontCommand = new RelayCommand(OnRefreshFromFront);
         }
 
         /// <summary>
@@ -112,7 +143,7 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             // The element's Tag carries the tab index. An index beyond the list goes to OnClose
             // instead of a tab's CloseCommand.
-            int selectedIndex = e.ElementObj.Tag.MapperInt();
+            int selectedIndex = Convert.ToInt32(e.Element.Tag);
             if (this.TabControlList.Count() > selectedIndex)
             {
                 this.TabControlList[selectedIndex].CloseCommand.Execute(null);
@@ -128,14 +159,18 @@ namespace NORDENIA.Base.ViewModel.Main
 
         void OnJobnameQuery()
         {
+            this.CostGrid.GetDataByQueryStr(this.JobNameQuery);
         }
 
         void OnJobnameClick()
         {
+            this.OnJobnameQuery();
         }
 
         void OnRefreshFromFront()
         {
+            this.CostGrid.CurrentPage = 1;
+            this.CostGrid.PageDataProvideCommand.Execute(null);
         }
 
         private static CostRecordViewModel instance = null;

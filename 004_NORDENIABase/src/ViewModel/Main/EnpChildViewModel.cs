@@ -1,16 +1,13 @@
 using System;
 using System.ComponentModel.DataAnnotations;
+using System.Linq;
 using System.Windows;
 using NORDENIA.Base.Helper;
-using NORDENIA.Base.Helper.ConfigHelper;
 using NORDENIA.Base.MessageHelper;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
-using NORDENIA.Base.Services.Rslt;
 using NORDENIA.Base.UiView.Main;
 using NORDENIA.Controls;
-using NORDENIA.Core.Commom;
-using NORDENIA.Core.MQBase;
 using GalaSoft.MvvmLight.Command;
 
 namespace NORDENIA.Base.ViewModel.Main
@@ -26,6 +23,8 @@ namespace NORDENIA.Base.ViewModel.Main
             this.SubmitCommand = new RelayCommand(this.OnSubmit);
             this.CancelCommand = new RelayCommand(this.OnCancel);
             this.ConferCommand = new RelayCommand(this.OnConfer);
+            // Closing goes through this view model's WindowClose, which removes the children.
+            this.CloseWinCommand = new RelayCommand<Window>(this.WindowClose);
 
             // The token is built once, here, before any ActionType setter runs, so it resolves to
             // the "Query" default. Senders must use the same token string, and later ActionType
@@ -63,33 +62,22 @@ namespace NORDENIA.Base.ViewModel.Main
 
             EnpChildModel emodel = new EnpChildModel();
 
-            emodel.EnterpriseId = EnterpriseContext.Current.EnterpriseId;
-            // Other modes send DelFlag "Q" for the stored ChildIds.
-            emodel.DelFlag = "Q";
-            emodel.ChildID = ChildIds;
-            // The lock overlay is shown only for the duration of the SubAccounts call.
+            emodel.EnpChild_PId = UserConfig.UserId;
+            // Other modes remove the stored ChildIds (comma-separated), confirmed by MainPwd.
+            emodel.EnpChild_ChildId = ChildIds;
+            string msg;
+            // The lock overlay is shown only for the duration of the remove call.
             this.LockWindow.Visibility = Visibility.Visible;
 
-            MQResult result01 = rUserServiceHelper.servicesClient.SubAccounts(emodel);
+            bool result01 = rUserServiceHelper.EnpChildRemove(emodel.EnpChild_PId, this.MainPwd, emodel.EnpChild_ChildId.MapperString().Split(',').ToList(), out msg);
 
             this.LockWindow.Visibility = Visibility.Collapsed;
 
-            // Each error status broadcasts an "EnpChild" message with a fresh Guid Id and alerts
-            // ErrorMesg. Any other status returns with no action and leaves the window open.
-            if (result01.Status == EMQStatus.MQ_SERVICE_ERROR)
+            // A refusal broadcasts an "EnpChild" message with a fresh Guid Id and alerts
+            // ErrorMesg. On success it returns with no action and leaves the window open.
+            if (result01 == false)
             {
-                EnpChildParams message = new EnpChildParams();
-                message.Id = Guid.NewGuid().MapperString();
-                message.ActionName = "EnpChild";
-
-                GlobalMessageHelper.SendMessage(message);
-
-                AlertWindow.ShowAlertWindow(this.ErrorMesg, 3, Application.Current.MainWindow);
-                return;
-            }
-
-            if (result01.Status == EMQStatus.MQ_EXCEPTION_ERROR)
-            {
+                this.ErrorMesg = msg;
                 EnpChildParams message = new EnpChildParams();
                 message.Id = Guid.NewGuid().MapperString();
                 message.ActionName = "EnpChild";
@@ -144,26 +132,23 @@ namespace NORDENIA.Base.ViewModel.Main
         public RelayCommand SubmitCommand { get; set; }
         void OnSubmit()
         {
-            // Create request: DelFlag "W", with receive and refund rights both fixed to "0".
+            // Create request: the child's name, login password and remark under this user.
             EnpChildModel emodel = new EnpChildModel();
 
-            emodel.EnterpriseId = EnterpriseContext.Current.EnterpriseId;
-            emodel.ChildName = this.ChildName;
-            emodel.MainPwd = this.MainPwd;
-            emodel.DelFlag = "W";
-            emodel.MainPwdConfirm = this.ConfirmMainPwd;
-
-            emodel.RetRights = "0"; // 收款权限（0:允许收款/1禁止收款，默认为0）
-            emodel.RefundRights = "0"; // 退款权限(0:允许退款/1禁止退款，默认为0)
-            emodel.Remark = this.Content;
+            emodel.EnpChild_PId = UserConfig.UserId;
+            emodel.EnpChild_ChildName = this.ChildName;
+            emodel.EnpChild_ClearPasswd = this.MainPwd;
+            emodel.EnpChild_Info = this.Content;
             this.LockWindow.Visibility = Visibility.Visible;
 
-            MQResult result01 = rUserServiceHelper.servicesClient.SubAccounts(emodel);
+            // The server answers the new child's id, or why it refused.
+            string result01 = rUserServiceHelper.EnpChildAdd(emodel);
 
             this.LockWindow.Visibility = Visibility.Collapsed;
 
-            if (result01.Status == EMQStatus.MQ_SERVICE_ERROR)
+            if (result01.MapperString() == "" || result01.Any(c => !char.IsDigit(c)))
             {
+                this.ErrorMesg = result01.MapperString();
                 EnpChildParams message = new EnpChildParams();
                 message.Id = Guid.NewGuid().MapperString();
                 message.ActionName = "EnpChild";
@@ -174,19 +159,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 return;
             }
 
-            if (result01.Status == EMQStatus.MQ_EXCEPTION_ERROR)
-            {
-                EnpChildParams message = new EnpChildParams();
-                message.Id = Guid.NewGuid().MapperString();
-                message.ActionName = "EnpChild";
-
-                GlobalMessageHelper.SendMessage(message);
-
-                AlertWindow.ShowAlertWindow(this.ErrorMesg, 3, Application.Current.MainWindow);
-                return;
-            }
-
-            // Reached only when neither error status came back. Closing goes through
+            // Reached only when the child was created. Closing goes through
             // CancelCommand, which sends the same "EnpChild" message.
             this.CancelCommand.Execute(null);
         }
@@ -270,5 +243,95 @@ namespace NORDENIA.Base.ViewModel.Main
         public string MainPwd { get; set; }
 
         public bool IsEditUserName { get; set; }
+
+        public string ChildId { get; set; }
+        public string ChildName { get; set; }
+        public string ConfirmMainPwd { get; set; }
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string Content { get; set; }
+
+        string normalWords;
+        public string NormalWords
+        {
+            get { return normalWords; }
+            set { normalWords = value; RaisePropertyChanged("NormalWords"); }
+        }
+
+        /// <summary>
+        /// The overlay shown while a call runs.
+        /// </summary>
+        public LockWindowState LockWindow { get; } = new LockWindowState();
+
+        /// <summary>
+        /// Loads the child account ChildId for editing: its model under this enterprise user.
+        /// </summary>
+        void GetData()
+        {
+            EnpModel = new EnpChildModel { EnpChild_PId = UserConfig.UserId, EnpChild_ChildId = ChildId };
+        }
+
+        /// <summary>
+        /// A child name is letters, digits or underscores.
+        /// </summary>
+        bool RegexChildName(string name)
+        {
+            return System.Text.RegularExpressions.Regex.IsMatch(name, "^[A-Za-z0-9_]+$");
+        }
+
+        /// <summary>
+        /// The password and its confirmation are the same.
+        /// </summary>
+        bool RegexMainPwd(string pwd, string confirm)
+        {
+            return pwd == confirm;
+        }
+    }
+
+    /// <summary>
+    /// An overlay's visibility, bound by the view.
+    /// </summary>
+    public class LockWindowState : GalaSoft.MvvmLight.ObservableObject
+    {
+        Visibility visibility = Visibility.Collapsed;
+        public Visibility Visibility
+        {
+            get { return visibility; }
+            set { Set(ref visibility, value); }
+        }
+    }
+
+    /// <summary>
+    /// Sends a message to every registered receiver (Messenger.Default).
+    /// </summary>
+    public static class GlobalMessageHelper
+    {
+        public static void SendMessage<T>(T message)
+        {
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(message);
+        }
+    }
+
+    public static class AlertWindow
+    {
+        /// <summary>
+        /// Shows text over owner (seconds: how long the alert is meant to stay).
+        /// </summary>
+        public static void ShowAlertWindow(string text, int seconds, Window owner)
+        {
+            MessageBox.Show(owner, text);
+        }
+    }
+
+    public static class MapperStringExtend
+    {
+        /// <summary>
+        /// The value as text, "" for null.
+        /// </summary>
+        public static string MapperString(this object value)
+        {
+            return value == null ? "" : value.ToString();
+        }
     }
 }

@@ -5,21 +5,14 @@ using System.Data;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media.Animation;
-using NORDENIA.Base.Common;
 using NORDENIA.Base.DataServices.Main;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.UserService;
-using NORDENIA.Base.View.Main;
-using NORDENIA.Core.EF;
-using NORDENIA.Core.Log;
 using GalaSoft.MvvmLight.Command;
 using NORDENIA.Base.DataServices.Lottery;
-using NORDENIA.Base.Configs;
 using NORDENIA.Base.Model.Lottery;
 using NORDENIA.Controls;
-using NORDENIA.Base.MMShow;
-using NORDENIA.Base.MMShow.Dialog;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
@@ -33,7 +26,7 @@ namespace NORDENIA.Base.ViewModel.Main
         UserServiceHelper userServiceHelper = new UserServiceHelper();
         
 
-        IntegralProductDataService integralDataService = new IntegralProductDataService();
+        IntegralProductDataService integralDataService;
         public LotteryDataService lotteryDataService = new LotteryDataService();
 
         private ObservableCollection<IntegralProductModel> productList;
@@ -86,6 +79,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 if (productList != value)
                 {
                     productList = value;
+                    RaisePropertyChanged("ProductList");
                 }
             }
         }
@@ -250,7 +244,7 @@ namespace NORDENIA.Base.ViewModel.Main
         private void GetLotteryInfo()
         {
             var result = lotteryDataService.GetCallInfo(0);
-            Logger.Instance.WriteLog("GetLotteryInfo", "result:" + result);
+            Logger.Info("GetLotteryInfo", new[] { "result:" + result });
 
             var json = Newtonsoft.Json.JsonConvert.DeserializeObject<dynamic>(result);
             dynamic lotteryTypeList = json.data;//抽奖类型  这里显示哪些类型以后有修改就在这里修改抽奖班级 
@@ -261,8 +255,7 @@ namespace NORDENIA.Base.ViewModel.Main
             {
                 LotteryModel = new LotteryModel()
                 {
-                    Id = Convert.ToInt32(lotteryTypeList[0].id),
-                    Name = Convert.ToString(lotteryTypeList[0].name),
+                    LotteryInfo = Convert.ToString(lotteryTypeList[0].name),
                 };
                 //全部
                 var _items = new List<LotteryItemModel>();
@@ -303,12 +296,12 @@ namespace NORDENIA.Base.ViewModel.Main
                 // empty list gives an empty wheel.
                 _items.Insert(0, startItem);
 
-                LotteryModel.Items = new ObservableCollection<LotteryItemModel>();
+                LotteryModel.LotteryItemModels = new ObservableCollection<LotteryItemModel>();
                 foreach (var item in _items)
                 {
                     if (item!=null)
                     {
-                        LotteryModel.Items.Add(item);
+                        LotteryModel.LotteryItemModels.Add(item);
                     }
                 }
             }
@@ -325,7 +318,7 @@ namespace NORDENIA.Base.ViewModel.Main
             //标题
             ExpiringInfo = "";
             // The page address is IntegraClientUrl followed by the exchange route and UrlCompName.
-            base.HostUrl = LocalCacheLibrary.Instance.ClientConfigInfo.IntegraClientUrl + "client/index.html#/exchange" + UrlCompName;
+            base.HostUrl = GlobalConfig.Instance.CommonConfigInfo.IntegraClientUrl + "client/index.html#/exchange" + UrlCompName;
             base.HistoryNavigate(string.Empty, new EventHandler((sender, e) => { }));
 
             this.ViewRuleCommand = new RelayCommand(() => 
@@ -349,6 +342,9 @@ namespace NORDENIA.Base.ViewModel.Main
             this.LotteryActionCommand = new RelayCommand(DoLottery);
             this.MyLotteryCommand = new RelayCommand(() => 
             {
+                // 我的奖品: MyLottery is filled afresh from the server's records.
+                lotteryDataService.Lottery.MyLottery.Clear();
+                lotteryDataService.GetMyLotteryInfo();
                 Navigate(new Uri("/View/Main/ScoreRecordView.xaml?Tmp=2".CreateUrl(), UriKind.RelativeOrAbsolute));
             });
 
@@ -368,7 +364,7 @@ namespace NORDENIA.Base.ViewModel.Main
             }
 
             var result = lotteryDataService.GetCallInfo(1);
-            Logger.Instance.WriteLog("IntegrationMallViewModel", "抽奖公告:" + result);
+            Logger.Info("IntegrationMallViewModel", new[] { "抽奖公告:" + result });
             var json = Newtonsoft.Json.JsonConvert.DeserializeObject<dynamic>(result);
             dynamic lotteryTipsList = json.data;
             // Announcements set the buttons: none or more than two show the draw action; one or
@@ -408,7 +404,7 @@ namespace NORDENIA.Base.ViewModel.Main
 
             // Navigates away when there is no wheel or it has a blank name. This has to run after
             // GetLotteryInfo, which sets LotteryModel.
-            if (LotteryModel == null || string.IsNullOrEmpty(LotteryModel.Name)||LotteryModel.Name.Trim()=="")
+            if (LotteryModel == null || string.IsNullOrEmpty(LotteryModel.LotteryInfo)||LotteryModel.LotteryInfo.Trim()=="")
             {
                 var url = "ivm_no_more".GetLocalesString() + "string&category=" + CachedManageCommon.ClassCategoryId;
                 var current = new Uri(url, UriKind.RelativeOrAbsolute);
@@ -440,23 +436,23 @@ namespace NORDENIA.Base.ViewModel.Main
         private void GalnoriaCallBack(LotteryDC lotteryM)
         {
             //网络请求成功
-            if (lotteryM.IsSuccessOper)
+            if (lotteryM.DrawId > 0)
             {
                 AnimationId = 20;
                 // One-based position of the item whose Id equals awardId, so the first item gives
                 // 1. With no match, IndexOf(null) is -1, so DrawId becomes 0.
-                DrawId = LotteryModel.Items.IndexOf(LotteryModel.Items.Where(e => e.Id == lotteryM.data.awardId).FirstOrDefault()) + 1;
+                DrawId = LotteryModel.LotteryItemModels.IndexOf(LotteryModel.LotteryItemModels.Where(e => e.Id == lotteryM.DrawId).FirstOrDefault()) + 1;
                 // The mask below needs Tel to be at least 11 characters. It keeps characters 0-2
                 // and 8-10 around five asterisks, e.g. "12345678901" becomes "123*****901".
-                var users = StudentServices.Instance.CurrentStudent.Tel;
+                var users = UserConfig.CurrentUser.User_Phone;
                 //暂时用不规则的特殊字符
                 var usersTel = users.Substring(0, 3) + "*****" + users.Substring(8, 3);
                 var outputTxt = "";
                 // On "no draw" outputTxt stays empty, but it still goes through the notice
                 // rotation below and can blank a notice line.
-                if (!lotteryM.data.msg.Equals("no draw"))
+                if (!WonName(lotteryM).Equals("no draw"))
                 {
-                    outputTxt += usersTel + ":"+"caj01".GetLocalesString()+lotteryM.data.msg;
+                    outputTxt += usersTel + ":"+"caj01".GetLocalesString()+WonName(lotteryM);
                 }
                 // Fills the lower line first, then the upper one. After that the upper text moves
                 // down and the new notice goes on top, so the newest result shows above the
@@ -483,7 +479,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 #region 网络连接异常
                 // On failure the wheel points at the item with Id -1, one-based. With no such
                 // item, DrawId is 0.
-                DrawId = LotteryModel.Items.IndexOf(LotteryModel.Items.Where(e => e.Id==-1).FirstOrDefault()) + 1;
+                DrawId = LotteryModel.LotteryItemModels.IndexOf(LotteryModel.LotteryItemModels.Where(e => e.Id==-1).FirstOrDefault()) + 1;
                 #endregion
             }
         }
@@ -496,7 +492,7 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             // Mode 1 resolves the prize by Start/End range. Any other value matches the award by
             // Id.
-            if (LocalCacheLibrary.Instance.ClientConfigInfo.IntegLotteryModeId == 1)
+            if (GlobalConfig.Instance.CommonConfigInfo.IntegLotteryModeId == 1)
             {
                 GarreliaCallBack(e);
             }
@@ -512,35 +508,35 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <param name="e"></param>
         private void GarreliaCallBack(LotteryDC e)
         {
-            var animationArray = LocalCacheLibrary.Instance.ClientConfigInfo.GarreliaLuckInfo;
+            var animationArray = GlobalConfig.Instance.CommonConfigInfo.GarreliaLuckInfo;
             //网络请求成功
-            if (e.IsSuccessOper)
+            if (e.DrawId > 0)
             {
                 #region 奖品索引
                 // Unlike the other callback, DrawId is zero-based here: it is the position in
                 // Items of the first item where Start >= awardId and End <= awardId. With no
                 // match, IndexOf(null) gives -1.
-                DrawId = LotteryModel.Items.IndexOf(LotteryModel.Items.Where(obj => (obj.Start >= e.data.awardId && obj.End <= e.data.awardId)).FirstOrDefault());
+                DrawId = LotteryModel.LotteryItemModels.IndexOf(LotteryModel.LotteryItemModels.Where(obj => (obj.Start >= e.DrawId && obj.End <= e.DrawId)).FirstOrDefault());
                 // DrawId indexes GarreliaLuckInfo directly, so that array needs one entry per
                 // wheel item, in the same order as Items.
                 animationId = animationArray[DrawId];
                 AnimationId = animationId;
                 #endregion
 
-                var users = StudentServices.Instance.CurrentStudent.Tel;
+                var users = UserConfig.CurrentUser.User_Phone;
                 //暂时用不规则的特殊字符
                 var usersTel = users.Substring(0, 3) + "*****" + users.Substring(8, 3);
                 var outputTxt = "";
-                if (!e.data.msg.Equals("no draw"))
+                if (!WonName(e).Equals("no draw"))
                 {
                     // An awardId of 0 gets a notice without the quoted type name.
-                    if (e.data.awardId != 0)
+                    if (e.DrawId != 0)
                     {
-                        outputTxt += usersTel + ":\"" + e.data.typeName + "\"" + "," + "caj01".GetLocalesString() + e.data.msg;
+                        outputTxt += usersTel + ":\"" + WonName(e) + "\"" + "," + "caj01".GetLocalesString() + WonName(e);
                     }
                     else
                     {
-                        outputTxt += usersTel + ":" + "caj01".GetLocalesString() + e.data.msg;
+                        outputTxt += usersTel + ":" + "caj01".GetLocalesString() + WonName(e);
                     }
                     
                 }
@@ -566,13 +562,15 @@ namespace NORDENIA.Base.ViewModel.Main
                 #region 网络连接异常
                 // On failure the wheel points at the item with Id -1, counted one-based. With no
                 // such item, DrawId is 0.
-                DrawId = LotteryModel.Items.IndexOf(LotteryModel.Items.Where(obj => obj.Id == -1).FirstOrDefault()) + 1;
+                DrawId = LotteryModel.LotteryItemModels.IndexOf(LotteryModel.LotteryItemModels.Where(obj => obj.Id == -1).FirstOrDefault()) + 1;
                 #endregion
             }
         }
 
         public void GetTasksCallBack(DataSet dataSet)
         {
+            // The products (table "data": id, name, integral, stock).
+            ProductList = new ObservableCollection<IntegralProductModel>(dataSet == null || !dataSet.Tables.Contains("data") ? Enumerable.Empty<IntegralProductModel>() : dataSet.Tables["data"].Rows.Cast<DataRow>().Select(row => new IntegralProductModel { ProductID = Convert.ToInt32(row["id"]), ProductName = Convert.ToString(row["name"]), ExchangeIntegral = Convert.ToInt32(row["integral"]), StockNum = Convert.ToInt32(row["stock"]) }));
         }
 
         public void RefreshTaskCallBack(bool issuccess, string msg)

@@ -5,7 +5,6 @@ namespace NORDENIA.Base.ViewModel.Main {
     using NORDENIA.Base.DataServices.Main;
     using NORDENIA.Base.Model.Main;
     using NORDENIA.Base.Model;
-    using SevenZip;
     using System.Windows.Controls;
     using System.Windows.Interop;
     using NORDENIA.Controls.Extend;
@@ -24,7 +23,7 @@ namespace NORDENIA.Base.ViewModel.Main {
             // A header set before loading is kept; the material title is only the default for a
             // null or empty header.
             this.Header = string.IsNullOrEmpty(this.Header) ? Constant.TitleInfo.MATERIAL_TITLE : this.Header;
-            base.Loaded();
+            this.PageDataProvideCommand.Execute(null);
         } 
         /// <summary>
         /// 标题
@@ -36,12 +35,28 @@ namespace NORDENIA.Base.ViewModel.Main {
             }
         }
         /// <summary>
+        /// 数据服务
+        /// </summary>
+        PackageDataService RemoteDataService { get; set; }
+        /// <summary>
+        /// 全部数据
+        /// </summary>
+        DataModel[] DataSource { get { return this.RemoteDataService.DataSource; } }
+        DataModel[] pageData;
+        /// <summary>
+        /// 当前页数据
+        /// </summary>
+        public new DataModel[] PageData {
+            get { return this.pageData; }
+            set { this.SetProperty(ref this.pageData, value); }
+        }
+        /// <summary>
         /// 初始化远程服务
         /// </summary>
         /// <returns>ViewModel本身</returns>
         protected override RemoteDataModel InitViewModel() {
             this.RemoteDataService = new PackageDataService();
-            return this;
+            return new RemoteDataModel();
         }
         /// <summary>
         /// 分页查询数据
@@ -76,8 +91,8 @@ namespace NORDENIA.Base.ViewModel.Main {
             // The callback copies the totals, caps the page box at TotalPage, and clears both busy
             // flags, so later page requests depend on it running.
             this.PageData = pageProvider.GetCurrentContent(null, s => {
-                this.TotalCount = pageProvider.TotalCount;
-                this.TotalPage = pageProvider.TotalPage;
+                this.RecordsCount = pageProvider.TotalCount;
+                this.PageCount = pageProvider.TotalPage;
                 this.numberBox.MaxPageIndex = pageProvider.TotalPage;
                 this.ListDataGrid.IsBusy = false;
                 this.isBusy = false;

@@ -8,7 +8,6 @@ namespace NORDENIA.Base.ViewModel.Main {
     using System.Windows.Controls;
     using System.Windows.Interop;
     using System.Management;
-    using SevenZip;
     using NORDENIA.Controls.Extend;
     /// <summary>
     /// 说明: 物料历史下载管理viewmodel
@@ -30,7 +29,7 @@ namespace NORDENIA.Base.ViewModel.Main {
         /// </summary>
         public override void Loaded(NORDENIA.Controls.Extend.RoutedEventWithElement routedEventWithElement) {
             this.Header = string.IsNullOrEmpty(this.Header) ? Constant.TitleInfo.MATERIAL_RECORD_TITLE : this.Header;
-            base.Loaded();
+            this.PageDataProvideCommand.Execute(null);
         }
 
         /// <summary>
@@ -43,12 +42,28 @@ namespace NORDENIA.Base.ViewModel.Main {
             }
         }
         /// <summary>
+        /// 数据服务
+        /// </summary>
+        PackageRecordDataService RemoteDataService { get; set; }
+        /// <summary>
+        /// 全部数据
+        /// </summary>
+        DataModel[] DataSource { get { return this.RemoteDataService.DataSource; } }
+        DataModel[] pageData;
+        /// <summary>
+        /// 当前页数据
+        /// </summary>
+        public new DataModel[] PageData {
+            get { return this.pageData; }
+            set { this.SetProperty(ref this.pageData, value); }
+        }
+        /// <summary>
         /// 初始化远程服务
         /// </summary>
         /// <returns>ViewModel本身</returns>
         protected override RemoteDataModel InitViewModel() {
             this.RemoteDataService = new PackageRecordDataService();
-            return this;
+            return new RemoteDataModel();
         }
         /// <summary>
         /// 分页查询数据
@@ -94,8 +109,8 @@ namespace NORDENIA.Base.ViewModel.Main {
             // The callback copies the totals, caps the page box at TotalPage, and clears both busy
             // flags.
             this.PageData = pageProvider.GetCurrentContent(null, s => {
-                this.TotalCount = pageProvider.TotalCount;
-                this.TotalPage = pageProvider.TotalPage;
+                this.RecordsCount = pageProvider.TotalCount;
+                this.PageCount = pageProvider.TotalPage;
                 this.numberBox.MaxPageIndex = pageProvider.TotalPage;
                 this.ListDataGrid.IsBusy = false;
                 this.isBusy = false;

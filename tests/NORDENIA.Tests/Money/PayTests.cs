@@ -1,0 +1,54 @@
+using System.Threading;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.Base;
+using NORDENIA.Base.AlipayService;
+using NORDENIA.Base.Services;
+using NORDENIA.Base.UserService;
+using MoneyState = RenderService.MoneyState;
+using RenderServiceHost = RenderService.RenderServiceHost;
+using Xunit;
+
+namespace NORDENIA.Tests.Money
+{
+    [Collection("RenderService")]
+    public class PayTests : IClassFixture<MoneyFixture>
+    {
+        readonly MoneyFixture fixture;
+
+        public PayTests(MoneyFixture fixture) { this.fixture = fixture; }
+
+        /// <summary>
+        /// A WeChat recharge answers a pay address and stays unpaid; once paid, the charge push
+        /// (ChargeCostCallBack) reaches SubscribeHelper, which announces the new balance.
+        /// </summary>
+        [Fact]
+        public void ARechargeIsAnnouncedOnlyOnceItIsPaid()
+        {
+            var pay = new ServiceHelperBase<IAlipayService>();
+            UserConfig.SetCurrentUser(new RenderUser { User_Id = int.Parse(fixture.UserId), User_Name = "boss" }, "pay");
+            var subscribe = new SubscribeHelper();
+            subscribe.Subscribe(SubscribeHelper.SubscribeFlag.enumMeet, null);
+            subscribe.Stop();
+            SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.Count > 0; }, 5000);
+
+            object balance = null;
+            var done = new ManualResetEventSlim();
+            var token = new object();
+            Messenger.Default.Register<object>(token, "UpdateBalance", b => { balance = b; done.Set(); });
+            try
+            {
+                string qr = null;
+                pay.Client.Invoke(c => qr = c.WxPayChargeByModel(fixture.UserId, 100, 2));
+                Assert.False(done.Wait(500));
+                Assert.True(MoneyState.MarkPaid(qr));
+                Assert.True(done.Wait(5000));
+                Assert.Equal(100d, balance);
+                Assert.False(MoneyState.MarkPaid(qr));
+            }
+            finally
+            {
+                Messenger.Default.Unregister<object>(token);
+            }
+        }
+    }
+}

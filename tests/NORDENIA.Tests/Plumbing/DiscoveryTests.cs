@@ -1,0 +1,28 @@
+using NORDENIA.Base.ServiceTools;
+using Xunit;
+
+namespace NORDENIA.Tests.Plumbing
+{
+    [Collection("RenderService")]
+    public class DiscoveryTests : IClassFixture<StandInFixture>
+    {
+        [Fact]
+        public void LookUpAsksTheRouterAndGoesThroughItsAddress()
+        {
+            // A server registers its address with the router; a client that has not cached it asks the router.
+            AddressTools.SetServiceEndPointAddr("Uri", "127.0.0.1", 0, "IUserService", "net.tcp://127.0.0.1:22001/UserService");
+            AddressTools.ServiceEndpoint_Dic.Clear();
+            Assert.Equal("net.tcp://127.0.0.1:22000/UserService", AddressTools.GetServiceEndPointAddr("Uri", "127.0.0.1", 0, "IUserService"));
+        }
+
+        [Fact]
+        public void RelayAddressesShiftTheirPortByServerKind()
+        {
+            var info = new ServiceEndpointInfo("127.0.0.1");
+            info.SetEndpointAddr("re_file", 1, "Svc", "net.tcp://127.0.0.1:22000/Svc");
+            info.SetEndpointAddr("re_msg", 0, "Svc", "net.tcp://127.0.0.1:22000/Svc");
+            Assert.Equal("net.tcp://127.0.0.1:22010/Svc", info.GetEndPointAddr("re_file", 1, "Svc"));
+            Assert.Equal("net.tcp://127.0.0.1:22000/Svc", info.GetEndPointAddr("re_msg", 0, "Svc"));
+        }
+    }
+}
