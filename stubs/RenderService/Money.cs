@@ -388,6 +388,9 @@ namespace RenderService
         [OperationContract(Action = "http://tempuri.org/IAlipayService/PlusAliPayByModel", ReplyAction = "http://tempuri.org/IAlipayService/PlusAliPayByModelResponse")]
         string PlusAliPayByModel(string userid, double cost, int plusid, int modelkind);
 
+        [OperationContract(Action = "http://tempuri.org/IAlipayService/PlusWebPayByModel", ReplyAction = "http://tempuri.org/IAlipayService/PlusWebPayByModelResponse")]
+        string PlusWebPayByModel(string username, string userid, double cost, int plusid, int modelkind);
+
         [OperationContract(Action = "http://tempuri.org/IAlipayService/BalanceQuery", ReplyAction = "http://tempuri.org/IAlipayService/BalanceQueryResponse")]
         RenderBanlance BalanceQuery(string username, string userid);
 
@@ -411,6 +414,7 @@ namespace RenderService
         public string AliPayChargeByModel(string userid, double cost, int modelkind) { return M.NewOrder(userid, cost); }
         public string PlusWxPayByModel(string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost); }
         public string PlusAliPayByModel(string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost); }
+        public string PlusWebPayByModel(string username, string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost); }
 
         public RenderBanlance BalanceQuery(string username, string userid) { return new RenderBanlance(); }
 

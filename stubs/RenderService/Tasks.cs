@@ -347,8 +347,10 @@ namespace RenderService
             DataSet result;
             try
             {
-                // The record grids' tables (stubs/RenderService/Records.cs) are picked by their key too.
-                if (RecordStore.Handles(MainKey))
+                // The switch grid's table (Switch.cs) and the record grids' (Records.cs) are picked by their key too.
+                if (MainKey == SwitchStore.MainKey)
+                    result = SwitchStore.Query(Convert.ToInt32(user), sqlstr, start, count, jobName as string);
+                else if (RecordStore.Handles(MainKey))
                     result = RecordStore.Query(Convert.ToInt32(user), sqlstr, MainKey, start, count, jobName as string, param.ContainsKey("ChildAccountCode") ? param["ChildAccountCode"] as string : null);
                 else if (PackageStore.Handles(MainKey))
                     result = PackageStore.Query(Convert.ToInt32(user), MainKey, start, count);

@@ -72,8 +72,9 @@ namespace RenderService
     {
         public static readonly object Sync = new object();
 
-        /// <summary>File type under which a switch job's result is served (render results: 0).</summary>
-        public const int SwitchFileType = 2;
+        /// <summary>File types a finished switch job is served under, as the client's
+        /// DownloadFileType asks for them: its result (RESULT, 0) and its uploaded scene (SOURCE, 1).</summary>
+        public static readonly int[] SwitchFileTypes = { 0, 1 };
 
         /// <summary>Block size of the downloads the stand-in serves.</summary>
         public const int DownloadBlockSize = 64 * 1024;
@@ -197,9 +198,13 @@ namespace RenderService
         {
             lock (TransferStore.Sync)
             {
-                int id = TransferStore.Switches.Count == 0 ? 1 : TransferStore.Switches.Keys.Max() + 1;
+                // Results are kept by id and file type for render tasks and switch jobs alike, so a
+                // switch job's id is one no file or result has.
+                int id = TransferStore.Switches.Keys.Concat(TransferStore.Files.Keys).Concat(TransferStore.Results.Keys.Select(k => int.Parse(k.Split(':')[0]))).DefaultIfEmpty(0).Max() + 1;
                 string version = switchmesg != null && switchmesg.switch_dic != null ? string.Join(",", switchmesg.switch_dic.Values) : null;
-                TransferStore.Switches[id] = new StoredFile { Id = id, UserId = switchmesg == null ? 0 : switchmesg.taskID, Version = version };
+                // taskID names the task whose scene is switched, not the user: the job becomes the
+                // user's when the user asks to upload it (GetUploadVerSwitch).
+                TransferStore.Switches[id] = new StoredFile { Id = id, Version = version };
                 return new UploadSwitchDC { RenderMaxVerSwitchId = id, ZipSize = 0 };
             }
         }
@@ -207,7 +212,12 @@ namespace RenderService
         public RenderMaxVerSwitch[] GetUploadVerSwitch(int userid, int blocknum, int[] userfileids)
         {
             lock (TransferStore.Sync)
-                return (userfileids ?? new int[0]).Where(TransferStore.Switches.ContainsKey).Select(i => ToSwitch(TransferStore.Switches[i])).ToArray();
+            {
+                // The user's jobs among the ids; a job no one asked for yet becomes the user's.
+                var jobs = (userfileids ?? new int[0]).Where(TransferStore.Switches.ContainsKey).Select(i => TransferStore.Switches[i]).Where(f => f.UserId == 0 || f.UserId == userid).ToList();
+                jobs.ForEach(f => f.UserId = userid);
+                return jobs.Select(ToSwitch).ToArray();
+            }
         }
 
         public string GetDownLoadFilePath(string taskid, int FileType)
@@ -363,7 +373,8 @@ namespace RenderService
         /// <summary>Starts the uploaded switch jobs; the stand-in finishes them at once.</summary>
         public void BeginVerSwitch(int[] verswitchids)
         {
-            TransferStore.Start(TransferStore.Switches, verswitchids, TransferStore.SwitchFileType);
+            foreach (int filetype in TransferStore.SwitchFileTypes)
+                TransferStore.Start(TransferStore.Switches, verswitchids, filetype);
         }
 
         public void StopVerSwitch(int[] verswitchids)

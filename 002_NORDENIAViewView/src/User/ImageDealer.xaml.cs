@@ -20,7 +20,19 @@ namespace NORDENIA.View.View.User
         public event RoutedEventHandler OnCutImaging { add { AddHandler(OnCutImagingEventHandler, value); } remove { RemoveHandler(OnCutImagingEventHandler, value); } }
         public static readonly DependencyProperty SourceImageProperty = DependencyProperty.Register("SourceImage", typeof(string), typeof(ImageDealer), new PropertyMetadata("", SourceImageCallBack));
         public string SourceImage { get { return (string)GetValue(SourceImageProperty); } set { SetValue(SourceImageProperty, value); } }
-        private static void SourceImageCallBack(object obj, DependencyPropertyChangedEventArgs ea) { }
+        /// <summary>A new path loads that picture for cropping.</summary>
+        private static void SourceImageCallBack(object obj, DependencyPropertyChangedEventArgs ea)
+        {
+            var path = ea.NewValue as string;
+            if (!string.IsNullOrEmpty(path))
+            {
+                ((ImageDealer)obj).BitSource = new BitmapImage(new System.Uri(path, System.UriKind.RelativeOrAbsolute));
+            }
+        }
+        /// <summary>True after confirm (CutImage), false after cancel.</summary>
+        public bool IsConfirmed { get { return unBeOfficial == 7; } }
+        /// <summary>The cropped square, set by CutImage.</summary>
+        public BitmapSource CutResult { get; private set; }
         public BitmapImage BitSource 
         { 
             get { return _BitSource; }
@@ -28,7 +40,13 @@ namespace NORDENIA.View.View.User
             {
                 _BitSource = value;
 
+                // The dealer shows the picture with the crop square over it, under the buttons.
+                if (UnsafeDealer != null)
+                {
+                    MainGrid.Children.Remove(UnsafeDealer);
+                }
                 UnsafeDealer = new ImageDealerUnsafe(_BitSource);
+                MainGrid.Children.Insert(0, UnsafeDealer);
                 // The shorter side sets the square: 300x500 pixels gives MinLength 300 and grid
                 // height 300.
                 if (_BitSource.PixelHeight > _BitSource.PixelWidth)
@@ -96,6 +114,7 @@ namespace NORDENIA.View.View.User
 
             }
             UnsafeDealer.RectTangleV = UnsafeDealer.MinLength;
+            CutResult = UnsafeDealer.CutImage();
 
             RaiseEvent(new RoutedEventArgs(OnCutImagingEventHandler));
         }

@@ -25,8 +25,8 @@ namespace NORDENIA.View.View.User
             get { return sourceimg; }
             set
             {
-                // Each new picture resets the crop square to 400 by 400, the same size CutImage
-                // cuts.
+                // Each new picture resets the crop square to 400 by 400, its largest size; a
+                // smaller grid shrinks it on the next resize.
                 sourceimg = value;
                 ImageArea.Width = 400;
                 ImageArea.Height = 400;
@@ -94,32 +94,88 @@ namespace NORDENIA.View.View.User
             InitializeComponent();
         }
 
+        public ImageDealerUnsafe(BitmapImage source) : this()
+        {
+            BitSource = source;
+        }
+
+        /// <summary>The picture is taller than wide.</summary>
+        public bool IsToHeihger { get; set; }
+        /// <summary>The picture's shorter side in pixels.</summary>
+        public int MinLength { get; set; }
+        /// <summary>The side of the crop square in pixels.</summary>
+        public int RectTangleV { get; set; }
+        /// <summary>The width the picture is scaled to by Imaging; 0 follows the height.</summary>
+        public int ZipImageWidth { get; set; }
+        /// <summary>The height the picture is scaled to by Imaging; 0 follows the width.</summary>
+        public int ZipImageHeight { get; set; }
+
+        /// <summary>
+        /// The picture scaled to ZipImageWidth by ZipImageHeight; a side of 0 keeps the picture's
+        /// ratio, and both 0 keep its size.
+        /// </summary>
+        public BitmapSource Imaging()
+        {
+            double scaleX = ZipImageWidth > 0 ? (double)ZipImageWidth / BitSource.PixelWidth : 0;
+            double scaleY = ZipImageHeight > 0 ? (double)ZipImageHeight / BitSource.PixelHeight : scaleX;
+            if (scaleX <= 0)
+            {
+                scaleX = scaleY > 0 ? scaleY : 1;
+                scaleY = scaleX;
+            }
+            return new TransformedBitmap(BitSource, new ScaleTransform(scaleX, scaleY));
+        }
+
+        /// <summary>Ends any drag and puts the crop square back in the middle.</summary>
+        public void RollBack()
+        {
+            Action = MouseActionEx.None;
+            MainGridOnSizeChanged(MainGrid, null);
+        }
+
+        /// <summary>The picture as PNG in a stream positioned at its start.</summary>
+        public static System.IO.Stream GetBitmapStream(BitmapSource source)
+        {
+            var encoder = new PngBitmapEncoder();
+            encoder.Frames.Add(BitmapFrame.Create(source));
+            var stream = new System.IO.MemoryStream();
+            encoder.Save(stream);
+            stream.Position = 0;
+            return stream;
+        }
+
         //取得鼠标实际位置
         private RectangleAreaModel GetMPoint(Point position, bool exact)
         {
-            // The offset of the crop area from the picture's corner is divided by the
-            // rendered-to-source scale and rounded up. Example: a 1600-pixel-wide source drawn 800
-            // wide gives pixW 0.5, so a 100 offset becomes X 200.
+            // The offset and size of the crop area are divided by the rendered-to-pixel scale and
+            // rounded up. Example: a 1600-pixel-wide source drawn 800 wide gives pixW 0.5, so a
+            // 100 offset becomes X 200. The result is the square kept inside the picture.
             var sp = SoureceImage.TransformToAncestor(MainGrid).Transform(new Point(0, 0));
-            var pixW = SoureceImage.RenderSize.Width / SoureceImage.Source.Width;
-            var pixH = SoureceImage.RenderSize.Height / SoureceImage.Source.Height;
+            var pixW = SoureceImage.RenderSize.Width / BitSource.PixelWidth;
+            var pixH = SoureceImage.RenderSize.Height / BitSource.PixelHeight;
             var rarea = new RectangleAreaModel();
             var area = ImageArea.TransformToAncestor(MainGrid).Transform(new Point(0, 0));
             rarea.X = (int)Math.Ceiling((area.X - sp.X) / pixW);
             rarea.Y = (int)Math.Ceiling((area.Y - sp.Y) / pixH);
-            rarea.Width = (int)Math.Ceiling(area.Y) + 255;
-            rarea.Height = (int)Math.Ceiling(area.Y) + 255;
-            return rarea;
+            rarea.Width = (int)Math.Ceiling(ImageArea.ActualWidth / pixW);
+            rarea.Height = (int)Math.Ceiling(ImageArea.ActualHeight / pixH);
+            return rarea.ToSquare(BitSource.PixelWidth, BitSource.PixelHeight);
 
         }
 
-        public void CutImage()
+        /// <summary>The part of the picture under the crop square; OnCutImage gets it too.</summary>
+        public BitmapSource CutImage()
         {
             var area = GetMPoint(new Point(0, 0), true);
-            // The crop is 400 by 400 source pixels, starting at the source-pixel origin computed
-            // above.
-            var rect = new System.Drawing.Rectangle(area.X, area.Y, 400, 400);
-            var img = ToBitmapSource(ImageUtil.CreateSubImage(SourceHelper.ConvertToBitmap(BitSource), rect));
+            // The crop is the square of source pixels computed above.
+            var rect = new System.Drawing.Rectangle(area.X, area.Y, area.Width, area.Height);
+            var bmp = ImageUtil.CreateSubImage(SourceHelper.ConvertToBitmap(BitSource), rect);
+            var img = ToBitmapSource(bmp);
+            if (OnCutImage != null)
+            {
+                OnCutImage(bmp);
+            }
+            return img;
         }
 
         private RenderTargetBitmap RenderArea(Visual visual, int x, int y, int width, int height)
@@ -138,7 +194,7 @@ namespace NORDENIA.View.View.User
         public BitmapSource ToBitmapSource(Bitmap bmp)
         {
             // Int32Rect.Empty takes the whole bitmap.
-            return Imaging.CreateBitmapSourceFromHBitmap(bmp.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+            return System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(bmp.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
         }
 
         private void ImageAreaOnMouseLeftButtonDown(object sender, MouseButtonEventArgs eventArgs)
@@ -194,7 +250,7 @@ namespace NORDENIA.View.View.User
         {
             var width = MainGrid.ActualWidth;
             var height = MainGrid.ActualHeight;
-            if (width > 0 && height <= 0)
+            if (width <= 0 || height <= 0)
             {
                 return;
             }
@@ -215,6 +271,8 @@ namespace NORDENIA.View.View.User
                 Bottom = (height / 2) - (size / 2),
             };
             ImageArea.Margin = margin;
+            ImageArea.Width = size;
+            ImageArea.Height = size;
             MaxMargin = ImageArea.Margin.Left;
         }
     }

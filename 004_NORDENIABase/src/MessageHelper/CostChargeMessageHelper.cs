@@ -1,13 +1,9 @@
 using System.Windows;
-using NORDENIA.Base.Extend;
 using NORDENIA.Base.Helpers;
-using NORDENIA.Base.Model.CostCharge;
-using NORDENIA.Base.ScreenShot.ActionRender.Request;
 using NORDENIA.Base.ViewModel;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.Base.Dao.CostCharge;
 using NORDENIA.View.View.Balance;
-using NORDENIA.View.View.Extend;
+using NORDENIA.View;
 
 namespace NORDENIA.Base.MessageHelper
 {
@@ -21,6 +17,11 @@ namespace NORDENIA.Base.MessageHelper
         /// clears it.
         /// </summary>
         QRCodeView qrCodeView;
+
+        /// <summary>
+        /// 提示框标题
+        /// </summary>
+        string MessageBoxCaption { get { return "费用充值"; } }
 
         /// <summary>
         /// 费用充值消息标识
@@ -53,6 +54,11 @@ namespace NORDENIA.Base.MessageHelper
             ClostQRCode
         }
 
+
+        public CostChargeMessageHelper()
+        {
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<string>(this, (int)CostChargeMesgFlag.MesgOut, this.ReceiveMesgOut);
+        }
 
         /// <summary>
         /// 输出文本输出

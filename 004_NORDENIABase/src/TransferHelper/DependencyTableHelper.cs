@@ -40,6 +40,12 @@ namespace NORDENIA.Base.TransferHelper
         }
 
         /// <summary>
+        /// The table paths this helper is bound to by a manager that binds by table; none unless
+        /// a helper adds its own.
+        /// </summary>
+        public System.Collections.Generic.List<string> BindingTables { get; } = new System.Collections.Generic.List<string>();
+
+        /// <summary>
         /// 绑定方法
         /// </summary>
         /// <param name="path">绑定路径</param>

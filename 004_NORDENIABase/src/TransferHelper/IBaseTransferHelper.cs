@@ -38,6 +38,11 @@ namespace NORDENIA.Base.TransferHelper
         void DependencyTableBinding(string path, object soure);
 
         /// <summary>
+        /// The table paths this helper is bound to by a manager that binds by table.
+        /// </summary>
+        System.Collections.Generic.List<string> BindingTables { get; }
+
+        /// <summary>
         /// 设置一个传输对象的进度辅助器。
         /// </summary>
         /// <param name="progressHelper">传输对象的进度辅助器。</param>

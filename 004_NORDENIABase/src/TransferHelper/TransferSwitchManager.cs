@@ -12,13 +12,14 @@ namespace NORDENIA.Base.TransferHelper
         }
 
         /// <summary>
-        /// Replaces the base list instead of extending it, so there is no download helper and
-        /// DoDownload reaches only the switch helper.
+        /// Replaces the base list instead of extending it: the switch jobs' results come down
+        /// through the render download helper, their scenes go up through the upload helper.
         /// </summary>
         protected override void IintHelpers(DataGridViewModel datavm)
         {
             this.baseTransferHelpers = new List<IBaseTransferHelper>();
-            this.baseTransferHelpers.Add(new TransferSwitchHelper(this));          
+            this.baseTransferHelpers.Add(new DownLoadRenderHelper(this, datavm));
+            this.baseTransferHelpers.Add(new UpLoadHelper(this, datavm));
         }
 
 
@@ -49,8 +50,8 @@ namespace NORDENIA.Base.TransferHelper
         {
             baseTransferHelpers.ForEach((e) =>
             {
-                // The filter always passes, so every helper is asked to upload.
-                e.UpLoadTranfer(e1 =>true, e1 => e1.DoUpload(userfile));
+                // Every upload helper is asked to upload.
+                e.UpLoadTranfer(e1 => e1 is UpLoadHelper, e1 => (e1 as UpLoadHelper).DoUpload(userfile));
             });
         }
     }

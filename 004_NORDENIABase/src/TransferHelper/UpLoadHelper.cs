@@ -87,6 +87,21 @@ namespace NORDENIA.Base.TransferHelper
         }
 
         /// <summary>
+        /// Uploads a version switch job's scene (MaxVerSwitch_ClientPath) in blocks and starts the switch.
+        /// </summary>
+        public void DoUpload(RenderMaxVerSwitch job)
+        {
+            RenderUserFile file = new RenderUserFile { id = job.MaxVerSwitch_Id, clientpath = job.MaxVerSwitch_ClientPath };
+            if (string.IsNullOrEmpty(file.clientpath) || !File.Exists(file.clientpath) || UpLoadState(file.id))
+            {
+                return;
+            }
+            System.Threading.Thread thread = new System.Threading.Thread(() => UploadBlocks(file, true));
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        /// <summary>
         /// 停止上传
         /// </summary>
         /// <param name="obj_id"></param>
@@ -124,9 +139,10 @@ namespace NORDENIA.Base.TransferHelper
 
         /// <summary>
         /// Creates the file on the server, sends its blocks (the last one combines them), sends the
-        /// missing ones again, and starts the task. Runs on its own thread, which owns the key object.
+        /// missing ones again, and starts the task (verSwitch: a version switch job's scene, sent
+        /// whole again, and the switch). Runs on its own thread, which owns the key object.
         /// </summary>
-        protected void UploadBlocks(RenderUserFile file)
+        protected void UploadBlocks(RenderUserFile file, bool verSwitch = false)
         {
             MainKeyTransObj mainKey = new MainKeyTransObj(file.id.ToString(), null, e => this.UpdateTransferState(e));
             mainKey.TransStatu = TransferStatusType.Transfering;
@@ -137,7 +153,7 @@ namespace NORDENIA.Base.TransferHelper
             {
                 byte[] content = File.ReadAllBytes(file.clientpath);
                 int blocknum = Math.Max(1, (int)((content.LongLength + BlockSize - 1) / BlockSize));
-                transferServiceHelper.InvokeProxy(p => p.CreateUploadUserFile(file.id, file.clientpath, blocknum, content.LongLength));
+                transferServiceHelper.InvokeProxy(p => { if (verSwitch) p.CreateUploadVerSwitch(file.id, file.clientpath, blocknum, content.LongLength); else p.CreateUploadUserFile(file.id, file.clientpath, blocknum, content.LongLength); });
                 bool missflag = true;
                 new ServiceHelperBase<UploadService.IUploadService>().InvokeProxy(p =>
                 {
@@ -151,10 +167,13 @@ namespace NORDENIA.Base.TransferHelper
                                 if (stoppedIds.Contains(file.id.ToString()))
                                     return;
                             byte[] block = content.Skip(index * BlockSize).Take(BlockSize).ToArray();
-                            p.FileBlockUpload(out missflag, index.ToString(), index == blocknum - 1, block, file.id);
+                            if (verSwitch)
+                                p.VerSwitchUpload(out missflag, index.ToString(), index == blocknum - 1, block, file.id);
+                            else
+                                p.FileBlockUpload(out missflag, index.ToString(), index == blocknum - 1, block, file.id);
                             mainKey.TransferProgress = 100.0 * (index + 1) / blocknum;
                         }
-                        blocks = p.MissingBlockFileUpload(0, blocknum, file.id).Concat(new[] { blocknum - 1 }).Distinct().ToArray();
+                        blocks = (verSwitch ? Enumerable.Range(0, blocknum).ToArray() : p.MissingBlockFileUpload(0, blocknum, file.id)).Concat(new[] { blocknum - 1 }).Distinct().ToArray();
                     }
                 });
                 if (missflag)
@@ -163,7 +182,10 @@ namespace NORDENIA.Base.TransferHelper
                     return;
                 }
                 UploadFileList.RemoveAll(r => r.id == file.id);
-                taskServiceHelper.InvokeBeginTask(new List<int> { file.id }, new TaskCallBack(this.DataVM), null);
+                if (verSwitch)
+                    taskServiceHelper.InvokeBeginVerSwitch(new List<int> { file.id }, new VerSwitchCallBack(this.DataVM as IVerSwitchCallBack), null);
+                else
+                    taskServiceHelper.InvokeBeginTask(new List<int> { file.id }, new TaskCallBack(this.DataVM), null);
                 mainKey.TransStatu = TransferStatusType.Completed;
             }
             catch (Exception ex)

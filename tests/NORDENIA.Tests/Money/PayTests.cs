@@ -2,6 +2,8 @@ using System.Threading;
 using GalaSoft.MvvmLight.Messaging;
 using NORDENIA.Base;
 using NORDENIA.Base.AlipayService;
+using NORDENIA.Base.DataServices.Balance;
+using NORDENIA.Base.ViewModel.Balance;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.UserService;
 using MoneyState = RenderService.MoneyState;
@@ -37,18 +39,36 @@ namespace NORDENIA.Tests.Money
             Messenger.Default.Register<object>(token, "UpdateBalance", b => { balance = b; done.Set(); });
             try
             {
+                double before = MoneyState.Current.Balance(fixture.UserId);
                 string qr = null;
                 pay.Client.Invoke(c => qr = c.WxPayChargeByModel(fixture.UserId, 100, 2));
                 Assert.False(done.Wait(500));
                 Assert.True(MoneyState.MarkPaid(qr));
                 Assert.True(done.Wait(5000));
-                Assert.Equal(100d, balance);
+                Assert.Equal(before + 100, balance);
                 Assert.False(MoneyState.MarkPaid(qr));
             }
             finally
             {
                 Messenger.Default.Unregister<object>(token);
             }
+        }
+
+        /// <summary>
+        /// A plan bought through the charge page's data service by WeChat: its pay
+        /// address stays unpaid, the balance unchanged, until the test pays it.
+        /// </summary>
+        [Fact]
+        public void APlanStaysUnpaidUntilItIsPaid()
+        {
+            UserConfig.SetCurrentUser(new RenderUser { User_Id = int.Parse(fixture.UserId), User_Name = "boss" }, "pay");
+            var service = new MemLevelDataService();
+
+            double before = MoneyState.Current.Balance(fixture.UserId);
+            string url = service.PlusPay("7", "30", (int)ChargeType.WeiXin);
+            Assert.Equal(before, MoneyState.Current.Balance(fixture.UserId));
+            Assert.True(MoneyState.MarkPaid(url));
+            Assert.Equal(before + 30, MoneyState.Current.Balance(fixture.UserId));
         }
     }
 }

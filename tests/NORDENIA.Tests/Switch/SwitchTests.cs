@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using System.Threading;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.ServiceTools;
+using NORDENIA.Base.TransferHelper;
 using NORDENIA.Base.TransferService;
+using NORDENIA.Core.Enums;
 using RenderServiceHost = RenderService.RenderServiceHost;
 using TransferStore = RenderService.TransferStore;
 using Xunit;
@@ -22,8 +27,12 @@ namespace NORDENIA.Tests.Switch
         }
     }
 
-    class Owner : IVerSwitchCallBack
+    class Owner : IVerSwitchCallBack, IGetDataCallBack
     {
+        public DataSet Page;
+        public readonly ManualResetEvent Answered = new ManualResetEvent(false);
+        public void GetTasksCallBack(DataSet dataSet) { Page = dataSet; Answered.Set(); }
+        public void RefreshTaskCallBack(bool issuccess, string msg) { Answered.Set(); }
         public void StartUploadSwitchFile(int[] filelist) { }
         public void StopUploadVerSwitch(NORDENIA.Base.TaskService.RenderMaxVerSwitch[] filelist, bool deleteflag) { }
         public void ComPressSwitch(NORDENIA.Base.TaskService.RenderMaxVerSwitch[] filelist) { }
@@ -37,6 +46,44 @@ namespace NORDENIA.Tests.Switch
             for (int i = 0; i < 100 && !done(); i++)
                 Thread.Sleep(50);
             return done();
+        }
+
+        [Fact]
+        public void SceneIsUploadedInBlocksSwitchedListedAndItsResultDownloaded()
+        {
+            const int user = 31;
+            string dir = Path.Combine(Path.GetTempPath(), "switch-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string scene = Path.Combine(dir, "hall.max");
+            byte[] content = Enumerable.Range(0, UpLoadHelper.BlockSize + 1000).Select(i => (byte)(i % 253)).ToArray();
+            File.WriteAllBytes(scene, content);
+
+            // As the tab's CreateSwitchJobs and StartUploadSwitchFile do.
+            var transfer = new TransferServiceHelper();
+            int id = transfer.InvokeCreateSwitchJob(new SwitchJobDC { taskID = user, switch_dic = new Dictionary<int, string> { { 0x100, "2018" } } }).RenderMaxVerSwitchId;
+            transfer.InvokeCreateUploadVerSwitch(id, scene, 2, content.Length);
+            RenderMaxVerSwitch[] jobs = null;
+            transfer.InvokeProxy(p => jobs = p.GetUploadVerSwitch(user, 0, new[] { id }));
+            new TransferSwitchManager(null).DoUpload(jobs.Single());
+            Assert.True(WaitFor(() => { lock (TransferStore.Sync) return TransferStore.Switches[id].Status == 4; }));
+            Assert.Equal(content, TransferStore.Switches[id].Content);
+
+            // The grid's first view: its user's switched jobs.
+            var owner = new Owner();
+            using (var tasks = new TaskServiceHelper())
+            {
+                tasks.InvokeGetRemoteData("(status=3) AND MaxVerSwitch_UserId=" + user, "MaxVerSwitch_Id", new Dictionary<string, object> { { "Operator", user }, { "JobName", "" } },
+                    new Dictionary<string, int> { { "limitstart", 0 }, { "limitend", 20 } }, new InstanceContext(new VerSwitchCallBack(owner)));
+                Assert.True(owner.Answered.WaitOne(10000));
+            }
+            DataTable rows = owner.Page.Tables[0];
+            Assert.Equal(id, (int)rows.Rows.Cast<DataRow>().Single()["MaxVerSwitch_Id"]);
+
+            string outDir = Path.Combine(dir, "Result");
+            new TransferSwitchManager(null).DoDownload(rows, outDir, null, false, DownloadFileType.RESULT);
+            Assert.True(WaitFor(() => File.Exists(Path.Combine(outDir, "hall.max"))));
+            Thread.Sleep(300);
+            Assert.Equal(content, File.ReadAllBytes(Path.Combine(outDir, "hall.max")));
         }
 
         [Fact]

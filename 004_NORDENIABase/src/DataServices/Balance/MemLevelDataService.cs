@@ -7,12 +7,40 @@ using NORDENIA.Base.TransferService;
 using NORDENIA.Base.Helpers;
 using NORDENIA.Base.Services;
 using System.Collections.ObjectModel;
+using System.Collections.Generic;
+using System.Globalization;
+using NORDENIA.Base.AlipayService;
+using NORDENIA.Base.ViewModel.Balance;
 
 
 namespace NORDENIA.Base.DataServices.Balance
 {
     public class MemLevelDataService : DataServiceBase<CostChargeModel>
     {
+        /// <summary>The charge view models' name for the bound model.</summary>
+        public CostChargeModel CostChargeModel { get { return dataItem; } }
+
+        public ChargePrivilegeModel ChargePrivilegeModel { get; private set; }
+
+        /// <summary>The plans of the price list, set by SetBind; the service names no continued or limited-time plans, so those lists stay empty.</summary>
+        public List<PLusItem> PlusChargeList, ContinuedPlusChargeList, PlusDateLimitedTimeList;
+
+        /// <summary>
+        /// Orders a plan paid by WeChat, Alipay phone or Alipay web (ChargeType); answers the pay
+        /// address that the QR code shows, or null when the service gives none.
+        /// </summary>
+        public string PlusPay(string plusId, string plusCost, int pyModelKind)
+        {
+            double cost = double.Parse(plusCost, CultureInfo.InvariantCulture);
+            int plusid = int.Parse(plusId);
+            string url = null;
+            new ServiceHelperBase<IAlipayService>().Client.Invoke(c => url =
+                pyModelKind == (int)ChargeType.WeiXin ? c.PlusWxPayByModel(UserConfig.UserId, cost, plusid, pyModelKind)
+                : pyModelKind == (int)ChargeType.AliPayPhone ? c.PlusAliPayByModel(UserConfig.UserId, cost, plusid, pyModelKind)
+                : c.PlusWebPayByModel(UserConfig.UserName, UserConfig.UserId, cost, plusid, pyModelKind));
+            return url;
+        }
+
 
         /// <summary>
         /// Only starts the asynchronous request and returns at once, so no level data is loaded
@@ -50,6 +78,10 @@ namespace NORDENIA.Base.DataServices.Balance
                     model.PlusItems.Add(row.ToObject<PLusItem>(null));
             }
             dataItem = model;
+            PlusChargeList = new List<PLusItem>(model.PlusItems);
+            ContinuedPlusChargeList = new List<PLusItem>();
+            PlusDateLimitedTimeList = new List<PLusItem>();
+            ChargePrivilegeModel = new ChargePrivilegeModel(null, model.MemberShipLevel);
         }
 
         public override void GetTasksCallBack(DataSet dataSet)

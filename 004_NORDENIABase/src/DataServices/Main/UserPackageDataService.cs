@@ -1,4 +1,5 @@
 using NORDENIA.Base.Model.Main;
+using NORDENIA.Base.Services;
 
 
 #region 用户套餐信息
@@ -9,6 +10,8 @@ namespace NORDENIA.Base.DataServices.Main
         #region 单例
         private static UserPackageDataService instance = null;
         #endregion
+
+        public UserPackageDataService(IGetDataCallBack callBack) : base(callBack) { }
 
         public void GetData()
         {

@@ -47,6 +47,9 @@ namespace NORDENIA.Base.Model.Balance
             set { Set<ObservableCollection<PrivilegeItem>>(() => FullList, ref fList, value); }
         }
 
+        /// <summary>优惠码面值</summary>
+        public double CodeValue { get; set; }
+
         public ChargePrivilegeModel(DataView dataView, int level)
         {
             sourceView = dataView;

@@ -223,5 +223,18 @@ namespace NORDENIA.Base.Model.Balance
                 this.OnPropertyChanged("Unit");
             }
         }
+
+        /// <summary>自定义充值金额</summary>
+        public decimal CustomMoney { get; set; }
+
+        /// <summary>选择的充值套餐（PLusItem）</summary>
+        public object SelectedItem { get; set; }
+
+        /// <summary>充值金额与赠送金额</summary>
+        public double Count { get; set; }
+        public double Donate { get; set; }
+
+        /// <summary>套餐充值说明</summary>
+        public string FeeRule { get; set; }
     }
 }

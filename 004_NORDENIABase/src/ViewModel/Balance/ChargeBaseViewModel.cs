@@ -1,25 +1,18 @@
 using NORDENIA.Base.DataServices.Balance;
 using NORDENIA.Base.Model.Balance;
 using NORDENIA.Base.SortServices.Balance;
-using NORDENIA.ConfigTools.ConfigHelper;
-using NORDENIA.Core.Common;
-using NORDENIA.Core.Common.Logging;
-using NORDENIA.Controls.MessageBox;
-using NORDENIA.Controls.ViewModel;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Media;
 using NORDENIA.Base.AlipayService;
 using System.Collections.Specialized;
-using NORDENIA.Wpf.MessageBox;
 using System.ServiceModel;
+using NORDENIA.Base.Services;
 using Newtonsoft.Json;
 using NORDENIA.Base.MessageHelper;
-using NORDENIA.Controls.View;
 
 namespace NORDENIA.Base.ViewModel.Balance
 {
@@ -41,7 +34,10 @@ namespace NORDENIA.Base.ViewModel.Balance
         /// CostChargeModel and ChargePrivilegeModel read through this service on every get, so they
         /// follow whichever model the service holds at that moment.
         /// </summary>
-        protected CostChargeDataService costChargeDataService;
+        protected MemLevelDataService costChargeDataService;
+
+        //消息提示帮助类（二维码界面）
+        protected CostChargeMessageHelper messageBoxHelper;
 
         //二维码
         protected ImageSource qrCode;
@@ -197,15 +193,15 @@ namespace NORDENIA.Base.ViewModel.Balance
         private void ChargeCallBack()
         {
             //刷新账户表
-            var dataservice = ServiceLocator.Current.GetInstance<AppAccountInfoDataService>();
+            var dataservice = new UserServiceHelper();
 
-            // The balance is updated in the data service before the account view model reloads, so
-            // the reload follows the refreshed data.
-            dataservice.UpdateAccountBalance();
+            // The user is re-read before the balance is announced, so the views show the refreshed data.
+            dataservice.UpdateUserInfo(null);
 
             //刷新账户资金信息
-            var viewmodel = ServiceLocator.Current.GetInstance<AppAccountInfoViewModel>();
-            viewmodel.ReLoadCommand.Execute(null);            
+            var user = dataservice.GetLastUpdateUser();
+            if (user != null)
+                GalaSoft.MvvmLight.Messaging.Messenger.Default.Send<object>((double)user.User_Balance, "UpdateBalance");
         }
 
 
@@ -222,16 +218,17 @@ namespace NORDENIA.Base.ViewModel.Balance
         /// <param name="headerstr">标题</param>
         /// <param name="key">TAB的key值，子类必须要设置其值</param>
         /// <param name="visibility">充值方式标识图片的Visibility</param>
-        public ChargeBaseViewModel(CostChargeDataService dataService, MessageHelperBase msgHelper,
+        public ChargeBaseViewModel(MemLevelDataService dataService, MessageHelperBase msgHelper,
             string headerstr, string key, Visibility visibility)
         {
             this.costChargeDataService = dataService;
+            this.messageBoxHelper = msgHelper as CostChargeMessageHelper;
             this.Header = headerstr;
             this.tabKey = key;
             this.Header_Flag_Visibility = visibility;
 
             //新充值优惠列表
-            this.chargeTypeList = new ObservableCollection<bool?>();
+            this.chargeTypeList = new ObservableCollection<bool?>(new bool?[15]);
 
             // Keeps discount options from clashing. When slot 4 turns true it clears slot 3, and
             // when slot 14 turns true it clears slots 12 and 13. Only Add and Replace at those two
@@ -267,6 +264,19 @@ namespace NORDENIA.Base.ViewModel.Balance
             };
             // The command only refreshes the balance after a scan; it does not start a payment.
             this.ChargeCmd = new RelayCommand(this.ChargeCallBack);
+
+            // The charge push (SubscribeHelper) keeps the user's balance, and the end of the order
+            // closes the QR code view.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, "UpdateBalance", balance =>
+            {
+                if (UserConfig.CurrentUser != null)
+                    UserConfig.CurrentUser.User_Balance = Convert.ToDecimal(balance);
+            });
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, "PayOrderComplete", o =>
+            {
+                if (this.messageBoxHelper != null && Application.Current != null)
+                    Application.Current.Dispatcher.BeginInvoke(new Action(this.messageBoxHelper.CloseQRCodeView));
+            });
 
         }
         #endregion     

@@ -22,7 +22,7 @@ namespace NORDENIA.Base.ViewModel.Balance
         /// <summary>
         /// 费率、优惠业务类
         /// </summary>
-        private CostChargeDataService costChargeDataService;
+        private MemLevelDataService costChargeDataService;
 
         /// <summary>
         /// 消息提示帮助类

@@ -5,17 +5,9 @@ using System.Windows;
 using System.Collections.ObjectModel;
 using NORDENIA.Controls.Extend;
 using NORDENIA.Base.Model.Balance;
-using NORDENIA.Base.DataServices.Sys;
-using NORDENIA.Base.Sys;
 using System.Linq;
-using NORDENIA.Model.Article;
-using NORDENIA.Base.DataServices.File;
 using NORDENIA.Base.DataServices.Balance;
-using NORDENIA.Base.Model.Company;
-using NORDENIA.Base.Model.Sys;
-using NORDENIA.Base.Enum;
-using NORDENIA.Base.ViewModel.Sys;
-using NORDENIA.Base.DataServices.Company;
+using NORDENIA.Base.Model;
 
 namespace NORDENIA.Base.ViewModel.Balance
 {
@@ -24,7 +16,7 @@ namespace NORDENIA.Base.ViewModel.Balance
 
         #region PROPERTY
 
-        private CostChargeDataService _dataServices;
+        private MemLevelDataService _dataServices;
 
         public CostChargeModel CostChargeModel { get; private set; }
 
@@ -69,7 +61,7 @@ namespace NORDENIA.Base.ViewModel.Balance
         }
         private RelayCommand _advCloseCmd;
 
-        public ObservableCollection<ViewModelBase> TabControlList
+        public ObservableCollection<ModelBase> TabControlList
         {
             get
             {
@@ -80,7 +72,7 @@ namespace NORDENIA.Base.ViewModel.Balance
                 _tabControlList = value;
             }
         }
-        private ObservableCollection<ViewModelBase> _tabControlList;
+        private ObservableCollection<ModelBase> _tabControlList;
 
         private bool _isBusy;
         public int TabSelectedIndex
@@ -102,12 +94,12 @@ namespace NORDENIA.Base.ViewModel.Balance
         public override void StartViewModel()
         {
             // A new collection on each start, so tabs from an earlier start are not kept.
-            TabControlList = new ObservableCollection<ViewModelBase>();
+            TabControlList = new ObservableCollection<ModelBase>();
             this.AddTabControl();
         }
 
         /// <summary>
-        /// Works out the amount to pay into Charge. StartViewModel must have run first, since both
+        /// Works out the amount to pay into TotalCharge. StartViewModel must have run first, since both
         /// tab models are created there.
         /// </summary>
         public void CalcDonate()
@@ -120,7 +112,7 @@ namespace NORDENIA.Base.ViewModel.Balance
             // Checked after the custom amount, so a selected package wins when both are set.
             if (CostChargeModel.SelectedItem != null)
             {
-                c = ((CostChargeItem)CostChargeModel.SelectedItem).Cost;
+                c = decimal.Parse(((PLusItem)CostChargeModel.SelectedItem).Cost, System.Globalization.CultureInfo.InvariantCulture);
             }
             // A code value of zero or less leaves the amount unchanged.
             if (ChargePrivilegeModel.CodeValue > 0)
@@ -130,14 +122,14 @@ namespace NORDENIA.Base.ViewModel.Balance
                 c = (c > (decimal)ChargePrivilegeModel.CodeValue) ? c - (decimal)ChargePrivilegeModel.CodeValue : 0;
             }
 
-            this.CostChargeModel.Charge = (double)c;
+            this.CostChargeModel.TotalCharge = (double)c;
         }
 
         //设置选择充值项目的默认值
         public void SetPlusSelectItem()
         {
-            var list = this.CostChargeModel.Items;
-            var maxValue = list.Max(t => t.Money);
+            var list = this.CostChargeModel.PlusItems;
+            var maxValue = list.Max(t => decimal.Parse(t.Cost, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         //付费后的回调
@@ -162,7 +154,7 @@ namespace NORDENIA.Base.ViewModel.Balance
             CostChargeModel = new CostChargeModel();
             this.TabControlList.Add(CostChargeModel);
 
-            ChargePrivilegeModel = new ChargePrivilegeModel();
+            ChargePrivilegeModel = new ChargePrivilegeModel(null, CostChargeModel.MemberShipLevel);
             this.TabControlList.Add(ChargePrivilegeModel);
         }
 

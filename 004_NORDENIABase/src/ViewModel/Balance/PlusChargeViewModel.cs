@@ -1,25 +1,18 @@
 using NORDENIA.Base.DataServices.Balance;
 using NORDENIA.Base.Model.Balance;
-using NORDENIA.ConfigTools.ConfigHelper;
-using NORDENIA.Core.Common;
-using NORDENIA.Core.Common.Logging;
 using GalaSoft.MvvmLight.Command;
-using Microsoft.Practices.ServiceLocation;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
 using NORDENIA.Base.AlipayService;
 using System.ServiceModel;
 using Newtonsoft.Json;
-using NORDENIA.Wpf.MessageBox;
-using NORDENIA.Controls.MessageBox;
-using NORDENIA.Wpf.MessageBox.ViewModel;
-using NORDENIA.Wpf.MessageBox.View;
 using NORDENIA.Base.MessageHelper;
+using NORDENIA.Base.SortServices.Balance;
+using NORDENIA.Controls.Controls;
+using QRCoder;
+using System.Windows.Media;
 using System.Runtime.CompilerServices;
-using NORDENIA.Controls.View;
-using NORDENIA.Base.RestFulService.RenderSuplusHttpService;
-using NORDENIA.Base.Common;
 
 namespace NORDENIA.Base.ViewModel.Balance
 {
@@ -42,8 +35,8 @@ namespace NORDENIA.Base.ViewModel.Balance
         /// 新充值业务构造函数
         /// </summary>
         public PlusChargeViewModel()
-            : base(ServiceLocator.Current.GetInstance<CostChargeDataService>(),
-             ServiceLocator.Current.GetInstance<MessageBoxHelper>(), "立即充值", "PlusChargeViewModel", Visibility.Hidden)
+            : base(new MemLevelDataService(),
+             new CostChargeMessageHelper(), "立即充值", "PlusChargeViewModel", Visibility.Hidden)
         {
             // If the model or its fee rule is missing, the dialog shows a retry notice instead.
             // Each full-width semicolon gets a line break after it, so "A；B" shows as "A；" and "B"
@@ -56,7 +49,7 @@ namespace NORDENIA.Base.ViewModel.Balance
                     strRule = costChargeDataService.CostChargeModel.FeeRule;
                     strRule = strRule.Replace("；", "；\r\n");
                 }
-                messageBoxHelper.ShowMessage(MsgType.PlusDescription,title: "套餐充值说明",msgTxt: strRule);
+                MessageBoxX.Info(strRule, "套餐充值说明");
             });
         }
         #endregion
@@ -95,22 +88,25 @@ namespace NORDENIA.Base.ViewModel.Balance
         {
             // Only a RenderSuplusPrice selection starts a charge; null or any other type does
             // nothing, and a user with no UserID gets an error instead of the dialog.
-            if (this.selectedItem is RenderSuplusPrice)
+            if (this.selectedItem is PLusItem)
             {
-                if (string.IsNullOrEmpty(LoginInfo.UserID))
+                if (string.IsNullOrEmpty(UserConfig.UserId))
                 {
 
-                    messageBoxHelper.ShowErrorMessage(message: "用户未登录，不允许充值！");
+                    MessageBoxX.Error("用户未登录，不允许充值！");
                     return;
                 }
 
 
-                var item = this.selectedItem as RenderSuplusPrice;
+                var item = this.selectedItem as PLusItem;
 
-                var boxViewModel = new BoxSelectViewModel(0, false, (int)item.PromoSPUCode);
-
-                var messageBoxService = ServiceLocator.Current.GetInstance<NORDENIA.Wpf.MessageBox.MessageBoxService>();
-                messageBoxService.ShowDialog(boxViewModel, typeof(BoxSelectMsgUI));
+                // The plan is ordered by the chosen pay mode; its pay address is shown as a QR code.
+                var url = costChargeDataService.PlusPay(item.Id, item.Cost, pyModelKind);
+                if (string.IsNullOrEmpty(url))
+                    return;
+                using (var data = new QRCodeGenerator().CreateQrCode(url, QRCodeGenerator.ECCLevel.M))
+                    this.QrCode = (ImageSource)new ImageSourceConverter().ConvertFrom(new PngByteQRCode(data).GetGraphic(5));
+                this.messageBoxHelper.ShowQRCodeView(this);
 
             }
         }

@@ -92,8 +92,8 @@ namespace NORDENIA.Base.ViewModel.Main
         /// ContinueUpload is subscribed on this same instance.
         /// </summary>
         private TransferServiceHelper _serviceTransfer;
-        //传输管理 (the render tab's; it downloads by DownloadFileType)
-        private TransferManager _transferManager { get { return TransferRenderManager.instance; } }
+        //传输管理
+        private TransferSwitchManager _transferManager;
         //视图模型
         private AutoSwitchDataGridViewModel _autotoRenderDataGridViewModel;
 
@@ -107,9 +107,6 @@ namespace NORDENIA.Base.ViewModel.Main
 
         // The task service's answers to this tab's start, stop and remove.
         private readonly VerSwitchCallBack _callBack;
-
-        // The switch jobs this client is uploading.
-        private readonly HashSet<int> _uploading = new HashSet<int>();
 
         #endregion
         #endregion
@@ -130,6 +127,7 @@ namespace NORDENIA.Base.ViewModel.Main
             _autotoRenderDataGridViewModel = new AutoSwitchDataGridViewModel();
             // The server's upload and stop requests reach this view model through the grid.
             _autotoRenderDataGridViewModel.Transfer = this;
+            _transferManager = new TransferSwitchManager(_autotoRenderDataGridViewModel);
 
             _switchSelectViewModel = new SwitchSelectViewModel();
 
@@ -276,16 +274,11 @@ namespace NORDENIA.Base.ViewModel.Main
                 if (job == null)
                     continue;
                 var size = new FileInfo(file).Length;
-                _serviceTransfer.InvokeCreateUploadVerSwitch(job.RenderMaxVerSwitchId, file, (int)Math.Max(1, (size + SwitchBlockSize - 1) / SwitchBlockSize), size);
+                _serviceTransfer.InvokeCreateUploadVerSwitch(job.RenderMaxVerSwitchId, file, (int)Math.Max(1, (size + UpLoadHelper.BlockSize - 1) / UpLoadHelper.BlockSize), size);
                 ids.Add(job.RenderMaxVerSwitchId);
             }
             return ids;
         }
-
-        /// <summary>
-        /// Bytes of one upload block of a switch scene.
-        /// </summary>
-        public const int SwitchBlockSize = 1024 * 1024;
 
         /// <summary>
         /// 暂停任务命令
@@ -597,14 +590,12 @@ namespace NORDENIA.Base.ViewModel.Main
         public void StartUploadSwitchFile(int[] filelist)
         {
             //开始上传任务
-            foreach (var taskId in filelist)
-            {
-                // The task is looked up by id with type 0, its progress is reset to 0, and it is
-                // then added to the upload queue.
-                _uploading.Add(taskId);
-            }
-            // The uploaded scenes are sent to switch.
-            _service.InvokeBeginVerSwitch(filelist.ToList(), _callBack, null);
+            TransferService.RenderMaxVerSwitch[] jobs = null;
+            _serviceTransfer.InvokeProxy(p => jobs = p.GetUploadVerSwitch(Convert.ToInt32(UserConfig.UserId), 0, filelist));
+            // Each job (its scene's path) is added to the upload queue; once uploaded it is sent
+            // to switch.
+            foreach (var job in jobs ?? new TransferService.RenderMaxVerSwitch[0])
+                _transferManager.DoUpload(job);
 
             //通知 - TabControl -> 切换到 转码任务tab页-转交没有转码的任务
             GalaSoft.MvvmLight.Messaging.Messenger.Default.Send(new GenericMessage<string>(this,MessageToken.TASK_RENDER_TO_NORENDER_PAGE));
@@ -619,7 +610,7 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             //停止上传任务
             foreach (RenderMaxVerSwitch t in filelist)
-                _uploading.Remove(t.Task_id);
+                _transferManager.StopUpload(t.Task_id.ToString());
             _service.InvokeStopVerSwtich(filelist.Select(t => t.Task_id).ToList(), _callBack, null);
         }
 

@@ -466,6 +466,12 @@ namespace NORDENIA.Base.ViewModel.User
 			if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
 				SetBitmapImage(openFileDialog.FileName);
+				// The crop window takes the chosen file from its Tag and uploads the cropped square,
+				// which then stands as the avatar here.
+				var headPortrait = new HeadPortraitViewModel();
+				new NORDENIA.View.View.User.HeadPortraitEdit { Tag = openFileDialog.FileName, DataContext = headPortrait }.ShowDialog();
+				if (headPortrait.CurBitMap != null)
+					HeadImage = headPortrait.CurBitMap;
 			}
 		}
 		/// <summary>
