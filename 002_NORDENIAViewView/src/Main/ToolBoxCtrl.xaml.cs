@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using NORDENIA.View.ModelView.Main;
+using NORDENIA.Base.ViewModel.Main;
 using NORDENIA.Controls.Controls;
 
 namespace NORDENIA.View.View.Main
@@ -18,8 +18,8 @@ namespace NORDENIA.View.View.Main
             // Runs first; the DataContext assigned next replaces any set in XAML, one model per
             // instance.
             InitializeComponent();
-            //设置上下文  Main/ToolBoxModel
-            this.DataContext = new ToolBoxModel();
+            //设置上下文  Main/ToolBoxViewModel (its ToolBoxModel holds the items)
+            this.DataContext = new ToolBoxViewModel();
         }
     }
 }

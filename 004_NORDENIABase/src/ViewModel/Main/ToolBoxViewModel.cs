@@ -49,9 +49,9 @@ namespace NORDENIA.Base.ViewModel.Main {
                 // The partner site gets this client's configured ID as an id query parameter, so a
                 // Tag of "site/page" with ID 7 becomes "site/page?id=7".
                 url = string.Format("{0}?id={1}", url, DeployPropertyConfiger.ID);
-                // The element's Content becomes the window title, padded with one space on each
-                // side.
-                MenuBarViewModel.GetInstance().GetBlankWindow(url, string.Format(" {0} ", element.Content));
+                // Process.Start with a URL opens it in the default browser, as the main window's
+                // web commands do.
+                System.Diagnostics.Process.Start(url);
             }
         }
         /// <summary>
