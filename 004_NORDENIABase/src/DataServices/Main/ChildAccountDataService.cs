@@ -93,9 +93,41 @@ namespace NORDENIA.Base.DataServices.Main
                 callback(cholder, err);
             }
         }
+        /// <summary>
+        /// Raised with the child accounts each time ConvertChildAccountList has read them; the task
+        /// grids register here.
+        /// </summary>
+        public static event Action<ObservableCollection<ChildAccountModel>> ChildAccountChanged;
+
+        /// <summary>
+        /// Reads the enterprise's child accounts (the same query as GetData, every row), hands them
+        /// to ConvertAction and to ChildAccountChanged, and returns them. With no database the list
+        /// is empty.
+        /// </summary>
         public ObservableCollection<ChildAccountModel> ConvertChildAccountList(Action<ObservableCollection<ChildAccountModel>> ConvertAction)
         {
-            return null;
+            Exception err;
+            int count;
+            SqlParameter[] sqlParas = new SqlParameter[] { new SqlParameter("@kind", SqlDbType.TinyInt, 1) { Value = 1 } };
+            var list = ConvertChildAccountList(helper.ExecuteDataSetPage("Member_ChildAccount_Select", "UserID asc", 1, int.MaxValue, sqlParas, out count, out err).Tables[0]);
+            if (ConvertAction != null)
+                ConvertAction(list);
+            var changed = ChildAccountChanged;
+            if (changed != null)
+                changed(list);
+            return list;
+        }
+
+        /// <summary>
+        /// One child account a row: UserID is its id, LoginName its name.
+        /// </summary>
+        public static ObservableCollection<ChildAccountModel> ConvertChildAccountList(DataTable rows)
+        {
+            return new ObservableCollection<ChildAccountModel>(rows.AsEnumerable().Select(row => new ChildAccountModel
+            {
+                ChildId = DataConvert.DataRowToValue<string>(row, "UserID"),
+                ChildName = DataConvert.DataRowToValue<string>(row, "LoginName")
+            }));
         }
 
         public override void GetTasksCallBack(DataSet dataSet)

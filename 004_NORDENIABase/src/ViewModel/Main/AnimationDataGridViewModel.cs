@@ -1,3 +1,4 @@
+using NORDENIA.Base.DataServices.Main;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.ScreenShot;
 using NORDENIA.Base.Services;
@@ -248,6 +249,7 @@ namespace NORDENIA.Base.ViewModel.Main
             childviewmodel = new AnimationChildDataGridViewModel();
             userhelper = new UserServiceHelper();
             ChildsModelListChanged(null);
+            ChildAccountDataService.ChildAccountChanged += e => ChildsModelList = e;
             new PageHelperViewModel(this);
             QueryCmd = new RelayCommand(ReSetTime);
             DetailCmd = new RelayCommand<DataRowView>(row => GetDetailTable(Convert.ToString(row["Task_Id"])), row => row != null);

@@ -21,6 +21,7 @@ using NORDENIA.Controls.Controls;
 using GalaSoft.MvvmLight.Command;
 using System.Windows.Input;
 using Newtonsoft.Json;
+using NORDENIA.Base.DataServices.Main;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
@@ -169,6 +170,7 @@ namespace NORDENIA.Base.ViewModel.Main
             if (e != null && e.Count > 0)
             {
                 ChildsModelList = e;
+                RaisePropertyChanged("ChildsModelList");
                 var childAccount = ChildsModelList.FirstOrDefault(x => x.ChildId == _SelectedChildAccountCode);
                 // This falls back to the first account of the list.
                 if (childAccount == null) { childAccount = ChildsModelList.FirstOrDefault(); }
@@ -202,6 +204,8 @@ namespace NORDENIA.Base.ViewModel.Main
             // The default is the last entry, "全部", whose condition is empty. It must stay the last
             // one added.
             SelectedStat = StatList.LastOrDefault();
+
+            ChildAccountDataService.ChildAccountChanged += onChildsGoted;
 
             // The task service answers this view model through its callbacks.
             _CallBackContext = new InstanceContext(new TaskCallBack(this));

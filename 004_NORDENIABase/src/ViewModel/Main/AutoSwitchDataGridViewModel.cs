@@ -1,3 +1,4 @@
+using NORDENIA.Base.DataServices.Main;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TaskService;
@@ -173,6 +174,7 @@ namespace NORDENIA.Base.ViewModel.Main
             userhelper = new UserServiceHelper();
             callback = this;
             ChildsModelListChanged(null);
+            ChildAccountDataService.ChildAccountChanged += e => ChildsModelList = e;
             // The task service answers the page and asks for uploads through this context.
             _CallBackContext = new InstanceContext(new VerSwitchCallBack(this));
             RefreshFromFrontCommand = new RelayCommand(ReSetTime);

@@ -1140,6 +1140,9 @@ namespace NORDENIA.Base.ViewModel.Main
             //版本转换
             _TabControlList.Add(new TabItemModel("AutoSwitch", "版本转换", new AutoSwitchViewModel()));
 
+            //子账户列表: the grids above take it through ChildAccountDataService.ChildAccountChanged
+            Child_Account_Service.ConvertChildAccountList(null);
+
             //签名升级
             m_mysignviewmodel = new SignViewModel();
         }
