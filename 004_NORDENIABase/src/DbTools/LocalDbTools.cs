@@ -47,11 +47,16 @@ namespace NORDENIA.Base.DbTools
         // 根据键获取SET
         public BJJSET GetUserSet(string key)
         {
+            // Every read and write of the current user's settings is scoped to UserConfig.UserName,
+            // so each local user sees only their own settings.
+            return GetSet(key, UserConfig.UserName);
+        }
+        // 根据键和所有者(账号或"Sys")获取SET
+        public BJJSET GetSet(string key, string username)
+        {
             using (SQLiteCommand cmd = new SQLiteCommand("select * from BJJSET where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
             {
-                // Every read and write here is scoped to UserConfig.UserName, so each
-                // local user sees only their own settings.
-                cmd.Parameters.AddWithValue("@user", UserConfig.UserName);
+                cmd.Parameters.AddWithValue("@user", username);
                 cmd.Parameters.AddWithValue("@key", key);
                 using (SQLiteDataReader reader = cmd.ExecuteReader())
                 {
@@ -87,25 +92,47 @@ namespace NORDENIA.Base.DbTools
         // 设置值
         public void SetUserSetValue(string key, string value)
         {
-            // Update only: if no row matches this user and key, nothing is written and no error is
-            // raised.
+            SetSet(key, value, UserConfig.UserName);
+        }
+        // 设置某所有者的值: 没有该行时新增
+        public void SetSet(string key, string value, string username)
+        {
             using (SQLiteCommand cmd = new SQLiteCommand("update BJJSET set SET_VALUE=@value where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
             {
                 cmd.Parameters.AddWithValue("@value", value);
-                cmd.Parameters.AddWithValue("@user", UserConfig.UserName);
+                cmd.Parameters.AddWithValue("@user", username);
                 cmd.Parameters.AddWithValue("@key", key);
-                cmd.ExecuteNonQuery();
+                if (cmd.ExecuteNonQuery() > 0)
+                    return;
             }
+            InsertSet(key, username, "SET_VALUE", value);
         }
         // 启用开关
         public void SetUserSetEnable(string key, bool value)
         {
-            // Update only, so the switch cannot be set until a row for this user and key exists.
+            SetSetEnable(key, value, UserConfig.UserName);
+        }
+        // 设置某所有者的开关: 没有该行时新增
+        public void SetSetEnable(string key, bool value, string username)
+        {
             using (SQLiteCommand cmd = new SQLiteCommand("update BJJSET set SET_SWITCH=@value where SET_USERNAME=@user and SET_KEY=@key", DBRepository.Instance.Conn))
             {
                 cmd.Parameters.AddWithValue("@value", value);
-                cmd.Parameters.AddWithValue("@user", UserConfig.UserName);
+                cmd.Parameters.AddWithValue("@user", username);
                 cmd.Parameters.AddWithValue("@key", key);
+                if (cmd.ExecuteNonQuery() > 0)
+                    return;
+            }
+            InsertSet(key, username, "SET_SWITCH", value);
+        }
+        // 新增一行设置, column 为 SET_VALUE 或 SET_SWITCH
+        private void InsertSet(string key, string username, string column, object value)
+        {
+            using (SQLiteCommand cmd = new SQLiteCommand("insert into BJJSET (SET_KEY, SET_USERNAME, " + column + ") values (@key, @user, @value)", DBRepository.Instance.Conn))
+            {
+                cmd.Parameters.AddWithValue("@key", key);
+                cmd.Parameters.AddWithValue("@user", username);
+                cmd.Parameters.AddWithValue("@value", value);
                 cmd.ExecuteNonQuery();
             }
         }
