@@ -143,6 +143,10 @@ namespace NORDENIA.Base.DataServices
                 runtick.Enabled = false;
                 runtick.Stop();
                 this.IsRuning = false;
+                // The duplex channel of the polls is closed with them.
+                if (serviceClient != null)
+                    serviceClient.Dispose();
+                serviceClient = null;
             }
         }
 
@@ -151,19 +155,19 @@ namespace NORDENIA.Base.DataServices
         /// <summary>
         /// Runs on a thread-pool thread once per tick. The main task id is read fresh each time, so
         /// switching tasks takes effect on the next poll. The rows come back through this object's
-        /// GetTasksCallBack, on one duplex client kept for the polls.
+        /// GetTasksCallBack, on one duplex channel (the task service helper's) kept for the polls.
         /// </summary>
         private void RunTask()
         {
             //主任务ID
             int taskId = MessengerHelp.Get<int>(MessageToken.SwitchTaskId);
-            if (serviceClient == null || serviceClient.State != System.ServiceModel.CommunicationState.Opened && serviceClient.State != System.ServiceModel.CommunicationState.Created)
-                serviceClient = new TaskServiceClient(new System.ServiceModel.InstanceContext(this), GlobalConfig.WcfEndpoint);
+            if (serviceClient == null)
+                serviceClient = new NORDENIA.Base.Services.TaskServiceHelper(GlobalConfig.TaskServiceUri, GlobalConfig.WcfEndpoint);
             AddParam("taskid", taskId);
-            serviceClient.GetTaskInfos(null, CommParamDic);
+            serviceClient.InvokeGetTaskInfos(null, CommParamDic, new System.ServiceModel.InstanceContext(this));
         }
 
-        private TaskServiceClient serviceClient;
+        private NORDENIA.Base.Services.TaskServiceHelper serviceClient;
 
         private void GetTask_Elapsed(object sender, ElapsedEventArgs e)
         {

@@ -45,6 +45,19 @@ namespace NORDENIA.Base.DataServices.Main
         }
 
         /// <summary>
+        /// The session's task polling (once a second, DataServiceBase.BeginRun), until StopRun.
+        /// </summary>
+        public void StartRun()
+        {
+            BeginRun();
+        }
+
+        public void StopRun()
+        {
+            EndRun();
+        }
+
+        /// <summary>
         /// Always returns null.
         /// </summary>
         public override MainModel GetData()

@@ -206,6 +206,8 @@ namespace NORDENIA.Base.ViewModel.Main
             SelectedStat = StatList.LastOrDefault();
 
             ChildAccountDataService.ChildAccountChanged += onChildsGoted;
+            // A task pushed by the subscription as changed reloads the page.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, DataCacheKeys.SubscribBalancecostRenderTask, o => RefreshData());
 
             // The task service answers this view model through its callbacks.
             _CallBackContext = new InstanceContext(new TaskCallBack(this));

@@ -175,6 +175,8 @@ namespace NORDENIA.Base.ViewModel.Main
             callback = this;
             ChildsModelListChanged(null);
             ChildAccountDataService.ChildAccountChanged += e => ChildsModelList = e;
+            // A switch job pushed by the subscription as changed reloads the page.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, DataCacheKeys.SubscribBalancecostVerSwitch, o => RefreshData());
             // The task service answers the page and asks for uploads through this context.
             _CallBackContext = new InstanceContext(new VerSwitchCallBack(this));
             RefreshFromFrontCommand = new RelayCommand(ReSetTime);

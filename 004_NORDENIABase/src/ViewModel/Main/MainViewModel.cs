@@ -1145,6 +1145,10 @@ namespace NORDENIA.Base.ViewModel.Main
 
             //签名升级
             m_mysignviewmodel = new SignViewModel();
+
+            // The task polling runs for the session and ends when it logs out.
+            Main_Service.StartRun();
+            MessengerInstance.Register<object>(this, NORDENIA.Base.Message.SwitchUserLogin, o => Main_Service.StopRun());
         }
 
         //充值链接

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Threading;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.Base;
+using NORDENIA.Base.DataServices.Main;
+using NORDENIA.Base.Services;
+using NORDENIA.Base.ServiceTools;
+using RenderUser = NORDENIA.Base.UserService.RenderUser;
+using RenderService;
+using Xunit;
+
+namespace NORDENIA.Tests.Tasks
+{
+    public class WatchStandInFixture : IDisposable
+    {
+        public WatchStandInFixture() { RenderServiceHost.Start(); }
+        public void Dispose()
+        {
+            ChannelFactories.CloseFactories();
+            RenderServiceHost.Stop();
+        }
+    }
+
+    [Collection("RenderService")]
+    public class WatchTests : IClassFixture<WatchStandInFixture>
+    {
+        /// <summary>The main window's data service, its polled rows kept.</summary>
+        class PolledMainService : MainDataService
+        {
+            public DataSet Data;
+            public override void GetTasksCallBack(DataSet dataSet) { Data = dataSet; }
+        }
+
+        class Receiver : ISubscriber
+        {
+            public readonly ManualResetEventSlim Got = new ManualResetEventSlim();
+            public void OnMessageReceived(int infoType, Dictionary<string, object> mesgDic) { if (infoType == 2) Got.Set(); }
+            public void ForceToLoginOut(int flag) { }
+        }
+
+        [Fact]
+        public void ThePollingSeesTheTaskRowsAndTheirProgressChange()
+        {
+            UserConfig.SetCurrentUser(new RenderUser { User_Id = 301, User_Name = "poll" }, "P1");
+            int id = TaskStore.AddTask(301, "watched", "TORENDER");
+            var service = new PolledMainService();
+            service.StartRun();
+            try
+            {
+                Func<string, bool> polled = state =>
+                {
+                    DataSet data = service.Data;
+                    return data != null && data.Tables[0].Select("Task_Id=" + id + " AND STATE='" + state + "'").Length == 1;
+                };
+                Assert.True(SpinWait.SpinUntil(() => polled("TORENDER"), 5000));
+                TaskStore.SetProgress(id, "RENDERING", 40);
+                Assert.True(SpinWait.SpinUntil(() => polled("RENDERING"), 5000));
+            }
+            finally
+            {
+                service.StopRun();
+                UserConfig.SetCurrentUser(null, null);
+            }
+        }
+
+        [Fact]
+        public void ATaskPushIsAnnouncedForTheGridsAndHandedToTheMainWindow()
+        {
+            UserConfig.SetCurrentUser(new RenderUser { User_Id = 302, User_Name = "push" }, "P2");
+            var announced = new ManualResetEventSlim();
+            object token = new object();
+            Messenger.Default.Register<object>(token, DataCacheKeys.SubscribBalancecostRenderTask, o => announced.Set());
+            var receiver = new Receiver();
+            var helper = new SubscribeHelper();
+            try
+            {
+                helper.Subscribe(SubscribeHelper.SubscribeFlag.enumMeet, receiver);
+                helper.Stop();
+                SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.ContainsKey("P2"); }, 5000);
+                RenderServiceHost.Store.Push((int)SubscribeHelper.SubscribeFlag.RenderTask, new Dictionary<string, object> { { "message", "" } });
+                Assert.True(receiver.Got.Wait(5000));
+                Assert.True(announced.IsSet);
+            }
+            finally
+            {
+                Messenger.Default.Unregister(token);
+                UserConfig.SetCurrentUser(null, null);
+            }
+        }
+    }
+}
