@@ -50,7 +50,7 @@ namespace RenderService
             foreach (ServiceHost host in hosts)
             {
                 try { host.Close(); }
-                catch (CommunicationException) { host.Abort(); }
+                catch (Exception) { host.Abort(); }
             }
             hosts.Clear();
         }

@@ -328,6 +328,21 @@ namespace NORDENIA.Base.ServiceTools
         /// <summary>
         /// 批量关闭通道池
         /// </summary>
+        /// <summary>
+        /// Closes a factory; one whose channel the other side has already dropped is aborted.
+        /// </summary>
+        static void CloseOrAbort(System.ServiceModel.ChannelFactory factory)
+        {
+            try
+            {
+                factory.Close();
+            }
+            catch (Exception)
+            {
+                factory.Abort();
+            }
+        }
+
         public static void CloseFactories()
         {
             //清理监听对象
@@ -344,7 +359,7 @@ namespace NORDENIA.Base.ServiceTools
                         // already closed ones are skipped. Entries stay in the list after closing.
                         if ((item.Channel_Factory != null) && (item.Channel_Factory.State == System.ServiceModel.CommunicationState.Opened))
                         {
-                            item.Channel_Factory.Close();
+                            CloseOrAbort(item.Channel_Factory);
                         }
                     }
 
@@ -358,7 +373,7 @@ namespace NORDENIA.Base.ServiceTools
                     {
                         if ((item.Channel_Factory != null) && (item.Channel_Factory.State == System.ServiceModel.CommunicationState.Opened))
                         {
-                            item.Channel_Factory.Close();
+                            CloseOrAbort(item.Channel_Factory);
                         }
                     }
 

@@ -32,5 +32,9 @@ namespace NORDENIA.Base.Model.Main
         /// splits it on ';' or '&amp;', and null or empty values pass through unchanged.
         /// </summary>
         public string QueryStr { get => _QueryStr; set => _QueryStr = value; }
+        /// <summary>
+        /// 子账户列表（账户作为持有者时）
+        /// </summary>
+        public System.Collections.ObjectModel.ObservableCollection<ChildAccountModel> ChildsModelList { get; set; }
     }
 }
