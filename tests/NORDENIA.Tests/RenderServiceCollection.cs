@@ -1,3 +1,6 @@
+using System;
+using NORDENIA.Base.ServiceTools;
+using RenderService;
 using Xunit;
 
 namespace NORDENIA.Tests
@@ -8,4 +11,21 @@ namespace NORDENIA.Tests
     /// </summary>
     [CollectionDefinition("RenderService")]
     public class RenderServiceCollection { }
+
+    /// <summary>
+    /// Starts the stand-in for one test class and stops it, its cached channels closed, afterwards.
+    /// </summary>
+    public class StandInFixture : IDisposable
+    {
+        public StandInFixture()
+        {
+            RenderServiceHost.Start();
+        }
+
+        public virtual void Dispose()
+        {
+            ChannelFactories.CloseFactories();
+            RenderServiceHost.Stop();
+        }
+    }
 }

@@ -14,34 +14,9 @@ namespace NORDENIA.Base.DBHelper
     {
         public DataSet ExecuteDataSetPage(string procName, string orderBy, int pageIndex, int pageSize, SqlParameter[] parameters, out int count, out Exception err)
         {
-            DataSet result = new DataSet();
-            count = 0;
-            err = null;
-            try
-            {
-                ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["NORDENIA"];
-                if (setting == null)
-                    throw new InvalidOperationException("No database is set (connection string NORDENIA).");
-                using (var connection = new SqlConnection(setting.ConnectionString))
-                using (var command = new SqlCommand(procName, connection) { CommandType = CommandType.StoredProcedure })
-                {
-                    command.Parameters.AddRange(parameters);
-                    command.Parameters.AddWithValue("@OrderBy", orderBy);
-                    command.Parameters.AddWithValue("@PageIndex", pageIndex);
-                    command.Parameters.AddWithValue("@PageSize", pageSize);
-                    SqlParameter total = command.Parameters.Add("@RecordCount", SqlDbType.Int);
-                    total.Direction = ParameterDirection.Output;
-                    new SqlDataAdapter(command).Fill(result);
-                    command.Parameters.Clear();
-                    count = total.Value == DBNull.Value ? 0 : Convert.ToInt32(total.Value);
-                }
-            }
-            catch (Exception ex)
-            {
-                err = ex;
-            }
-            if (result.Tables.Count == 0)
-                result.Tables.Add(new DataTable());
+            SqlParameter total = new SqlParameter("@RecordCount", SqlDbType.Int) { Direction = ParameterDirection.Output };
+            DataSet result = Execute(procName, CommandType.StoredProcedure, parameters, new[] { new SqlParameter("@OrderBy", orderBy), new SqlParameter("@PageIndex", pageIndex), new SqlParameter("@PageSize", pageSize), total }, out err);
+            count = err != null || total.Value == null || total.Value == DBNull.Value ? 0 : Convert.ToInt32(total.Value);
             return result;
         }
 
@@ -51,6 +26,15 @@ namespace NORDENIA.Base.DBHelper
         /// </summary>
         public DataSet ExecuteDataSet(string sql, SqlParameter[] parameters, out Exception err)
         {
+            return Execute(sql, CommandType.Text, parameters, new SqlParameter[0], out err);
+        }
+
+        /// <summary>
+        /// Fills a data set from one command, its parameters and then the extra ones; a failure
+        /// comes back in err with one empty table.
+        /// </summary>
+        DataSet Execute(string commandText, CommandType commandType, SqlParameter[] parameters, SqlParameter[] extra, out Exception err)
+        {
             DataSet result = new DataSet();
             err = null;
             try
@@ -59,9 +43,10 @@ namespace NORDENIA.Base.DBHelper
                 if (setting == null)
                     throw new InvalidOperationException("No database is set (connection string NORDENIA).");
                 using (var connection = new SqlConnection(setting.ConnectionString))
-                using (var command = new SqlCommand(sql, connection))
+                using (var command = new SqlCommand(commandText, connection) { CommandType = commandType })
                 {
                     command.Parameters.AddRange(parameters);
+                    command.Parameters.AddRange(extra);
                     new SqlDataAdapter(command).Fill(result);
                     command.Parameters.Clear();
                 }

@@ -460,6 +460,26 @@ namespace NORDENIA.Base.ViewModel
         }
 
         /// <summary>
+        /// The pages come from the query's total, and the pager stays on the page asked for.
+        /// </summary>
+        protected void SetPageModel(int recordCount, int pageIndex)
+        {
+            var pagehelper = Pagehelper_Viewmodel as PageHelperViewModel;
+            if (pagehelper == null)
+                return;
+            pagehelper.CalcPageCount(recordCount);
+            pagehelper.CurrentPageIndex = pageIndex;
+        }
+
+        /// <summary>
+        /// How many rows meet the query: the task service's table "Total", 0 without it.
+        /// </summary>
+        protected static int TotalCount(DataSet dataSet)
+        {
+            return dataSet != null && dataSet.Tables.Contains("Total") ? Convert.ToInt32(dataSet.Tables["Total"].Rows[0][0]) : 0;
+        }
+
+        /// <summary>
         /// 获取勾选指标的数据库字段名称
         /// </summary>
         /// <returns></returns>

@@ -6,25 +6,13 @@ using System.Threading;
 using NORDENIA.Base.ServiceTools;
 using NORDENIA.Base.TransferHelper;
 using NORDENIA.Core.Enums;
-using RenderServiceHost = RenderService.RenderServiceHost;
 using TransferStore = RenderService.TransferStore;
 using Xunit;
 
 namespace NORDENIA.Tests.Download
 {
-    public class DownloadFixture : IDisposable
-    {
-        public DownloadFixture() { RenderServiceHost.Start(); }
-
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
-        }
-    }
-
     [Collection("RenderService")]
-    public class DownloadTests : IClassFixture<DownloadFixture>
+    public class DownloadTests : IClassFixture<StandInFixture>
     {
         static byte[] Result(int length, int seed)
         {

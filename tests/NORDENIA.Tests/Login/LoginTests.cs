@@ -17,22 +17,8 @@ using Xunit;
 
 namespace NORDENIA.Tests.Login
 {
-    public class LoginStandIn : IDisposable
-    {
-        public LoginStandIn()
-        {
-            RenderServiceHost.Start();
-        }
-
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
-        }
-    }
-
     [Collection("RenderService")]
-    public class LoginTests : IClassFixture<LoginStandIn>
+    public class LoginTests : IClassFixture<StandInFixture>
     {
         internal static string SendCode(string phone)
         {
@@ -102,7 +88,7 @@ namespace NORDENIA.Tests.Login
     }
 
     [Collection("RenderService")]
-    public class OAuthBindingTests : IClassFixture<LoginStandIn>, IGetDataCallBack
+    public class OAuthBindingTests : IClassFixture<StandInFixture>, IGetDataCallBack
     {
         string answer;
         readonly ManualResetEventSlim answered = new ManualResetEventSlim();

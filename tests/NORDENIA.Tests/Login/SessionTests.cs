@@ -14,18 +14,12 @@ using Xunit;
 
 namespace NORDENIA.Tests.Login
 {
-    public class SessionStandIn : IDisposable
+    public class SessionStandIn : StandInFixture
     {
-        public SessionStandIn()
-        {
-            RenderServiceHost.Start();
-        }
-
-        public void Dispose()
+        public override void Dispose()
         {
             UserConfig.SetCurrentUser(null, null);
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
+            base.Dispose();
         }
     }
 

@@ -15,23 +15,16 @@ namespace NORDENIA.Tests.Money
     /// <summary>
     /// Starts the stand-in with one logged-in user, "boss".
     /// </summary>
-    public class MoneyFixture : IDisposable
+    public class MoneyFixture : StandInFixture
     {
         public readonly string UserId;
 
         public MoneyFixture()
         {
-            RenderServiceHost.Start();
             RenderServiceHost.Store.AddUser("boss", "pw");
             var cfg = new Dictionary<string, string> { { "passwd", "pw" } };
             Dictionary<string, object> dic;
             UserId = new UserServiceHelper().InvokeLogin("boss", out dic, ref cfg).User_Id.ToString();
-        }
-
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
         }
     }
 

@@ -14,25 +14,18 @@ using Xunit;
 namespace NORDENIA.Tests.Plumbing
 {
     /// <summary>
-    /// Starts the render-service stand-in once for the plumbing tests.
+    /// Starts the render-service stand-in once for the plumbing tests, with the user "alice".
     /// </summary>
-    public class StandInFixture : IDisposable
+    public class PlumbingFixture : StandInFixture
     {
-        public StandInFixture()
+        public PlumbingFixture()
         {
-            RenderServiceHost.Start();
             RenderServiceHost.Store.AddUser("alice", "secret");
-        }
-
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
         }
     }
 
     [Collection("RenderService")]
-    public class PlumbingTests : IClassFixture<StandInFixture>
+    public class PlumbingTests : IClassFixture<PlumbingFixture>
     {
         [Fact]
         public void LoginReturnsTheHeldUserAndRefusesAWrongPassword()

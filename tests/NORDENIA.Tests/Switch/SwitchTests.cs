@@ -10,23 +10,11 @@ using NORDENIA.Base.ServiceTools;
 using NORDENIA.Base.TransferHelper;
 using NORDENIA.Base.TransferService;
 using NORDENIA.Core.Enums;
-using RenderServiceHost = RenderService.RenderServiceHost;
 using TransferStore = RenderService.TransferStore;
 using Xunit;
 
 namespace NORDENIA.Tests.Switch
 {
-    public class SwitchFixture : IDisposable
-    {
-        public SwitchFixture() { RenderServiceHost.Start(); }
-
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
-        }
-    }
-
     class Owner : IVerSwitchCallBack, IGetDataCallBack
     {
         public DataSet Page;
@@ -39,7 +27,7 @@ namespace NORDENIA.Tests.Switch
     }
 
     [Collection("RenderService")]
-    public class SwitchTests : IClassFixture<SwitchFixture>
+    public class SwitchTests : IClassFixture<StandInFixture>
     {
         static bool WaitFor(Func<bool> done)
         {

@@ -11,7 +11,7 @@ using Xunit;
 namespace NORDENIA.Tests.Tasks
 {
     [Collection("RenderService")]
-    public class AnimationTests : IClassFixture<TaskStandInFixture>
+    public class AnimationTests : IClassFixture<StandInFixture>
     {
         static string FrameState(string id)
         {

@@ -7,7 +7,7 @@ using Xunit;
 namespace NORDENIA.Tests.Tasks
 {
     [Collection("RenderService")]
-    public class RemoteDataTests : IClassFixture<TaskStandInFixture>
+    public class RemoteDataTests : IClassFixture<StandInFixture>
     {
         [Fact]
         public void AGridPageComesThroughTheDataService()

@@ -11,16 +11,6 @@ using Xunit;
 
 namespace NORDENIA.Tests.Tasks
 {
-    public class TaskStandInFixture : IDisposable
-    {
-        public TaskStandInFixture() { RenderServiceHost.Start(); }
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
-        }
-    }
-
     /// <summary>What the grid view models receive from the task service.</summary>
     class Grid : IGetDataCallBack
     {
@@ -32,7 +22,7 @@ namespace NORDENIA.Tests.Tasks
     }
 
     [Collection("RenderService")]
-    public class TaskTests : IClassFixture<TaskStandInFixture>
+    public class TaskTests : IClassFixture<StandInFixture>
     {
         static Dictionary<string, int> Page(int start, int count)
         {

@@ -13,18 +13,8 @@ using Xunit;
 
 namespace NORDENIA.Tests.Tasks
 {
-    public class WatchStandInFixture : IDisposable
-    {
-        public WatchStandInFixture() { RenderServiceHost.Start(); }
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
-        }
-    }
-
     [Collection("RenderService")]
-    public class WatchTests : IClassFixture<WatchStandInFixture>
+    public class WatchTests : IClassFixture<StandInFixture>
     {
         /// <summary>The main window's data service, its polled rows kept.</summary>
         class PolledMainService : MainDataService

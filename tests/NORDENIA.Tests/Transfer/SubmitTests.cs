@@ -13,7 +13,7 @@ using Xunit;
 namespace NORDENIA.Tests.Transfer
 {
     [Collection("RenderService")]
-    public class SubmitTests : IClassFixture<TransferFixture>
+    public class SubmitTests : IClassFixture<StandInFixture>
     {
         /// <summary>A package the plugin left, its parameter file beside it; the job submitted through the render manager.</summary>
         static string Submit(object param, string job, string renderer)

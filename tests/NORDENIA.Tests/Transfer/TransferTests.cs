@@ -9,26 +9,14 @@ using NORDENIA.Base.TransferService;
 using NORDENIA.Base.UploadService;
 using NORDENIA.Base.TransferHelper;
 using NORDENIA.Core.Enums;
-using RenderServiceHost = RenderService.RenderServiceHost;
 using TransferStore = RenderService.TransferStore;
 using TaskStore = RenderService.TaskStore;
 using Xunit;
 
 namespace NORDENIA.Tests.Transfer
 {
-    public class TransferFixture : IDisposable
-    {
-        public TransferFixture() { RenderServiceHost.Start(); }
-
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
-        }
-    }
-
     [Collection("RenderService")]
-    public class TransferTests : IClassFixture<TransferFixture>
+    public class TransferTests : IClassFixture<StandInFixture>
     {
         static string NewDir()
         {

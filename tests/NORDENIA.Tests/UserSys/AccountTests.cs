@@ -13,22 +13,15 @@ using Xunit;
 namespace NORDENIA.Tests.UserSys
 {
     /// <summary>Starts the stand-in and logs "usys" in as the current user.</summary>
-    public class UserSysFixture : IDisposable
+    public class UserSysFixture : StandInFixture
     {
         public UserSysFixture()
         {
-            RenderServiceHost.Start();
             RenderServiceHost.Store.AddUser("usys", "pw1");
             var cfg = new Dictionary<string, string> { { "passwd", "pw1" } };
             Dictionary<string, object> result;
             var user = new UserServiceHelper().InvokeLogin("usys", out result, ref cfg);
             UserConfig.SetCurrentUser(user, cfg["loginid"]);
-        }
-
-        public void Dispose()
-        {
-            ChannelFactories.CloseFactories();
-            RenderServiceHost.Stop();
         }
     }
 

@@ -26,17 +26,15 @@ namespace NORDENIA.Base.ViewModel.Login
     using NORDENIA.Controls.Extend;
 
     /// <summary>
-    /// 注册页面: the new account's phone, SMS code, password (twice) and QQ, sent to the user
-    /// service; a registered account goes on to the success panel.
+    /// What the register and reset-password panels share: the account model, the error shown and
+    /// the SMS code box, which sends to the model's phone.
     /// </summary>
-    public class WizardRegisterViewModel : BaseLoginViewModel, IVerificationCode
+    public abstract class RegUserViewModel : BaseLoginViewModel, IVerificationCode
     {
-        public WizardRegisterViewModel(LoginNavigation loginNavigation, MessageHelperBase messageHelperBase = null, bool resetData = true)
+        protected RegUserViewModel(LoginNavigation loginNavigation, MessageHelperBase messageHelperBase, bool resetData)
             : base(loginNavigation, messageHelperBase, resetData)
         {
             this.VerificationCodeViewModel = new VerificationCodeViewModel(this);
-            this.RegisterCommand = new RelayCommand(this.DoRegister);
-            this.ShowProtocolCommand = new RelayCommand(this.ShowProtocol);
         }
 
         private RegUserModel model;
@@ -57,18 +55,61 @@ namespace NORDENIA.Base.ViewModel.Login
 
         public VerificationCodeViewModel VerificationCodeViewModel { get; set; }
 
+        public override void ResetData()
+        {
+            this.Model = new RegUserModel();
+            this.ErrorMesg = null;
+        }
+
+        /// <summary>
+        /// What the user service took goes on to the next panel; else its error is shown.
+        /// </summary>
+        protected void Finish(bool done, string mesg, LoginNavigation next)
+        {
+            if (done)
+            {
+                this.ErrorMesg = null;
+                this.NavigateTo(next);
+                return;
+            }
+            this.ErrorHandle(mesg);
+        }
+
+        public void ErrorHandle(string errMesg)
+        {
+            this.ErrorMesg = errMesg;
+        }
+
+        public string GetPhone()
+        {
+            return this.Model.UserName;
+        }
+
+        public int GetSendKind()
+        {
+            return 0;
+        }
+    }
+
+    /// <summary>
+    /// 注册页面: the new account's phone, SMS code, password (twice) and QQ, sent to the user
+    /// service; a registered account goes on to the success panel.
+    /// </summary>
+    public class WizardRegisterViewModel : RegUserViewModel
+    {
+        public WizardRegisterViewModel(LoginNavigation loginNavigation, MessageHelperBase messageHelperBase = null, bool resetData = true)
+            : base(loginNavigation, messageHelperBase, resetData)
+        {
+            this.RegisterCommand = new RelayCommand(this.DoRegister);
+            this.ShowProtocolCommand = new RelayCommand(this.ShowProtocol);
+        }
+
         public RelayCommand RegisterCommand { get; private set; }
 
         /// <summary>
         /// Shows the user agreement.
         /// </summary>
         public RelayCommand ShowProtocolCommand { get; private set; }
-
-        public override void ResetData()
-        {
-            this.Model = new RegUserModel();
-            this.ErrorMesg = null;
-        }
 
         /// <summary>
         /// Shows the agreement; agreeing to it (its window sends "HideWindow") ticks the box and
@@ -92,28 +133,8 @@ namespace NORDENIA.Base.ViewModel.Login
         private void DoRegister()
         {
             string mesg = this.Model.GetFirstValidationError();
-            if (string.IsNullOrEmpty(mesg) && new UserServiceHelper().RegUser(this.Model, out mesg))
-            {
-                this.ErrorMesg = null;
-                this.NavigateTo(LoginNavigation.RegisterSuccess);
-                return;
-            }
-            this.ErrorHandle(mesg);
-        }
-
-        public void ErrorHandle(string errMesg)
-        {
-            this.ErrorMesg = errMesg;
-        }
-
-        public string GetPhone()
-        {
-            return this.Model.UserName;
-        }
-
-        public int GetSendKind()
-        {
-            return 0;
+            bool done = string.IsNullOrEmpty(mesg) && new UserServiceHelper().RegUser(this.Model, out mesg);
+            this.Finish(done, mesg, LoginNavigation.RegisterSuccess);
         }
     }
 
@@ -121,70 +142,25 @@ namespace NORDENIA.Base.ViewModel.Login
     /// 找回密码: the account's phone, SMS code and the new password (twice), sent to the user
     /// service; a reset goes on to the success panel.
     /// </summary>
-    public class ResetPwdViewModel : BaseLoginViewModel, IVerificationCode
+    public class ResetPwdViewModel : RegUserViewModel
     {
         private static readonly string[] inputs = { "UserName", "RandomCode", "UserPwdOne", "UserPwdTwo" };
 
         public ResetPwdViewModel(LoginNavigation loginNavigation, MessageHelperBase messageHelperBase = null, bool resetData = true)
             : base(loginNavigation, messageHelperBase, resetData)
         {
-            this.VerificationCodeViewModel = new VerificationCodeViewModel(this);
             this.ResetPwdCommand = new RelayCommand(this.DoResetPwd);
         }
 
-        private RegUserModel model;
-
-        private string errorMesg;
-
-        public RegUserModel Model
-        {
-            get { return model; }
-            set { model = value; RaisePropertyChanged("Model"); }
-        }
-
-        public string ErrorMesg
-        {
-            get { return errorMesg; }
-            set { errorMesg = value; RaisePropertyChanged("ErrorMesg"); }
-        }
-
-        public VerificationCodeViewModel VerificationCodeViewModel { get; set; }
-
         public RelayCommand ResetPwdCommand { get; private set; }
-
-        public override void ResetData()
-        {
-            this.Model = new RegUserModel();
-            this.ErrorMesg = null;
-        }
 
         private void DoResetPwd()
         {
             string mesg = null;
             foreach (string input in inputs)
                 mesg = mesg ?? this.Model[input];
-            if (string.IsNullOrEmpty(mesg) && new UserServiceHelper().UpdatePwd(this.Model, out mesg))
-            {
-                this.ErrorMesg = null;
-                this.NavigateTo(LoginNavigation.ReSetPwdSuccess);
-                return;
-            }
-            this.ErrorHandle(mesg);
-        }
-
-        public void ErrorHandle(string errMesg)
-        {
-            this.ErrorMesg = errMesg;
-        }
-
-        public string GetPhone()
-        {
-            return this.Model.UserName;
-        }
-
-        public int GetSendKind()
-        {
-            return 0;
+            bool done = string.IsNullOrEmpty(mesg) && new UserServiceHelper().UpdatePwd(this.Model, out mesg);
+            this.Finish(done, mesg, LoginNavigation.ReSetPwdSuccess);
         }
     }
 }

@@ -291,7 +291,7 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         public override void GetTasksCallBack(DataSet dataSet)
         {
-            _AllFilesNum = dataSet != null && dataSet.Tables.Contains("Total") ? Convert.ToInt32(dataSet.Tables["Total"].Rows[0][0]) : 0;
+            _AllFilesNum = TotalCount(dataSet);
             IsNoTask = _AllFilesNum == 0;
             base.GetTasksCallBack(dataSet);
         }
@@ -301,11 +301,7 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         protected override void SetPageModel(DataTable dataTable)
         {
-            var pagehelper = Pagehelper_Viewmodel as PageHelperViewModel;
-            if (pagehelper == null)
-                return;
-            pagehelper.CalcPageCount(_AllFilesNum);
-            pagehelper.CurrentPageIndex = _PageNo;
+            SetPageModel(_AllFilesNum, _PageNo);
         }
 
 

@@ -224,7 +224,7 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         public override void GetTasksCallBack(DataSet dataSet)
         {
-            IsNoTask = dataSet == null || !dataSet.Tables.Contains("Total") || Convert.ToInt32(dataSet.Tables["Total"].Rows[0][0]) == 0;
+            IsNoTask = TotalCount(dataSet) == 0;
             DataTable table = dataSet == null || dataSet.Tables.Count == 0 ? null : dataSet.Tables[0];
             if (table != null && !table.Columns.Contains("IsChecked"))
             {
