@@ -59,21 +59,8 @@ namespace RenderService
         public static DataSet Query(int userId, string mainKey, int start, int count)
         {
             DataTable source = mainKey == PackageKey ? packages : records;
-            var result = new DataSet("Result");
-            DataTable page;
-            int total;
             lock (source)
-            {
-                DataRow[] rows = source.Select("UserId=" + userId, mainKey);
-                total = rows.Length;
-                page = source.Clone();
-                foreach (DataRow row in rows.Skip(Math.Max(start, 0)).Take(count > 0 ? count : total))
-                    page.ImportRow(row);
-            }
-            result.Tables.Add(page);
-            result.Tables.Add("Total").Columns.Add("Total", typeof(int));
-            result.Tables["Total"].Rows.Add(total);
-            return result;
+                return TaskStore.Page(source, source.Select("UserId=" + userId, mainKey), start, count);
         }
     }
 }

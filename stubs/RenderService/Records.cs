@@ -58,15 +58,7 @@ namespace RenderService
                 rows = rows.Where(r => (r["pName"] as string ?? "").Contains(jobName)).ToArray();
             if (!string.IsNullOrEmpty(childCode))
                 rows = rows.Where(r => (r["ChildAccountCode"] as string ?? "") == childCode).ToArray();
-            DataTable page = source.Clone();
-            foreach (DataRow row in rows.Skip(Math.Max(start, 0)).Take(count > 0 ? count : rows.Length))
-                page.ImportRow(row);
-            var result = new DataSet("Result");
-            result.Tables.Add(page);
-            DataTable total = result.Tables.Add("Total");
-            total.Columns.Add("Total", typeof(int));
-            total.Rows.Add(rows.Length);
-            return result;
+            return TaskStore.Page(source, rows, start, count);
         }
 
         static DataTable Members()

@@ -35,15 +35,7 @@ namespace RenderService
             DataRow[] rows = t.Select("MaxVerSwitch_UserId=" + userId + (string.IsNullOrWhiteSpace(condition) ? "" : " AND (" + condition + ")"), MainKey);
             if (!string.IsNullOrEmpty(jobName))
                 rows = rows.Where(r => ((string)r["JobName"]).Contains(jobName)).ToArray();
-            DataTable page = t.Clone();
-            foreach (DataRow row in rows.Skip(Math.Max(start, 0)).Take(count > 0 ? count : rows.Length))
-                page.ImportRow(row);
-            var result = new DataSet("Result");
-            result.Tables.Add(page);
-            DataTable total = result.Tables.Add("Total");
-            total.Columns.Add("Total", typeof(int));
-            total.Rows.Add(rows.Length);
-            return result;
+            return TaskStore.Page(t, rows, start, count);
         }
     }
 }

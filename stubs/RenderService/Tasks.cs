@@ -135,16 +135,25 @@ namespace RenderService
                 DataRow[] rows = table.Select(ToFilter(condition), sort ?? "");
                 if (!string.IsNullOrEmpty(jobName))
                     rows = rows.Where(r => (r["JobName"] as string ?? "").Contains(jobName)).ToArray();
-                DataTable page = table.Clone();
-                foreach (DataRow row in rows.Skip(Math.Max(start, 0)).Take(count > 0 ? count : rows.Length))
-                    page.ImportRow(row);
-                var result = new DataSet("Result");
-                result.Tables.Add(page);
-                DataTable total = result.Tables.Add("Total");
-                total.Columns.Add("Total", typeof(int));
-                total.Rows.Add(rows.Length);
-                return result;
+                return Page(table, rows, start, count);
             }
+        }
+
+        /// <summary>
+        /// The page of rows from start, at most count (0: all), in a table shaped like source,
+        /// and a table "Total" holding the count before paging: the answer every grid query gets.
+        /// </summary>
+        public static DataSet Page(DataTable source, DataRow[] rows, int start, int count)
+        {
+            DataTable page = source.Clone();
+            foreach (DataRow row in rows.Skip(Math.Max(start, 0)).Take(count > 0 ? count : rows.Length))
+                page.ImportRow(row);
+            var result = new DataSet("Result");
+            result.Tables.Add(page);
+            DataTable total = result.Tables.Add("Total");
+            total.Columns.Add("Total", typeof(int));
+            total.Rows.Add(rows.Length);
+            return result;
         }
 
         /// <summary>
