@@ -8,6 +8,8 @@ using Xunit;
 
 namespace NORDENIA.Tests.Base
 {
+    // It sets the client's process-wide current user and session, which the stand-in tests also set.
+    [Collection("RenderService")]
     public class BaseSharedTests
     {
         private class NameModel : ModelBase

@@ -9,6 +9,8 @@ using Xunit;
 
 namespace NORDENIA.Tests.Core
 {
+    // It sets the client's process-wide current user and session, which the stand-in tests also set.
+    [Collection("RenderService")]
     public class CryptEncodingTests
     {
         static Message Request(string action)

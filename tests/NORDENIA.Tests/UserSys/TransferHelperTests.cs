@@ -61,7 +61,7 @@ namespace NORDENIA.Tests.UserSys
             using (var proxy = new ServiceHelperBase<ISubscribeService>().GetDefaultCallBackProxy(new InstanceContext(receiver)))
             {
                 proxy.Proxy.DoSubscribe(UserConfig.UserId, "N1");
-                SpinWait.SpinUntil(() => RenderServiceHost.Store.Subscribers.ContainsKey("N1"), 5000);
+                SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.ContainsKey("N1"); }, 5000);
                 var helper = new TransferServiceHelper();
                 helper.InvokeRefreshNotifyOutline();
                 Assert.True(receiver.Got.Wait(5000));
