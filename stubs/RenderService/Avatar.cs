@@ -10,25 +10,35 @@ namespace RenderService
     /// <summary>What the folder upload keeps.</summary>
     public static class FolderFiles
     {
-        static readonly Dictionary<string, SortedDictionary<int, byte[]>> blocks = new Dictionary<string, SortedDictionary<int, byte[]>>();
+        static readonly Dictionary<string, SortedDictionary<long, byte[]>> blocks = new Dictionary<string, SortedDictionary<long, byte[]>>();
         /// <summary>"folderConfigName/parentFolder/filename" → the joined file.</summary>
         public static readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
 
-        /// <summary>Keeps one block; on combine joins the blocks received so far into the file. False when the block is empty or its index no number.</summary>
+        /// <summary>
+        /// Keeps one block under its start offset (IndexInfo). On combine joins the blocks received
+        /// so far into the file; a combine with no bytes carries the file's size in IndexInfo and is
+        /// refused when the joined blocks do not make that size. An empty block, or an index that is
+        /// no number, is refused.
+        /// </summary>
         public static bool Put(string key, string indexInfo, bool combine, byte[] content)
         {
-            int index;
-            if (content == null || content.Length == 0 || !int.TryParse(indexInfo, out index))
+            long index;
+            bool empty = content == null || content.Length == 0;
+            if ((empty && !combine) || !long.TryParse(indexInfo, out index))
                 return false;
             lock (Files)
             {
-                SortedDictionary<int, byte[]> parts;
+                SortedDictionary<long, byte[]> parts;
                 if (!blocks.TryGetValue(key, out parts))
-                    blocks[key] = parts = new SortedDictionary<int, byte[]>();
-                parts[index] = content;
+                    blocks[key] = parts = new SortedDictionary<long, byte[]>();
+                if (!empty)
+                    parts[index] = content;
                 if (combine)
                 {
-                    Files[key] = parts.Values.SelectMany(b => b).ToArray();
+                    byte[] file = parts.Values.SelectMany(b => b).ToArray();
+                    if (empty && file.Length != index)
+                        return false;
+                    Files[key] = file;
                     blocks.Remove(key);
                 }
             }

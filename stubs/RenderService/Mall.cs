@@ -54,5 +54,25 @@ namespace RenderService
             }
             info["products"] = "{\"data\":[{\"id\":1,\"name\":\"渲染券10元\",\"integral\":100,\"stock\":50},{\"id\":2,\"name\":\"渲染券50元\",\"integral\":450,\"stock\":10}]}";
         }
+
+        /// <summary>
+        /// The sign page's popup info (GetPoupInfo) for user: "adv", a JSON table of the advert (row
+        /// 0, open until the month's end) and the limit item (row 1, "Count" sign days of row 0),
+        /// and "advCount", the days user has signed.
+        /// </summary>
+        public static Dictionary<string, object> PoupInfo(string user)
+        {
+            int signed;
+            lock (MoneyState.Current)
+                signed = MoneyState.Current.For(user).SignDays.Count;
+            DateTime now = DateTime.Now;
+            string monthEnd = new DateTime(now.Year, now.Month, 1).AddMonths(1).AddSeconds(-1).ToString("yyyy-MM-dd HH:mm:ss");
+            return new Dictionary<string, object>
+            {
+                { "adv", "[{\"Title\":\"积分商城\",\"TitleContent\":\"积分可兑换渲染券\",\"BtnContent\":\"去兑换\",\"LinkUrl\":\"\",\"EndDate\":" + Quote(monthEnd) + ",\"Count\":7}," +
+                    "{\"Title\":\"签满7天\",\"TitleContent\":\"多抽一次奖\",\"BtnContent\":\"去抽奖\",\"LinkUrl\":\"\",\"EndDate\":" + Quote(monthEnd) + ",\"Count\":0}]" },
+                { "advCount", signed }
+            };
+        }
     }
 }

@@ -52,7 +52,7 @@ namespace RenderService
         public readonly Dictionary<string, double> Codes = new Dictionary<string, double>();
         public readonly Dictionary<string, List<Child>> Children = new Dictionary<string, List<Child>>();
         public readonly HashSet<string> EnpApplied = new HashSet<string>();
-        /// <summary>The plan price list (TransferService GetPlusItems): empty until a test's own AddPlusItem.</summary>
+        /// <summary>The plan price list (TransferService GetPlusItems): a month and a quarter plan; a test may add more (AddPlusItem).</summary>
         public readonly System.Data.DataTable PlusItems = NewPlusItems();
 
         static System.Data.DataTable NewPlusItems()
@@ -60,6 +60,8 @@ namespace RenderService
             var t = new System.Data.DataTable("PlusItems");
             foreach (string c in new[] { "Id", "Name", "Cost", "Info", "Bz", "Unit" })
                 t.Columns.Add(c);
+            t.Rows.Add("1", "月卡", "99", "", "", "月");
+            t.Rows.Add("2", "季卡", "269", "", "", "季");
             return t;
         }
 

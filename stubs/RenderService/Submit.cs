@@ -1,9 +1,11 @@
 // Stand-in of the render service, submit area (stubs/RenderService): creating a render or animation
-// task with its file (SynCreateTaskAndFile, SynCreateAnimationTaskAndFile) and listing the files
+// task with its file (SynCreateTaskAndFile, SynCreateAnimationTaskAndFile, and the animation jobs
+// SubmitJobForVrayAnimation/SubmitJobForCoronaAnimation with their parameters) and listing the files
 // waiting for upload (GetUploadFiles). Not the real server: the task goes to TaskStore in state
 // UPLOADCONFIG, its parameters (the client's RenderTask and plugin list) to SubmitStore, and its file
 // to TransferStore.Files under the task's id, which the upload and BeginTask then use.
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.ServiceModel;
@@ -36,9 +38,75 @@ namespace RenderService
         [DataMember] public string PluginTask_Version { get; set; }
     }
 
+    [DataContract(Name = "UploadFileDC", Namespace = SubmitStore.Interface)]
+    public class UploadFileDC
+    {
+        [DataMember] public string Msg { get; set; }
+        [DataMember] public bool RetFlg { get; set; }
+    }
+
+    [DataContract(Name = "BaseCameraInfo", Namespace = SubmitStore.Interface)]
+    public class BaseCameraInfo
+    {
+        [DataMember] public string CameraName { get; set; }
+    }
+
+    [DataContract(Name = "NewVrAnimationCameraInfo", Namespace = SubmitStore.Interface)]
+    public class NewVrAnimationCameraInfo : BaseCameraInfo
+    {
+        [DataMember] public string FrameRange { get; set; }
+    }
+
+    [DataContract(Name = "BaseTaskParams", Namespace = SubmitStore.Interface)]
+    public class BaseTaskParams
+    {
+        [DataMember] public string JobName { get; set; }
+        [DataMember] public string MaxVersion { get; set; }
+        [DataMember] public string RendererVersion { get; set; }
+    }
+
+    [DataContract(Name = "AnimationTaskParams", Namespace = SubmitStore.Interface)]
+    public class AnimationTaskParams : BaseTaskParams
+    {
+    }
+
+    [DataContract(Name = "VrAnimationTaskParams", Namespace = SubmitStore.Interface)]
+    public class VrAnimationTaskParams : AnimationTaskParams
+    {
+        [DataMember] public NewVrAnimationCameraInfo[] CameraList { get; set; }
+    }
+
+    [DataContract(Name = "CrAnimationTaskParams", Namespace = SubmitStore.Interface)]
+    public class CrAnimationTaskParams : AnimationTaskParams
+    {
+        [DataMember] public NewVrAnimationCameraInfo[] CameraList { get; set; }
+    }
+
+    [DataContract(Name = "BaseJobDC", Namespace = SubmitStore.Interface)]
+    public class BaseJobDC
+    {
+        [DataMember] public string File_Name { get; set; }
+        [DataMember] public string File_Path { get; set; }
+        [DataMember] public int User_Id { get; set; }
+    }
+
+    [DataContract(Name = "TransferVranimationDC", Namespace = SubmitStore.Interface)]
+    public class TransferVranimationDC : BaseJobDC
+    {
+        [DataMember] public VrAnimationTaskParams Task_Params { get; set; }
+    }
+
+    [DataContract(Name = "TransferCranimationDC", Namespace = SubmitStore.Interface)]
+    public class TransferCranimationDC : BaseJobDC
+    {
+        [DataMember] public CrAnimationTaskParams Task_Params { get; set; }
+    }
+
     /// <summary>The parameters each submitted task was created with, by task id.</summary>
     public static class SubmitStore
     {
+        public const string Interface = "http://schemas.datacontract.org/2004/07/CloudRender.Service.Interface";
+
         public static readonly Dictionary<int, RenderTask> Tasks = new Dictionary<int, RenderTask>();
         public static readonly Dictionary<int, RenderPluginTask[]> Plugins = new Dictionary<int, RenderPluginTask[]>();
     }
@@ -50,6 +118,12 @@ namespace RenderService
 
         [OperationContract(Action = "http://tempuri.org/ITransferService/SynCreateAnimationTaskAndFile", ReplyAction = "http://tempuri.org/ITransferService/SynCreateAnimationTaskAndFileResponse")]
         bool SynCreateAnimationTaskAndFile(RenderTaskChild[] taskchildlist, RenderTask[] tasklist, RenderUserFile userfile, RenderPluginTask[] pluginlist);
+
+        [OperationContract(Action = "http://tempuri.org/ITransferService/SubmitJobForVrayAnimation", ReplyAction = "http://tempuri.org/ITransferService/SubmitJobForVrayAnimationResponse")]
+        UploadFileDC SubmitJobForVrayAnimation(TransferVranimationDC vranimationDC);
+
+        [OperationContract(Action = "http://tempuri.org/ITransferService/SubmitJobForCoronaAnimation", ReplyAction = "http://tempuri.org/ITransferService/SubmitJobForCoronaAnimationResponse")]
+        UploadFileDC SubmitJobForCoronaAnimation(TransferCranimationDC cranimationDC);
 
         [OperationContract(Action = "http://tempuri.org/ITransferService/GetUploadFiles", ReplyAction = "http://tempuri.org/ITransferService/GetUploadFilesResponse")]
         RenderUserFile[] GetUploadFiles(int userid, int blocknum, int kindid, int[] userfileids);
@@ -66,6 +140,30 @@ namespace RenderService
         public bool SynCreateAnimationTaskAndFile(RenderTaskChild[] taskchildlist, RenderTask[] tasklist, RenderUserFile userfile, RenderPluginTask[] pluginlist)
         {
             return CreateTaskAndFile(System.Math.Max(1, (taskchildlist ?? new RenderTaskChild[0]).Length), tasklist, userfile, pluginlist);
+        }
+
+        public UploadFileDC SubmitJobForVrayAnimation(TransferVranimationDC vranimationDC)
+        {
+            return SubmitAnimationJob(vranimationDC, vranimationDC == null ? null : vranimationDC.Task_Params, vranimationDC == null || vranimationDC.Task_Params == null ? null : vranimationDC.Task_Params.CameraList, "VrayAnimation");
+        }
+
+        public UploadFileDC SubmitJobForCoronaAnimation(TransferCranimationDC cranimationDC)
+        {
+            return SubmitAnimationJob(cranimationDC, cranimationDC == null ? null : cranimationDC.Task_Params, cranimationDC == null || cranimationDC.Task_Params == null ? null : cranimationDC.Task_Params.CameraList, "CoronaAnimation");
+        }
+
+        /// <summary>
+        /// An animation job: its file (the client's package) and parameters make an animation task,
+        /// one child per camera with a frame range (at least one); a job without parameters is refused.
+        /// </summary>
+        static UploadFileDC SubmitAnimationJob(BaseJobDC job, BaseTaskParams taskParams, NewVrAnimationCameraInfo[] cameras, string solfware)
+        {
+            if (job == null || taskParams == null)
+                return new UploadFileDC { RetFlg = false, Msg = "No render parameters" };
+            RenderTask task = new RenderTask { Task_JobName = job.File_Name, Task_ClientPath = job.File_Path, Task_MaxVer = taskParams.MaxVersion, Task_RenderMaxVer = taskParams.RendererVersion, Task_SolfWare = solfware, Task_UserId = job.User_Id };
+            int frames = System.Math.Max(1, (cameras ?? new NewVrAnimationCameraInfo[0]).Count(c => !string.IsNullOrEmpty(c.FrameRange)));
+            bool created = CreateTaskAndFile(frames, new[] { task }, new RenderUserFile { UserFile_ClientPath = job.File_Path, UserFile_UserId = job.User_Id }, null);
+            return new UploadFileDC { RetFlg = created, Msg = created ? null : "The job needs a name and a file" };
         }
 
         /// <summary>The user's files not uploaded yet (all, or those of userfileids).</summary>
@@ -90,6 +188,23 @@ namespace RenderService
                 TransferStore.Files[id] = new StoredFile { Id = id, UserId = userfile.UserFile_UserId, ClientPath = userfile.UserFile_ClientPath };
             }
             return true;
+        }
+    }
+
+    public partial interface ITaskService
+    {
+        [OperationContract(IsOneWay = true, Action = "http://tempuri.org/ITaskService/InvalidCompress")]
+        void InvalidCompress(int userfileid);
+    }
+
+    public partial class TaskService
+    {
+        /// <summary>A task whose package the client could not compress fails its check.</summary>
+        public void InvalidCompress(int userfileid)
+        {
+            DataRow row = TaskStore.Find(userfileid);
+            if (row != null && (string)row["STATE"] == "UPLOADCONFIG")
+                TaskStore.SetProgress(userfileid, "FAILED", 0);
         }
     }
 }

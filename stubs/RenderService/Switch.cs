@@ -2,10 +2,14 @@
 // The switch tab pages through the task service's GetRemoteData with MainKey MaxVerSwitch_Id; this
 // file answers it from the switch jobs TransferStore keeps (Transfer.cs). The column status is
 // 0 created, 1 uploading, 2 uploaded, 3 switched (the grid's first view asks for status=3), 5 stopped.
+// A switched job's result "sent by e-mail" goes to an outbox kept here (no mail is sent); a started
+// switch is announced to the subscribed clients (VerSwitch, 4).
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 
 namespace RenderService
 {
@@ -36,6 +40,57 @@ namespace RenderService
             if (!string.IsNullOrEmpty(jobName))
                 rows = rows.Where(r => ((string)r["JobName"]).Contains(jobName)).ToArray();
             return TaskStore.Page(t, rows, start, count);
+        }
+
+        /// <summary>The subscription tells the clients that switch jobs changed (VerSwitch).</summary>
+        public static void Announce(int[] ids)
+        {
+            if (RenderServiceHost.Store == null)
+                return;
+            try { RenderServiceHost.Store.Push(4, new Dictionary<string, object> { { "message", string.Join(",", ids ?? new int[0]) } }); }
+            catch (CommunicationException) { }
+            catch (ObjectDisposedException) { }
+            catch (TimeoutException) { }
+        }
+
+        /// <summary>The mails sent: user id and switch job id, one entry a mail.</summary>
+        public static readonly List<KeyValuePair<string, int>> Outbox = new List<KeyValuePair<string, int>>();
+    }
+
+    public partial interface ITransferService
+    {
+        [OperationContract(Action = "http://tempuri.org/ITransferService/EmailSendVerSwitchResult", ReplyAction = "http://tempuri.org/ITransferService/EmailSendVerSwitchResultResponse")]
+        void EmailSendVerSwitchResult(string userid, int verswitchid);
+    }
+
+    public partial class TransferService
+    {
+        /// <summary>Mails the user a switch job's result: only the user's own job that has one.</summary>
+        public void EmailSendVerSwitchResult(string userid, int verswitchid)
+        {
+            lock (TransferStore.Sync)
+            {
+                StoredFile job;
+                if (TransferStore.Switches.TryGetValue(verswitchid, out job) && job.UserId.ToString() == userid && TransferStore.GetResult(verswitchid, 0) != null)
+                    SwitchStore.Outbox.Add(new KeyValuePair<string, int>(userid, verswitchid));
+            }
+        }
+    }
+
+    public partial interface ITaskService
+    {
+        [OperationContract(IsOneWay = true, Action = "http://tempuri.org/ITaskService/InvalidSwitchCompress")]
+        void InvalidSwitchCompress(int verswitchId);
+    }
+
+    public partial class TaskService
+    {
+        /// <summary>A job whose scene the client could not compress is stopped.</summary>
+        public void InvalidSwitchCompress(int verswitchId)
+        {
+            lock (TransferStore.Sync)
+                if (TransferStore.Switches.ContainsKey(verswitchId) && TransferStore.Switches[verswitchId].Status < 4)
+                    TransferStore.Switches[verswitchId].Status = 5;
         }
     }
 }

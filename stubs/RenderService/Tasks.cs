@@ -2,11 +2,12 @@
 // the render tasks and their per-frame child tasks in memory (TaskStore, shared with the other
 // areas: the submit job adds tasks through TaskStore.AddTask and starts them with TaskStore.Begin),
 // answers the task service's list, pre-stop, stop, child start and restart operations from them, and calls the client back over the
-// duplex channel (GetTasksCallBack with the rows, RefreshTaskCallBack when a task changes).
+// duplex channel (GetTasksCallBack with the rows, RefreshTaskCallBack when a task changes) and
+// through the subscription (a task's or a frame's change is pushed to the subscribers).
 // The list operations take the client's SQL condition and run it on the tables with
 // DataTable.Select (BETWEEN is rewritten to two comparisons); nothing renders.
 // The render screenshots are what the test (standing in for the render farm) puts with
-// TaskStore.PutScreen; the transfer service's CheckScreenEnable/GetScreenShotStream send them.
+// TaskStore.PutScreen; the transfer service's CheckScreenEnable/CheckAnimationScreenEnable/GetScreenShotStream send them.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -185,6 +186,13 @@ namespace RenderService
             }
             foreach (int user in users)
                 Notify(user, string.Join(",", ids) + ":" + state);
+            // The subscription tells the clients too: a task (RenderTask) or a frame (RenderAnimatioinChild) changed.
+            if (users.Count == 0 || RenderServiceHost.Store == null)
+                return;
+            try { RenderServiceHost.Store.Push(table == "task" ? 2 : 256, new Dictionary<string, object> { { "message", string.Join(",", ids) } }); }
+            catch (CommunicationException) { }
+            catch (ObjectDisposedException) { }
+            catch (TimeoutException) { }
         }
 
         static readonly string[] finished = { "COMPLETED", "CANCELING", "CANCELED", "USERDELETED" };
@@ -286,6 +294,9 @@ namespace RenderService
 
         [OperationContract(Action = "http://tempuri.org/ITransferService/GetScreenShotStream", ReplyAction = "http://tempuri.org/ITransferService/GetScreenShotStreamResponse")]
         ScreenStreamDC GetScreenShotStream(ScreenParam param_mesg);
+
+        [OperationContract(Action = "http://tempuri.org/ITransferService/CheckAnimationScreenEnable", ReplyAction = "http://tempuri.org/ITransferService/CheckAnimationScreenEnableResponse")]
+        string CheckAnimationScreenEnable(out string mainip, string taskchildid);
     }
 
     public partial class TransferService
@@ -299,6 +310,26 @@ namespace RenderService
             if (TaskStore.Find(taskid) == null)
                 return "no such task";
             if (TaskStore.Screen(taskid) == null)
+                return "no screenshot yet";
+            mainip = "127.0.0.1";
+            return null;
+        }
+
+        /// <summary>
+        /// Null when the frame (child task id "taskid_frame") is rendering and its task has a
+        /// screenshot, else the reason.
+        /// </summary>
+        public string CheckAnimationScreenEnable(out string mainip, string taskchildid)
+        {
+            mainip = null;
+            DataRow frame;
+            lock (TaskStore.Data)
+                frame = TaskStore.Data.Tables["task_child"].Rows.Cast<DataRow>().FirstOrDefault(r => (string)r["TaskChild_Id"] == taskchildid);
+            if (frame == null)
+                return "no such frame";
+            if ((string)frame["STATE"] != "RENDERING")
+                return "the frame is not rendering";
+            if (TaskStore.Screen(int.Parse((string)frame["TASKID"])) == null)
                 return "no screenshot yet";
             mainip = "127.0.0.1";
             return null;
@@ -356,13 +387,15 @@ namespace RenderService
             DataSet result;
             try
             {
-                // The switch grid's table (Switch.cs) and the record grids' (Records.cs) are picked by their key too.
+                // The switch grid's table (Switch.cs), the record grids' (Records.cs) and the coupon list's (Settings.cs) are picked by their key too.
                 if (MainKey == SwitchStore.MainKey)
                     result = SwitchStore.Query(Convert.ToInt32(user), sqlstr, start, count, jobName as string);
                 else if (RecordStore.Handles(MainKey))
                     result = RecordStore.Query(Convert.ToInt32(user), sqlstr, MainKey, start, count, jobName as string, param.ContainsKey("ChildAccountCode") ? param["ChildAccountCode"] as string : null);
                 else if (PackageStore.Handles(MainKey))
                     result = PackageStore.Query(Convert.ToInt32(user), MainKey, start, count);
+                else if (CouponStore.Handles(MainKey))
+                    result = CouponStore.Query(Convert.ToInt32(user), param.ContainsKey("KindArr") ? Convert.ToString(param["KindArr"]) : null, start, count);
                 else
                     result = TaskStore.Query(condition, MainKey, sort as string, start, count, jobName as string);
             }

@@ -237,7 +237,7 @@ namespace RenderService
                 if (!files.TryGetValue(id, out file) || file.BlockNum != blocknum || file.Size != size)
                 {
                     string keep = file == null ? version : file.Version;
-                    file = new StoredFile { Id = id, Version = keep };
+                    file = new StoredFile { Id = id, Version = keep, UserId = file == null ? 0 : file.UserId };
                     files[id] = file;
                 }
                 file.ClientPath = clientpath;
@@ -263,6 +263,9 @@ namespace RenderService
 
         [OperationContract(Action = "http://tempuri.org/IUploadService/VerSwitchUpload", ReplyAction = "http://tempuri.org/IUploadService/VerSwitchUploadResponse")]
         bool VerSwitchUpload(out bool missflag, string IndexInfo, bool combine, byte[] FileContext, int userfileid);
+
+        [OperationContract(Action = "http://tempuri.org/IUploadService/CommFileBlockUpload", ReplyAction = "http://tempuri.org/IUploadService/CommFileBlockUploadResponse")]
+        bool CommFileBlockUpload(out bool missflag, string IndexInfo, bool combine, byte[] FileContext, string filename, string modelkind);
     }
 
     public partial class UploadService
@@ -287,6 +290,14 @@ namespace RenderService
         public bool VerSwitchUpload(out bool missflag, string IndexInfo, bool combine, byte[] FileContext, int userfileid)
         {
             return TransferStore.PutBlock(TransferStore.Switches, out missflag, IndexInfo, combine, FileContext, userfileid);
+        }
+
+        /// <summary>A module file's block (IndexInfo: its start) kept, as the folder upload keeps them, under "modelkind/filename".</summary>
+        public bool CommFileBlockUpload(out bool missflag, string IndexInfo, bool combine, byte[] FileContext, string filename, string modelkind)
+        {
+            bool kept = !string.IsNullOrEmpty(filename) && FolderFiles.Put(modelkind + "/" + filename, IndexInfo, combine, FileContext);
+            missflag = !kept;
+            return kept;
         }
     }
 
@@ -375,6 +386,7 @@ namespace RenderService
         {
             foreach (int filetype in TransferStore.SwitchFileTypes)
                 TransferStore.Start(TransferStore.Switches, verswitchids, filetype);
+            SwitchStore.Announce(verswitchids);
         }
 
         public void StopVerSwitch(int[] verswitchids)

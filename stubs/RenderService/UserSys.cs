@@ -350,10 +350,10 @@ namespace RenderService
                 return UserSysState.Competitors.ToArray();
         }
 
-        /// <summary>The advertising popup information: the stand-in has no advertising, so no entries.</summary>
+        /// <summary>The advertising popup information: the sign page's advert, from the days the user signed (MallState.PoupInfo).</summary>
         public Dictionary<string, object> GetPoupInfo()
         {
-            return new Dictionary<string, object>();
+            return MallState.PoupInfo(MoneyState.LastUser());
         }
     }
 
@@ -444,20 +444,38 @@ namespace RenderService
 
     public partial class UploadService
     {
-        /// <summary>A suggestion's attachment: kept by name when its suggestion exists (blocks are not joined: one block a file).</summary>
+        /// <summary>
+        /// A suggestion's attachment, kept by name when its suggestion exists: a block's bytes are
+        /// written at its offset (IndexInfo); a combine with no bytes asks whether the file holds
+        /// IndexInfo bytes (missflag: it does not).
+        /// </summary>
         public bool UserSuggestFileBlockUpload(out bool missflag, string IndexInfo, bool combine, byte[] FileContext, string filename, int userId, string userName, int userSuggestId)
         {
             missflag = false;
+            long index;
             lock (UserSysState.Sync)
             {
                 List<string> files;
-                if (!UserSysState.SuggestFiles.TryGetValue(userSuggestId, out files) || FileContext == null)
+                if (!UserSysState.SuggestFiles.TryGetValue(userSuggestId, out files) || FileContext == null || !long.TryParse(IndexInfo, out index))
                 {
                     missflag = true;
                     return false;
                 }
-                files.Add(filename);
-                UserSysState.SuggestFileBytes[userSuggestId + "/" + filename] = FileContext;
+                string key = userSuggestId + "/" + filename;
+                byte[] held;
+                UserSysState.SuggestFileBytes.TryGetValue(key, out held);
+                held = held ?? new byte[0];
+                if (combine && FileContext.Length == 0)
+                {
+                    missflag = held.Length != index;
+                    return true;
+                }
+                if (!files.Contains(filename))
+                    files.Add(filename);
+                if (held.Length < index + FileContext.Length)
+                    Array.Resize(ref held, (int)(index + FileContext.Length));
+                Array.Copy(FileContext, 0, held, index, FileContext.Length);
+                UserSysState.SuggestFileBytes[key] = held;
             }
             return true;
         }

@@ -19,6 +19,18 @@ namespace NORDENIA.View.View.Main
             // Builds the page from IntegrationMall.xaml, and named elements exist only after this
             // call.
             InitializeComponent();
+            // The page's messages (a points refresh) go through its message helper.
+            mesgHelper = new NORDENIA.Base.MessageHelper.IntegrationMallMessageHelper((NORDENIA.Base.ViewModel.ViewModelBase)DataContext, this);
+        }
+
+        private readonly NORDENIA.Base.MessageHelper.IntegrationMallMessageHelper mesgHelper;
+
+        /// <summary>
+        /// 刷新积分: my points are read again.
+        /// </summary>
+        private void Refresh_Click(object sender, RoutedEventArgs e)
+        {
+            ((NORDENIA.Base.ViewModel.Main.IntegrationMallViewModel)DataContext).DoIntegralRefresh();
         }
     }
 }

@@ -32,14 +32,14 @@ namespace NORDENIA.View.View.Main
         }
 
         /// <summary>
-        /// Runs a menu item by its key: the points store, a web address (arg), the lottery.
+        /// Runs a menu item by its key: the points mall page, a web address (arg), the lottery.
         /// </summary>
         public void ExecuteEx(string menu, string arg = null)
         {
             switch (menu)
             {
                 case NORDENIA.Base.Constant.menuModuleScore:
-                    ViewModelBase.GoIntegralStoreCmd.Execute(null);
+                    new Window { Title = "积分商城", Content = new IntegrationMall(), Owner = this, Width = 600, Height = 450 }.Show();
                     break;
                 case NORDENIA.Base.Constant.menuSDGO:
                     System.Diagnostics.Process.Start(arg);

@@ -21,10 +21,26 @@ namespace NORDENIA.Base
             SizeToContent = SizeToContent.Height;
             ResizeMode = ResizeMode.NoResize;
             WindowStartupLocation = WindowStartupLocation.CenterOwner;
-            StackPanel panel = new StackPanel();
+            panel = new StackPanel();
             panel.Children.Add(new TextBlock { Text = title, Margin = new Thickness(12, 12, 12, 0) });
             panel.Children.Add(bar);
             Content = panel;
+        }
+
+        private readonly StackPanel panel;
+        private ProgressControl progressControl;
+
+        /// <summary>
+        /// The transfer's title, state, speed and cancel button, below the bar from first use.
+        /// </summary>
+        public ProgressControl ProgressControl
+        {
+            get
+            {
+                if (progressControl == null)
+                    panel.Children.Add(progressControl = new ProgressControl());
+                return progressControl;
+            }
         }
 
         public double ProgressValue

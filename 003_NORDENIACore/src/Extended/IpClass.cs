@@ -98,5 +98,20 @@ namespace NORDENIA.Core.Extended
 		public IpClass()
 		{
 		}
+
+		/// <summary>
+		/// This machine's outward IPv4 address (the first one it has), the address an IP lookup is asked about.
+		/// </summary>
+		public static string GetGoogleIP()
+		{
+			foreach (System.Net.IPAddress address in System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName()))
+			{
+				if (address.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork && !System.Net.IPAddress.IsLoopback(address))
+				{
+					return address.ToString();
+				}
+			}
+			return System.Net.IPAddress.Loopback.ToString();
+		}
 	}
 }

@@ -9,6 +9,13 @@ namespace NORDENIA.Base.CompressorHelper
     public class CompressAnimationHelper : CompressHelper, IChildTableHelper
     {
         private TaskChildTableHelper _childTableHelper;
+
+        public CompressAnimationHelper(ITransferMangager itransferMangager, ViewModel.DataGridViewModel datavm)
+            : base(itransferMangager, datavm)
+        {
+            _childTableHelper = new TaskChildTableHelper(this);
+        }
+
         /// <summary>
         /// Does not call the base SetObjBinding.
         /// </summary>
@@ -20,6 +27,7 @@ namespace NORDENIA.Base.CompressorHelper
 
         public void DependencyChildTableBinding(string path, object soure)
         {
+            _childTableHelper.DependencyTableBinding(path, soure);
         }
 
         #endregion [依赖文件]

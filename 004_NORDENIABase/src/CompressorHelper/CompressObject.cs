@@ -11,6 +11,7 @@ namespace NORDENIA.Base.CompressorHelper
         public CompressObject(string filepath, string zipname,int objid, string serverip, CompressCompeletedAction compressCompeleted, CompressCompeletedAction compressPauseed)
         {
             _filePath = filepath;
+            FileName = ExistsHelper.GetFileName(filepath);
             _zipName = zipname;
             Id = objid;
             _ServerIp = serverip;

@@ -15,8 +15,28 @@ namespace NORDENIA.Base.MessageHelper
         private ScreenShotView sv;
         private ScreenShotViewModel svm;
 
+        /// <summary>
+        /// The animation tab's helper (MainViewModel makes it with the tab): it receives what the
+        /// tab sends (AnimationMesgFlag) and acts on the window of the view it is given.
+        /// </summary>
+        public AnimationMessageHelper(NORDENIA.Base.ViewModel.ViewModelBase viewmodel, FrameworkElement view) : base(viewmodel, view)
+        {
+            this.RefreshData();
+        }
+
+        /// <summary>
+        /// The window the helper acts on: the one that holds its view.
+        /// </summary>
+        private Window AtWin
+        {
+            get { return this.MainView == null ? null : Window.GetWindow(this.MainView); }
+        }
+
         public void RefreshData()
         {
+            // A screenshot asked for opens the screenshot window; a screenshot error clears it.
+            this.Register<ScreenShotParam>((int)AnimationMesgFlag.ActiveScreenShot, this.DoScreen);
+            this.Register<string>((int)AnimationMesgFlag.ScreenShotError, this.ActivateWindow);
         }
 
         /// <summary>
@@ -59,7 +79,7 @@ namespace NORDENIA.Base.MessageHelper
                 MessageBox.Show("数据错误");
                 return;
             }
-            this.AtWin.RepairAreaResult(mesg);
+            MessageBox.Show(this.AtWin, mesg);
         }
 
         private void AutoDownLoad(AutoDownLoadParam autoParam)
@@ -83,6 +103,8 @@ namespace NORDENIA.Base.MessageHelper
                     this.svm = new ScreenShotViewModel(screenShotParam);
                     this.sv = new ScreenShotView();
                     this.sv.DataContext = this.svm;
+                    // A closed window cannot be shown again: the next call builds a new one.
+                    this.sv.Closed += (s, e) => { this.sv = null; this.svm = null; };
                 }
                 else
                 {

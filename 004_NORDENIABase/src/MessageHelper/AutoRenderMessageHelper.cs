@@ -1,21 +1,13 @@
 using System.Windows;
-using NORDENIA.Base.Command;
 using NORDENIA.Base.Helpers;
 using NORDENIA.Base.Model.Login;
-using NORDENIA.Base.Model.PublicDictionary;
 using NORDENIA.Base.ScreenShot;
-using NORDENIA.Base.ScreenShot.ActionBackRender;
-using NORDENIA.Base.ScreenShot.ActionRender.RegisterPageRender;
-using NORDENIA.Base.ScreenShot.ActionRender.RSAPageRender;
-using NORDENIA.Base.ScreenShot.ActionRender.WeibAddPageRender;
-using NORDENIA.Base.ScreenShot.TaskRenderActive.SubmitTaskRender;
+using NORDENIA.Base.TransferHelper;
+using NORDENIA.Base.ViewModel;
 using NORDENIA.Base.ViewModel.Draw;
-using NORDENIA.Base.ViewModel.Main.CommonTask;
 using GalaSoft.MvvmLight.Messaging;
-using NORDENIA.Core.Enum;
 using NORDENIA.View.View.Main;
 using System.Data;
-using NORDENIA.Controls.Extend.Window;
 using NORDENIA.Base.ViewModel.Main;
 
 namespace NORDENIA.Base.MessageHelper
@@ -28,6 +20,18 @@ namespace NORDENIA.Base.MessageHelper
 
         private ScreenShotView screenShotView;
         private ScreenShotViewModel screenShotViewModel;
+
+        /// <summary>
+        /// The render tab's messages (MainViewModel makes it with the tab): the scene sent to
+        /// render, the download window and the screenshot texts. The view is the screenshot view
+        /// that waits for the login, if any.
+        /// </summary>
+        public AutoRenderMessageHelper(ViewModelBase viewmodel, FrameworkElement view) : base(viewmodel, view)
+        {
+            this.screenShotView = view as ScreenShotView;
+            this.screenShotViewModel = viewmodel as ScreenShotViewModel;
+            this.RefreshData();
+        }
         /// <summary>
         /// 渲染操作消息
         /// </summary>
@@ -87,6 +91,19 @@ namespace NORDENIA.Base.MessageHelper
         /// <param name="e"></param>
         private void ReceiveLoginMethod(LoginToRenderModel e)
         {
+            // The scene is submitted by its tab's transfer manager (TransferManager.CreateTask): an
+            // animation by the animation tab's, any other by the render tab's upload queue.
+            TransferManager manager = (e.RendererType ?? "").ToUpper().EndsWith("ANIMATION") ? (TransferManager)TransferAnimationManager.instance : TransferRenderManager.instance;
+            if (manager != null)
+            {
+                manager.CreateTask(e);
+            }
+            // The same token (3) carries LoginMessageHelper's LoginToRender, so a login can arrive
+            // here with no screenshot view open.
+            if (this.screenShotView == null)
+            {
+                return;
+            }
             // The view's DataContext is replaced with an object whose Result is true before Close,
             // so anything reading it after the view closes sees a successful login.
             this.screenShotView.DataContext = new { Result =true};
@@ -99,8 +116,12 @@ namespace NORDENIA.Base.MessageHelper
         /// <param name="e"></param>
         private void ReceiveScreenMesgText(string e)
         {
-            // Precondition: screenShotViewModel must already be set when a MesgOut message
-            // arrives; unlike ReceiveMesgDelite there is no null check.
+            // MesgOut shares its token (0) and type with the QQ login's message, so text arrives
+            // here while no screenshot view model exists; it is dropped then.
+            if (this.screenShotViewModel == null)
+            {
+                return;
+            }
             this.screenShotViewModel.Mesg = e;
         }
        
@@ -160,7 +181,7 @@ namespace NORDENIA.Base.MessageHelper
     /// <summary>
     /// Payload for the AutoDownLoad message: the task table and the target download folder.
     /// </summary>
-    public class AutoDownLoadParam
+    public partial class AutoDownLoadParam
     {
         public DataTable taskDt { get; set; }
         public string downloaddir { get; set; }

@@ -25,6 +25,14 @@ namespace NORDENIA.Base.MessageHelper
         }
 
         /// <summary>
+        /// The mall page's helper: a refresh's text (flag Refresh) from its view model is shown.
+        /// </summary>
+        public IntegrationMallMessageHelper(ViewModelBase viewmodel, FrameworkElement view) : base(viewmodel, view)
+        {
+            viewmodel.Messenger.Register<string>(viewmodel, (int)IntegrationMallMesgFlag.Refresh, this.ReceiveRefresh);
+        }
+
+        /// <summary>
         /// 接受消息
         /// </summary>
         /// <param name="e"></param>

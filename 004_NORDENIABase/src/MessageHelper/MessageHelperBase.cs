@@ -65,6 +65,18 @@ namespace NORDENIA.Base.MessageHelper
         }
 
         /// <summary>
+        /// Receives what Send delivers with this token on the view model's messenger; ReleaseRegister
+        /// ends it.
+        /// </summary>
+        public void Register<T>(int token, Action<T> action)
+        {
+            if (MainViewModel != null)
+            {
+                MainViewModel.Messenger.Register<T>(MainViewModel, token, action);
+            }
+        }
+
+        /// <summary>
         /// Unhooks, unregisters the view model and drops both references. A second call does
         /// nothing.
         /// </summary>

@@ -7,6 +7,7 @@ using NORDENIA.Base.Tools;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -56,7 +57,7 @@ namespace NORDENIA.Base.ScreenShot
                             Taskid = dr["taskid"].ToString(),
                             ScrollType = dr["scrollType"].ToString(),
                             CropRect = dr["cropRect"].ToString(),
-                            CropFloderPath = FilePathHelper.GetValidFilePath(dr["cropFloderPath"].ToString()),
+                            CropFloderPath = Util.GetValidFilePath(dr["cropFloderPath"].ToString()),
                             IsDeleted = dr["isDeleted"].ToString().ToLower() == "true",
                             IsScreenShot = dr["isScreenShot"].ToString().ToLower() == "true",
                             IsSuccess = dr["isSuccess"].ToString().ToLower() == "true",
@@ -93,9 +94,9 @@ namespace NORDENIA.Base.ScreenShot
                     item.UpdateFileInfo(path);
                     using (FileStream fs = new FileStream(path, FileMode.Create))
                     {
-                        // Only the cropRect column is written, in the system default ANSI code
-                        // page.
-                        var temp = Encoding.Default.GetBytes(dr["cropRect"].ToString());
+                        // The task's row is written as a one-row table in JSON (what
+                        // ReBindingObjList reads back), in the system default ANSI code page.
+                        var temp = Encoding.Default.GetBytes(JsonConvert.SerializeObject(dr.Table));
                         fs.Write(temp, 0, temp.Length);
                         fs.Flush();
                         fs.Close();
@@ -141,6 +142,7 @@ namespace NORDENIA.Base.ScreenShot
                     break;
             }
 
+            scsModel.ModelCreated = modelCreated;
             scsModel.OnScreenShotModelCreated(scsModel);
         }
 
@@ -222,7 +224,7 @@ namespace NORDENIA.Base.ScreenShot
                                     ScreenShotUtil.ScreenShotFloder, item.Id);
                             }
                             // The task takes its name and its entity from the first parameter.
-                            scsModel.TaskName = scsModel.DownloadName = s[0].TaskName;
+                            scsModel.TaskName = scsModel.DownloadName = s[0].Taskname;
                             scsModel.SsEntity = s[0];
                             scsModel.AddCropUrlList(s);
                             ScreenShotUtil.ScreenShotHelper.AddScreenShotObj(scsModel);
@@ -311,6 +313,112 @@ namespace NORDENIA.Base.ScreenShot
             {
                 ScreenShotUtil.AddVideoTask(e);
             }
+        }
+
+        /// <summary>
+        /// The capture tool's one task list (ScreenShotUtil.ScreenShotHelper).
+        /// </summary>
+        internal static ScreenShotHelper Instance
+        {
+            get { return _instance ?? (_instance = new ScreenShotHelper()); }
+        }
+
+        /// <summary>
+        /// The capture tasks; changes are announced by calling FastObserObjList_CollectionChanged.
+        /// </summary>
+        public List<ScreenShotObj> FastObserObjList { get; } = new List<ScreenShotObj>();
+
+        protected readonly object FastObserListLockObj = new object();
+
+        /// <summary>
+        /// The list changed: the copy that the long-page checks read is taken again, and the
+        /// running tasks are saved.
+        /// </summary>
+        private void FastObserObjList_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            lock (FastObserListLockObj)
+            {
+                _screenShotList = FastObserObjList.ToList();
+            }
+            RefreshTransInfo();
+        }
+
+        /// <summary>
+        /// A reloaded task joins the list as it was saved.
+        /// </summary>
+        private void AddObj(ScreenShotObj e)
+        {
+            lock (FastObserListLockObj)
+            {
+                FastObserObjList.Add(e);
+            }
+            this.FastObserObjList_CollectionChanged(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, e));
+        }
+
+        /// <summary>
+        /// The running long-page task of the browser page with this window title, or null.
+        /// </summary>
+        public ScreenShotObj HasLongPageTask(string processTitle)
+        {
+            string title = ProcessUtil.GetPureTitle(processTitle);
+            List<ScreenShotObj> list = _screenShotList;
+            return list == null ? null : list.FirstOrDefault(a => a is LongPageScreenShotObj && a.IsDownloading && a.TaskName == title);
+        }
+
+        /// <summary>
+        /// Whether a long-page task is running (one runs at a time).
+        /// </summary>
+        public bool HasLongPageHelper()
+        {
+            List<ScreenShotObj> list = _screenShotList;
+            return list != null && list.Any(a => a is LongPageScreenShotObj && a.IsDownloading);
+        }
+
+        /// <summary>
+        /// Captures are no downloads, uploads or compressions: these hand on nothing.
+        /// </summary>
+        public void DownloadTranfer(Func<IBaseTransferHelper, bool> filter, Action<IDownLoadHelper> action)
+        {
+        }
+
+        public void UpLoadTranfer(Func<IBaseTransferHelper, bool> filter, Action<IUpLoadHelper> action)
+        {
+        }
+
+        public void CompressTranfer(Func<IBaseTransferHelper, bool> filter, Action<ICompressHelper> action)
+        {
+        }
+
+        /// <summary>
+        /// A capture task holds no user file.
+        /// </summary>
+        public bool JdgOnceTask(int userfileid)
+        {
+            return true;
+        }
+
+        public bool UpLoadState(int userfileid)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Out of time: the running captures' files are paused by the system.
+        /// </summary>
+        public void OnTransferTimeOut()
+        {
+            lock (FastObserListLockObj)
+            {
+                foreach (var file in FastObserObjList.SelectMany(a => a._transFileList).Where(r => r.FileTransStatus == StateEnum.Downloading))
+                {
+                    file.FileTransStatus = StateEnum.SysPaused;
+                }
+            }
+        }
+
+        public void mStart()
+        {
+            this.ContinueTranfer();
         }
     }
 }

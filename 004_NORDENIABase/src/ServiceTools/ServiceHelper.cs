@@ -23,6 +23,19 @@ namespace NORDENIA.Base.ServiceTools
         /// </summary>
         static List<ChannelFactoryInfo> _addchannelist = new List<ChannelFactoryInfo>();
 
+        /// <summary>
+        /// A copy of a pooled factory's binding for a generated client: under Mono a client built
+        /// over the factory's own binding, before the factory opened a channel, breaks the factory.
+        /// </summary>
+        public static Binding CopyBinding(Binding binding)
+        {
+            CustomBinding copy = new CustomBinding(binding);
+            copy.OpenTimeout = binding.OpenTimeout;
+            copy.CloseTimeout = binding.CloseTimeout;
+            copy.SendTimeout = binding.SendTimeout;
+            copy.ReceiveTimeout = binding.ReceiveTimeout;
+            return copy;
+        }
 
         /// <summary>
         /// 通过安全套参数获取通道池里的实例

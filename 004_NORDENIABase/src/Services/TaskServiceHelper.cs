@@ -131,6 +131,58 @@ namespace NORDENIA.Base.Services
             }
         }
 
+        /// <summary>
+        /// The first and second task-service connections the helper holds (its callback proxies),
+        /// null while it has none.
+        /// </summary>
+        public ICommunicationObject Client1
+        {
+            get { return Connection(0); }
+        }
+
+        public ICommunicationObject Client2
+        {
+            get { return Connection(1); }
+        }
+
+        private ICommunicationObject Connection(int index)
+        {
+            lock (callBackProxies)
+            {
+                foreach (ServiceProxy<ITaskService> proxy in callBackProxies.Values)
+                    if (index-- == 0)
+                        return proxy.innerchannel;
+            }
+            return null;
+        }
+
+        private DateTime firstTime = DateTime.Now;
+
+        /// <summary>
+        /// When the helper began (or last restarted) its connections.
+        /// </summary>
+        public DateTime GetFirstTime()
+        {
+            return firstTime;
+        }
+
+        /// <summary>
+        /// Closes the helper's connections; the next call opens new ones.
+        /// </summary>
+        public void CloseConnect()
+        {
+            Dispose();
+        }
+
+        /// <summary>
+        /// Starts the helper's connections over from now.
+        /// </summary>
+        public void RestartClient()
+        {
+            Dispose();
+            firstTime = DateTime.Now;
+        }
+
         public void Dispose()
         {
             lock (callBackProxies)

@@ -248,6 +248,56 @@ namespace NORDENIA.Base.Services
 
         }
 
+        /// <summary>
+        /// The answer of StartCreateUploadUserFileAsync: the user file the server created.
+        /// </summary>
+        public event EventHandler<CreateUploadUserFileCompletedEventArgs> CreateUploadUserFileCompleted;
+
+        /// <summary>
+        /// Creates the user file of a zip on the server (its blocks of the upload service) on the
+        /// thread pool; the file, or the fault, reaches CreateUploadUserFileCompleted (its UserState:
+        /// the file id). serverip:
+        /// the server asked (empty: the configured one).
+        /// </summary>
+        public void StartCreateUploadUserFileAsync(int userfileid, string zipfilename, string serverip)
+        {
+            System.Threading.ThreadPool.QueueUserWorkItem(o =>
+            {
+                RenderUserFile result = null;
+                Exception error = null;
+                try
+                {
+                    long size = new System.IO.FileInfo(zipfilename).Length;
+                    int blocknum = (int)Math.Max(1, (size + NORDENIA.Base.TransferHelper.CommonGlobal.LocalUploadSliceSize - 1) / NORDENIA.Base.TransferHelper.CommonGlobal.LocalUploadSliceSize);
+                    using (NORDENIA.Base.ServiceTools.ServiceProxy<ITransferService> proxy = string.IsNullOrEmpty(serverip) ? this.GetProxy() : this.GetStandardProxy(serverip))
+                        result = proxy.Proxy.CreateUploadUserFile(userfileid, zipfilename, blocknum, size);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                if (CreateUploadUserFileCompleted != null)
+                    CreateUploadUserFileCompleted(this, new CreateUploadUserFileCompletedEventArgs(new object[] { result }, error, false, userfileid));
+            });
+        }
+
+        /// <summary>
+        /// A copy of a service object as localType: its public properties of the same name and type.
+        /// </summary>
+        public object DeepCopyData(object remoteObj, Type localType)
+        {
+            if (remoteObj == null)
+                return null;
+            object local = Activator.CreateInstance(localType);
+            foreach (System.Reflection.PropertyInfo from in remoteObj.GetType().GetProperties())
+            {
+                System.Reflection.PropertyInfo to = localType.GetProperty(from.Name);
+                if (to != null && to.CanWrite && from.CanRead && to.PropertyType.IsAssignableFrom(from.PropertyType) && from.GetIndexParameters().Length == 0)
+                    to.SetValue(local, from.GetValue(remoteObj, null), null);
+            }
+            return local;
+        }
+
     }
 
 }

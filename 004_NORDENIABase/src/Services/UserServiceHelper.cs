@@ -608,15 +608,18 @@ namespace NORDENIA.Base.Services
         }
 
         /// <summary>
-        /// 用户头像: uploads the image in one block into the user's "head" folder, then records its
-        /// extension (".png") as User_ImgPostfix; the picture is only recorded after the upload succeeds.
+        /// 用户头像: uploads the image file through the folder upload (DefineDirUploadObj) as
+        /// "head" + its extension into the user's folder under "head", then records the extension as
+        /// User_ImgPostfix; the picture is only recorded after the server has put the file together.
         /// </summary>
-        public bool SetPictrueForDB(byte[] image, string postfix, out string msg)
+        public bool SetPictrueForDB(string imageFile, out string msg)
         {
-            bool sent = false, missflag = false;
-            new ServiceHelperBase<UploadService.IUploadService>().InvokeProxy(p => sent = p.CommFileBlockUploadWithFolder(out missflag, "0", true, image, "head" + postfix, UserConfig.UserId, "head"));
+            string postfix = System.IO.Path.GetExtension(imageFile).ToLowerInvariant();
+            var upload = new TransferHelper.DefineDirUploadObj(UserConfig.UserId, null, null) { ModuleId = UserConfig.UserId, TransId = "head" + postfix, RemoteFile = "head" + postfix, Dirinfo = "head" };
+            upload.DestFileBaseInfo.LocalRealFileFullName = imageFile;
+            upload.DoTranfer();
             msg = "头像上传失败！";
-            return sent && !missflag && UpdateUserData(new Dictionary<string, string> { { "User_ImgPostfix", postfix } }, out msg);
+            return upload.WaitTranfer() && UpdateUserData(new Dictionary<string, string> { { "User_ImgPostfix", postfix } }, out msg);
         }
 
         /// <summary>

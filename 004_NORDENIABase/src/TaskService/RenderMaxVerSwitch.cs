@@ -1795,20 +1795,5 @@ namespace NORDENIA.Base.TaskService
             get { return this.MaxVerSwitch_ClientPath; }
             set { this.MaxVerSwitch_ClientPath = value; }
         }
-
-        /// <summary>
-        /// 压缩进度 (0..1)
-        /// </summary>
-        public double ZipProgress { get; set; }
-
-        /// <summary>
-        /// Compresses the scene at Path into Path + ".7z" beside it; ZipProgress is 1 when done.
-        /// </summary>
-        public void ZipFile()
-        {
-            ZipProgress = 0;
-            NORDENIA.Base.Tools.ZipTool.Instance.Compress7zZip(this.Path, this.Path + ".7z", null);
-            ZipProgress = 1;
-        }
     }
 }

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Threading;
 using System.IO;
 using NORDENIA.Base.TransferService;
-using NORDENIA.Controls.view.uiclient.control;
 using NORDENIA.Base.AliYunProxy;
-using NORDENIA.Base.SecurityController;
 using Aliyun.OSS;
 using Aliyun.OSS.Common;
+using NORDENIA.Core.Enums;
+using NORDENIA.View;
 
 namespace NORDENIA.Base.TransferHelper
 {
@@ -17,6 +17,62 @@ namespace NORDENIA.Base.TransferHelper
     /// </summary>
     public class AliYunDownLoadTransObj : TaskDownLoadTransObj
     {
+        public AliYunDownLoadTransObj(string objid, string downloaddir, string filename, DownloadFileType type, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, downloaddir, filename, type, transferCompeleted)
+        {
+            this.TransTask = new AliYunTransTask { UserTaskId = this.task_id, FileType = (int)type };
+        }
+
+        #region 对象存储下载
+        /// <summary>
+        /// The task's file in the storage, the target file (the object's size once it is known) and
+        /// the range of the object that comes down: all of it.
+        /// </summary>
+        public AliYunTransTask TransTask { get; private set; }
+
+        public TransFileInfo FileInfo
+        {
+            get { return new TransFileInfo { FilePath = this.DownLoadDir, FileName = this.GetDownFileName(), FileSize = OSSClientParam != null ? OSSClientParam.ByteSum : 0 }; }
+        }
+
+        public long BeginOffset
+        {
+            get { return 0; }
+        }
+
+        public long EndOffset
+        {
+            get { return this.FileDataTotalBytes - 1; }
+        }
+
+        /// <summary>
+        /// Asks the transfer service where the task's file lies and makes the storage client for
+        /// it; the answer goes to completed.
+        /// </summary>
+        protected void CreateTranferTask(Action<object, GetSecretDownLoadOSSParamCompletedEventArgs> completed)
+        {
+            var answer = AliYunDownloadParam.Ask(new NORDENIA.Base.Services.TransferServiceHelper(), this.TransTask.UserTaskId, this.TransTask.FileType);
+            if (answer.Error == null)
+            {
+                this.Oss_Client = AliYunDownloadParam.Client(answer.Result);
+            }
+            completed(this, answer);
+        }
+
+        /// <summary>
+        /// The object is down: the download finishes.
+        /// </summary>
+        protected void DownLoadFinish()
+        {
+            this.FinishDownCompleted(null);
+        }
+
+        protected void TaskOperError(string where, Exception error)
+        {
+            LogHelper.WriteErrLog(where, error);
+            this.FinishDownCompleted(error ?? new IOException(where));
+        }
+        #endregion
 
         private int _upLoadPartFailedCount;
         private int _updateSessionFailedCount;
@@ -47,8 +103,8 @@ namespace NORDENIA.Base.TransferHelper
         }
 
         /// <summary>
-        /// Runs only when the target file already exists; otherwise the missing-file path reports
-        /// it.
+        /// Runs only when the target file is there (FileOper makes it when missing); otherwise the
+        /// missing-file path reports it.
         /// </summary>
         public override void DoTranfer()
         {
@@ -63,7 +119,7 @@ namespace NORDENIA.Base.TransferHelper
                         // up holding only the fetched range.
                         using (var file = System.IO.File.Create(System.IO.Path.Combine(FileInfo.FilePath, FileInfo.FileName)))
                         {
-                            GetObjectRequest req = new GetObjectRequest(OSSClientParam.BucketName, OSSClientParam.ObjectKey);
+                            GetObjectRequest req = new GetObjectRequest(OSSClientParam.BucketName, OSSClientParam.ObjectName);
                             // Both offsets are inclusive, so 0 and 1023 fetch 1024 bytes.
                             req.SetRange(this.BeginOffset, this.EndOffset);
                             req.SetSequentialMode();
@@ -113,7 +169,7 @@ namespace NORDENIA.Base.TransferHelper
                         OSSClientParam = e.Result;
                         using (var file = System.IO.File.Create(System.IO.Path.Combine(FileInfo.FilePath, FileInfo.FileName)))
                         {
-                            GetObjectRequest req = new GetObjectRequest(OSSClientParam.BucketName, OSSClientParam.ObjectKey);
+                            GetObjectRequest req = new GetObjectRequest(OSSClientParam.BucketName, OSSClientParam.ObjectName);
                             req.SetRange(this.BeginOffset, this.EndOffset);
                             req.SetSequentialMode();
                             Oss_Client.GetObject(req).Content.CopyTo(file);
@@ -152,7 +208,7 @@ namespace NORDENIA.Base.TransferHelper
                         OSSClientParam = e.Result;
                         using (var file = System.IO.File.Create(System.IO.Path.Combine(FileInfo.FilePath, FileInfo.FileName)))
                         {
-                            GetObjectRequest req = new GetObjectRequest(OSSClientParam.BucketName, OSSClientParam.ObjectKey);
+                            GetObjectRequest req = new GetObjectRequest(OSSClientParam.BucketName, OSSClientParam.ObjectName);
                             req.SetRange(this.BeginOffset, this.EndOffset);
                             req.SetSequentialMode();
                             Oss_Client.GetObject(req).Content.CopyTo(file);

@@ -5,6 +5,7 @@ using Aliyun.OSS;
 using Aliyun.OSS.Util;
 using NORDENIA.Base.TransferService;
 using NORDENIA.Common.BaseExceptions;
+using NORDENIA.Base.Exceptions;
 using NORDENIA.Base.Utils;
 using System.Threading;
 
@@ -141,8 +142,8 @@ namespace NORDENIA.Base.TransferHelper
                 throw new AliYunSysException("1", "Ali当前操作并发，请等待后再操作id="+_lastobjid, _warningtimerseconds);
             }
             // These are recorded after the check, so a refusal message names the previous object.
-            _lastobjid = uploadPartContext.UploadParam.Param.PackagedByReceivedNo;
-            _lastbucketname = uploadPartContext.UploadParam.Param.Debarkationname;
+            _lastobjid = uploadPartContext.UploadParam.ObjectName;
+            _lastbucketname = uploadPartContext.UploadParam.BucketName;
             CompleteMultipartUploadMethod = new CompleteMultipartUpload(CompleteMultipartUploadProcess);
             return CompleteMultipartUploadMethod.BeginInvoke(uploadPartContext, callback, asyncState);
         }
@@ -167,8 +168,8 @@ namespace NORDENIA.Base.TransferHelper
         public IAsyncResult BeginGetObjectMetadata(NORDENIA.Base.TransferService.AliYunOSSClientParam OSSClientParam, AsyncCallback callback, object asyncState)
         {
             // These are recorded before the check, so a refusal message names this object.
-            _lastobjid = OSSClientParam.xPackageObjName;
-            _lastbucketname = OSSClientParam.DebarkationName;
+            _lastobjid = OSSClientParam.ObjectName;
+            _lastbucketname = OSSClientParam.BucketName;
 
             while (_processcount >= _maxprocesscount)
             {
@@ -206,7 +207,7 @@ namespace NORDENIA.Base.TransferHelper
         /// <returns></returns>
         private CompleteMultipartUploadResult CompleteMultipartUploadProcess(UploadPartContext e)
         {
-            CompleteMultipartUploadRequest completeRequest = new CompleteMultipartUploadRequest(e.UploadParam.Param.Debarkationname, e.UploadParam.Param.PackagedByReceivedNo, e.InitResult.UploadId);
+            CompleteMultipartUploadRequest completeRequest = new CompleteMultipartUploadRequest(e.UploadParam.BucketName, e.UploadParam.ObjectName, e.InitResult.UploadId);
             // Parts are added in ascending PartNumber order, whatever order they finished in,
             // because OSS requires the part list ordered that way on completion.
             e.PartETags.OrderBy(d => d.PartNumber).ToList().ForEach(d => completeRequest.PartETags.Add(d));
@@ -239,7 +240,7 @@ namespace NORDENIA.Base.TransferHelper
                             --retrytimes;
                             // An exception here is not retried. It leaves the loop and goes
                             // straight to the catch blocks below.
-                            r = InvokeOperate(p => Oss_Client.GetObjectMetadata(p.DebarkationName, p.xPackageObjName), OSSClientParam);
+                            r = InvokeOperate(p => Oss_Client.GetObjectMetadata(p.BucketName, p.ObjectName), OSSClientParam);
                         }
                         else
                         {
@@ -253,7 +254,7 @@ namespace NORDENIA.Base.TransferHelper
                             if (retrytimes > 0)
                             {
                                 --retrytimes;
-                                r = InvokeOperate(p => Oss_Client.GetObjectMetadata(p.DebarkationName, p.xPackageObjName), OSSClientParam);
+                                r = InvokeOperate(p => Oss_Client.GetObjectMetadata(p.BucketName, p.ObjectName), OSSClientParam);
                             }
                             else
                             {
@@ -275,7 +276,7 @@ namespace NORDENIA.Base.TransferHelper
                 if ((r == null || r.UserMetadata.Count == 0) && OSSClientParam.OutFailResult == STEPENUM.STEP_NoOutFailResult)
                 {
                     string errcode = Guid.NewGuid().ToString();
-                    this.LogObj.ErrorFormat(@"阿里({0})操作取得OSS数据异常,取不到OSS上文件和MD5数据可能使文件未上传或者未完成,将继续进行当前操作,当前操作异常标识={1}", OSSClientParam.xPackageObjName, errcode);
+                    this.LogObj.ErrorFormat(@"阿里({0})操作取得OSS数据异常,取不到OSS上文件和MD5数据可能使文件未上传或者未完成,将继续进行当前操作,当前操作异常标识={1}", OSSClientParam.ObjectName, errcode);
                     if (r == null)
                     {
                         r = new ObjectMetadata();

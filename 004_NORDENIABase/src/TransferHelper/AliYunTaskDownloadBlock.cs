@@ -2,11 +2,10 @@ using System;
 using Aliyun.OSS;
 using System.IO;
 using System.Threading;
-using TransTaskLog = NORDENIA.Base.DownloadService.TaskTransLog;
-using TransTaskChildLog = NORDENIA.Base.DownloadService.TaskChildTransLog;
+using TransTaskLog = NORDENIA.Base.TransferHelper.TaskTransLog;
+using TransTaskChildLog = NORDENIA.Base.TransferHelper.TaskChildTransLog;
 using NORDENIA.Base.AliyunService;
 using NORDENIA.ConfigTools;
-using NORDENIA.Control.Utils;
 using NORDENIA.Core.CustomExceptions;
 
 namespace NORDENIA.Base.TransferHelper
@@ -22,6 +21,29 @@ namespace NORDENIA.Base.TransferHelper
           /// apart, each waiting up to 30000 ms.
           /// </summary>
           OssClient downloadClient;
+
+          /// <summary>
+          /// The block's range of the object and what of it is written; whether the block ended
+          /// and whether it succeeded.
+          /// </summary>
+          public BlockTransLog TransBlockLog { get; set; } = new BlockTransLog();
+
+          public bool IsBlockTransCompleted { get; protected set; }
+
+          public bool DownloadIsSuccess { get; protected set; }
+
+          /// <summary>
+          /// Waits for the read to end (its callback runs when it does); one that takes longer than
+          /// timeout milliseconds fails.
+          /// </summary>
+          protected void WaitCallbackResult(IAsyncResult result, long timeout, AsyncCallback callback)
+          {
+               if (!result.AsyncWaitHandle.WaitOne((int)timeout))
+               {
+                    throw new TimeoutException("对象存储读取超时：" + TransBlockLog.BlockTmpFileName);
+               }
+          }
+
           int max_retry_count = 3;
           long retry_delay_length = 1000;
           long read_write_timeout = 30000;

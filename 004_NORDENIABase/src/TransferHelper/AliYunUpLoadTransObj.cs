@@ -6,9 +6,7 @@ using System.Windows;
 using Aliyun.OSS;
 using NORDENIA.Base.TransferService;
 using NORDENIA.Base.Entity;
-using NORDENIA.Base.AppLibrary;
 using System.ServiceModel;
-using NORDENIA.Base.Auxi;
 using NORDENIA.Base.Log.Log4N;
 using Aliyun.OSS.Model;
 namespace NORDENIA.Base.TransferHelper
@@ -41,7 +39,7 @@ namespace NORDENIA.Base.TransferHelper
         {
             return 1024 * 1024 * 6;
         }
-        protected override TaskUploadBlock CreateTransBlock(long currentindex, long starttindex, long endindex)
+        protected new UploadTaskInfo CreateTransBlock(long currentindex, long starttindex, long endindex)
         {
             // The block's stream reads [starttindex, endindex) of the shared file stream, so fs
             // must be a FileStream or the cast throws. currentindex is cast to int for fsIndex.
@@ -114,12 +112,9 @@ namespace NORDENIA.Base.TransferHelper
         /// </summary>
         private void InitiateMultipartUpload()
         {
-            var client = TransferHelper.GetSafeMainTransferClient();
             // This only starts the request. The ExistInOSS test below reads OSSClientParam as it
             // stands now.
-            client.GetAliYunOSSClientParamAsync((int)OSSClientParam.ContentType,
-                this.m_usingMainfolderDataBaseInfo.PartUserId,
-                this.serverClientLastWriteTime);
+            this.GetSecretUpLoadOSSParamAsync();
             if(OSSClientParam.ExistInOSS==false)
             {
                 // When the object is not yet in OSS, any recorded progress is reset to zero. The

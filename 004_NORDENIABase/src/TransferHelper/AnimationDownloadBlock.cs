@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using NORDENIA.Base.AliyunService;
 using NORDENIA.Base.DownloadService;
-using NORDENIA.Control.Utils;
 using NORDENIA.Core.Enums;
 using System;
 

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.ComponentModel;
 using System.ServiceModel;
 using System.IO.Compression;
 using System.Data.SQLite;
@@ -17,7 +19,6 @@ using System.Windows.Forms;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Messaging;
 using NORDENIA.Base.VModel;
-using Aliyun.OSS;
 using NORDENIA.Base.TransferService;
 
 namespace NORDENIA.Base.TransferHelper
@@ -25,11 +26,65 @@ namespace NORDENIA.Base.TransferHelper
     /// <summary>
     /// 上传文件的基类.
     /// </summary>
-    public class BaseFileUploadBlock : FileUploadBlock
+    public class BaseFileUploadBlock : FileUploadBlock, IUpLoadTransBlock
     {
+        #region 模块文件块
+        /// <summary>
+        /// The upload this block belongs to, its byte range and local file, its client and the
+        /// handler of its end.
+        /// </summary>
+        public CommUploadObj Parent { get; set; }
+        public TransBlock Block { get; set; }
+        public string FilePath { get; set; }
+        public Action<object> TransferSingleFinish { get; set; }
+        protected CommUploadClient _remoteproxyclient;
+        protected AsyncOperation _myAsyncOperation;
+        int tries;
+
+        public override void InitServerProxy()
+        {
+            _remoteproxyclient = new CommUploadClient(this.Parent.TransKind);
+        }
+
+        public void PrepareUpload(object state)
+        {
+            InitServerProxy();
+            InitProxyEventHandler();
+        }
+
+        void IUpLoadTransBlock.DoBlockUploadAsync(bool combine)
+        {
+            this.DoBlockUploadAsync(combine);
+        }
+
+        /// <summary>
+        /// The block's call came back: a failed one is sent again (three tries), then the block
+        /// ends and the upload pauses.
+        /// </summary>
+        protected void RetSuccess(object sender, bool cancelled)
+        {
+            if (cancelled && ++this.tries < 3 && this.Parent.Status == eTransTaskStatus.DoTranfer)
+            {
+                this.DoBlockUploadAsync(false);
+                return;
+            }
+            if (cancelled)
+                this.Parent.Status = eTransTaskStatus.TranferPause;
+            this.Block.TransStatus = cancelled ? TransferStatusShow.Failed : TransferStatusShow.Success;
+            this.TransferSingleFinish(this);
+        }
+        #endregion
+
         #region Define resource file
         private string _FileName;
         #endregion
+
+        /// <summary>
+        /// Bytes uploaded, bytes of a failed download to verify again, and the local file checked.
+        /// </summary>
+        protected long UploadLength;
+        protected long MyDownTrackingLenth;
+        protected string sLocalFileName;
 
         /// <summary>
         /// 获取文件名
@@ -165,7 +220,7 @@ namespace NORDENIA.Base.TransferHelper
                 // not "1" or the MD5 differed, so VERIFY_COMPLETE is raised in all of those cases.
                 LogObj.DebugFormat("Block文件 {0}_{1} 进行全包块文件上传MD5校验的API接口调用成功", this.MyUploadBlockTag.BusiModule.IServicePointNO, this.MyUploadBlockTag.BusiModule.BusiModuleIndicator);
 
-                var objstat = new UploadObjStatEventArgs(e.UploadBlockTag, "验证Complete");
+                var objstat = new UploadObjStatEventArgs(e.UserState as UploadBlockTag, "验证Complete");
                 objstat.UploadState = E_UPLOADSTAT.UPBLOCK_STAT_VERIFY_COMPLETE;
                 ChangeState(objstat);
             }

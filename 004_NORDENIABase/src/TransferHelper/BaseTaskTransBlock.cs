@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Threading;
 using System.Threading;
-using Aliyun.OSS;
-using Aliyun.OSS.Util;
 using System.ServiceModel;
 using System.Collections.Generic;
 using NORDENIA.Base.ISocketInterface;
@@ -13,6 +11,7 @@ using NORDENIA.Common.BaseExceptions;
 using NORDENIA.Base.UploadService;
 using NORDENIA.Base.ORMapping;
 using NORDENIA.Base.Exceptions;
+using NORDENIA.Base.VModel;
 namespace NORDENIA.Base.TransferHelper
 {
     public class BaseTaskTransBlock<T> : TaskTransBlock, ITransServiceProxy<T> where T : System.ServiceModel.ICommunicationObject
@@ -41,6 +40,134 @@ namespace NORDENIA.Base.TransferHelper
         private AutoResetEvent _eventLock = new AutoResetEvent(true);
 
         public int MaxEventsNum;
+
+        public BaseTaskTransBlock()
+            : base(null, null)
+        {
+            this.transBlock = new TransferRecord();
+            this.taskBlockInfo = new TaskBlockInfo();
+        }
+
+        #region 传输记录与代理
+        protected readonly TransLog LogObj = new TransLog();
+        /// <summary>
+        /// This worker's transfer record and the task block it carries.
+        /// </summary>
+        protected TransferRecord transBlock;
+        protected TaskBlockInfo taskBlockInfo;
+        public TaskBlockInfo TaskBlockInfo { get { return taskBlockInfo; } set { taskBlockInfo = value; } }
+        public TransferFileModel FileModel { get; set; }
+        public string FileInfo { get; set; }
+        public int DownLoadType { get; set; }
+        /// <summary>
+        /// True while this worker transfers; false once it has ended, finished or not.
+        /// </summary>
+        public bool BDownLoading { get; set; }
+        /// <summary>
+        /// Block mode: the transfer ends only after a pass over the server's missing blocks.
+        /// </summary>
+        public bool IsBlockModel { get; set; }
+        protected string ConnectionString { get; set; }
+        protected string Token { get; set; }
+        protected T UploadClient { get; set; }
+
+        /// <summary>
+        /// Raised by ReportStatu with this worker's record.
+        /// </summary>
+        public event EventHandler<TransferRecord> StatuReported;
+
+        /// <summary>
+        /// The records of the transfers, by object id, as AddTransferModelToDB last stored them.
+        /// </summary>
+        public static readonly Dictionary<string, TransferRecord> TransferRecords = new Dictionary<string, TransferRecord>();
+
+        protected void CreateProxy(ICommunicationObject client)
+        {
+            this.UploadClient = (T)client;
+            this.serviceProxy = client;
+        }
+
+        /// <summary>
+        /// Stores this worker's record with the given status (under Obj_Id, or the file path).
+        /// </summary>
+        protected void AddTransferModelToDB(TransferStatusType status)
+        {
+            this.transBlock.Status = status;
+            this.transBlock.RecordTime = DateTime.Now;
+            lock (TransferRecords)
+                TransferRecords[this.Obj_Id ?? this.filepPath ?? string.Empty] = this.transBlock;
+        }
+
+        protected void ReportStatu()
+        {
+            this.TransferStatu = this.transBlock.Status;
+            if (this.StatuReported != null)
+                this.StatuReported(this, this.transBlock);
+        }
+        #endregion
+
+        #region 业务模块块校验
+        protected ModuleUploadInfo ModuleInfo = new ModuleUploadInfo();
+        protected UploadBlockTag MyUploadBlockTag;
+        /// <summary>
+        /// The block this worker verifies (MyUploadBlockTag).
+        /// </summary>
+        protected UploadBlockTag UploadBlockTag { get { return MyUploadBlockTag; } }
+        protected string PackBarcode;
+        protected bool IsManualCallRun;
+        protected double LastCompletedPercentSignal;
+        protected double LastCompletedPercentSum;
+        protected readonly BaseDal _MyBaseAgDal = new BaseDal();
+        public EventHandler<DataArgs> E_UploadPackage = delegate { };
+        public EventHandler<DataArgs> E_TranferFinished = delegate { };
+        public EventHandler<UploadObjStatEventArgs> E_StateChanged = delegate { };
+
+        /// <summary>
+        /// A block is verified when it belongs to a module whose progress is verified.
+        /// </summary>
+        protected bool GetInfo(UploadBlockTag tag)
+        {
+            return tag != null && tag.BusiModule != null && tag.BusiModule.ProgressIndicator >= 0;
+        }
+
+        /// <summary>
+        /// The block's local file is there and, when a checksum was taken for it, still matches.
+        /// </summary>
+        protected virtual bool FileCheck()
+        {
+            UploadFileContext file = this.MyUploadBlockTag.UP_UploadFileContext;
+            if (file == null || !System.IO.File.Exists(file.FilePath))
+                return false;
+            string code;
+            if (this.DataVerifyBuffer != null && this.DataVerifyBuffer.TryGetValue(this.MyUploadBlockTag.BlockIdx, out code))
+                return code == CommonGlobal.TransferVerifyCodeManager.EnCode(System.IO.File.ReadAllBytes(file.FilePath));
+            return file.Length <= 0 || new System.IO.FileInfo(file.FilePath).Length == file.Length;
+        }
+
+        protected void UpdateBusiModuleUploadBlockStat(CommBusiModuleUploadBlockStat stat)
+        {
+            this._MyBaseAgDal.BaseUpdBlockStat(stat);
+        }
+
+        /// <summary>
+        /// A block whose check failed goes back to the upload queue (isSuccess false) or leaves it.
+        /// </summary>
+        protected void DoSwitchDrive(long blockIdx, bool isSuccess)
+        {
+            lock (TaskTransObj.Instance.UpblockErrorIdxs)
+            {
+                if (isSuccess)
+                    TaskTransObj.Instance.UpblockErrorIdxs.Remove((int)blockIdx);
+                else if (!TaskTransObj.Instance.UpblockErrorIdxs.Contains((int)blockIdx))
+                    TaskTransObj.Instance.UpblockErrorIdxs.Add((int)blockIdx);
+            }
+        }
+
+        protected void ChangeState(UploadObjStatEventArgs args)
+        {
+            this.E_StateChanged(this, args);
+        }
+        #endregion
 
         /// <summary>
         /// 开始传输通知

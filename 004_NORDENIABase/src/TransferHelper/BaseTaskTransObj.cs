@@ -13,6 +13,11 @@ namespace NORDENIA.Base.TransferHelper
 {//服务客户端调用类
     public class BaseTaskTransObj<T> : MainKeyTransObj, ITransServiceProxy<T> where T : System.ServiceModel.ICommunicationObject
     {
+        public BaseTaskTransObj(string objid, string serverip, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, serverip, transferCompeleted)
+        {
+        }
+
         /// <summary>
         /// Every read asks CommunicationFactory for a channel and nothing is cached, so keep the
         /// result across calls.

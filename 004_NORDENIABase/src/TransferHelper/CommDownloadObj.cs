@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Security;
+using System.Threading;
 
 namespace NORDENIA.Base.TransferHelper
 {
@@ -15,6 +16,136 @@ namespace NORDENIA.Base.TransferHelper
     /// </summary>
     public class CommDownloadObj : DownLoadTransObj
     {
+        public CommDownloadObj(string objid, string localpath, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, localpath, transferCompeleted)
+        {
+            this.LocalPath = localpath;
+        }
+
+        #region 模块文件下载
+        /// <summary>
+        /// The download service's piece: FileBlockDownLoadProof's currIndex counts pieces of this
+        /// size.
+        /// </summary>
+        public const int ServiceBlockSize = 64 * 1024;
+
+        /// <summary>
+        /// The module the file belongs to, its path on the server, where it goes, its size, the
+        /// bytes of it already in LocalPath (a multiple of ServiceBlockSize) and the state.
+        /// </summary>
+        public string ModuleId { get; set; }
+        public string RemotePath { get; set; }
+        public string ServerFilePath { get { return this.RemotePath; } }
+        public string LocalPath { get; set; }
+        public long FileSize { get; set; }
+        public long DownloadSize { get; set; }
+        public eTransTaskStatus Status { get; set; }
+
+        /// <summary>
+        /// The running download as its owner holds it: Cancel stops it (Pause); the blocks still
+        /// running then end without effect.
+        /// </summary>
+        public CommDownloadObj DownObj
+        {
+            get { return this; }
+        }
+
+        public void Cancel()
+        {
+            this.Status = eTransTaskStatus.Pause;
+        }
+
+        protected long _baseTransBlockSize = ServiceBlockSize;
+        /// <summary>
+        /// More bytes than this come down in ranges of this size, one after another, each brought
+        /// by one worker piece by piece.
+        /// </summary>
+        protected long _singleFileMaxBlockSize = 64L * ServiceBlockSize;
+        /// <summary>
+        /// The blocks (logical: all of them; real: those given a worker, at most
+        /// _realmaxTransBlockCount) and those not finished yet.
+        /// </summary>
+        protected int _logictransblockCount, _realtransblockCount, _failReadyTransBlockCount;
+        protected int _realmaxTransBlockCount = 64;
+        protected readonly List<KeyValuePair<long, byte[]>> FileBlockData = new List<KeyValuePair<long, byte[]>>();
+        protected byte[] SmallFileBlockData = new byte[0];
+        protected readonly ConcurrentDictionary<long, TransBlock> TransBlocks = new ConcurrentDictionary<long, TransBlock>();
+        protected readonly ConcurrentDictionary<long, IDownLoadTransBlock> RunningBlocks = new ConcurrentDictionary<long, IDownLoadTransBlock>();
+        protected DownLoadTransBlockFactory _objFactory = new DownLoadTransBlockFactory();
+        protected DownloadServerProxy _remoteproxyclient;
+        private List<TRAN_CHNL_INFO> _otheractivechannellist;
+
+        /// <summary>
+        /// The download's own session: the end of the download is told through it.
+        /// </summary>
+        protected DownloadServerProxy _serverProxyClient
+        {
+            get { return this._remoteproxyclient; }
+        }
+
+        public override void InitServerProxy()
+        {
+            if (this._remoteproxyclient != null)
+                this._remoteproxyclient.Dispose();
+            this._remoteproxyclient = new DownloadServerProxy();
+        }
+
+        /// <summary>
+        /// The local file holds the DownloadSize bytes already down; the workers write the rest.
+        /// </summary>
+        protected void InitLocalProxy(string path)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+            using (var fs = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write))
+            {
+                fs.SetLength(this.DownloadSize);
+            }
+        }
+
+        /// <summary>
+        /// The local file is there (made empty when it was not).
+        /// </summary>
+        protected bool CreateLocalFile(string path)
+        {
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+                new FileStream(path, FileMode.OpenOrCreate).Dispose();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteErrLog(ex.Message, ex);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The workers of one local file share one thread of the pool.
+        /// </summary>
+        protected string ThreadKey(string path)
+        {
+            return path;
+        }
+
+        /// <summary>
+        /// A worker's block ended: with its bytes it is finished; without them it waits
+        /// (TranferPause), the download stops (Pause) and its owner is told.
+        /// </summary>
+        protected bool SetBlockData(TransBlock t)
+        {
+            if (t.TransStatus == TransferStatusShow.Success)
+            {
+                t.Status = eTransTaskStatus.TranferFinish;
+                return true;
+            }
+            t.Status = eTransTaskStatus.TranferPause;
+            this.Status = eTransTaskStatus.Pause;
+            this.FinishTranfer();
+            return false;
+        }
+        #endregion
+
         public override void DoTranfer()
         {
             //判断是否已经存在该文件，并且此大小对此时
@@ -30,6 +161,7 @@ namespace NORDENIA.Base.TransferHelper
                 {
                     this.Status = eTransTaskStatus.AssembleFinished;
                     DownloadFinish();
+                    this.FinishTranfer();
                     return;
                 }
                 else
@@ -45,11 +177,14 @@ namespace NORDENIA.Base.TransferHelper
             // The count above is ceiling division over the bytes still missing, e.g. FileSize
             // 2500, DownloadSize 0, block size 1024 gives (2500 + 1023) / 1024 = 3.
             this._realtransblockCount = 0;
+            this._failReadyTransBlockCount = this._logictransblockCount;
             this.FileBlockData.Clear();
+            this.Status = eTransTaskStatus.DoTranfer;
 
             // When more than _singleFileMaxBlockSize bytes remain, only one block covering the
             // next _singleFileMaxBlockSize bytes is started, outside CreateTransBlock and the
-            // shared pool, and the loop below is not reached.
+            // shared pool, and the loop below is not reached: once it ends, the next round goes
+            // on from its end.
             if(this.FileSize - this.DownloadSize > this._singleFileMaxBlockSize)
             {
                 //底层采用 512k传输，上层采用4096k传输，将4096k * 64个线程同时传输
@@ -59,8 +194,19 @@ namespace NORDENIA.Base.TransferHelper
                 // bytes.
                 r_block.EndIndex = this.DownloadSize + this._singleFileMaxBlockSize - 1;
                 CommDownloadTransBlock block_down = new CommDownloadTransBlock();
+                block_down.Parent = this;
                 this.RunningBlocks.TryAdd(0, block_down);
                 block_down.Block = r_block;
+                block_down.TransferSingleFinish = (i) =>
+                {
+                    if (this.Status == eTransTaskStatus.Pause || !SetBlockData(r_block))
+                    {
+                        return;
+                    }
+                    this.DownloadSize = r_block.EndIndex + 1;
+                    this.RunningBlocks.Clear();
+                    ThreadPool.QueueUserWorkItem(o => this.DoTranfer());
+                };
                 block_down.PrepareDownload(this.LocalPath);
                 block_down.DoTranfer();
                 return;
@@ -150,8 +296,10 @@ namespace NORDENIA.Base.TransferHelper
                             }
                         }
 
-                        if (t.Status == eTransTaskStatus.TranferFinish || this._failReadyTransBlockCount <= 0)
+                        // The last block to finish finishes the download.
+                        if (this._failReadyTransBlockCount <= 0)
                         {
+                            this.Status = eTransTaskStatus.TranferFinish;
                             DownloadFinish();
                         }
                     }
@@ -215,11 +363,8 @@ namespace NORDENIA.Base.TransferHelper
             FileStream fs = new FileStream(this.LocalPath, FileMode.Open);
 
             // Blocks that start before DownloadSize are skipped; the rest are written back to back
-            // in StartIndex order with no seek between them, so their ranges must be contiguous.
-            if(this.FileBlockData.Count(l=>l.Key < this.DownloadSize) > 0)
-            {
-                fs.Seek(0, SeekOrigin.End);
-            }
+            // from DownloadSize in StartIndex order, so their ranges must be contiguous.
+            fs.Seek(this.DownloadSize, SeekOrigin.Begin);
 
             IOrderedEnumerable<KeyValuePair<long, byte[]>> orderQue = this.FileBlockData.OrderBy(l => l.Key);
             foreach (var que in orderQue)
@@ -249,7 +394,6 @@ namespace NORDENIA.Base.TransferHelper
 
             this.TransBlocks.Clear();
             this.RunningBlocks.Clear();
-            this.FileBlockData.Clear();
 
             // The success flag is taken from Status as it was on entry, before it changes below.
             _remoteproxyclient.NetWorkProof(this.ModuleId, this.TransId, this.FileSize, this.LocalPath, this.RemotePath, this.Status == eTransTaskStatus.TranferFinish ? true : false, this.SmallFileBlockData.Length > 0 ? this.SmallFileBlockData.ToArray() : new byte[0], true);
@@ -261,11 +405,14 @@ namespace NORDENIA.Base.TransferHelper
                 this.Status = eTransTaskStatus.DoAssemble;
                 //异步完成 Builder
                 AssembleFile();
+                this.FileBlockData.Clear();
             }
             else
             {
                 this.Status = eTransTaskStatus.AssembleError;
             }
+            //通知传输结束
+            this.FinishTranfer();
         }
 
         private void log_DownloadFileProofComplete(object sender, AsyncCompletedEventArgs e)

@@ -6,13 +6,13 @@ using System.ServiceModel;
 namespace NORDENIA.Base.TransferHelper
 {
     /// <summary>
-    /// Block fetched by one asynchronous proof call and written into FilePath at its StartIndex.
+    /// Block whose pieces are fetched by proof calls and written into FilePath at their place.
     /// </summary>
-    public class CommDownloadTransBlock : FileDownLoadBlock
+    public class CommDownloadTransBlock : BaseFileDownLoadBlock
     {
         protected override void DoBlockDownloadAsync()
         {
-            _remoteproxyclient.FileBlockDownLoadProofAsync(this.Block, this.Parent.ModuleId, this.Parent.TransId, this.Parent.ServerFilePath);
+            _remoteproxyclient.FileBlockDownLoadProofAsync(this.Parent.ServerFilePath, this.FileContextIndex_Current, this);
         }
 
         protected override void InitProxyEventHandler()
@@ -21,7 +21,7 @@ namespace NORDENIA.Base.TransferHelper
             base.InitProxyEventHandler();
 
             // Error or cancellation resets the block and skips the completion callback; otherwise
-            // the returned block replaces Block.
+            // the returned piece is the block's data.
             _remoteproxyclient.FileBlockDownLoadProofCompleted += (c, d) => {
                 if (d.Error != null || d.Cancelled)
                 {
@@ -29,18 +29,17 @@ namespace NORDENIA.Base.TransferHelper
                     return;
                 }
 
-                this.Block = d.Result;
+                this.FinalDataBlock = d.Result;
                 try
                 {
                     if (!String.IsNullOrWhiteSpace(this.FilePath))
                     {
                         FileStream fs = new FileStream(this.FilePath, FileMode.Open);
-                        fs.Seek(this.Block.StartIndex, SeekOrigin.Begin);
-                        if(this.Block.Proofbuff.Length>0)
+                        fs.Seek(this.FileContextIndex_Current * CommDownloadObj.ServiceBlockSize, SeekOrigin.Begin);
+                        if(this.FinalDataBlock.Length>0)
                         {
-                            // Writes EndIndex - StartIndex + 1 bytes, e.g. 0..1023 writes 1024, so
-                            // Proofbuff must hold at least that many.
-                            fs.Write(this.Block.Proofbuff, 0, (int)(this.Block.EndIndex - this.Block.StartIndex + 1));
+                            // The piece is written whole at its place in the file.
+                            fs.Write(this.FinalDataBlock, 0, this.FinalDataBlock.Length);
                         }
                         
                         fs.Close();

@@ -1,4 +1,4 @@
-using AniVideoMgr.Controls;
+using System;
 using NORDENIA.Base.UploadService;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -13,6 +13,87 @@ namespace NORDENIA.Base.TransferHelper
     public class CommUploadObj : UpLoadTransObj
     {
         protected string modelkind = "";
+
+        public CommUploadObj(string objid, string serverip, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, serverip, transferCompeleted)
+        {
+        }
+
+        #region 模块文件上传
+        /// <summary>
+        /// The module and transfer the file belongs to, where it goes, its state and its blocks
+        /// (logical: all of them; real: those running), by start offset.
+        /// </summary>
+        public string ModuleId { get; set; }
+        public string TransId { get; set; }
+        public string RemotePath { get; set; }
+        public string RemoteFile { get; set; }
+        public string LocalFile { get { return this.DestFileBaseInfo.LocalRealFileFullName; } }
+        public long FileSize { get { return this.DestFileBaseInfo.FileSize; } }
+        public eTransTaskStatus Status { get; set; }
+        public long LastTransferSize { get; protected set; }
+        public long CurTransSize { get; protected set; }
+        /// <summary>
+        /// Bytes per second of the last block.
+        /// </summary>
+        public long CurrentSpeed { get; protected set; }
+        protected long _baseTransBlockSize = 1024 * 1024;
+        protected int _logictransblockCount, _realtransblockCount, _logicTransBlockIndex;
+        protected CommUploadClient _remoteproxyclient;
+        protected UpLoadTransBlockFactory _objFactory = new UpLoadTransBlockFactory();
+        protected readonly ConcurrentDictionary<long, TransBlock> TransBlocks = new ConcurrentDictionary<long, TransBlock>();
+        protected readonly ConcurrentDictionary<long, IUpLoadTransBlock> RunningBlocks = new ConcurrentDictionary<long, IUpLoadTransBlock>();
+        DateTime lastBlockTime = DateTime.Now;
+
+        protected override void DoTranferUpLoadTask()
+        {
+            this.DestFileBaseInfo.FileSize = new System.IO.FileInfo(this.LocalFile).Length;
+            this._remoteproxyclient = new CommUploadClient(this.TransKind);
+            this.Status = eTransTaskStatus.DoTranfer;
+            this.TransferDone.Reset();
+            this.fireTcpTime = this.OPMainPage.CurrentTimeMillis;
+            this._logicTransBlockIndex = 0;
+            this.CurTransSize = this.LastTransferSize = 0;
+            CreateUploadBlock();
+            if (this.Status == eTransTaskStatus.TranferFinish)
+                this.EndTransfer(true);
+        }
+
+        protected void CalculateTranferSpeed(object block)
+        {
+            double seconds = (DateTime.Now - this.lastBlockTime).TotalSeconds;
+            this.CurrentSpeed = seconds > 0 ? (long)((this.CurTransSize - this.LastTransferSize) / seconds) : 0;
+            this.lastBlockTime = DateTime.Now;
+            this.fireTcpTime = this.OPMainPage.CurrentTimeMillis;
+            this.TransferProgress = this.FileSize == 0 ? 100.0 : 100.0 * this.CurTransSize / this.FileSize;
+        }
+
+        /// <summary>
+        /// Gives a freed slot to a block waiting for one: every block of this upload starts at
+        /// once, so none waits and the slot is given back.
+        /// </summary>
+        protected virtual bool BalanceTask()
+        {
+            return false;
+        }
+
+        protected virtual void combineFile(CommUploadClient client)
+        {
+            if (this.Status != eTransTaskStatus.DoTranfer)
+            {
+                this.EndTransfer(false);
+                return;
+            }
+            this.Status = eTransTaskStatus.DoAssemble;
+            client.CombineFileAsync(this.ModuleId, this.TransId, this.FileSize, (ok, error) =>
+            {
+                this.Status = ok ? eTransTaskStatus.AssembleFinished : eTransTaskStatus.AssembleError;
+                if (error != null)
+                    this.HandleException(error);
+                this.EndTransfer(ok);
+            });
+        }
+        #endregion
 
         /// <summary>
         /// Does nothing without a remote proxy; if the server already holds FileSize bytes for the
@@ -138,7 +219,7 @@ namespace NORDENIA.Base.TransferHelper
             block_up.PrepareUpload(null);
             block_up.DoBlockUploadAsync(false);
 
-            return block_up;
+            return block_up as BaseFileUploadBlock;
         }
     }
 }

@@ -1,5 +1,5 @@
-using AniVideoMgr.Controls;
 using NORDENIA.Base.UploadService;
+using System;
 using System.ComponentModel;
 using System.IO;
 using System.IO.Compression;
@@ -49,6 +49,37 @@ namespace NORDENIA.Base.TransferHelper
                 this.RetSuccess(c, d.Cancelled);
             };
 
+        }
+    }
+
+    /// <summary>
+    /// The folder calls of the upload service (CommFileBlockUploadWithFolder): a block is the byte
+    /// range [start, end] of the local file, sent with its start offset into the file transId under
+    /// "dirinfo/moduleId"; a call with combine and no bytes asks the server to put that file together.
+    /// </summary>
+    public partial class CommUploadClient
+    {
+        public event EventHandler<CommBlockUploadCompletedEventArgs> FileBlockUploadWithFolderCompleted;
+
+        public void FileBlockUploadWithFolderAsync(string filePath, string itemban, long start, long end, string moduleId, string transId, bool combine, string dirinfo)
+        {
+            Invoke(p =>
+            {
+                bool missflag;
+                byte[] data = CommonGlobal.ReadFileBytes(filePath, start, (int)(end - start + 1));
+                bool result = p.CommFileBlockUploadWithFolder(out missflag, start.ToString(), combine, data, transId, moduleId, dirinfo);
+                return new[] { result, missflag };
+            }, e => { if (FileBlockUploadWithFolderCompleted != null) FileBlockUploadWithFolderCompleted(this, e); });
+        }
+
+        public void CombineFileWithFolderAsync(string moduleId, string transId, long fileSize, string dirinfo, Action<bool, Exception> combined)
+        {
+            Invoke(p =>
+            {
+                bool missflag;
+                bool result = p.CommFileBlockUploadWithFolder(out missflag, fileSize.ToString(), true, new byte[0], transId, moduleId, dirinfo);
+                return new[] { result, missflag };
+            }, e => combined(e.Error == null && e.Result && !e.missflag, e.Error));
         }
     }
 }

@@ -1,4 +1,3 @@
-using AniVideoMgr.Controls;
 using NORDENIA.Base.UploadService;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -13,6 +12,22 @@ namespace NORDENIA.Base.TransferHelper
     public class DefineDirUploadObj : CommUploadObj
     {
         private string dirName;
+
+        public DefineDirUploadObj(string objid, string serverip, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, serverip, transferCompeleted)
+        {
+            // The blocks of this upload are DefineDirUploadBlocks.
+            this._objFactory = new DefineDirUploadBlockFactory();
+        }
+
+        /// <summary>
+        /// The server folder the file goes into (its configured name; FolderConfigName unless set).
+        /// </summary>
+        public string Dirinfo
+        {
+            get { return string.IsNullOrEmpty(dirName) ? FolderConfigName : dirName; }
+            set { dirName = value; }
+        }
 
         /// <summary>
         /// Returns null unless Status is DoTranfer; every block takes a slot and starts at once,
@@ -96,12 +111,44 @@ namespace NORDENIA.Base.TransferHelper
             block_up.PrepareUpload(null);
             block_up.DoBlockUploadAsync(false);
 
-            return block_up;
+            return block_up as BaseFileUploadBlock;
+        }
+
+        /// <summary>
+        /// Every block has returned: the server puts the file together in the folder; the
+        /// transfer ends with its answer.
+        /// </summary>
+        protected override void combineFile(CommUploadClient client)
+        {
+            if (this.Status != eTransTaskStatus.DoTranfer)
+            {
+                this.EndTransfer(false);
+                return;
+            }
+            this.Status = eTransTaskStatus.DoAssemble;
+            client.CombineFileWithFolderAsync(this.ModuleId, this.TransId, this.FileSize, this.Dirinfo, (ok, error) =>
+            {
+                this.Status = ok ? eTransTaskStatus.AssembleFinished : eTransTaskStatus.AssembleError;
+                if (error != null)
+                    this.HandleException(error);
+                this.EndTransfer(ok);
+            });
         }
 
         /// <summary>
         /// Static, so a change affects every DefineDirUploadBlock file name in the process.
         /// </summary>
         public static string FolderConfigName { get; set; } = "dir";
+    }
+
+    /// <summary>
+    /// Makes the blocks of a DefineDirUploadObj.
+    /// </summary>
+    public class DefineDirUploadBlockFactory : UpLoadTransBlockFactory
+    {
+        public override IUpLoadTransBlock CreateUpLoadTransBlock(CommUploadObj parent)
+        {
+            return new DefineDirUploadBlock { Parent = parent, FilePath = parent.LocalFile };
+        }
     }
 }

@@ -30,6 +30,50 @@ namespace NORDENIA.Base.TransferHelper
                                    })));
         }
 
+        public DependencyTableHelper()
+        {
+        }
+
+        /// <summary>
+        /// A helper that shows its work in the grid's transfer list.
+        /// </summary>
+        public DependencyTableHelper(ITransferMangager itransferMangager, NORDENIA.Base.ViewModel.DataGridViewModel datavm)
+        {
+            this.DataGridVM = datavm;
+        }
+
+        /// <summary>
+        /// The grid whose transfer list shows this helper's work; null without a grid.
+        /// </summary>
+        protected NORDENIA.Base.ViewModel.DataGridViewModel DataGridVM { get; private set; }
+
+        /// <summary>
+        /// The row joins the grid's work in progress, from now.
+        /// </summary>
+        protected void AddTransingObj(ProgressHelper progressHelper)
+        {
+            progressHelper.AddTime = System.DateTime.Now;
+            if (this.DataGridVM != null)
+                lock (this.DataGridVM.TransingList)
+                    this.DataGridVM.TransingList.Add(progressHelper);
+        }
+
+        protected void RemoveTransingObj(ProgressHelper progressHelper)
+        {
+            if (this.DataGridVM != null)
+                lock (this.DataGridVM.TransingList)
+                    this.DataGridVM.TransingList.Remove(progressHelper);
+        }
+
+        /// <summary>
+        /// The step that follows a handed-on upload; it runs at once.
+        /// </summary>
+        protected void ActionAfterUpload(System.Action e)
+        {
+            if (e != null)
+                e();
+        }
+
         /// <summary>
         /// DependencyTable
         /// </summary>
@@ -44,6 +88,16 @@ namespace NORDENIA.Base.TransferHelper
         /// a helper adds its own.
         /// </summary>
         public System.Collections.Generic.List<string> BindingTables { get; } = new System.Collections.Generic.List<string>();
+
+        /// <summary>
+        /// The rows a child table helper reads for this helper: its task, the company (account)
+        /// sharing it and the system it was made on; unset until the helper has a task.
+        /// </summary>
+        public string CompanyId { get; set; }
+
+        public string Os { get; set; }
+
+        public string TaskId { get; set; }
 
         /// <summary>
         /// 绑定方法

@@ -1,9 +1,4 @@
 using NORDENIA.Base.DownloadService;
-using NORDENIA.Core.Common;
-using NORDENIA.Core.Model;
-using NORDENIA.DTOModel.DTO.Common;
-using NORDENIA.DTOModel.DTO.Download;
-using NORDENIA.DTOModel.Infrastructure.CommonModel.Enums;
 using GalaSoft.MvvmLight.Messaging;
 using System;
 using System.Collections.Generic;
@@ -35,6 +30,37 @@ namespace NORDENIA.Base.TransferHelper
         /// </summary>
         protected string DownLoadFileName = string.Empty;
 
+        public DownLoadTransObj(string objid, string localfilepathname, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, null, transferCompeleted)
+        {
+            this.LocalFilePathName = localfilepathname;
+            this.TransId = Guid.NewGuid().ToString("N");
+            this.ControlGuid = this.TransId;
+        }
+
+        /// <summary>
+        /// The file the blocks write into.
+        /// </summary>
+        public string LocalFilePathName { get; protected set; }
+
+        public string TransId { get; private set; }
+
+        protected string ControlGuid;
+
+        protected int Priority;
+
+        protected List<TransBlock> BlockList = new List<TransBlock>();
+
+        /// <summary>
+        /// The service proxies the transfer's blocks share.
+        /// </summary>
+        protected ManagerTransServiceProxy BackShareClientProxy = new ManagerTransServiceProxy();
+
+        /// <summary>
+        /// Raised, off the transfer's thread, when the transfer has ended.
+        /// </summary>
+        public event Action EndTransferEvent = delegate { };
+
         #region 字段并组装
 
         public DownloadServiceClient ServiceProxy
@@ -55,7 +81,7 @@ namespace NORDENIA.Base.TransferHelper
             var download_block_list = new List<TransBlock>();
             // Start and end of 0 give one block, and its StartIndex of 0 makes AddBuffer truncate
             // the file before writing.
-            var download_block = CreateTransBlock(0, 0);
+            var download_block = (FileDownLoadBlock)CreateTransBlock(0, 0);
             download_block.GlobalTransId = this.TransId;
             // For LocalFilePathName "C:\d\a.txt" this gives "C:\d\~a.txt." followed by
             // GlobalConfig.NormalBlockTask.
@@ -77,14 +103,16 @@ namespace NORDENIA.Base.TransferHelper
                 ControlGuid = this.ControlGuid,
                 Priority = this.Priority,
                 StartIndex = startindex,
-                EndIndex = endindex
+                EndIndex = endindex,
+                BackProxy = this.BackShareClientProxy,
+                FileDownLoadTransObj = this
             };
         }
 
         /// <summary>
         /// 添加下载内容
         /// </summary>
-        public void AddBuffer(long index, byte[] content)
+        public virtual void AddBuffer(long index, byte[] content)
         {
             // FileShare.ReadWrite lets other handles read and write the file while this buffer is
             // written.
@@ -162,6 +190,136 @@ namespace NORDENIA.Base.TransferHelper
         {
             //调用父类方法
             this.TransferCompleted(error);
+        }
+
+        /// <summary>
+        /// Builds the blocks and runs them one after another on this thread.
+        /// </summary>
+        public override void DoTranfer()
+        {
+            this.InitServerProxy();
+            this.StartBlocks();
+        }
+
+        /// <summary>
+        /// Runs the blocks of BlockList; each runs to its end before the next starts (their
+        /// proxy answers on this thread). A block that ends in error fails the transfer.
+        /// </summary>
+        protected void StartBlocks()
+        {
+            BackServiceWrapper.Register(this);
+            this.TransStatu = TransferStatusType.Transfering;
+            foreach (FileDownLoadBlock block in this.BlockList.ToArray())
+            {
+                block.InitServerProxy();
+                block.DoTranfer();
+                if (block.Statu == TransferStatusType.Error)
+                {
+                    this.TransferCompleted(new IOException("块下载失败：" + block.StartIndex));
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Where the file lies in the object storage.
+        /// </summary>
+        public string StorageBucketName { get; set; }
+
+        public string Objectkey { get; set; }
+
+        /// <summary>
+        /// Runs the action on the thread that made the transfer.
+        /// </summary>
+        public void Invoke(Action action)
+        {
+            this.Dispatcher.Invoke(action);
+        }
+
+        /// <summary>
+        /// Bytes a block wrote count in the transfer's progress.
+        /// </summary>
+        public void RegisterWritedLength(long length)
+        {
+            this.FileData_TotalBytes += length;
+            if (this.FileData_Total > 0)
+            {
+                this.TransferProgress = 100.0 * this.FileData_TotalBytes / this.FileData_Total;
+            }
+        }
+
+        public TransferStatusType Statu
+        {
+            get { return this.TransStatu; }
+        }
+
+        /// <summary>
+        /// Checked when the server's proof names a true client, whose data needs no decrypting.
+        /// </summary>
+        public TransferStatusType FileEncryptExecuteAs { get; set; }
+
+        /// <summary>
+        /// Runs again the blocks that have pieces missing.
+        /// </summary>
+        public void SearchMissingFile()
+        {
+            this.BlockList.FindAll(b => !((FileDownLoadBlock)b).IsBlockFinished).ForEach(b => b.DoTranfer());
+        }
+
+        /// <summary>
+        /// All the blocks inserted into this transfer are done.
+        /// </summary>
+        public bool InsertCompleted()
+        {
+            return this.HasFinishByBlock();
+        }
+
+        /// <summary>
+        /// A block inserted into this transfer is done: the share of done blocks shows on its row.
+        /// </summary>
+        public void TransferDone()
+        {
+            this.TransferProgress = 100.0 * this.BlockList.FindAll(b => ((FileDownLoadBlock)b).IsBlockFinished).Count / this.BlockList.Count;
+        }
+
+        /// <summary>
+        /// Every block has written all its pieces.
+        /// </summary>
+        public bool HasFinishByBlock()
+        {
+            return this.BlockList.TrueForAll(b => ((FileDownLoadBlock)b).IsBlockFinished);
+        }
+
+        /// <summary>
+        /// The blocks' end: without an error the file is finished, with one the transfer fails.
+        /// </summary>
+        protected void TransferCompleted(Exception error)
+        {
+            BackServiceWrapper.Remove(this);
+            try
+            {
+                if (error != null)
+                {
+                    throw error;
+                }
+                this.DownloadFinish();
+                this.SetBlockAndChildAllFinishStateAndRefresh();
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteErrLog(ex.Message, ex);
+                this.TransStatu = TransferStatusType.Failed;
+            }
+        }
+
+        /// <summary>
+        /// Shows the transfer as complete.
+        /// </summary>
+        protected virtual void SetBlockAndChildAllFinishStateAndRefresh()
+        {
+            BackServiceWrapper.Remove(this);
+            this.TransferProgress = 100.0;
+            this.TransStatu = TransferStatusType.Completed;
         }
     }
 }

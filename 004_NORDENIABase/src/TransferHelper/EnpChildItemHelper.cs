@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using NORDENIA.Core.Common;
 using NORDENIA.DTOModel.DTO.Common;
 using NORDENIA.Base.CustomException;
 using System.Windows;
@@ -58,6 +57,24 @@ namespace NORDENIA.Base.TransferHelper
             // becomes "B".
             this.clearPwdPath = string.IsNullOrWhiteSpace(this.EnpChildClearPwd) ? this.clearPwdPath : this.EnpChildClearPwd;
         }
+
+        /// <summary>
+        /// 传输进度 (the row's progress model; several files give their combined progress)
+        /// </summary>
+        public static readonly DependencyProperty EnpTransPercentProperty =
+            DependencyProperty.Register("EnpTransPercent", typeof(TransferFileStatuModel), typeof(EnpChildItemHelper), new PropertyMetadata(null));
+
+        /// <summary>
+        /// 传输速度
+        /// </summary>
+        public static readonly DependencyProperty EnpTransSpeedProperty =
+            DependencyProperty.Register("EnpTransSpeed", typeof(string), typeof(EnpChildItemHelper), new PropertyMetadata(null));
+
+        /// <summary>
+        /// 传输状态
+        /// </summary>
+        public static readonly DependencyProperty EnpTransStatuProperty =
+            DependencyProperty.Register("EnpTransStatu", typeof(TransferStatusType), typeof(EnpChildItemHelper), new PropertyMetadata(TransferStatusType.Waitting));
 
         #region 上传下载数据绑定方法
 

@@ -1,16 +1,8 @@
-using NORDENIA.Base.Client;
-using NORDENIA.Base.CustomException;
+using System;
+using System.ComponentModel;
+using System.Security.Cryptography;
 using NORDENIA.Base.DownloadService;
 using NORDENIA.Base.TransferHelper;
-using NORDENIA.ConfigTools;
-using NORDENIA.Const.Model;
-using NORDENIA.Core.Common;
-using NORDENIA.Core.Model;
-using NORDENIA.DTOModel.DTO.Common;
-using NORDENIA.DTOModel.DTO.Download;
-using NORDENIA.DTOModel.DTO.Enterprise;
-using NORDENIA.DTOModel.Infrastructure.CommonModel.Enums;
-using NORDENIA.View.Controls;
 using GalaSoft.MvvmLight.Messaging;
 
 namespace NORDENIA.Base.TransferHelper
@@ -21,6 +13,61 @@ namespace NORDENIA.Base.TransferHelper
     public class FileDownLoadBlock : BaseTaskTransBlock<DownloadServiceClient>
     {
         /// <summary>
+        /// Times a piece is asked for again when its proof does not match.
+        /// </summary>
+        public const int BlockTries = 3;
+
+        private int tries;
+
+        /// <summary>
+        /// The byte of the file the block's first piece is written at.
+        /// </summary>
+        public long StartOffset { get; set; }
+
+        public TransferStatusType Statu { get; set; }
+
+        public string GlobalTransId { get; set; }
+
+        public string DownLoadTemFilePathName { get; set; }
+
+        public string ControlGuid { get; set; }
+
+        public int Priority { get; set; }
+
+        public ManagerTransServiceProxy BackProxy { get; set; }
+
+        /// <summary>
+        /// The connection the block asks for its pieces through.
+        /// </summary>
+        public TaskTransLogService TransConn { get; set; }
+
+        public DownloadServerProxy D_ServerProxy { get; set; }
+
+        /// <summary>
+        /// The transfer the block belongs to.
+        /// </summary>
+        public DownLoadTransObj FileDownLoadTransObj { get; set; }
+
+        protected DownLoadTransObj TransferFrontManager
+        {
+            get { return this.FileDownLoadTransObj; }
+        }
+
+        /// <summary>
+        /// A transfer the block's data is inserted into with others; none for a single file.
+        /// </summary>
+        public DownLoadTransObj InsertManager { get; set; }
+
+        /// <summary>
+        /// All the block's pieces are written: they are StartIndex up to, not including, EndIndex
+        /// on the server (at least one piece).
+        /// </summary>
+        public bool IsBlockFinished
+        {
+            get { return this.FileContextIndex_Current >= this.EndIndex && this.FileContextIndex_Current > this.StartIndex; }
+        }
+
+        /// <summary>
         /// 每次操作文件后，会将文件的状态调整；
         /// 执行文件操作后，会执行队列的后续操作
         /// </summary>
@@ -28,10 +75,56 @@ namespace NORDENIA.Base.TransferHelper
         {
             //显示传输类型日志
             EightPartyLog.SaveTransferMessage("块传输", $"{this.EndIndex}：{this.StartIndex}", TransferMessageType.Normal);
-            // The call starts the request and returns. The received data is written with AddBuffer
-            // at StartIndex before TransferDone, and the encrypt flag is set before TransferDone
-            // too, so file-level checks see it.
-            this.ServiceProxy.DownloadBlockProofAsync(this.TransPackage, this.ControlGuid, this.Priority);
+            // The call asks for the current piece; its answer (BlockDownLoadCompleted) is written
+            // with AddBuffer at the block's next byte before TransferDone, and the encrypt flag is
+            // set before TransferDone too, so file-level checks see it.
+            this.TransConn.DownloadBlockProofAsync(this.FileContextIndex_Current, this);
+        }
+
+        /// <summary>
+        /// The answer for a piece: one whose proof (the MD5 of the piece, hex) does not match is
+        /// asked for again, up to BlockTries times; a failed call or too many tries end the block
+        /// in error.
+        /// </summary>
+        protected void BlockDownLoadCompleted(object sender, AsyncCompletedEventArgs e)
+        {
+            // The proxy is shared by the transfer's blocks.
+            if (e.UserState != this) return;
+            byte[] result = null;
+            string proof = null;
+            if (e.Error == null && !e.Cancelled)
+            {
+                var task = e as BlockDownLoadProofCompletedEventArgs;
+                var animation = e as BlockDownLoadAnimationProofCompletedEventArgs;
+                result = task != null ? task.Result : animation.Result;
+                proof = task != null ? task.proofflag : animation.proofflag;
+            }
+            if (result == null || !ProofMatches(result, proof))
+            {
+                EightPartyLog.SaveTransferMessage("块传输", $"{this.FileContextIndex_Current}失败", TransferMessageType.Error);
+                if (e.Error == null && ++this.tries < BlockTries) return;
+                this.ContinueDownload(TransferStatusType.Error);
+                return;
+            }
+            this.tries = 0;
+            this.SuccesBlockDownloadCompleted(result, proof);
+        }
+
+        private static bool ProofMatches(byte[] block, string proof)
+        {
+            using (MD5 md5 = MD5.Create())
+            {
+                return string.Equals(BitConverter.ToString(md5.ComputeHash(block)).Replace("-", ""), proof, StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
+        /// <summary>
+        /// The block's end: the transfer finishes with it or fails.
+        /// </summary>
+        protected void FinishDownCompleted(Exception error)
+        {
+            this.Statu = TransferStatusType.Finished;
+            this.TransferFrontManager.FinishDownCompleted(error);
         }
 
         #region 初始化与文件交互
@@ -43,6 +136,7 @@ namespace NORDENIA.Base.TransferHelper
         public override void InitServerProxy()
         {
             (this.BackProxy as ManagerTransServiceProxy).CreateDownloadService();
+            this.InitProxyEventHandler();
         }
 
         /// <summary>
@@ -50,7 +144,16 @@ namespace NORDENIA.Base.TransferHelper
         /// </summary>
         public override void DoTranfer()
         {
-            this.DoBlockDownloadAsync();
+            // Each piece's answer is written before the call returns (the proxy answers on this
+            // thread); the block goes on while it transfers and has pieces left.
+            this.Statu = TransferStatusType.Transfering;
+            this.FileContextIndex_Current = this.StartIndex;
+            this.FileData_Finished = 0;
+            do
+            {
+                this.DoBlockDownloadAsync();
+            }
+            while (this.Statu == TransferStatusType.Transfering && this.FileContextIndex_Current < this.EndIndex);
         }
 
         /// <summary>
@@ -63,8 +166,10 @@ namespace NORDENIA.Base.TransferHelper
             EightPartyLog.SaveTransferMessage("块传输", $"{this.EndIndex}：{this.StartIndex}成功", TransferMessageType.Normal);
             //保存下载到的数据
             BackServiceWrapper.AddBuffer(
-                base.GlobalTransId,
-                base.StartIndex, result);
+                this.GlobalTransId,
+                this.StartOffset + this.FileData_Finished, result);
+            this.FileData_Finished += result.LongLength;
+            this.FileContextIndex_Current++;
             //自己通知自己结束
             this.TransferDone();
         }
@@ -79,13 +184,15 @@ namespace NORDENIA.Base.TransferHelper
             EightPartyLog.SaveTransferMessage("块传输", $"{this.EndIndex}：{this.StartIndex}成功", TransferMessageType.Normal);
             //保存下载到的数据
             BackServiceWrapper.AddBuffer(
-                base.GlobalTransId,
-                base.StartIndex, result);
+                this.GlobalTransId,
+                this.StartOffset + this.FileData_Finished, result);
+            this.FileData_Finished += result.LongLength;
+            this.FileContextIndex_Current++;
             //判断传输方式：
             if (GlobalConfig.IsRestrictedEncrypt && GlobalConfig.ImitKeyWord == proof_flag)  //验证阻访方式
             {
                 //表示是真客户端，不需要解密
-                base.TransferFrontManager.FileEncryptExecuteAs = TransferStatusType.Checked;
+                this.TransferFrontManager.FileEncryptExecuteAs = TransferStatusType.Checked;
             }
             //自己通知自己结束
             this.TransferDone();
@@ -98,8 +205,10 @@ namespace NORDENIA.Base.TransferHelper
         {
             //如果在下载遇到失败转成了Finish，这里调用就不合法
             if (this.Statu != TransferStatusType.Transfering) return;
+            // The block goes on with its next piece (DoTranfer).
+            if (this.FileContextIndex_Current < this.EndIndex) return;
             //如果批量下载的时候下载了最后一块就结束整个文件
-            if (base.InsertManager == null)
+            if (this.InsertManager == null)
             {
                 //判断总的
                 if (!this.TransferFrontManager.HasFinishByBlock())

@@ -23,6 +23,66 @@ namespace NORDENIA.Base.TransferHelper
     /// </summary>
     public class FileUploadBlock : BaseTaskTransBlock<UploadServiceClient>
     {
+        #region 分块上传状态
+        /// <summary>
+        /// The object id and its file type and code page, as the signed parts name them.
+        /// </summary>
+        public string ObjId { get { return this.Obj_Id; } set { this.Obj_Id = value; } }
+        public string FileType { get; set; }
+        public int CodePage { get; set; }
+        /// <summary>
+        /// The upload plan (OSSUploadDomain, JSON) and what was read from it.
+        /// </summary>
+        protected byte[] Obj_FileListJSON;
+        protected List<OSSPostObjectSharedAccessSignature> Obj_OSSSASList;
+        protected List<FileChangedInfo> Obj_FileSystempathlist;
+        protected bool Obj_Needsymcresult;
+        /// <summary>
+        /// Index: the next part to send; MissList: the parts the server misses (set after a
+        /// missing-block query, null before), MissIndex: the one being resent.
+        /// </summary>
+        protected int Index;
+        protected new IList<int> MissList;
+        protected int MissIndex;
+        protected bool IsMissUp { get { return this.MissList != null; } }
+        public bool CancelTransfer { get; set; }
+        public Exception Error { get; protected set; }
+        protected Exception InterException;
+        protected bool bWriteDbLog = true;
+        protected readonly TransferMessages application = new TransferMessages();
+        public readonly TransferNotifier finishedNotifier = new TransferNotifier();
+        public readonly TransferNotifier progressNotifier = new TransferNotifier();
+        public readonly TransferNotifier messageNotifier = new TransferNotifier();
+        /// <summary>
+        /// Raised (on the UI thread) when a transfer leaves the list, finished or not.
+        /// </summary>
+        public EventHandler<DownLoadedInfoEventArgs> ListTransferred;
+        /// <summary>
+        /// Raised when the upload has finished.
+        /// </summary>
+        public event EventHandler Completed;
+
+        protected virtual void DoCompleted()
+        {
+            this.TransferStatu = TransferStatusType.Finished;
+            if (this.Completed != null)
+                this.Completed(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Closes this worker's connection; the shared client's stays open.
+        /// </summary>
+        protected virtual void ReleaseConnection()
+        {
+            if (this.UploadClient != null && !object.ReferenceEquals(this.UploadClient, ClientProvider.Instance.Client))
+            {
+                try { this.UploadClient.Close(); }
+                catch { this.UploadClient.Abort(); }
+            }
+            this.UploadClient = null;
+        }
+        #endregion
+
         public override void DoTranfer()
         {
             // A Contrary direction resumes an earlier transfer instead of reading a new upload

@@ -110,7 +110,12 @@ namespace NORDENIA.Base.TransferHelper
         /// The explicit values keep the numbers fixed if members are reordered or the value is
         /// stored as an int.
         /// </summary>
-        End = 1
+        End = 1,
+        /// <summary>
+        /// An object-storage operation has ended (AliYunOSSAsyncOperate); an upload's bytes are moving.
+        /// </summary>
+        PROCESSED = 2,
+        Transporting = 3
     }
 
     /// <summary>

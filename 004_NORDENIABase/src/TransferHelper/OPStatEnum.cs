@@ -11,6 +11,14 @@ namespace NORDENIA.Base.TransferHelper
         NONE = 0,
         INIT = 1,
         PROC = 2,
-        COMPLETE = 3
+        COMPLETE = 3,
+        /// <summary>
+        /// An upload's bytes are moving.
+        /// </summary>
+        Upload = 4,
+        /// <summary>
+        /// No object-storage operation running (AliYunOSSAsyncOperate).
+        /// </summary>
+        FREE = 5
     }
 }

@@ -200,5 +200,21 @@ namespace NORDENIA.Base.TransferHelper
          {
          }
 
+         /// <summary>
+         /// Whether a progress window is opened for this work (OpenProcessWin); on unless turned off.
+         /// </summary>
+         public bool DownloadProgressShow { get; set; } = true;
+
+         /// <summary>
+         /// Opens a progress window, titled by the kind of work, that follows
+         /// this helper's progress (progressChanged).
+         /// </summary>
+         public void OpenProcessWin()
+         {
+             ProgressWindow window = new ProgressWindow(TransKind) { ProgressValue = TransProgress };
+             progressChanged += progress => window.Dispatcher.BeginInvoke(new System.Action(() => window.ProgressValue = progress));
+             window.Show();
+         }
+
     }
 }

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using NORDENIA.Base.ConnConfigManager;
 using NORDENIA.Base.DownloadService;
 using NORDENIA.Core.Enums;
 using System;
@@ -8,6 +7,11 @@ namespace NORDENIA.Base.TransferHelper
 {
      public class RenderTaskDownLoadTransObj : TaskDownLoadTransObj
      {
+          public RenderTaskDownLoadTransObj(string objid, string downloaddir, string filename, DownloadFileType type, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+               : base(objid, downloaddir, filename, type, transferCompeleted)
+          {
+          }
+
           public override void DoTranfer()
           {
                //如果已经下载到本地端直接刷新数据
@@ -21,13 +25,20 @@ namespace NORDENIA.Base.TransferHelper
                // The local log is saved before the server is asked for the file count.
                TransTaskChildLog.SaveLocalTransLog();
 
-               D_ServerProxy.GetChildTransLogCountCompleted += ServerProxy_GetChildTransLogCountCompleted;
-               D_ServerProxy.RE_GetChildTransLogCountAsync(TransTaskLog.TaskId, TransTaskChildLog.FileType);
+               D_ServerProxy.IndexCountCompleted += ServerProxy_GetChildTransLogCountCompleted;
+               D_ServerProxy.IndexCountAsync(TransTaskLog.TaskId, TransTaskChildLog.FileType);
           }
 
           void ServerProxy_GetChildTransLogCountCompleted(object sender, IndexCountCompletedEventArgs e)
           {
-               TransTaskChildLog.SetTotalFileNumber(e.Result);
+               D_ServerProxy.IndexCountCompleted -= ServerProxy_GetChildTransLogCountCompleted;
+               // A task the server holds no file for fails.
+               if (e.Error != null)
+               {
+                    FinishDownCompleted(e.Error);
+                    return;
+               }
+               TransTaskChildLog.SetTotalFileNumber(e.Result, e.ByteSum, e.downloadpath);
 
                base.RefreshUIAndResetTransStatus();
                // Download resumes from the local completed step. For example, 40 of 100 files done
@@ -36,7 +47,8 @@ namespace NORDENIA.Base.TransferHelper
                {
                     TransTaskChildLog.StartTime = DateTime.Now;
                     //下载文件列表
-                    CreateTransBlock(TransTaskChildLog.LocalTransCompleteFileStep, TransTaskChildLog.TotalFileNumber, TransBlockLogService.GranularityTaskFile);
+                    BlockList.Add(CreateTransBlock(TransTaskChildLog.LocalTransCompleteFileStep, TransTaskChildLog.TotalFileNumber));
+                    StartBlocks();
                }
                else
                {
@@ -47,21 +59,15 @@ namespace NORDENIA.Base.TransferHelper
 
           protected override TransBlock CreateTransBlock(long startindex, long endindex)
           {
-               // The comparison is exact and case-sensitive against the IOS enum name; every other
-               // OS value gets the Windows block.
-               if (TransTaskLog.OS.Equals(OSCategory.IOS.ToString()))
-               {
-                    return new RenderIOSTaskDownLoadBlock() { D_ServerProxy = D_ServerProxy, 
-                                                              TransConn = TransConn, 
-                                                              FileDownLoadTransObj = this,
-                                                              StartIndex = startindex,
-                                                              EndIndex = endindex};
-               }
-               return new RenderWINDOWSTaskDownLoadBlock() { D_ServerProxy = D_ServerProxy, 
-                                                             TransConn = TransConn, 
-                                                             FileDownLoadTransObj = this,
-                                                             StartIndex = startindex,
-                                                             EndIndex = endindex};
+               // The block goes on from the pieces the log holds, at the byte they end.
+               return new TaskDownloadBlock() { D_ServerProxy = D_ServerProxy, 
+                                                TransConn = TransConn, 
+                                                FileDownLoadTransObj = this,
+                                                StartIndex = startindex,
+                                                EndIndex = endindex,
+                                                StartOffset = TransTaskChildLog.LocalTransCompleteBytes,
+                                                GlobalTransId = TransId,
+                                                BackProxy = BackShareClientProxy};
           }
 
           #region 任务结束(16:48 2013/1/18)
@@ -70,11 +76,11 @@ namespace NORDENIA.Base.TransferHelper
           /// </summary>
           protected override void DownloadFinish()
           {
+                    base.DownloadFinish();
                     //给终端返回下载成功
-                    DownloadReturnInfo TaskInfos = new DownloadReturnInfo() { ErrorLog = "", ReferTaskIds = TransTaskLog.TaskId.ToString() };
-                    // The task id is sent back with an empty error log, and the call is
-                    // asynchronous, so its outcome is not awaited here.
-                    this.D_ServerProxy.RE_DownloadTaskRenderInfosAsyc(SystemModel.UserContext.CompanyCode, TaskInfos);
+                    // The server is told the file is down; its answer is only logged.
+                    this.D_ServerProxy.FinishDownLoadByTypeCompleted += ServiceProxy_FinishDownLoadByTypeCompleted;
+                    this.D_ServerProxy.FinishDownLoadByTypeAsync(TransTaskChildLog.FilePath, TransTaskLog.TaskId, TransTaskChildLog.FileType);
           }
 
           #endregion

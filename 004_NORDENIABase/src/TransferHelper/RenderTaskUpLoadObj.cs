@@ -1,14 +1,15 @@
-using NORDENIA.Controls.view.uiclient.control;
-using NORDENIA.Base.SecurityController;
-using NORDENIA.Model.SecurityController;
 using NORDENIA.Base.UploadService;
 using System.ServiceModel;
-using NORDENIA.Base.DataAccess.Model;
 
 namespace NORDENIA.Base.TransferHelper
 {
     public class RenderTaskUpLoadObj : TaskUpLoadTransObj
     {
+        public RenderTaskUpLoadObj(string objid, string serverip, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, serverip, transferCompeleted)
+        {
+        }
+
         /// <summary>
         /// Moves one prepared chunk into a new block; the chunk length must fit in an int.
         /// </summary>

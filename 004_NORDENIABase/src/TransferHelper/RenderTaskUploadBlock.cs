@@ -6,7 +6,7 @@ namespace NORDENIA.Base.TransferHelper
     public class RenderTaskUploadBlock : TaskUploadBlock
     {
         /// <summary>
-        /// Once the transfer task exists, writes the whole block at offset 0 of the upload file.
+        /// Once the transfer task exists, sends the block to the upload service (FileBlockUpload).
         /// </summary>
         protected override void DoBlockUploadAsync(bool combine)
         {
@@ -15,7 +15,7 @@ namespace NORDENIA.Base.TransferHelper
             {
                 if (e != null && e.Error == null)
                 {
-                    FileOper.writeUploadFileBytes(0, this.FileBytes, (int)this.FileBytes.Length);
+                    this.Proxy.FileBlockUploadAsync(this.BlockIndex.ToString(), combine, this.FileBytes, this.TransTask.UserTaskId, this.TransTask.UserTaskId);
                 }
                 else
                 {
@@ -35,7 +35,7 @@ namespace NORDENIA.Base.TransferHelper
                 {
                     if (e.Error == null)
                     {
-                        this.TransTask.UserTaskId = e.UserFileId;
+                        this.TransTask.UserTaskId = (int)e.UserState;
                         TransBlock.upSaveFileTask(this.TransBlock, this.TransTask.TaskId);
                         DoFileUploadComplete();
                     }
@@ -43,9 +43,9 @@ namespace NORDENIA.Base.TransferHelper
                     {
                         // Service faults report CustomMessage; any other error reports Message,
                         // appended to the label with no separator.
-                        if (e.Error is FileUploadOperFault)
+                        if (e.Error is FaultException)
                         {
-                            TaskOperError("RenderTaskUploadBlock InitProxyEventHandler:" + (e.Error as FileUploadOperFault).CustomMessage, e.Error);
+                            TaskOperError("RenderTaskUploadBlock InitProxyEventHandler:" + (e.Error as FaultException).Message, e.Error);
                         }
                         else
                         {

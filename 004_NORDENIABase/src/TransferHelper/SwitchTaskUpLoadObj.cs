@@ -1,15 +1,37 @@
-using NORDENIA.Controls.view.uiclient.control;
-using NORDENIA.Base.SecurityController;
-using NORDENIA.Model.SecurityController;
 using NORDENIA.Base.UploadService;
 using System.ServiceModel;
-using NORDENIA.Base.DataAccess.Model;
-using NORDENIA.Base.VersionSwitch;
+using System;
+using NORDENIA.Base.Services;
 
 namespace NORDENIA.Base.TransferHelper
 {
     public class SwitchTaskUpLoadObj : TaskUpLoadTransObj
     {
+        public SwitchTaskUpLoadObj(string objid, string serverip, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, serverip, transferCompeleted)
+        {
+        }
+
+        /// <summary>
+        /// Set when a block's combine found the server holding them all (VerSwitchUpload's missflag
+        /// false): the scene is whole.
+        /// </summary>
+        public volatile bool Combined;
+
+        /// <summary>
+        /// A switch job's scene is recorded on the server by CreateUploadVerSwitch (not as a render
+        /// file) before its blocks go.
+        /// </summary>
+        protected override void DoTranferUpLoadTask()
+        {
+            string file = this.DestFileBaseInfo.LocalRealFileFullName;
+            long size = new System.IO.FileInfo(file).Length;
+            int blocknum = (int)Math.Max(1, (size + CommonGlobal.LocalUploadSliceSize - 1) / CommonGlobal.LocalUploadSliceSize);
+            new TransferServiceHelper().InvokeProxy(p => p.CreateUploadVerSwitch(this.TaskId, file, blocknum, size));
+            this.TransTask.Created = true;
+            this.Combined = false;
+            base.DoTranferUpLoadTask();
+        }
 
         /// <summary>
         /// Moves one prepared chunk into a new block; the chunk length must fit in an int.

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.ServiceModel;
 using NORDENIA.Base.UploadService;
 
@@ -14,9 +15,8 @@ namespace NORDENIA.Base.TransferHelper
             {
                 if (e != null && e.Error == null)
                 {
-                    // Once the transfer task exists, writes the whole block at offset 0 of the
-                    // upload file.
-                    FileOper.writeUploadFileBytes(0, this.FileBytes, (int)this.FileBytes.Length);
+                    // Once the transfer task exists, sends the block (every block combines).
+                    this.Proxy.VerSwitchUploadAsync(this.BlockIndex.ToString(), combine, this.FileBytes, this.TransTask.UserTaskId, this.TransTask.UserTaskId);
                 }
                 else
                 {
@@ -35,7 +35,9 @@ namespace NORDENIA.Base.TransferHelper
                     {
                         // The returned file id goes onto the task before the block is saved and
                         // completion is signalled.
-                        this.TransTask.UserTaskId = e.UserFileId;
+                        this.TransTask.UserTaskId = (int)e.UserState;
+                        if (!e.missflag)
+                            ((SwitchTaskUpLoadObj)this.TaskObject).Combined = true;
                         TransBlock.upSaveFileTask(this.TransBlock, this.TransTask.TaskId);
                         DoFileUploadComplete();
                     }
@@ -43,9 +45,9 @@ namespace NORDENIA.Base.TransferHelper
                     {
                         // Service faults report CustomMessage; any other error reports Message,
                         // appended with no separator.
-                        if (e.Error is FileUploadOperFault)
+                        if (e.Error is FaultException)
                         {
-                            TaskOperError("SwitchTaskUploadBlock InitProxyEventHandler:" + (e.Error as FileUploadOperFault).CustomMessage, e.Error);
+                            TaskOperError("SwitchTaskUploadBlock InitProxyEventHandler:" + (e.Error as FaultException).Message, e.Error);
                         }
                         else
                         {
@@ -57,5 +59,13 @@ namespace NORDENIA.Base.TransferHelper
             };
         }
 
+        /// <summary>
+        /// The upload service tells missing blocks of render files only: a switch scene that no
+        /// combine found whole has all its blocks sent again.
+        /// </summary>
+        protected override void DoMisssUploadAsync()
+        {
+            this.TaskObject.MissingBlocksReported(((SwitchTaskUpLoadObj)this.TaskObject).Combined ? new int[0] : Enumerable.Range(0, (int)this.TransTask.BlockNum).ToArray(), null);
+        }
     }
 }

@@ -13,6 +13,37 @@ namespace NORDENIA.Base.TransferHelper
 			_parentHelper = parentHelper;
 		}
 
+          /// <summary>
+          /// The local child table: a template filled with the parent's company id on the first rebind.
+          /// </summary>
+          public string TableName { get; set; } = "{0}_task_child";
+
+          public string WhereCaluse { get; set; }
+
+          /// <summary>
+          /// The child rows of the parent's task, as the last rebind read them.
+          /// </summary>
+          public DataTable ChildTable { get; private set; }
+
+          /// <summary>
+          /// Keeps the rows read; clear replaces the earlier ones, otherwise they are added to them.
+          /// </summary>
+          public void BindList(DataTable dt, bool clear)
+          {
+               if (clear || ChildTable == null)
+                    ChildTable = dt.Copy();
+               else
+                    ChildTable.Merge(dt);
+          }
+
+          /// <summary>
+          /// The animation's rows show the server's progress of its frames (the child rows), so the
+          /// upload object binds nothing here.
+          /// </summary>
+          public void SetUpAnimationObBinding(ProgressHelper progressHelper)
+          {
+          }
+
           public override void ReBindingObjList()
           {
                // The table name starts as a template and is filled with the company id only once;

@@ -1,5 +1,4 @@
 using NORDENIA.Base.TransferHelper;
-using NORDENIA.Core.Common;
 using NORDENIA.Core.Container;
 using NORDENIA.Core.Enums;
 using System;
@@ -7,22 +6,60 @@ using System.ComponentModel;
 using NORDENIA.Core.Extensions;
 using System.IO;
 using System.Windows;
-using NORDENIA.Controls.Button;
 using NORDENIA.View;
-using NORDENIA.Core.Enums.CompressEnum;
 using NORDENIA.ConfigTools.Models;
 using NORDENIA.ConfigTools.Provider;
-using NORDENIA.Controls.Window;
-using NORDENIA.Base.BasicDataServices;
+using NORDENIA.Base.DownloadService;
+using Aliyun.OSS;
 
 namespace NORDENIA.Base.TransferHelper
 {
     /// <summary>
-    /// Download task that picks a route (cloud object storage, FTP or the peer service) and
-    /// assembles the file locally once the blocks arrive.
+    /// Download task that picks a route (cloud object storage, FTP or the peer service; the task
+    /// downloads of the grids take the download service's blocks) and assembles the file locally
+    /// once the blocks arrive.
     /// </summary>
     public class TaskDownLoadTransObj : DownLoadTransObj
     {
+        /// <summary>
+        /// A task's file of the given type, downloaded into "~objid" in the folder and then named
+        /// filename (or the id when it has no name).
+        /// </summary>
+        public TaskDownLoadTransObj(string objid, string downloaddir, string filename, DownloadFileType type, MainKeyTransObj.TransferCompeletedAction transferCompeleted)
+            : base(objid, Path.Combine(downloaddir, "~" + objid), transferCompeleted)
+        {
+            this.StoreFileName = filename;
+            this.downloadFileType = type;
+            this.DownLoadDir = downloaddir;
+            this.DownLoadFileName = this.GetDownFileName();
+            this.TransConn = new TaskTransLogService(this.BackShareClientProxy, new TaskTransLog(objid), new TaskChildTransLog(this.LocalFilePathName, Path.Combine(downloaddir, this.DownLoadFileName), (int)type));
+        }
+
+        /// <summary>
+        /// The connection of the task's download: its session and its logs.
+        /// </summary>
+        protected TaskTransLogService TransConn;
+
+        protected TaskTransLog TransTaskLog
+        {
+            get { return this.TransConn.TaskLog; }
+        }
+
+        protected TaskChildTransLog TransTaskChildLog
+        {
+            get { return this.TransConn.ChildLog; }
+        }
+
+        protected DownloadServerProxy D_ServerProxy
+        {
+            get { return this.TransConn.ServerProxy; }
+        }
+
+        /// <summary>
+        /// The file was fetched whole by another route (FTP or object storage).
+        /// </summary>
+        protected bool isDuplicateTask;
+
         /// <summary>
         /// 用Id先下载，完成后，再改成特定的文件名
         /// </summary>
@@ -36,6 +73,22 @@ namespace NORDENIA.Base.TransferHelper
         {
             get { return downloadFileType; }
         }
+
+        /// <summary>
+        /// The task, the output (file type) and the order of the download, as the download list
+        /// keys it; a download here belongs to no order (0).
+        /// </summary>
+        public int task_id
+        {
+            get { int id; return int.TryParse(this.Obj_Id, out id) ? id : 0; }
+        }
+
+        public int output_configure_id
+        {
+            get { return (int)this.downloadFileType; }
+        }
+
+        public int OrderId { get; set; }
         public string GetDownFileName()
         {
             // Falls back to Obj_Id while no store name is set, so the file is saved under the id
@@ -73,7 +126,7 @@ namespace NORDENIA.Base.TransferHelper
         {
             if (!e.Cancelled || e.Error != null)
             {
-                CommonGlobal.HttpService.DesLog(e, false, "完成下載文件", "ServiceProxy_FinishDownLoadByTypeCompleted", LogCatTypeEnum.Operation, RefDataInfo, RefTypeEnum.File);
+                EightPartyLog.SaveTransferMessage("完成下載文件", this.Obj_Id + (e.Error != null ? "：" + e.Error.Message : ""), e.Error != null ? TransferMessageType.Error : TransferMessageType.Normal);
             }
         }
 
@@ -195,5 +248,137 @@ namespace NORDENIA.Base.TransferHelper
                 PrepareDownLoad();
             }
         }
+        /// <summary>
+        /// The blocks' whole part file takes the file's name (a file there before is replaced); the
+        /// part file and its log go. Nothing is moved when the file was whole already.
+        /// </summary>
+        protected void AssembleDownLoadFile()
+        {
+            lock (lockWriteFile)
+            {
+                this.FileFullPath = Path.Combine(this.DownLoadDir, this.GetDownFileName());
+                if (File.Exists(this.LocalFilePathName) && new FileInfo(this.LocalFilePathName).Length == this.TransTaskChildLog.TotalBytes)
+                {
+                    File.Delete(this.FileFullPath);
+                    File.Move(this.LocalFilePathName, this.FileFullPath);
+                }
+                File.Delete(this.LocalFilePathName);
+                File.Delete(this.LocalFilePathName + ".log");
+            }
+        }
+
+        /// <summary>
+        /// Another route fetched the file whole into the part file: it only takes its name.
+        /// </summary>
+        protected void AssembleCloudDownLoadFile()
+        {
+            lock (lockWriteFile)
+            {
+                this.FileFullPath = Path.Combine(this.DownLoadDir, this.GetDownFileName());
+                File.Delete(this.FileFullPath);
+                File.Move(this.LocalFilePathName, this.FileFullPath);
+            }
+        }
+
+        /// <summary>
+        /// Each written piece counts in the log and on the row.
+        /// </summary>
+        public override void AddBuffer(long index, byte[] content)
+        {
+            base.AddBuffer(index, content);
+            this.TransTaskChildLog.AddCompleteStep(content.LongLength);
+            this.TransTaskChildLog.SaveLocalTransLog();
+            this.TransferProgress = 100.0 * this.TransTaskChildLog.LocalTransCompleteFileStep / this.TransTaskChildLog.TotalFileNumber;
+        }
+
+        /// <summary>
+        /// The server's count is known: the row shows what the log holds, and the task transfers.
+        /// </summary>
+        protected void RefreshUIAndResetTransStatus()
+        {
+            this.TransferProgress = this.TransTaskChildLog.TotalFileNumber > 0 ? 100.0 * this.TransTaskChildLog.LocalTransCompleteFileStep / this.TransTaskChildLog.TotalFileNumber : 0;
+            this.TransStatu = TransferStatusType.Transfering;
+        }
+
+        #region 下载路径
+        /// <summary>
+        /// The target file cannot be had: the download fails.
+        /// </summary>
+        protected void FileNOTExcetion()
+        {
+            this.FinishDownCompleted(new FileNotFoundException("下载文件不存在", Path.Combine(this.DownLoadDir, this.GetDownFileName())));
+        }
+
+        /// <summary>
+        /// The page whose info bar shows the route's state.
+        /// </summary>
+        protected DownInfoPage mainPage = new DownInfoPage();
+
+        protected bool IsDuplicateTask
+        {
+            get { return this.isDuplicateTask; }
+            set { this.isDuplicateTask = value; }
+        }
+
+        /// <summary>
+        /// The file's path in the store (FTP or object storage); Obj_Id is "owner/folder".
+        /// </summary>
+        public string StoreObjectPath
+        {
+            get
+            {
+                string[] tmparr = Obj_Id.Split('/');
+                return AliOSSModel.GetStoreObjectPath(Convert.ToInt32(tmparr[0]), tmparr[1], StoreFileName.Split('.')[0]);
+            }
+        }
+
+        protected void SetTransferType(TransferType type)
+        {
+            CommonGlobal.CurrentTransferType = type;
+        }
+
+        /// <summary>
+        /// The routes' checks of what is here already: whether the file is whole in the folder
+        /// (FileData_Total bytes, once known) goes to the transfer log before the route fetches it.
+        /// </summary>
+        private bool CheckLocalFile(string source)
+        {
+            string file = Path.Combine(this.DownLoadDir, this.GetDownFileName());
+            bool whole = File.Exists(file) && (this.FileData_Total == 0 || new FileInfo(file).Length == this.FileData_Total);
+            EightPartyLog.SaveTransferMessage(source, file + (whole ? "：已完成" : "：未完成"), TransferMessageType.Normal);
+            return whole;
+        }
+
+        protected void CheckAliDownLoadComplete(string storePath)
+        {
+            this.CheckLocalFile("OSS：" + storePath);
+        }
+
+        protected void CheckFileDownLoadComplete()
+        {
+            this.CheckLocalFile("下载");
+        }
+
+        protected void CheckLongFileDownLoadComplete(bool isLocalFile = false)
+        {
+            this.CheckLocalFile(isLocalFile ? "本地长文件" : "长文件");
+        }
+
+        protected void CheckFTPFileTransComplete()
+        {
+            this.CheckLocalFile("FTP");
+        }
+
+        /// <summary>
+        /// A long file that came whole into the part file takes its name.
+        /// </summary>
+        protected void AssembleLongFileComplete()
+        {
+            if (File.Exists(this.LocalFilePathName))
+            {
+                this.AssembleCloudDownLoadFile();
+            }
+        }
+        #endregion
     }
 }

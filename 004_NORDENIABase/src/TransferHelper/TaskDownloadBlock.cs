@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using NORDENIA.Base.DownloadService;
-using NORDENIA.Control.Utils;
 using NORDENIA.Core.Enums;
 
 namespace NORDENIA.Base.TransferHelper

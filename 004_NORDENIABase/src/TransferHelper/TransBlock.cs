@@ -54,6 +54,27 @@ namespace NORDENIA.Base.TransferHelper
         }
         protected ICommunicationObject serviceProxy;
 
+        /// <summary>
+        /// The inclusive range of block indexes (or bytes) this worker carries, its state and its
+        /// speed samples (bytes per second).
+        /// </summary>
+        public long startIndex, endIndex;
+        public long StartIndex { get { return startIndex; } set { startIndex = value; } }
+        public long EndIndex { get { return endIndex; } set { endIndex = value; } }
+        public TransferStatusShow TransStatus { get; set; }
+
+        /// <summary>
+        /// The block's state in a common (module file) transfer.
+        /// </summary>
+        public eTransTaskStatus Status { get; set; }
+        public List<long> speedList = new List<long>();
+        public long TransSpeed { get; set; }
+        public double TransSpeedMB { get; set; }
+
+        public TransBlock()
+        {
+        }
+
         public TransBlock(string filepath, string serverip)
         {
             filepPath = filepath;
@@ -116,7 +137,7 @@ namespace NORDENIA.Base.TransferHelper
             {
                 // The last entry enumerated reads only the tail. With total 2500 and slice 1000,
                 // key 2 reads 2500 − 2000 = 500 bytes.
-                if (string.CompareOrdinal(CommonGlobal.TransferVerifyCodeManager.EnCode(File.ReadBytes(filepPath, item.Key * CommonGlobal.LocalUploadSliceSize, Convert.ToInt32(i == DataVerifyBuffer.Count - 1 ? FileData_Total - CommonGlobal.LocalUploadSliceSize * item.Key : CommonGlobal.LocalUploadSliceSize))), item.Value) < 0)
+                if (string.CompareOrdinal(CommonGlobal.TransferVerifyCodeManager.EnCode(CommonGlobal.ReadFileBytes(filepPath, item.Key * CommonGlobal.LocalUploadSliceSize, Convert.ToInt32(i == DataVerifyBuffer.Count - 1 ? FileData_Total - CommonGlobal.LocalUploadSliceSize * item.Key : CommonGlobal.LocalUploadSliceSize))), item.Value) < 0)
                 {
                 }
 
@@ -130,6 +151,26 @@ namespace NORDENIA.Base.TransferHelper
 
         public void StopTranfer()
         {
+        }
+
+        /// <summary>
+        /// The blocks each task has saved on the server, by task id.
+        /// </summary>
+        public static readonly Dictionary<int, HashSet<long>> SavedFileTasks = new Dictionary<int, HashSet<long>>();
+
+        /// <summary>
+        /// Records that the block reached the server for the task.
+        /// </summary>
+        public static void upSaveFileTask(TransBlock block, int taskId)
+        {
+            block.TransStatus = TransferStatusShow.Success;
+            lock (SavedFileTasks)
+            {
+                HashSet<long> blocks;
+                if (!SavedFileTasks.TryGetValue(taskId, out blocks))
+                    SavedFileTasks[taskId] = blocks = new HashSet<long>();
+                blocks.Add(block.StartIndex);
+            }
         }
 
 

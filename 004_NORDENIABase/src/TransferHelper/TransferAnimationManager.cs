@@ -1,5 +1,6 @@
 using NORDENIA.Base.ViewModel;
 using NORDENIA.Base.TransferService;
+using NORDENIA.Base.CompressorHelper;
 
 namespace NORDENIA.Base.TransferHelper
 {
@@ -8,7 +9,11 @@ namespace NORDENIA.Base.TransferHelper
         public TransferAnimationManager(DataGridViewModel datavm)
             : base(datavm)
         {
+            // The animation grid reaches its uploads and compressions through this instance.
+            instance = this;
         }
+
+        internal static TransferAnimationManager instance;
 
         /// <summary>
         /// Base adds the download helper first, so the animation helper always comes second in the
@@ -17,7 +22,10 @@ namespace NORDENIA.Base.TransferHelper
         protected override void IintHelpers(DataGridViewModel datavm)
         {
             base.IintHelpers(datavm);
-            this.baseTransferHelpers.Add(new TransferAnimationHelper(this));
+            this.baseTransferHelpers.Add(new UpLoadAnimationHelper(this, datavm));
+            // The Corona animation scenes, and the compression of both before their upload.
+            this.baseTransferHelpers.Add(new UpLoadCoronaAnimationHelper(this, datavm));
+            this.baseTransferHelpers.Add(new CompressAnimationHelper(this, datavm));
         }
 
         /// <summary>
@@ -41,7 +49,9 @@ namespace NORDENIA.Base.TransferHelper
         {
             foreach (var item in baseTransferHelpers)
             {
-                item.DependencyTableBinding(path, soure, childsource);
+                item.DependencyTableBinding(path, soure);
+                if (item is IChildTableHelper)
+                    (item as IChildTableHelper).DependencyChildTableBinding(path, childsource);
             }
         }
     }

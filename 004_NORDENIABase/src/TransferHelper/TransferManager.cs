@@ -14,7 +14,7 @@ namespace NORDENIA.Base.TransferHelper
     /// Fans each operation out to every helper in baseTransferHelpers, pairing a filter lambda with
     /// an action lambda.
     /// </summary>
-    public partial class TransferManager : ITransferMangager, ICompressHelper, IDownLoadHelper,IUpLoadHelper
+    public class TransferManager : ITransferMangager, ICompressHelper, IDownLoadHelper,IUpLoadHelper
     {
         private System.Timers.Timer transTimer;//传输总体超时监测
         private System.Timers.Timer transLostTimer;//传输引擎死链监测
@@ -77,6 +77,15 @@ namespace NORDENIA.Base.TransferHelper
                 // Turned off before cleanup and not turned back on here; EnableTransTimer must run
                 // again to resume checking.
                 this.transTimer.Enabled = false;
+
+                // Every job in the engine is paused, stopped and removed, not only the jobs from
+                // this manager.
+                foreach (var item in Transmit.JobAssist.TransferJobManager.GetInstance().GetAllTransferJobs())
+                {
+                    item.Pause();
+                    item.Stop();
+                    item.Remove();
+                }
 
                 baseTransferHelpers.ForEach(e1 => e1.OnTransferTimeOut());
 
@@ -182,7 +191,10 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="serverip"></param>
         public void CreateUpload(int userfileid, string zipfilename, string serverip)
         {
-            baseTransferHelpers.ForEach(e => e.UpLoadTranfer(e1 => (e1 is UpLoadHelper), e1 => e1.CreateUpload(userfileid, zipfilename, serverip)));
+            // One upload helper takes the zip (a manager may hold several), so it goes up once.
+            IBaseTransferHelper helper = baseTransferHelpers.Find(e => e is UpLoadHelper);
+            if (helper != null)
+                helper.UpLoadTranfer(e1 => true, e1 => e1.CreateUpload(userfileid, zipfilename, serverip));
         }
         #endregion
 

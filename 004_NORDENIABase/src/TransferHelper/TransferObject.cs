@@ -18,6 +18,80 @@ namespace NORDENIA.Base.TransferHelper
         protected Dictionary<long, byte[]> FileDataBuffer = null;					//文件数据缓冲区
         protected List<TransBlock> TransBlockList = null;							//TCP任务序列
         protected ICommunicationObject serviceProxy = null;
+        protected long fireTcpTime = 0;												//最近一次传输的时间(毫秒)
+        protected readonly MainPageClock OPMainPage = new MainPageClock();
+        public string Sid { get; set; }											//传输会话
+        public DateTime InitDateTime { get; protected set; }						//创建时间
+
+        public MsgComm.procPromptmessageEventHandler procPromptmessage;
+        public MsgComm.procProgressmessageEventHandler procProgressmessage;
+        public MsgComm.procconfmmessageEventHandler procconfommessage;
+        public MsgComm.procCompletemessageEventHandler procCompletemessage;
+        public MsgComm.procExceptionmessageEventHandler procExceptionmessage;
+
+        /// <summary>
+        /// Raised after TransStatus changes.
+        /// </summary>
+        public event Action StatusChanged;
+
+        public TransferObject(string serverip)
+        {
+            this.ServerIp = serverip;
+            this.TransBlockList = new List<TransBlock>();
+            this.FileDataBuffer = new Dictionary<long, byte[]>();
+            this.fireTcpTime = this.OPMainPage.CurrentTimeMillis;
+        }
+
+        /// <summary>
+        /// The transfer status (TransStatu); set it on the thread that made this object.
+        /// </summary>
+        public TransferStatusType TransStatus
+        {
+            get { return this.TransStatu; }
+            set
+            {
+                this.TransStatu = value;
+                if (this.StatusChanged != null)
+                    this.StatusChanged();
+            }
+        }
+
+        /// <summary>
+        /// The last prompt or confirmation message of the transfer.
+        /// </summary>
+        public string LastMessage { get; protected set; }
+
+        protected void SetTransProgress(int progress)
+        {
+            this.TransProgress = progress;
+        }
+
+        protected virtual void OnShowPromptmessage(string message)
+        {
+            this.LastMessage = message;
+        }
+
+        protected virtual void OnProgressMessage(long finished, long total)
+        {
+            this.FileData_TotalBytes = finished;
+            this.fireTcpTime = this.OPMainPage.CurrentTimeMillis;
+        }
+
+        protected virtual void OnConressMessage(string message)
+        {
+            this.LastMessage = message;
+        }
+
+        protected virtual void OnMessageComplete()
+        {
+            this.isFinish = true;
+        }
+
+        protected virtual void OnShowExceptionmessage(Exception ex)
+        {
+            this.LastMessage = ex.Message;
+            LogHelper.WriteErrLog(ex.Message, ex);
+        }
 
         /// <summary>
         /// 得到传输数据块总数量

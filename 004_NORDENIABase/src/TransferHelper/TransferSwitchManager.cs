@@ -4,7 +4,7 @@ using NORDENIA.Base.TransferService;
 
 namespace NORDENIA.Base.TransferHelper
 {
-    public class TransferSwitchManager : TransferManager
+    public class TransferSwitchManager : TransferManager, ITransferMangager
     {
         public TransferSwitchManager(DataGridViewModel datavm)
             : base(datavm)
@@ -12,14 +12,32 @@ namespace NORDENIA.Base.TransferHelper
         }
 
         /// <summary>
-        /// Replaces the base list instead of extending it: the switch jobs' results come down
-        /// through the render download helper, their scenes go up through the upload helper.
+        /// Replaces the base list instead of extending it: the switch jobs' files come down through
+        /// the switch download helper; their scenes are compressed (CompressSwitchHelper) and go up
+        /// through the switch upload helper.
         /// </summary>
         protected override void IintHelpers(DataGridViewModel datavm)
         {
             this.baseTransferHelpers = new List<IBaseTransferHelper>();
-            this.baseTransferHelpers.Add(new DownLoadRenderHelper(this, datavm));
-            this.baseTransferHelpers.Add(new UpLoadHelper(this, datavm));
+            this.baseTransferHelpers.Add(new DownLoadSwitchHelper(this, datavm));
+            this.baseTransferHelpers.Add(new UpLoadSwitchHelper(this, datavm));
+            this.baseTransferHelpers.Add(new NORDENIA.Base.CompressorHelper.CompressSwitchHelper(this, datavm));
+        }
+
+        /// <summary>
+        /// A compressed switch scene goes up through the switch upload helper.
+        /// </summary>
+        public new void CreateUpload(int userfileid, string zipfilename, string serverip)
+        {
+            baseTransferHelpers.ForEach(e => e.UpLoadTranfer(e1 => e1 is UpLoadSwitchHelper, e1 => e1.CreateUpload(userfileid, zipfilename, serverip)));
+        }
+
+        /// <summary>
+        /// Stops a switch job's upload.
+        /// </summary>
+        public new void StopUpload(string obj_id)
+        {
+            baseTransferHelpers.ForEach(e => e.UpLoadTranfer(e1 => e1 is UpLoadSwitchHelper, e1 => e1.StopUpload(obj_id)));
         }
 
 
@@ -50,8 +68,8 @@ namespace NORDENIA.Base.TransferHelper
         {
             baseTransferHelpers.ForEach((e) =>
             {
-                // Every upload helper is asked to upload.
-                e.UpLoadTranfer(e1 => e1 is UpLoadHelper, e1 => (e1 as UpLoadHelper).DoUpload(userfile));
+                // The switch upload helper is asked to upload.
+                e.UpLoadTranfer(e1 => e1 is UpLoadSwitchHelper, e1 => (e1 as UpLoadSwitchHelper).DoUpload(userfile));
             });
         }
     }

@@ -1,31 +1,31 @@
-using BJ3D_RealPhotoStudio.Prop;
 using NORDENIA.Base.TransferService;
-using NORDENIA.Base.Model.Admin;
 using NORDENIA.Base.Model.Login;
-using NORDENIA.Base.Model.User;
-using NORDENIA.ConfigTools;
-using ImTools;
-using Evdevan.ValdeVex.Tools.GET;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.IO;
 using System.Linq;
-using SevenZip;
 using System.Threading.Tasks;
-using NORDENIA.Base.Util;
-using EllaRa;
 using System.Threading;
+using EllaRa.Serialize;
+using NORDENIA.Base.Services;
 
 namespace NORDENIA.Base.TransferHelper
 {
     /// <summary>
-    /// Uploads an animation scene and then submits it as a Corona animation job. Only the submit
+    /// Submits an animation scene as a Corona animation job and then uploads it. Only the submit
     /// request type differs from the V-Ray animation helper.
     /// </summary>
     public class UpLoadCoronaAnimationHelper : UpLoadHelper, IChildTableHelper
     {
-        TaskChildTableHelper taskChildTableHelper = new TaskChildTableHelper();
+        TaskChildTableHelper taskChildTableHelper;
+
+        public UpLoadCoronaAnimationHelper(ITransferMangager itransferMangager, ViewModel.DataGridViewModel datavm)
+            : base(itransferMangager, datavm)
+        {
+            taskChildTableHelper = new TaskChildTableHelper(this);
+        }
+
         public override void SetObjBinding(ProgressHelper progressHelper)
         {
             taskChildTableHelper.SetUpAnimationObBinding(progressHelper);
@@ -36,28 +36,19 @@ namespace NORDENIA.Base.TransferHelper
         public override void CreateTask(LoginToRenderModel loginToRenderModel)
         {
             // If IsRenerUp is false, base.CreateTask handles the task. No Corona job is sent and
-            // no render-state watcher is started.
-            if (taskUpLoadTransObj.IsRenerUp)
+            // no upload is started.
+            if (IsRenerUp(loginToRenderModel))
             {
-                TSubmitJobForCoronaAnimationModel subJobModel = new TSubmitJobForCoronaAnimationModel
+                TransferCranimationDC subJobModel = new TransferCranimationDC
                 {
-                    DocumentID = taskUpLoadTransObj.DocumentID,
-                    CreateDateTime = taskUpLoadTransObj.CreateTimeFmt,
-                    DocumentName = taskUpLoadTransObj.DocumentName,
-                    DocumentVersion = taskUpLoadTransObj.DocumentVersion,
-                    ProjectType = taskUpLoadTransObj.ProjectTransType,
-                    SceneGuid = taskUpLoadTransObj.SceneGuid.ToString(),
-                    ShortGuid = taskUpLoadTransObj.ShortGuid.ToString(),
-                    TransId = taskUpLoadTransObj.TransID.ToString(),
-                    UserId = taskUpLoadTransObj.UserID.ToString(),
-                    UserName = taskUpLoadTransObj.UserName,
-                    CloudParamModel = taskUpLoadTransObj.CloudParamModel,
-                    FileList = taskUpLoadTransObj.feiLeList,
-                    CloudSoftVersion = taskUpLoadTransObj.CloudSoftVersion,
-                    TransType = taskUpLoadTransObj.TransType.ToString(),
-                    RenderOptionModel = taskUpLoadTransObj.renderOptionModel
+                    File_Name = loginToRenderModel.JobName,
+                    File_Path = loginToRenderModel.PackageFilepath,
+                    User_Id = Convert.ToInt32(UserConfig.UserId),
+                    Task_Params = CreateAnimationTaskParams(loginToRenderModel)
                 };
-                TransferServiceClient transfer = new TransferServiceClient();
+                // The client takes the configured endpoint as the service helpers build it.
+                var endpoint = ServiceTools.ChannelFactories.GetFactory<ITransferService>("TransferService.ITransferService", new System.Collections.Generic.List<string>()).Endpoint;
+                TransferServiceClient transfer = new TransferServiceClient(ServiceTools.ChannelFactories.CopyBinding(endpoint.Binding), endpoint.Address);
                 // The handler is declared null first so the lambda can capture and remove itself.
                 EventHandler<SubmitJobForCoronaAnimationCompletedEventArgs> submitCompleted = null;
                 submitCompleted = (o, e) =>
@@ -73,15 +64,14 @@ namespace NORDENIA.Base.TransferHelper
                     // failed call throws.
                     if (e.Error == null && e.Result.RetFlg)
                     {
-                        // Setting the completed state comes before starting the watcher, so the
-                        // watcher sees a task already marked online.
-                        taskUpLoadTransObj.GModelState = GModelState.GOnlineModelCompleted;
-                        LogHelper.SaveLog($"{taskUpLoadTransObj.DocumentName}---Submitted successfully");
-                        OpenTomcatThread();
+                        // The submitted scene then goes to compression and upload on its own
+                        // thread.
+                        LogHelper.SaveLog($"{loginToRenderModel.JobName}---Submitted successfully");
+                        OpenTomcatThread(loginToRenderModel);
                     }
                     else
                     {
-                        if (e.Result != null && e.Result.RetFlg == false && e.Result.Msg != null)
+                        if (e.Error == null && e.Result.RetFlg == false && e.Result.Msg != null)
                         {
                             UpLoadHelper.ShowWinUpload(e.Result.Msg);
                         }
@@ -91,7 +81,7 @@ namespace NORDENIA.Base.TransferHelper
                         }
                         // Both failures are logged here, whether the server refused the job or the
                         // call itself failed.
-                        SetErroLogInfo($"{taskUpLoadTransObj.DocumentName}---Submitted Error");
+                        SetErroLogInfo($"{loginToRenderModel.JobName}---Submitted Error");
                     }
                 };
                 transfer.SubmitJobForCoronaAnimationCompleted += submitCompleted;
@@ -106,38 +96,32 @@ namespace NORDENIA.Base.TransferHelper
         }
 
         /// <summary>
-        /// Polls the rendering state off the callback thread. Exceptions are logged and not
-        /// rethrown.
+        /// Hands the scene on to compression and upload off the callback thread. Exceptions are
+        /// logged and not rethrown.
         /// </summary>
-        void OpenTomcatThread()
+        void OpenTomcatThread(LoginToRenderModel loginToRenderModel)
         {
             Thread openTomcat = new Thread(() =>
             {
                 try
                 {
-
-                    // The entry is looked up by PathForAnimation. The watcher only opens if a
-                    // RenderSettingFrame child table exists for it.
-                    var dataRow = taskUpLoadTransObj.TransDataTransportObject.UpLoadQueue.Where(o => o.Path == taskUpLoadTransObj.PathForAnimation).FirstOrDefault();
-                    var data1 = dataRow.GetChildTableWithRow("RenderSettingFrame");
-                    if (data1 != null)
+                    // The file the server made for the scene (matched by its client path) is
+                    // compressed and then uploaded and started by the manager's helpers; the
+                    // task's rows then show its render state.
+                    RenderUserFile[] files = null;
+                    transferServiceHelper.InvokeProxy(p => files = p.GetUploadFiles(Convert.ToInt32(UserConfig.UserId), 0, 0, null));
+                    var dataRow = files == null ? null : files.Where(o => o.UserFile_ClientPath == loginToRenderModel.PackageFilepath).LastOrDefault();
+                    if (dataRow != null)
                     {
-                        new TaskRunningStateOperation()
-                        {
-                            DocumentID = taskUpLoadTransObj.DocumentID,
-                            DocumentUpdateVersion = taskUpLoadTransObj.DocumentVersion,
-                            RCService = new EllaRa.EllaRaServiceClient(),
-                            LoginModel = UserInformationSingleton.Instance.LoginModel,
-                            ProcessState = EllaRa.ProcessState.Rendering,
-                            TransID = taskUpLoadTransObj.TransID,
-                            UpLoadHelper = this,
-                            postSceneGUid = taskUpLoadTransObj.SceneGuid.ToString()
-                        }.OpenService();
+                        this.TaskId = dataRow.UserFile_Id.ToString();
+                        (this.transferMangager as ICompressHelper).DoCompress(dataRow.UserFile_ClientPath, dataRow.UserFile_Id, dataRow.UserFile_ServerIp);
                     }
+
+
                 }
                 catch (Exception ex)
                 {
-                    SetErroLogInfo($"{taskUpLoadTransObj.DocumentName}---Submitted Error:{ex.Message}");
+                    SetErroLogInfo($"{loginToRenderModel.JobName}---Submitted Error:{ex.Message}");
                 }
             });
 
@@ -165,15 +149,45 @@ namespace NORDENIA.Base.TransferHelper
         }
         #endregion
 
+        #region 参数
+        /// <summary>
+        /// A Corona animation scene whose parameter file the plugin wrote beside the package
+        /// (SerializeParams: JobName.param) is submitted here.
+        /// </summary>
+        bool IsRenerUp(LoginToRenderModel loginToRenderModel)
+        {
+            string type = (loginToRenderModel.RendererType ?? "").ToUpper();
+            if (!(type.StartsWith("CORONA") && type.EndsWith("ANIMATION")))
+                return false;
+            if (File.Exists(ParamFile(loginToRenderModel)))
+                return true;
+            SetErroLogInfo($"{loginToRenderModel.JobName}---No render parameters");
+            return false;
+        }
+
+        static string ParamFile(LoginToRenderModel loginToRenderModel)
+        {
+            return Path.Combine(Path.GetDirectoryName(loginToRenderModel.PackageFilepath), loginToRenderModel.JobName + ".param");
+        }
+
+        /// <summary>
+        /// The plugin's parameters as the service's twin type (the same members under the same names).
+        /// </summary>
+        static CrAnimationTaskParams CreateAnimationTaskParams(LoginToRenderModel loginToRenderModel)
+        {
+            var taskParams = SerializeParams.DeserializeCrAnimationTaskParams(ParamFile(loginToRenderModel));
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<CrAnimationTaskParams>(Newtonsoft.Json.JsonConvert.SerializeObject(taskParams));
+        }
+        #endregion
+
         #region 子表
         /// <summary>
         /// 绑定依赖子表
         /// </summary>
         public void DependencyChildTableBinding(string path, object soure)
         {
-            // path and soure are unused. Parameters and the file list come from
-            // taskUpLoadTransObj.
-            CreateCoronaCoronaAnimationParamAndFileList(taskUpLoadTransObj.TransDataTransportObject, taskUpLoadTransObj);
+            // The task's child rows (its frames) come from the child source.
+            taskChildTableHelper.DependencyTableBinding(path, soure);
         }
         #endregion
     }

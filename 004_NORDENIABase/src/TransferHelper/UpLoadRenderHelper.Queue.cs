@@ -86,9 +86,13 @@ namespace NORDENIA.Base.TransferHelper
 
                         //新的渲染任务上传线程实例
                         row["UploadProcess"] = (int)TransferStatusType.Transfering;
+                        TaskUpLoadTransObj task = new TaskUpLoadTransObj();
+                        task.Row = row;
+                        task.Login = loginToRenderModel;
+                        task.Submit = SubmitTask;
 
                         //新的后台线程
-                        System.Threading.Thread thread = new System.Threading.Thread(() => SubmitTask(row));
+                        System.Threading.Thread thread = new System.Threading.Thread(() => task.DoWork());
                         // Background threads do not keep the process alive, so unfinished uploads
                         // stop when the application exits.
                         thread.IsBackground = true;
@@ -112,8 +116,9 @@ namespace NORDENIA.Base.TransferHelper
         /// then uploaded and started (CompressHelper, UpLoadHelper). An animation task type creates
         /// an animation task. A row that cannot be submitted is marked failed.
         /// </summary>
-        protected void SubmitTask(DataRow row)
+        protected void SubmitTask(TaskUpLoadTransObj uploadTask)
         {
+            DataRow row = uploadTask.Row;
             string package = (string)row["PackageFilepath"], job = (string)row["JobName"], type = (string)row["TaskType"];
             try
             {

@@ -8,12 +8,10 @@ namespace NORDENIA.Base.TransferHelper
     using System.Linq;
     using GalaSoft.MvvmLight;
     using GalaSoft.MvvmLight.Messaging;
-    using Microsoft.Practices.ServiceLocation;
     using NORDENIA.Base.Model;
     using NORDENIA.Base.Model.Login;
     using NORDENIA.Base.Services;
     using NORDENIA.Base.TransferService;
-    using NORDENIA.Base.Util;
     using NORDENIA.Base.ViewModel;
     using System.ServiceModel;
     using System.Diagnostics;
@@ -25,7 +23,7 @@ namespace NORDENIA.Base.TransferHelper
     /// 
     /// 创建时间：2015/9/23
     /// </summary>
-    public class UpLoadSwitchHelper : BaseTransferHelper, IUpLoadHelper
+    public partial class UpLoadSwitchHelper : BaseTransferHelper, IUpLoadHelper
     {
         #region 字段
 
@@ -53,296 +51,55 @@ namespace NORDENIA.Base.TransferHelper
         #region 方法
 
         /// <summary>
-        /// 切换版本创建切换渲染任务
+        /// The version switch tab's upload helper (TransferSwitchManager): a job's scene is
+        /// compressed and goes up in blocks (SwitchTaskUpLoadObj), then the switch starts.
+        /// </summary>
+        public UpLoadSwitchHelper(ITransferMangager itransferMangager, DataGridViewModel datavm)
+            : base(itransferMangager)
+        {
+            this.DataVM = datavm;
+            this.transferServiceHelper = new TransferServiceHelper();
+            this.UploadFileList = new List<RenderMaxVerSwitch>();
+            this.syncObj = new object();
+            this.log = new TransferLog();
+        }
+
+        /// <summary>
+        /// The helper's transfer objects (the switch jobs' uploads).
+        /// </summary>
+        protected List<MainKeyTransObj> ObservableCollections
+        {
+            get { return this.TransferObjList; }
+        }
+
+        /// <summary>
+        /// Writes the upload's steps to the program's log.
+        /// </summary>
+        protected TransferLog log;
+
+        /// <summary>
+        /// 切换版本创建切换渲染任务: one switch job for the handed-over scene (PackageFilepath), to the
+        /// version it names (RendererType); the scene is then uploaded.
         /// </summary>
         /// <param name="loginToRenderModel">登录到集群返回实体</param>  
         public void CreateTask(LoginToRenderModel loginToRenderModel)
         {
-            TransferLog log2 = null;
-            if (LogEnable)
+            var switchJobDC = new SwitchJobDC { taskID = Convert.ToInt32(UserConfig.UserId), switch_dic = new Dictionary<int, string>() };
+            NORDENIA.Base.ViewModel.Main.VersionPick pick;
+            if (Enum.TryParse(loginToRenderModel.RendererType, out pick))
+                switchJobDC.switch_dic[(int)pick] = loginToRenderModel.RendererType.TrimStart('_');
+            UploadSwitchDC newJob = this.transferServiceHelper.InvokeCreateSwitchJob(switchJobDC);
+            if (newJob == null)
             {
-                log2 = TransferLog.log;
-                log2.GetBeforeTime(DateTime.Now);
+                this.log.WriteLog("Error_CreateTask: " + loginToRenderModel.PackageFilepath);
+                return;
             }
-            if (watcher != null)
-            {
-                watcher.WriteLog();
-            }
-            SwitchJobDC switchJobDC = new SwitchJobDC()
-            {
-                RenderVerionId = loginToRenderModel.file_version_id,
-                SourceMaxPath = loginToRenderModel.max_file,
-                SubDisk = loginToRenderModel.subregion,
-                EndFrame = loginToRenderModel.endframe,
-                StartFrame = loginToRenderModel.beginframe
-            };
-            // The handler is declared first so the lambda can refer to itself and unsubscribe.
-            // Each completion then runs once for this request only.
-            EventHandler<CreateSwitchJobCompletedEventArgs> createJobHandler = null;
-            createJobHandler = (s, o) =>
-            {
-                this.transferServiceHelper.CreateSwitchJobCompleted -= createJobHandler;
-                if (LogEnable)
-                {
-                    log2.OutputLog((log2.GetAfterTime(DateTime.Now) / 1000));
-                }
-                if (watcher != null)
-                {
-                    watcher.WriteLog();
-                }
-                if (o.Error != null)
-                {
-                    base.ShowErrorMessage(ClientLan.get("Error_CreateTask"));
-                }
-                else
-                {
-                    SwitchJobDC newJob = o.newJob;
-                    // This relies on the first entry of ObservableCollections being this job's
-                    // transfer object. An empty collection throws here.
-                    MainKeyTransObj target = this.ObservableCollections[0];
-                    target.pwd = loginToRenderModel.pwd;
-                    target.host = loginToRenderModel.contronl_server_ip;
-                    target.jobid = newJob.MainKeyID.ToString();
-                    target.jobstatus = string.Format(ClientLan.get("Show_TaskStateChange"), TransferStatusType.Running);
-                    target.jobfile = loginToRenderModel.max_file;
-                    // The server's RenderVerionId becomes userfileid. Progress events,
-                    // cancellation and upload lookups all match tasks by this value.
-                    int renderVerionId = newJob.RenderVerionId;
-                    TransferHelperManager.TranObserver.TransObjCollection.Add(target);
-                    GlobalEvents.ShowTransferMainInfoEvent(target);
-                    GlobalEvents.RefreshTransferLeftPanel(1, 1);
-                    target.tasktransferstatus = TransferStatusType.Running;
-                    SwitchTaskUpLoadObj switchTaskUpLoadObj = new SwitchTaskUpLoadObj(this.DataVM, target)
-                    {
-                        userfileid = renderVerionId
-                    };
-                    switchTaskUpLoadObj.objflag = target;
-                    base.AddData(switchTaskUpLoadObj);
-                    this.CreateUpload(renderVerionId, loginToRenderModel.max_file, loginToRenderModel.upload_server_ip);
-                }
-            };
-            // The handler must be attached before the async call starts, or an early completion
-            // would be missed.
-            this.transferServiceHelper.CreateSwitchJobCompleted += createJobHandler;
-            if (LogEnable)
-            {
-                // Timing restarts just before the service call, so the handler logs the duration
-                // from this point.
-                log2.GetBeforeTime(DateTime.Now);
-            }
-            if (watcher != null)
-            {
-                watcher.WriteLog2();
-            }
-            // The current version selection is written into the model right before the request, so
-            // the request carries what is selected at send time.
-            loginToRenderModel.soft_version = SoftVersion.SelectedVersion;
-            loginToRenderModel.renderer_version = RenderVersion.SelectedVersion;
-            this.transferServiceHelper.CreateSwitchJobAsync(switchJobDC, loginToRenderModel);
+            this.DoUpload(new RenderMaxVerSwitch { MaxVerSwitch_Id = newJob.RenderMaxVerSwitchId, MaxVerSwitch_ClientPath = loginToRenderModel.PackageFilepath });
         }
 
         /// <summary>
-        /// 方法：SetObjBinding
-        /// 
-        /// 描述：设置传输对象的绑定
-        /// </summary>
-        /// <param name="progressHelper">进度条通用</param>
-        public override void SetObjBinding(ProgressHelper progressHelper)
-        {
-            // Both hooks are wired only when a progress helper is supplied.
-            if (progressHelper != null)
-            {
-                progressHelper.CancelEvent = (e, o) =>
-                {
-                    // Cancellation matches entries by userfileid. The ToList snapshot keeps the
-                    // loop stable while status changes raise handlers.
-                    foreach (SwitchTaskUpLoadObj item in ObservableCollections.OfType<SwitchTaskUpLoadObj>().Where(i => i.userfileid == e).ToList())
-                    {
-                        item.TransObj.transferstatus = TransferStatusType.Suspending;
-                    }
-                };
-                this.transferServiceHelper.SwitchJobProgressChanged += (s, o) =>
-                {
-                    SwitchJobDC switchJobDC = o.SwitchJobDC;
-                    if (switchJobDC != null)
-                    {
-                        this.UpdateSwitchProgress(switchJobDC);
-                    }
-                };
-            }
-        }
-
-        /// <summary>
-        /// 方法：UploadJobCompleted
-        /// 
-        /// 描述：任务完成的触发事件
-        /// </summary>
-        /// <param name="uploadfile_info">传输对象</param>
-        /// <param name="err">错误信息</param>
-        protected void UploadJobCompleted(UploadSwitchDC uploadfile_info, Exception err)
-        {
-            if (LogEnable)
-            {
-                TransferLog.log.OutputLog((TransferLog.log.GetAfterTime(DateTime.Now) / 1000));
-            }
-            if (watcher != null)
-            {
-                watcher.WriteLog();
-            }
-
-            // When no entry matches the id, nothing is updated and no product operation is sent.
-            SwitchTaskUpLoadObj switchTaskUpLoadObj = (from e in ObservableCollections.OfType<SwitchTaskUpLoadObj>()
-                                                       where e.userfileid == uploadfile_info.RenderMaxVerSwitchId
-                                                       select e).FirstOrDefault<SwitchTaskUpLoadObj>();
-            if (switchTaskUpLoadObj != null)
-            {
-                PrintLog(new StackTrace(new StackFrame(false)).GetFrame(0).GetMethod().DeclaringType.ToString() + "." + new StackTrace(new StackFrame(false)).GetFrame(0).GetMethod().ToString() + " 结果：Switch_ContinueUpload");
-
-                switchTaskUpLoadObj.TransObj.tasktransferstatus = TransferStatusType.Running;
-                switchTaskUpLoadObj.DataObj.switch_status = TransferStatusType.Running;
-                GlobalEvents.ShowTransferProdProcessBarEvent(switchTaskUpLoadObj.DataObj);
-                MainKeyTransObj TransObj = switchTaskUpLoadObj.TransObj;
-                // A handler is attached on every completion. When the status turns Suspending, it
-                // drops queued setters aimed at this object, detaches the speed counter and stops
-                // the upload.
-                TransObj.OutPropertyChanged += new PropertyChangedEventHandler((s, o) =>
-                {
-                    if (o.PropertyName == "transferstatus" && TransObj.transferstatus == TransferStatusType.Suspending)
-                    {
-                        switchTaskUpLoadObj.SetMethod.RemoveAll((MethodInfoObj m) => m.MethodRecver == TransObj);
-                        portManager.Log -= TransObj.IncreaseSpeed;
-                        this.StopUpload(uploadfile_info.RenderMaxVerSwitchId.ToString());
-                    }
-                });
-                // Every dataLogManager lookup for this product uses the key subdisk + separator +
-                // pviewname.
-                string prodDir = switchTaskUpLoadObj.DataObj.subdisk + SeparatorCharShow + switchTaskUpLoadObj.DataObj.pviewname;
-                dataLogManager.UpdateDataShowFileSizeViaProdir(prodDir, uploadfile_info.ZipSize);
-                DataTable dataTable = dataLogManager[prodDir];
-                if (dataTable != null)
-                {
-                    // Pending row changes are accepted before the sums below read file sizes and
-                    // times.
-                    dataTable.AcceptChanges();
-                    // This builds "completed KB / total KB" with integer division, so partial
-                    // kilobytes are dropped. For example, completed rows of 3,145,728 bytes out of
-                    // 5,242,880 bytes give "3072KB/5120KB".
-                    string str = (dataTable.AsEnumerable().Where(e => (TransferStatusType)e["filestatus"] == TransferStatusType.Completed).Sum(e => Convert.ToInt64(e["file_size"])) / 0x400).ToString() + "KB/" + (dataTable.AsEnumerable().Sum(e => Convert.ToInt64(e["file_size"])) / 0x400).ToString() + "KB";
-                    long num2 = 0L;
-                    if (dataTable.AsEnumerable().Any(e => (DateTime)e["endupload_time"] != DateTime.MinValue))
-                    {
-                        // This is the average duration in milliseconds over rows whose
-                        // endupload_time is set. DateTime.MinValue marks an unfinished row. The
-                        // Any check above keeps the divisor from being zero. For example, rows of
-                        // 60,000 ms and 180,000 ms average to 120,000 ms.
-                        num2 = dataTable.AsEnumerable().Where(e => (DateTime)e["endupload_time"] != DateTime.MinValue).Sum(e => Convert.ToInt64((Convert.ToDateTime(e["endupload_time"]) - Convert.ToDateTime(e["starrupload_time"])).TotalMilliseconds)) / dataTable.AsEnumerable().Count(e => (DateTime)e["endupload_time"] != DateTime.MinValue);
-                    }
-                    ProdListUpdateUIObj pviewname = new ProdListUpdateUIObj
-                    {
-                        id = switchTaskUpLoadObj.DataObj.id,
-                        filesize = str,
-                        uploadtime = string.Format(ClientLan.get("UploadTimeFormat"), (num2 / 60000L)),
-                        filestatus = string.Format(ClientLan.get("transferstatus"), uploadfile_info.ZipSize)
-                    };
-                    // dataobja holds one summary item for this product. It is created on the first
-                    // completion and updated in place afterwards.
-                    if (switchTaskUpLoadObj.DataObj.dataobja.Count == 0)
-                    {
-                        ProdDataRelItem item = new ProdDataRelItem { 
-                            pviewname = switchTaskUpLoadObj.DataObj.pviewname,
-                            id = switchTaskUpLoadObj.DataObj.id,
-                            filestatus = string.Format(ClientLan.get("transferstatus"), uploadfile_info.ZipSize),
-                            filesize = str,
-                            uploadtime = string.Format(ClientLan.get("UploadTimeFormat"), (num2 / 60000L))
-                        };
-                        switchTaskUpLoadObj.DataObj.dataobja.Add(item);
-                    }
-                    else
-                    {
-                        switchTaskUpLoadObj.DataObj.dataobja[0].pviewname = switchTaskUpLoadObj.DataObj.pviewname;
-                        switchTaskUpLoadObj.DataObj.dataobja[0].id = switchTaskUpLoadObj.DataObj.id;
-                        switchTaskUpLoadObj.DataObj.dataobja[0].filestatus = string.Format(ClientLan.get("transferstatus"), uploadfile_info.ZipSize);
-                        switchTaskUpLoadObj.DataObj.dataobja[0].filesize = str;
-                        switchTaskUpLoadObj.DataObj.dataobja[0].uploadtime = string.Format(ClientLan.get("UploadTimeFormat"), (num2 / 60000L));
-                    }
-                    EventHandler<ProductOperationCompletedEventArgs> operationHandler = null;
-                    operationHandler = (s, o) =>
-                    {
-                        this.transferServiceHelper.ProductOperationCompleted -= operationHandler;
-                        if (o.Error == null)
-                        {
-                            // The entry is removed and marked Completed only when the product
-                            // update succeeded.
-                            ObservableCollections.Remove(switchTaskUpLoadObj);
-                            switchTaskUpLoadObj.TransObj.tasktransferstatus = TransferStatusType.Completed;
-                            switchTaskUpLoadObj.DataObj.switch_status = TransferStatusType.Completed;
-                            GlobalEvents.ShowTransferProdProcessBarEvent(switchTaskUpLoadObj.DataObj);
-                            dataLogManager.UpdateDataShowFileStatus(prodDir, uploadfile_info.RenderMaxVerSwitchId, TransferStatusType.Completed);
-                        }
-                        // The job counts as finished only when no remaining entry with the same
-                        // jobid has a transferstatus other than Completed.
-                        if (ObservableCollections.OfType<SwitchTaskUpLoadObj>().Where(e => e.TransObj.jobid == switchTaskUpLoadObj.TransObj.jobid && e.TransObj.transferstatus != TransferStatusType.Completed).Count<SwitchTaskUpLoadObj>() == 0)
-                        {
-                            WriteLog(WorkFlowMessage.RenderTask_Completed, string.Format(ClientLan.get("Show_TaskForLoaclService"), switchTaskUpLoadObj.DataObj.jobid, switchTaskUpLoadObj.DataObj.jobname), LogLevelType.Info);
-                            switchTaskUpLoadObj.TransObj.transferstatus = TransferStatusType.Completed;
-                            portManager.Log -= switchTaskUpLoadObj.TransObj.IncreaseSpeed;
-                            switchTaskUpLoadObj.TransObj.progress = 100.0;
-                            switchTaskUpLoadObj.TransObj.status = ClientLan.get("Show_TaskFinished");
-                            GlobalEvents.ShowTransferMainFinishEvent(switchTaskUpLoadObj.TransObj);
-                            WriteUserOperation();
-                            // The application quit check runs only when auto quit is enabled in
-                            // the report settings.
-                            if (RenderReport.Default.IsAutoQuit)
-                            {
-                                CheckForQuitApp();
-                            }
-                        }
-                    };
-                    this.transferServiceHelper.ProductOperationCompleted += operationHandler;
-                    if (LogEnable)
-                    {
-                        TransferLog.log.GetBeforeTime(DateTime.Now);
-                    }
-                    if (watcher != null)
-                    {
-                        watcher.WriteLog3();
-                    }
-                    this.transferServiceHelper.ProductOperationAsync(0, 3, pviewname);
-                }
-            }
-        }
-
-        /// <summary>
-        /// 方法：改变进度显示
-        /// </summary>
-        /// <param name="e"></param>
-        private void UpdateSwitchProgress(SwitchJobDC e)
-        {
-            // Progress is matched by RenderVerionId against userfileid. Events for unknown ids are
-            // ignored.
-            SwitchTaskUpLoadObj switchTaskUpLoadObj = ObservableCollections.OfType<SwitchTaskUpLoadObj>().Where(i => i.userfileid == e.RenderVerionId).FirstOrDefault();
-            if (switchTaskUpLoadObj != null)
-            {
-                if (watcher != null)
-                {
-                    watcher.WriteLog3();
-                }
-                switchTaskUpLoadObj.TransObj.progress = e.Progress;
-                switchTaskUpLoadObj.TransObj.status = switchTaskUpLoadObj.TransObj.taskassetname + " " + string.Format(ClientLan.get("Show_AssetTransfer"), e.Progress, switchTaskUpLoadObj.TransObj.speed);
-                GlobalEvents.ShowTransferMainProcessBarEvent(switchTaskUpLoadObj.TransObj);
-                switchTaskUpLoadObj.setFlag(e.TransferStatusType, e.Err);
-                // This drains the SetMethod queue in order after setFlag. Each entry's parameters
-                // object is passed as the single argument to its method on its receiver.
-                while (switchTaskUpLoadObj.SetMethod.Count != 0)
-                {
-                    MethodInfoObj methodInfoObj = switchTaskUpLoadObj.SetMethod.Dequeue();
-                    methodInfoObj.MethodInfo.Invoke(methodInfoObj.MethodRecver, new object[] { methodInfoObj.parameters });
-                }
-            }
-        }
-
-        /// <summary>
-        /// 方法：提交分块上传
+        /// 方法：提交分块上传: the job's zip goes up in blocks (SwitchTaskUpLoadObj) on a worker thread;
+        /// when the server holds it whole, the switch starts.
         /// </summary>
         /// <param name="userfileid">渲染服务器用户文件ID</param>
         /// <param name="zipfilename">压缩文件名</param>         
@@ -361,194 +118,127 @@ namespace NORDENIA.Base.TransferHelper
 
                     if (serverip != null)
                         log.WriteLogInfo(new StackTrace(new StackFrame(false)).GetFrame(0).GetMethod().DeclaringType.ToString() + "." + new StackTrace(new StackFrame(false)).GetFrame(0).GetMethod().ToString() + " 参数3：" + serverip);
-
-                    if (DataVM != null)
-                        log.WriteLogInfo(new StackTrace(new StackFrame(false)).GetFrame(0).GetMethod().DeclaringType.ToString() + "." + new StackTrace(new StackFrame(false)).GetFrame(0).GetMethod().ToString() + " 参数4：" + DataVM.ViewName);
                 }
 
                 taskupload = ((from t in ObservableCollections.OfType<SwitchTaskUpLoadObj>()
-                               where t.userfileid == userfileid
+                               where t.TaskId == userfileid
                                select t).FirstOrDefault<SwitchTaskUpLoadObj>());
-                if (taskupload != null)
+                // A job already uploading is left alone.
+                if (taskupload != null && taskupload.TransStatu == TransferStatusType.Transfering)
                 {
-                    if (watcher != null)
-                    {
-                        watcher.WriteLog("Create Upload Event start!");
-                    }
-
-                    // The three flags are set in this order, so Running is the last one applied.
-                    taskupload.setFlag(TransferStatusType.Pending, null);
-                    taskupload.setFlag(TransferStatusType.Suspending, "");
-                    taskupload.setFlag(TransferStatusType.Running, null);
-
-                    // A null zipfilename makes GetDirectoryName return null and the DirectoryInfo
-                    // constructor throw. The catch below handles it.
-                    DirectoryInfo directoryInfo = new DirectoryInfo(Path.GetDirectoryName(zipfilename));
-                    long blocknum=0;
-                    if (directoryInfo.Exists&&File.Exists(zipfilename))
-                    {
-                        long length = new FileInfo(zipfilename).Length;
-                        // Block count is the file length divided by BlockSize, plus one. For
-                        // example, 10,485,760 bytes with a 4,194,304-byte block gives 2 + 1 = 3.
-                        // If the directory or file is missing, blocknum stays 0 and the request is
-                        // still sent.
-                        blocknum = (length / taskupload.BlockSize) + 1L;
-                    }                  
-
-                    // Removing before adding keeps exactly one subscription, however many times
-                    // CreateUpload runs.
-                    this.transferServiceHelper.CreateUploadVerSwitchCompleted -= this.OnCreateUploadVerSwitchCompleted;
-                    this.transferServiceHelper.CreateUploadVerSwitchCompleted += this.OnCreateUploadVerSwitchCompleted;
-
-                    if (LogEnable)
-                    {
-                        TransferLog.log.GetBeforeTime(DateTime.Now);
-                    }
-                    if (watcher != null)
-                    {
-                        watcher.WriteLog();
-                    }
-
-                    this.transferServiceHelper.CreateUploadVerSwitchAsync(userfileid, blocknum, serverip);
+                    return;
                 }
+                taskupload = new SwitchTaskUpLoadObj(userfileid.ToString(), serverip, e => this.UpdateTransferState(e)) { TaskId = userfileid };
+                taskupload.DestFileBaseInfo.LocalRealFileFullName = zipfilename;
+                taskupload.TransStatu = TransferStatusType.Transfering;
+                SwitchTaskUpLoadObj upload = taskupload;
+                this.SynWaitAction(() => { this.TransferObjList.RemoveAll(o => o.ObjId == upload.ObjId); this.TransferObjList.Add(upload); });
+                new System.Threading.Thread(() => this.UploadZip(upload, serverip)) { IsBackground = true }.Start();
             }
             catch (Exception ex)
             {
-                // On any failure, the error is logged with the asset name when known, and the file
-                // row is marked Suspending.
-                WriteLog(ClientLan.get("Err_CreateUpload"), taskupload != null ? taskupload.TransObj.taskassetname + ":" + ex.Message : ex.Message, LogLevelType.Error);
-                dataLogManager.UpdateDataShowFileStatus(taskupload != null ? taskupload.DataObj.subdisk + SeparatorCharShow + taskupload.DataObj.pviewname : "", userfileid, TransferStatusType.Suspending);
+                // On any failure, the error is logged and the upload marked failed.
+                this.log.WriteLog("Err_CreateUpload: " + userfileid + ":" + ex.Message);
+                if (taskupload != null)
+                    taskupload.TransStatu = TransferStatusType.Failed;
             }
         }
 
         /// <summary>
-        /// 提交分块上传完成的回调函数
+        /// Sends the zip's blocks and waits for them; a whole zip starts the switch (BeginVerSwitch),
+        /// and the zip is then deleted.
         /// </summary>
-        /// <param name="e"></param>
-        /// <param name="o"></param>
-        private void OnCreateUploadVerSwitchCompleted(object e, CreateUploadVerSwitchCompletedEventArgs o)
+        private void UploadZip(SwitchTaskUpLoadObj upload, string serverip)
         {
-            // A failed call returns without any status change or log, so the task keeps the flags
-            // it already had.
-            if (o.Error != null)
+            upload.DoTranfer();
+            bool uploaded = upload.WaitTranfer();
+            if (uploaded)
             {
-                return;
+                lock (this.syncObj)
+                    this.UploadFileList.RemoveAll(e => e.MaxVerSwitch_Id == upload.TaskId);
+                new TaskServiceHelper().InvokeBeginVerSwitch(new List<int> { upload.TaskId }, new VerSwitchCallBack(this.DataVM as IVerSwitchCallBack), serverip);
             }
-            SwitchTaskUpLoadObj taskupload = ObservableCollections.OfType<SwitchTaskUpLoadObj>().Where(i => i.userfileid == o.Result.RenderMaxVerSwitchId).FirstOrDefault();
-            if (taskupload == null)
+            // UpdateTransferState hands a completed upload to the manager.
+            upload.TransStatu = uploaded ? TransferStatusType.Completed : TransferStatusType.Stop;
+            if (File.Exists(upload.DestFileBaseInfo.LocalRealFileFullName) && upload.DestFileBaseInfo.LocalRealFileFullName.EndsWith("_EllaRa.zip"))
             {
-                return;
-            }
-            // CreateTask stores the transfer object in objflag, not a string. This branch runs
-            // only if objflag holds this exact string, and clearing it makes the branch run once.
-            if ((taskupload.objflag as string) == "CreateTaskProject3")
-            {
-                taskupload.objflag = null;
-                dataLogManager.UpdateDataShowFileProgress(taskupload.DataObj.subdisk + SeparatorCharShow + taskupload.DataObj.pviewname, taskupload.userfileid, 100.0);
-                this.UploadJobCompleted(o.Result, o.Error);
-                dataLogManager.UpdateDataShowFileStatus(taskupload.DataObj.subdisk + SeparatorCharShow + taskupload.DataObj.pviewname, taskupload.userfileid, TransferStatusType.Completed);
-            }
-            else
-            {
-                // Outside that branch, a zero ZipSize leaves the task unchanged here. DoUpload
-                // reports empty archives itself through UploadJobCompleted.
-                if (o.Result.ZipSize > 0L)
-                {
-                    this.UploadJobCompleted(o.Result, o.Error);
-                    dataLogManager.UpdateDataShowFileStatus(taskupload.DataObj.subdisk + SeparatorCharShow + taskupload.DataObj.pviewname, taskupload.userfileid, TransferStatusType.Completed);
-                }
+                File.Delete(upload.DestFileBaseInfo.LocalRealFileFullName);
             }
         }
-           
+
         /// <summary>
         /// 方法：UploadTask
         /// 
-        /// 描述：提交分块上传上下文
+        /// 描述：提交分块上传上下文: the job's scene (MaxVerSwitch_ClientPath) is compressed beside it
+        /// and the zip uploaded (CreateUpload).
         /// </summary>
         /// <param name="userfile">切换版本上传信息</param>
         public void DoUpload(RenderMaxVerSwitch userfile)
         {
             if (log != null)
             {
-                log.WriteLog("Do Switch Upload: RenderMaxVerSwitchId:" + userfile.RenderMaxVerSwitchId);
+                log.WriteLog("Do Switch Upload: RenderMaxVerSwitchId:" + userfile.MaxVerSwitch_Id);
             }
-            MainKeyTransObj mainKeyTransObj = ObservableCollections.OfType<MainKeyTransObj>().Where(i => i.jobid == userfile.JobId.ToString()).FirstOrDefault();
-            // Uploading goes ahead only when the job's transfer object exists and is Running.
-            // Otherwise the call does nothing.
-            if (mainKeyTransObj != null && mainKeyTransObj.transferstatus == TransferStatusType.Running)
+            // Uploading goes ahead unless the job is uploading already.
+            if (!this.UpLoadState(userfile.MaxVerSwitch_Id) && !string.IsNullOrEmpty(userfile.MaxVerSwitch_ClientPath))
             {
-                SwitchTaskUpLoadObj switchTaskUpLoadObj = ObservableCollections.OfType<SwitchTaskUpLoadObj>().Where(i => i.userfileid == userfile.RenderMaxVerSwitchId).FirstOrDefault();
-                if (switchTaskUpLoadObj != null)
+                this.TryAddUserFile(userfile);
                 {
-                    DirectoryInfo directoryInfo = new DirectoryInfo(Path.GetDirectoryName(userfile.OutPutMaxPath));
-                    if (directoryInfo.Exists)
+                    DirectoryInfo directoryInfo = new DirectoryInfo(Path.GetDirectoryName(userfile.MaxVerSwitch_ClientPath));
+                    if (directoryInfo.Exists && File.Exists(userfile.MaxVerSwitch_ClientPath))
                     {
-                        // The last four characters of the output path are dropped to form the
+                        // The last four characters of the scene's path are dropped to form the
                         // archive names. For example, scene.max becomes scene_EllaRa.zip, and
                         // scene_p.zip is removed.
-                        string b = userfile.OutPutMaxPath.Substring(0, userfile.OutPutMaxPath.Length - 4);
+                        string b = userfile.MaxVerSwitch_ClientPath.Substring(0, userfile.MaxVerSwitch_ClientPath.Length - 4);
                         string text = b + "_EllaRa.zip";//上传的压缩包文件(max文件)
                         string compressMsg;
                         // An existing zip is reused without compressing again. compressMsg is read
                         // only in the else branch, which is reached only after CompressFile has
                         // run and assigned it.
-                        if (File.Exists(text) || fileCompress.CompressFile(userfile.OutPutMaxPath, text, out compressMsg))
+                        if (File.Exists(text) || CompressFile(userfile.MaxVerSwitch_ClientPath, text, out compressMsg))
                         {
                             if (log != null)
                             {
-                                log.WriteLog("Compress Switch File End：" + userfile.RenderMaxVerSwitchId);
+                                log.WriteLog("Compress Switch File End：" + userfile.MaxVerSwitch_Id);
                             }
 
                             if (File.Exists(b + "_p.zip"))
                             {
                                 File.Delete(b + "_p.zip");
                             }
-                            // A missing or zero-length archive skips the block upload and is
-                            // reported as complete with ZipSize 0.
+                            // A missing or zero-length archive is not uploaded.
                             if (File.Exists(text) && new FileInfo(text).Length > 0L)
                             {
-                                if (log != null)
-                                {
-                                    log.WriteLog("do switch upload createPartitionClientUploadItemNoBLockid start userfile id" + userfile.RenderMaxVerSwitchId);
-                                }
-                                switchTaskUpLoadObj.SwithUpLoadObj.createPartitionClientUploadItemNoBLockid(text, switchTaskUpLoadObj, userfile.RenderMaxVerSwitchId);
-                                if (log != null)
-                                {
-                                    log.WriteLog("do switch upload createPartitionClientUploadItemNoBLockid end  userfile id" + userfile.RenderMaxVerSwitchId);
-                                }
+                                this.CreateUpload(userfile.MaxVerSwitch_Id, text, userfile.MaxVerSwitch_ServerIp);
                             }
                             else
                             {
-                                UploadJobCompleted(new UploadSwitchDC
-                                {
-                                    RenderMaxVerSwitchId = userfile.RenderMaxVerSwitchId,
-                                    ZipSize = 0L
-                                }, null);
+                                log.WriteLog("Err_FileNotExist: " + text);
                             }
-                            // The archive is deleted after it is handed off or found empty, so a
-                            // later DoUpload compresses again.
-                            if (File.Exists(text))
-                            {
-                                File.Delete(text);
-                            }
-
-                            switchTaskUpLoadObj.setFlag(TransferStatusType.Running, null);//提交分块数据
                         }
                         else
                         {
-                            WriteLog(WorkFlowMessage.FileCompress_Error, compressMsg, LogLevelType.Error);
-                            PrintLog(new StackTrace(new StackFrame(false)).GetFrame(0).GetMethod().DeclaringType.ToString() + "." + new StackTrace(new StackFrame(false)).GetFrame(0).GetMethod().ToString() + " 结果：" + compressMsg);
+                            log.WriteLog("FileCompress_Error: " + compressMsg);
                         }
                     }
                     else
                     {                      
-                        // When the output directory is missing, the error is logged and the file
-                        // row is marked Completed.
-                        WriteLog(WorkFlowMessage.Upload_FileNotExist, ClientLan.get("Err_FileNotExist"), LogLevelType.Error);
-                        dataLogManager.UpdateDataShowFileStatus(switchTaskUpLoadObj.DataObj.subdisk + SeparatorCharShow + switchTaskUpLoadObj.DataObj.pviewname, switchTaskUpLoadObj.userfileid, TransferStatusType.Completed);
+                        // When the scene is missing, the error is logged.
+                        log.WriteLog("Upload_FileNotExist: " + userfile.MaxVerSwitch_ClientPath);
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Zips the scene (ZipTool); the reason when it fails.
+        /// </summary>
+        private bool CompressFile(string source, string zip, out string compressMsg)
+        {
+            var result = NORDENIA.Base.Tools.ZipTool.Instance.Compress7zZip(source, zip, null);
+            compressMsg = result.ToString();
+            return result == NORDENIA.Core.Enums.CompressEnum.CompressResults.CompressSucessSuccess;
         }
 
         /// <summary>
@@ -559,63 +249,31 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="obj_id">暂停状态标志</param>
         public void StopUpload(string obj_id)
         {
-            MainKeyTransObj mainKeyTransObj = ObservableCollections.OfType<MainKeyTransObj>().Where(i => i.jobid == obj_id).FirstOrDefault();
-            if (mainKeyTransObj != null)
+            SwitchTaskUpLoadObj switchTaskUpLoadObj = null;
+            this.SynWaitAction(() => switchTaskUpLoadObj = ObservableCollections.OfType<SwitchTaskUpLoadObj>().Where(i => i.ObjId == obj_id).FirstOrDefault());
+            if (switchTaskUpLoadObj != null)
             {
-                // Displayed speed is reset when the job is paused.
-                mainKeyTransObj.speed = "0.0KB/S";
-                SwitchTaskUpLoadObj switchTaskUpLoadObj = ObservableCollections.OfType<SwitchTaskUpLoadObj>().Where(i => i.TransObj.jobid == obj_id).FirstOrDefault();
-                if (switchTaskUpLoadObj != null)
-                {
-                    // Pending methods are cleared before the Suspending flag, so nothing queued
-                    // runs after the pause. Only the first entry with this jobid is affected.
-                    switchTaskUpLoadObj.MethodList.Clear();
-                    switchTaskUpLoadObj.setFlag(TransferStatusType.Suspending, "TASK");
-                }
+                // No more blocks go; the upload ends unfinished.
+                switchTaskUpLoadObj.CancelUpload();
             }
         }
 
         /// <summary>
         /// 方法：HostLost
         /// 
-        /// 描述：断网或其他异常情况下任务转换状态
+        /// 描述：断网或其他异常情况下任务转换状态: the jobs whose upload never finished go up again.
         /// </summary>
         public void UploadLost()
         {
-            // Entries are grouped by jobid so each job's items are handled together.
-            List<IGrouping<string, SwitchTaskUpLoadObj>> groups = (from o in ObservableCollections.OfType<SwitchTaskUpLoadObj>()
-                                                                   group o by o.TransObj.jobid).ToList();
-            foreach (IGrouping<string, SwitchTaskUpLoadObj> current in groups)
+            List<RenderMaxVerSwitch> lost;
+            lock (this.syncObj)
+                lost = UploadFileList.Where(e => !this.UpLoadState(e.MaxVerSwitch_Id)).ToList();
+            foreach (RenderMaxVerSwitch item in lost)
             {
-                if (current.Count() <= 0)
-                {
-                    continue;
-                }
-
-                foreach (SwitchTaskUpLoadObj item in current)
-                {
-                    // Each item gets a handler that fires when its status later becomes Completed.
-                    // The handler removes the item and copies tasktransferstatus into every data
-                    // row that has userfileid in any column.
-                    item.TransObj.OutPropertyChanged += new PropertyChangedEventHandler((s, o) =>
-                    {
-                        if (o.PropertyName == "transferstatus" && item.TransObj.transferstatus == TransferStatusType.Completed)
-                        {
-                            ObservableCollections.Remove(item);
-                            DataTable dataTable = dataLogManager[item.DataObj.subdisk + SeparatorCharShow + item.DataObj.pviewname];
-                            if (dataTable != null)
-                            {
-                                dataTable.SetNewData((DataRow pitem) => pitem.ItemArray.ToList().Contains(item.userfileid), new Dictionary<string, object> { 
-                                    { "filestatus", item.TransObj.tasktransferstatus }
-                                });
-                            }
-                        }
-                    });
-                }
-                // All items of the job are set to Suspending only after the handlers are attached.
-                current.AsParallel<SwitchTaskUpLoadObj>().ForAll(p => p.TransObj.tasktransferstatus = TransferStatusType.Suspending);
+                this.DoUpload(item);
             }
         }
+
 
         /// <summary>
         /// 方法：TryAddUserFile
@@ -625,9 +283,9 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="renderMaxVerSwitch">切换上传对象</param>
         public void TryAddUserFile(RenderMaxVerSwitch renderMaxVerSwitch)
         {
-            // Entries are de-duplicated by RenderMaxVerSwitchId, so adding the same id twice keeps
+            // Entries are de-duplicated by MaxVerSwitch_Id, so adding the same id twice keeps
             // one.
-            if (!UploadFileList.Any(e => e.RenderMaxVerSwitchId == renderMaxVerSwitch.RenderMaxVerSwitchId))
+            if (!UploadFileList.Any(e => e.MaxVerSwitch_Id == renderMaxVerSwitch.MaxVerSwitch_Id))
             {
                 UploadFileList.Add(renderMaxVerSwitch);
             }
@@ -643,9 +301,9 @@ namespace NORDENIA.Base.TransferHelper
         {
             // This removes the first entry with a matching id. An id that is absent leaves the
             // list unchanged.
-            if (UploadFileList.Any(e => e.RenderMaxVerSwitchId == renderMaxVerSwitch.RenderMaxVerSwitchId))
+            if (UploadFileList.Any(e => e.MaxVerSwitch_Id == renderMaxVerSwitch.MaxVerSwitch_Id))
             {
-                UploadFileList.Remove(UploadFileList.First(e => e.RenderMaxVerSwitchId == renderMaxVerSwitch.RenderMaxVerSwitchId));
+                UploadFileList.Remove(UploadFileList.First(e => e.MaxVerSwitch_Id == renderMaxVerSwitch.MaxVerSwitch_Id));
             }
         }
 
@@ -654,5 +312,21 @@ namespace NORDENIA.Base.TransferHelper
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// The switch upload's step log (LogHelper).
+    /// </summary>
+    public class TransferLog
+    {
+        public void WriteLog(string message)
+        {
+            LogHelper.Debug(message);
+        }
+
+        public void WriteLogInfo(string message)
+        {
+            LogHelper.Debug(message);
+        }
     }
 }

@@ -110,7 +110,7 @@ namespace NORDENIA.Base.TransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AliYunOSSClientParam", Namespace="http://schemas.datacontract.org/2004/07/CloudRender.Service.Interface")]
     [System.SerializableAttribute()]
-    public class AliYunOSSClientParam : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+    public partial class AliYunOSSClientParam : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         

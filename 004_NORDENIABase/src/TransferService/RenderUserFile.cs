@@ -7,7 +7,7 @@ namespace NORDENIA.Base.TransferService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="RenderUserFile", Namespace="http://schemas.datacontract.org/2004/07/CloudRender.Db.Entity")]
     [System.SerializableAttribute()]
-    public class RenderUserFile : BaseEntity {
+    public partial class RenderUserFile : BaseEntity {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int UserFile_AliFlagField;

@@ -508,5 +508,84 @@ namespace NORDENIA.Base.ViewModel
             this.isTaskSuccess = issuccess;
             this.taskStatus = msg;
         }
+
+        /// <summary>
+        /// The thread the grid was made on (the window's): polled rows are applied there.
+        /// </summary>
+        private readonly System.Threading.SynchronizationContext gridContext = System.Threading.SynchronizationContext.Current;
+
+        /// <summary>
+        /// The task polling's rows (MainDataService, once a second) update the shown rows with the
+        /// same key: every column both tables hold, such as the state and the progress. Rows that
+        /// are not on this page stay out.
+        /// </summary>
+        public void UpdateRows(DataTable polled, string key)
+        {
+            if (polled == null || !polled.Columns.Contains(key))
+                return;
+            System.Threading.SendOrPostCallback update = state =>
+            {
+                DataTable shown = GridDataTable;
+                if (shown == null || !shown.Columns.Contains(key))
+                    return;
+                var byKey = polled.AsEnumerable().GroupBy(r => Convert.ToString(r[key])).ToDictionary(g => g.Key, g => g.First());
+                foreach (DataRow row in shown.Rows)
+                {
+                    DataRow now;
+                    if (!byKey.TryGetValue(Convert.ToString(row[key]), out now))
+                        continue;
+                    foreach (DataColumn column in shown.Columns)
+                        if (column.ColumnName != key && polled.Columns.Contains(column.ColumnName) && !Equals(row[column], now[column.ColumnName]))
+                            row[column] = now[column.ColumnName];
+                }
+            };
+            if (gridContext == null)
+                update(null);
+            else
+                gridContext.Post(update, null);
+        }
+
+        private NORDENIA.Controls.Controls.ScreenInfo screenShot;
+
+        private RelayCommand<DataRowView> screenShotCmd;
+
+        /// <summary>
+        /// The image viewer's commands, which the task tabs' views push here (OneWayToSource).
+        /// </summary>
+        public System.Windows.Input.ICommand ShowViewerCmd { get; set; }
+
+        public System.Windows.Input.ICommand CloseImgViewerCmd { get; set; }
+
+        /// <summary>
+        /// Fetches a row's render screenshot and opens it in the viewer.
+        /// </summary>
+        public RelayCommand<DataRowView> ScreenShotCmd
+        {
+            get { return screenShotCmd ?? (screenShotCmd = new RelayCommand<DataRowView>(row => ShowScreenShot(Convert.ToInt32(row["Task_Id"]), Convert.ToString(row["JobName"])), row => row != null)); }
+        }
+
+        /// <summary>
+        /// The last screenshot fetched, shown as a thumbnail.
+        /// </summary>
+        public NORDENIA.Controls.Controls.ScreenInfo ScreenShot
+        {
+            get { return screenShot; }
+            set { screenShot = value; RaisePropertyChanged("ScreenShot"); }
+        }
+
+        /// <summary>
+        /// The task's render screenshot through the transfer service; a task with none leaves the
+        /// viewer closed.
+        /// </summary>
+        public virtual void ShowScreenShot(int taskid, string taskname)
+        {
+            string mesg;
+            byte[] img = new NORDENIA.Base.ScreenShot.ScreenShotHelper().GetScreenShot(taskid, taskname, out mesg);
+            if (img == null)
+                return;
+            ScreenShot = new NORDENIA.Controls.Controls.ScreenInfo { ImgBytes = img, TaskName = taskname };
+            if (ShowViewerCmd != null)
+                ShowViewerCmd.Execute(ScreenShot);
+        }
     }
 }

@@ -7,6 +7,7 @@ using NORDENIA.Base.ServiceTools;
 using NORDENIA.Base.TransferHelper;
 using NORDENIA.Core.Enums;
 using TransferStore = RenderService.TransferStore;
+using DownloadStore = RenderService.DownloadStore;
 using Xunit;
 
 namespace NORDENIA.Tests.Download
@@ -74,6 +75,45 @@ namespace NORDENIA.Tests.Download
             Assert.Equal(10, new FileInfo(Path.Combine(dir, "5203")).Length);
             Assert.Equal(kept, File.ReadAllBytes(Path.Combine(dir, "b.png")));
             Assert.False(File.Exists(Path.Combine(dir, "a.png")) || File.Exists(Path.Combine(dir, "~a.png")));
+        }
+    
+        [Fact]
+        public void AnimationFramesComeDownUnderTheirKeysInsideTheFolder()
+        {
+            byte[] frame = Result(TransferStore.DownloadBlockSize + 5, 11);
+            DownloadStore.PutFrame("7301_2", 0, "scene/0002.png", frame);
+            // A key that leaves the download folder is refused.
+            DownloadStore.PutFrame("7301_3", 0, "../0003.png", Result(10, 2));
+            var rows = new DataTable();
+            rows.Columns.Add("TaskChild_Id", typeof(string));
+            rows.Rows.Add("7301_2");
+            rows.Rows.Add("7301_3");
+            string dir = NewDir(), file = Path.Combine(dir, "scene", "0002.png");
+
+            new TransferRenderManager(null).DoDownload(rows, dir, null, false, DownloadFileType.RESULT);
+
+            WaitFor(() => File.Exists(file));
+            Assert.Equal(frame, File.ReadAllBytes(file));
+            Assert.False(File.Exists(Path.Combine(dir, "..", "0003.png")));
+        }
+    
+        [Fact]
+        public void StoppedDownloadGoesOnFromThePiecesItsLogHolds()
+        {
+            int piece = TransferStore.DownloadBlockSize;
+            byte[] result = Result(piece * 2 + 9, 13);
+            TransferStore.PutResult(5401, 0, result);
+            string dir = NewDir(), file = Path.Combine(dir, "r.bin");
+            Directory.CreateDirectory(dir);
+            // One of three pieces was written (zeros here, to tell it from a new fetch) before it stopped.
+            File.WriteAllBytes(Path.Combine(dir, "~5401"), new byte[piece]);
+            File.WriteAllText(Path.Combine(dir, "~5401.log"), "3 " + result.Length + " 1 " + piece + " result/5401/0");
+
+            new TransferRenderManager(null).DoDownload(Rows(5401, "r.bin"), dir, null, false, DownloadFileType.RESULT);
+
+            WaitFor(() => File.Exists(file));
+            Assert.Equal(new byte[piece].Concat(result.Skip(piece)), File.ReadAllBytes(file));
+            Assert.False(File.Exists(Path.Combine(dir, "~5401.log")));
         }
     }
 }

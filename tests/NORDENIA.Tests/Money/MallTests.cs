@@ -18,7 +18,9 @@ namespace NORDENIA.Tests.Money
         public MallTests(MoneyFixture fixture) { }
 
         public void GetTasksCallBack(DataSet dataSet) { products = dataSet; }
-        public void RefreshTaskCallBack(bool issuccess, string msg) { }
+        readonly ManualResetEventSlim refreshed = new ManualResetEventSlim();
+        string refreshedPoints;
+        public void RefreshTaskCallBack(bool issuccess, string msg) { refreshedPoints = issuccess ? msg : null; refreshed.Set(); }
 
         [Fact]
         public void TheMallListsProductsAndMyPoints()
@@ -29,6 +31,10 @@ namespace NORDENIA.Tests.Money
             int before = int.Parse(user.GetMyIntegral());
             user.InvokeUserIntegralSign();
             Assert.Equal(before + MoneyState.SignPoints, int.Parse(user.GetMyIntegral()));
+            // The mall page's refresh (DoIntegralRefresh) reads them again.
+            user.GetMyInt(this);
+            Assert.True(refreshed.Wait(5000));
+            Assert.Equal(user.GetMyIntegral(), refreshedPoints);
         }
 
         [Fact]

@@ -43,7 +43,9 @@ namespace NORDENIA.Tests.Switch
             string dir = Path.Combine(Path.GetTempPath(), "switch-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string scene = Path.Combine(dir, "hall.max");
-            byte[] content = Enumerable.Range(0, UpLoadHelper.BlockSize + 1000).Select(i => (byte)(i % 253)).ToArray();
+            // Random bytes: their zip is as big, so it goes up in two blocks.
+            byte[] content = new byte[UpLoadHelper.BlockSize + 1000];
+            new Random(1).NextBytes(content);
             File.WriteAllBytes(scene, content);
 
             // As the tab's CreateSwitchJobs and StartUploadSwitchFile do.
@@ -54,7 +56,9 @@ namespace NORDENIA.Tests.Switch
             transfer.InvokeProxy(p => jobs = p.GetUploadVerSwitch(user, 0, new[] { id }));
             new TransferSwitchManager(null).DoUpload(jobs.Single());
             Assert.True(WaitFor(() => { lock (TransferStore.Sync) return TransferStore.Switches[id].Status == 4; }));
-            Assert.Equal(content, TransferStore.Switches[id].Content);
+            // The scene went up as its zip (UpLoadSwitchHelper), which holds the scene.
+            byte[] zip = TransferStore.Switches[id].Content;
+            Assert.Equal(content, Unzipped(zip, dir, "hall.max"));
 
             // The grid's first view: its user's switched jobs.
             var owner = new Owner();
@@ -69,9 +73,64 @@ namespace NORDENIA.Tests.Switch
 
             string outDir = Path.Combine(dir, "Result");
             new TransferSwitchManager(null).DoDownload(rows, outDir, null, false, DownloadFileType.RESULT);
-            Assert.True(WaitFor(() => File.Exists(Path.Combine(outDir, "hall.max"))));
+            Assert.True(WaitFor(() => File.Exists(Path.Combine(outDir, "hall_EllaRa.zip"))));
             Thread.Sleep(300);
-            Assert.Equal(content, File.ReadAllBytes(Path.Combine(outDir, "hall.max")));
+            Assert.Equal(zip, File.ReadAllBytes(Path.Combine(outDir, "hall_EllaRa.zip")));
+        }
+
+        static byte[] Unzipped(byte[] zip, string dir, string name)
+        {
+            string path = Path.Combine(dir, Guid.NewGuid().ToString("N"));
+            File.WriteAllBytes(path + ".zip", zip);
+            NORDENIA.Base.Tools.ZipTool.Instance.UnCompress7zZip(path + ".zip", path, null);
+            return File.ReadAllBytes(Path.Combine(path, name));
+        }
+
+        [Fact]
+        public void SceneTheServerAsksToCompressIsZippedUploadedAndSwitched()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "switch-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string scene = Path.Combine(dir, "room.max");
+            File.WriteAllText(scene, "scene");
+            var transfer = new TransferServiceHelper();
+            int id = transfer.InvokeCreateSwitchJob(new SwitchJobDC { taskID = 32, switch_dic = new Dictionary<int, string> { { 0x100, "2018" } } }).RenderMaxVerSwitchId;
+
+            // As the tab's ComPressSwitch: CompressSwitchHelper zips it, the zip goes up (CreateUpload).
+            new TransferSwitchManager(null).DoCompress(scene, id, null);
+            Assert.True(WaitFor(() => { lock (TransferStore.Sync) return TransferStore.Switches[id].Status == 4; }));
+            Assert.Equal("scene", System.Text.Encoding.UTF8.GetString(Unzipped(TransferStore.Switches[id].Content, dir, "room.max")));
+        }
+
+        [Fact]
+        public void OnlyASwitchedJobIsListedForDownloadAndMailed()
+        {
+            var transfer = new TransferServiceHelper();
+            int done = transfer.InvokeCreateSwitchJob(new SwitchJobDC { taskID = 33 }).RenderMaxVerSwitchId;
+            int open = transfer.InvokeCreateSwitchJob(new SwitchJobDC { taskID = 33 }).RenderMaxVerSwitchId;
+            transfer.InvokeProxy(p => p.GetUploadVerSwitch(33, 0, new[] { done, open }));
+            TransferStore.PutResult(done, 0, new byte[] { 1 });
+
+            // The tab's automatic download asks which jobs have a result (AutoDownTask).
+            var list = new AliOss.File.AliOssHelper().GetVersionSwitchDownLoadList("33", 0, new List<long> { done, open });
+            Assert.True(list.result);
+            Assert.Equal(new List<long> { done }, list.list);
+
+            // The grid's SendToEmail: the user's switched job is mailed, the other one not.
+            NORDENIA.Base.UserConfig.SetCurrentUser(new NORDENIA.Base.UserService.RenderUser { User_Id = 33 }, "u33");
+            try
+            {
+                transfer.InvokeEmailSendVerSwitchResult(open, null);
+                transfer.InvokeEmailSendVerSwitchResult(done, null);
+                Assert.True(WaitFor(() => { lock (TransferStore.Sync) return RenderService.SwitchStore.Outbox.Any(m => m.Value == done); }));
+                Thread.Sleep(300);
+                lock (TransferStore.Sync)
+                    Assert.DoesNotContain(RenderService.SwitchStore.Outbox, m => m.Value == open);
+            }
+            finally
+            {
+                NORDENIA.Base.UserConfig.SetCurrentUser(null, null);
+            }
         }
 
         [Fact]

@@ -36,10 +36,10 @@ namespace NORDENIA.Tests.Tasks
         {
             int id = TaskStore.AddTask(122, "anim", "RENDERING", frames: 2);
             lock (TaskStore.Data)
-            {
-                TaskStore.Data.Tables["task_child"].Select("TaskChild_Id='" + id + "_1'")[0]["STATE"] = "PAUSE";
                 TaskStore.Data.Tables["task_child"].Select("TaskChild_Id='" + id + "_2'")[0]["STATE"] = "COMPLETED";
-            }
+            // The child grid's pause, then its start again (StopChildCmd, ReStartChildCmd).
+            new TaskStopDataService(new Grid()).StopTaskChildren(new List<string> { id + "_1" });
+            Assert.True(SpinWait.SpinUntil(() => FrameState(id + "_1") == "PAUSE", 5000));
             new TaskStopDataService(new Grid()).BeginTaskChildren(new List<string> { id + "_1", id + "_2" });
             Assert.True(SpinWait.SpinUntil(() => FrameState(id + "_1") == "RENDERING", 5000));
             Assert.Equal("COMPLETED", FrameState(id + "_2"));
@@ -54,6 +54,22 @@ namespace NORDENIA.Tests.Tasks
             string mesg;
             Assert.Equal(new byte[] { 1, 2, 3 }, new ScreenShotHelper().GetScreenShot(shot, "shot", out mesg));
             Assert.Null(new ScreenShotHelper().GetScreenShot(none, "none", out mesg));
+            Assert.False(string.IsNullOrEmpty(mesg));
+        }
+
+        [Fact]
+        public void ARenderingFramesScreenshotIsFetchedButAPausedFramesIsNot()
+        {
+            int id = TaskStore.AddTask(124, "frames", "RENDERING", frames: 2);
+            TaskStore.PutScreen(id, new byte[] { 4, 5 });
+            lock (TaskStore.Data)
+            {
+                TaskStore.Data.Tables["task_child"].Select("TaskChild_Id='" + id + "_1'")[0]["STATE"] = "RENDERING";
+                TaskStore.Data.Tables["task_child"].Select("TaskChild_Id='" + id + "_2'")[0]["STATE"] = "PAUSE";
+            }
+            string mesg;
+            Assert.Equal(new byte[] { 4, 5 }, new ScreenShotHelper().GetScreenShot(id, id + "_1", "frames", out mesg));
+            Assert.Null(new ScreenShotHelper().GetScreenShot(id, id + "_2", "frames", out mesg));
             Assert.False(string.IsNullOrEmpty(mesg));
         }
     }

@@ -16,12 +16,8 @@ namespace NORDENIA.Tests.Tasks
     [Collection("RenderService")]
     public class WatchTests : IClassFixture<StandInFixture>
     {
-        /// <summary>The main window's data service, its polled rows kept.</summary>
-        class PolledMainService : MainDataService
-        {
-            public DataSet Data;
-            public override void GetTasksCallBack(DataSet dataSet) { Data = dataSet; }
-        }
+        /// <summary>A task grid as the main window registers it.</summary>
+        class TaskGrid : NORDENIA.Base.ViewModel.DataGridViewModel { }
 
         class Receiver : ISubscriber
         {
@@ -31,22 +27,19 @@ namespace NORDENIA.Tests.Tasks
         }
 
         [Fact]
-        public void ThePollingSeesTheTaskRowsAndTheirProgressChange()
+        public void ThePolledStateAndProgressReachTheShownRowOfTheGrid()
         {
             UserConfig.SetCurrentUser(new RenderUser { User_Id = 301, User_Name = "poll" }, "P1");
             int id = TaskStore.AddTask(301, "watched", "TORENDER");
-            var service = new PolledMainService();
+            var grid = new TaskGrid { GridDataTable = TaskStore.Query("Task_Id=" + id, "Task_Id", null, 0, 0).Tables[0] };
+            var service = new MainDataService();
+            service.NotifyObjRegist(grid);
             service.StartRun();
             try
             {
-                Func<string, bool> polled = state =>
-                {
-                    DataSet data = service.Data;
-                    return data != null && data.Tables[0].Select("Task_Id=" + id + " AND STATE='" + state + "'").Length == 1;
-                };
-                Assert.True(SpinWait.SpinUntil(() => polled("TORENDER"), 5000));
                 TaskStore.SetProgress(id, "RENDERING", 40);
-                Assert.True(SpinWait.SpinUntil(() => polled("RENDERING"), 5000));
+                DataRow row = grid.GridDataTable.Rows[0];
+                Assert.True(SpinWait.SpinUntil(() => (string)row["STATE"] == "RENDERING" && (int)row["Progress"] == 40, 5000));
             }
             finally
             {

@@ -16,10 +16,12 @@ namespace NORDENIA.Tests.Transfer
     public class SubmitTests : IClassFixture<StandInFixture>
     {
         /// <summary>A package the plugin left, its parameter file beside it; the job submitted through the render manager.</summary>
-        static string Submit(object param, string job, string renderer)
+        static string Submit(object param, string job, string renderer, bool zipBlocked = false)
         {
             string dir = Path.Combine(Path.GetTempPath(), "submit-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+            if (zipBlocked)
+                Directory.CreateDirectory(dir + ".zip");
             string package = Path.Combine(dir, job + ".max");
             File.WriteAllBytes(package, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
             if (param != null)
@@ -61,6 +63,53 @@ namespace NORDENIA.Tests.Transfer
             DataRow task = WaitTask(job, null);
             Assert.NotNull(task);
             Assert.NotEmpty(TaskStore.Data.Tables["task_child"].Select("TASKID='" + task["Task_Id"] + "'"));
+        }
+
+        [Fact]
+        public void PackageThatCannotBeZippedIsReportedAndFailsItsCheck()
+        {
+            string job = "bad" + Guid.NewGuid().ToString("N");
+            Submit(new global::EllaRa.Model.VrTaskParams { JobName = job, MaxVersion = "2018" }, job, "vray", true);
+
+            Assert.NotNull(WaitTask(job, "FAILED"));
+        }
+
+        /// <summary>A scene sent to the animation tab's manager: the animation helper of its renderer submits it.</summary>
+        static void SubmitAnimation(object param, string job, string renderer)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "submit-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, job + ".max"), Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
+            if (param != null)
+                SerializeParams.SerializeTaskParams(param, dir);
+            new TransferAnimationManager(null).CreateTask(new LoginToRenderModel { PackageFilepath = Path.Combine(dir, job + ".max"), JobName = job, RendererType = renderer });
+        }
+
+        [Fact]
+        public void AnimationJobsAreSubmittedWithTheirFramesThenUploadedAndStarted()
+        {
+            string vray = "vanim" + Guid.NewGuid().ToString("N"), corona = "canim" + Guid.NewGuid().ToString("N");
+            var cameras = new[] { "1-10", "11-20" }.Select(f => new global::EllaRa.Model.VrAnimationCameraInfo { CameraName = "cam", FrameRange = f }).ToList();
+            SubmitAnimation(new global::EllaRa.Model.VrAnimationTaskParams { JobName = vray, MaxVersion = "2020", CameraList = cameras }, vray, "VrayAnimation");
+            SubmitAnimation(new global::EllaRa.Model.CrAnimationTaskParams { JobName = corona, MaxVersion = "2021", CameraList = cameras }, corona, "CoronaAnimation");
+
+            foreach (string job in new[] { vray, corona })
+            {
+                DataRow task = WaitTask(job, "TORENDER");
+                Assert.NotNull(task);
+                Assert.Equal(2, TaskStore.Data.Tables["task_child"].Select("TASKID='" + task["Task_Id"] + "'").Length);
+                Assert.NotEmpty(TransferStore.Files[(int)task["Task_Id"]].Content);
+            }
+            Assert.Equal("CoronaAnimation", SubmitStore.Tasks[(int)WaitTask(corona, null)["Task_Id"]].Task_SolfWare);
+        }
+
+        [Fact]
+        public void AnimationSceneWithoutParameterFileIsNotSubmitted()
+        {
+            string job = "none" + Guid.NewGuid().ToString("N");
+            SubmitAnimation(null, job, "VrayAnimation");
+            System.Threading.Thread.Sleep(500);
+            Assert.Empty(TaskStore.Data.Tables["task"].Select("JobName='" + job + "'"));
         }
 
         [Fact]

@@ -59,6 +59,51 @@ namespace NORDENIA.Tests.Transfer
             Assert.Equal(content, TransferStore.Files[id].Content);
         }
 
+        /// <summary>
+        /// Sends block 1 of the first round to a port nobody listens on.
+        /// </summary>
+        class LossyUpload : RenderTaskUpLoadObj
+        {
+            int round;
+
+            public LossyUpload(int id) : base(id.ToString(), null, null) { TaskId = id; }
+
+            protected override TaskUploadBlock CreateTransBlock(long currentindex, long starttindex, long endindex)
+            {
+                TaskUploadBlock block = base.CreateTransBlock(currentindex, starttindex, endindex);
+                if (round++ < 3 && currentindex == 1)
+                    block.UploadUri = "net.tcp://127.0.0.1:1/UploadService";
+                return block;
+            }
+        }
+
+        [Fact]
+        public void ABlockTheServerMissesIsSentAgain()
+        {
+            string zip = Path.Combine(NewDir(), "scene.zip");
+            byte[] content = Enumerable.Range(0, CommonGlobal.LocalUploadSliceSize * 2 + 10).Select(i => (byte)(i * 3)).ToArray();
+            File.WriteAllBytes(zip, content);
+            var upload = new LossyUpload(9101);
+            upload.DestFileBaseInfo.LocalRealFileFullName = zip;
+
+            upload.DoTranfer();
+
+            Assert.True(upload.WaitTranfer());
+            Assert.Equal(content, TransferStore.Files[9101].Content);
+        }
+
+        [Fact]
+        public void AMissingZipEndsTheUploadUnfinished()
+        {
+            var upload = new RenderTaskUpLoadObj("9102", null, null) { TaskId = 9102 };
+            upload.DestFileBaseInfo.LocalRealFileFullName = Path.Combine(NewDir(), "gone.zip");
+
+            upload.DoTranfer();
+
+            Assert.False(upload.WaitTranfer());
+            Assert.False(TransferStore.Files.ContainsKey(9102));
+        }
+
         [Fact]
         public void DownloadReadsTheResultInBlocksWithProof()
         {

@@ -76,7 +76,13 @@ namespace NORDENIA.Tests.UserSys
             string image = System.IO.Path.GetTempFileName();
             System.IO.File.WriteAllBytes(image, new byte[] { 1, 2, 3 });
             var helper = new SuggestServiceHelper();
-            Assert.True(helper.Submit(new UserSuggestModel { SuggestTitle = "t", SuggestContent = "c", LinkQQ = "12345", FileJson = new[] { image } }));
+            // The images' blocks answer on the thread pool: submit from a worker thread without a
+            // synchronisation context, as the view model does.
+            Assert.True(System.Threading.Tasks.Task.Run(() =>
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+                return helper.Submit(new UserSuggestModel { SuggestTitle = "t", SuggestContent = "c", LinkQQ = "12345", FileJson = new[] { image } });
+            }).Result);
             Assert.Equal(UserConfig.UserId, UserSysState.Suggestions[helper.SuggestId]["UserID"]);
             Assert.Equal(new[] { System.IO.Path.GetFileName(image) }, UserSysState.SuggestFiles[helper.SuggestId]);
             // Empty content is refused and nothing is uploaded.

@@ -91,6 +91,18 @@ namespace NORDENIA.Base.DataServices.Balance
 
             // Base handling runs first, then SetBind maps the same DataSet onto the bound model.
             SetBind(dataSet);
+
+            // The pages that asked for the level (NotifyObjRegist) are told it has come.
+            RaiseUpdate();
+        }
+
+        /// <summary>
+        /// A registered page sees its CostChargeModel and ChargePrivilegeModel change.
+        /// </summary>
+        protected override void NotifyObjRaiseUpdate(GalaSoft.MvvmLight.ObservableObject observable)
+        {
+            observable.RaisePropertyChanged("CostChargeModel");
+            observable.RaisePropertyChanged("ChargePrivilegeModel");
         }
 
 

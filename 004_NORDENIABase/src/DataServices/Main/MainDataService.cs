@@ -136,7 +136,24 @@ namespace NORDENIA.Base.DataServices.Main
         /// <param name="dataSet">服务器返回的查询结果集</param>
         public override void GetTasksCallBack(DataSet dataSet)
         {
-     
+            // The polled tasks go to the task grids registered here (NotifyObjRegist), which take
+            // their rows' state and progress from them.
+            if (dataSet == null || dataSet.Tables.Count == 0)
+                return;
+            polledTasks = dataSet.Tables[0];
+            RaiseUpdate();
+        }
+
+        /// <summary>
+        /// The tasks of the last poll.
+        /// </summary>
+        private DataTable polledTasks;
+
+        protected override void NotifyObjRaiseUpdate(GalaSoft.MvvmLight.ObservableObject observable)
+        {
+            var grid = observable as NORDENIA.Base.ViewModel.DataGridViewModel;
+            if (grid != null)
+                grid.UpdateRows(polledTasks, "Task_Id");
         }
 
         void GetRepAdvPic()

@@ -3,12 +3,12 @@ using System.IO;
 using System.Threading;
 using NORDENIA.Base.Model.Sys;
 using NORDENIA.Base.Services;
-using NORDENIA.Base.UploadService;
+using NORDENIA.Base.TransferHelper;
 
 namespace NORDENIA.Base.Serives
 {
     /// <summary>
-    /// Sends a suggestion (UserSuggestSubmit), then each attached image as one block
+    /// Sends a suggestion (UserSuggestSubmit), then each attached image through a SuggestUploadObj
     /// (UserSuggestFileBlockUpload) under the suggestion's id.
     /// </summary>
     public class SuggestServiceHelper
@@ -46,13 +46,14 @@ namespace NORDENIA.Base.Serives
             SuggestId = id;
             if (id <= 0)
                 return false;
-            ServiceHelperBase<IUploadService> upload = new ServiceHelperBase<IUploadService>();
             foreach (string file in model.FileJson ?? new string[0])
             {
-                bool sent = false, missflag = false;
-                byte[] bytes = File.ReadAllBytes(file);
-                upload.InvokeProxy(p => sent = p.UserSuggestFileBlockUpload(out missflag, "0", true, bytes, Path.GetFileName(file), Convert.ToInt32(UserConfig.UserId), UserConfig.UserName, id));
-                if (!sent || missflag)
+                // Each image goes block by block under the suggestion's id; this thread waits for it.
+                SuggestUploadObj upload = new SuggestUploadObj(file, null, null);
+                upload.DestFileBaseInfo.LocalRealFileFullName = file;
+                upload.TransTask.UserTaskId = id;
+                upload.DoTranfer();
+                if (!upload.WaitTranfer())
                     return false;
             }
             return true;

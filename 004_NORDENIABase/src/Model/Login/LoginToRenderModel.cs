@@ -71,6 +71,14 @@ namespace NORDENIA.Base.Model.Login
         /// The account name the web login was made with.
         /// </summary>
         public string ScreenName { get; set; }
+        /// <summary>
+        /// The account a front end hands over (the version switch tab's AutoRender).
+        /// </summary>
+        public LoginUserModel LoginUserModel { get; set; }
+        /// <summary>
+        /// The front end's settings handed over with it.
+        /// </summary>
+        public GlobalParamsModel GlobalParams { get; set; }
         #endregion
     }
 }

@@ -98,6 +98,61 @@ namespace NORDENIA.Base.Model.Main
                 return this.task_Time;
             }
         }
+
+        /// <summary>
+        /// The pair the screenshot is kept under (ScreenShotParam.AID, BID): the task and the
+        /// frame's child task.
+        /// </summary>
+        public string AID { get; set; }
+
+        public string BID { get; set; }
+
+        /// <summary>
+        /// The helper that fetched the screenshot, and the id it was fetched under (its task, or
+        /// its frame's child task).
+        /// </summary>
+        public NORDENIA.Base.ScreenShot.ScreenShotHelper ScreenShotHelper { get; set; }
+
+        public string ScreenShotTaskId { get; set; }
+
+        /// <summary>
+        /// The screenshot: the first image of ImgDataList.
+        /// </summary>
+        public byte[] ScreenShotImage
+        {
+            get
+            {
+                return this.imgData_List == null || this.imgData_List.Count == 0 ? null : this.imgData_List[0];
+            }
+            set
+            {
+                this.ImgDataList = value == null ? null : new List<byte[]> { value };
+                this.RaisePropertyChanged("ScreenShotImage");
+            }
+        }
+
+        private System.Windows.Visibility screenShotVisibility;
+
+        public System.Windows.Visibility ScreenShotVisibility
+        {
+            get
+            {
+                return this.screenShotVisibility;
+            }
+            set
+            {
+                this.screenShotVisibility = value;
+                this.RaisePropertyChanged("ScreenShotVisibility");
+            }
+        }
+
+        /// <summary>
+        /// The screenshot is shown or hidden as the requester's view is.
+        /// </summary>
+        public void BindingVisibility(System.Windows.Visibility visibility)
+        {
+            this.ScreenShotVisibility = visibility;
+        }
         #endregion
     }
 }

@@ -81,6 +81,26 @@ namespace NORDENIA.Base.ViewModel.Balance
         #region 远程服务调用正式逻辑
 
         /// <summary>
+        /// The main window's plan purchase (PlusBuyCmd): the price list is read; once it has come,
+        /// the default plan is picked and ordered, paid by scanning its QR code (WeChat).
+        /// </summary>
+        public override void StartViewModel()
+        {
+            var ui = System.Windows.Threading.Dispatcher.CurrentDispatcher;
+            this.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == "CostChargeModel")
+                    ui.BeginInvoke(new Action(() =>
+                    {
+                        this.SetSelectItem();
+                        this.HandleCharge(this.chargeTypeList, (int)ChargeType.WeiXin);
+                    }));
+            };
+            costChargeDataService.NotifyObjRegist(this);
+            costChargeDataService.GetData();
+        }
+
+        /// <summary>
         /// 根据支付模式进行在线支付
         /// </summary>
         /// <param name="pyModelKind">支付模式</param>

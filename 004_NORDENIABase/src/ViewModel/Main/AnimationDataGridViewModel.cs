@@ -52,8 +52,6 @@ namespace NORDENIA.Base.ViewModel.Main
 
         int _AllFilesNum;
 
-        ScreenInfo _screenShot;
-
         /// <summary>
         /// The selected status's condition; "status=1" until a status is chosen.
         /// </summary>
@@ -61,13 +59,6 @@ namespace NORDENIA.Base.ViewModel.Main
         {
             get { return _selectedstat ?? LastStat; }
         }
-
-        /// <summary>
-        /// The image viewer's commands, which the view pushes here (OneWayToSource).
-        /// </summary>
-        public ICommand ShowViewerCmd { get; set; }
-
-        public ICommand CloseImgViewerCmd { get; set; }
 
         /// <summary>
         /// 查询
@@ -83,24 +74,6 @@ namespace NORDENIA.Base.ViewModel.Main
         /// Stops a row's task (TaskStopViewModel).
         /// </summary>
         public RelayCommand<DataRowView> StopCmd { get; private set; }
-
-        /// <summary>
-        /// Fetches a row's render screenshot and opens it in the viewer.
-        /// </summary>
-        public RelayCommand<DataRowView> ScreenShotCmd { get; private set; }
-
-        /// <summary>
-        /// The last screenshot fetched, shown as a thumbnail.
-        /// </summary>
-        public ScreenInfo ScreenShot
-        {
-            get { return _screenShot; }
-            set
-            {
-                _screenShot = value;
-                base.RaisePropertyChanged("ScreenShot");
-            }
-        }
 
         /// <summary>
         /// 作业总数
@@ -198,18 +171,17 @@ namespace NORDENIA.Base.ViewModel.Main
         }
 
         /// <summary>
-        /// The task's render screenshot through the transfer service; a task with none leaves the
-        /// viewer closed.
+        /// An animation task's screenshot becomes the thumbnail (its click opens the viewer) and
+        /// opens in the screenshot window: the animation tab's message helper receives it
+        /// (AnimationMessageHelper.DoScreen).
         /// </summary>
-        public void ShowScreenShot(int taskid, string taskname)
+        public override void ShowScreenShot(int taskid, string taskname)
         {
             string mesg;
             byte[] img = new ScreenShotHelper().GetScreenShot(taskid, taskname, out mesg);
-            if (img == null)
-                return;
-            ScreenShot = new ScreenInfo { ImgBytes = img, TaskName = taskname };
-            if (ShowViewerCmd != null)
-                ShowViewerCmd.Execute(ScreenShot);
+            if (img != null)
+                ScreenShot = new ScreenInfo { ImgBytes = img, TaskName = taskname };
+            MessengerInstance.Send(new ScreenShotParam { Taskid = taskid.ToString(), Taskname = taskname, Taskjobname = taskname }, (int)NORDENIA.Base.MessageHelper.AnimationMessageHelper.AnimationMesgFlag.ActiveScreenShot);
         }
 
         void ChildsModelListChanged(ObservableCollection<ChildAccountModel> e)
@@ -250,14 +222,19 @@ namespace NORDENIA.Base.ViewModel.Main
             userhelper = new UserServiceHelper();
             ChildsModelListChanged(null);
             ChildAccountDataService.ChildAccountChanged += e => ChildsModelList = e;
+            // A frame pushed by the subscription as changed (paused, started again) reloads the
+            // frames shown; a changed task reloads the page.
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, DataCacheKeys.SubscribBalancecostRenderTaskChild, o => { if (!string.IsNullOrEmpty(childviewmodel.Taskid)) childviewmodel.RefreshData(); });
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, DataCacheKeys.SubscribBalancecostRenderTask, o => RefreshData());
             new PageHelperViewModel(this);
             QueryCmd = new RelayCommand(ReSetTime);
             DetailCmd = new RelayCommand<DataRowView>(row => GetDetailTable(Convert.ToString(row["Task_Id"])), row => row != null);
             StopCmd = new RelayCommand<DataRowView>(row => new TaskStopViewModel(null, null).TaskStop(SingleRow(row)), row => row != null);
-            ScreenShotCmd = new RelayCommand<DataRowView>(row => ShowScreenShot(Convert.ToInt32(row["Task_Id"]), Convert.ToString(row["JobName"])), row => row != null);
 
             callback = new TaskCallBack(this);
             _CallBackContext = new InstanceContext(callback);
+            // The server's upload and compress requests go to the animation transfer manager.
+            new NORDENIA.Base.TransferHelper.TransferAnimationManager(this);
 
             return new NORDENIA.Base.Model.RemoteDataModel();
         }
@@ -329,6 +306,11 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <param name="filelist">待上传文件编号</param>
         public void StartUploadFile(int[] filelist)
         {
+            // The server asks for these uploads again; the animation transfer manager does them.
+            if (NORDENIA.Base.TransferHelper.TransferAnimationManager.instance == null)
+                return;
+            foreach (int fileid in filelist)
+                NORDENIA.Base.TransferHelper.TransferAnimationManager.instance.DoUpload(new TransferService.RenderUserFile { id = fileid });
         }
 
         /// <summary>
@@ -337,6 +319,9 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <param name="filelist">待暂停的文件编号</param>
         public void StopUploadFile(RenderUserFile[] filelist, bool deleteflag)
         {
+            if (NORDENIA.Base.TransferHelper.TransferAnimationManager.instance != null)
+                foreach (RenderUserFile file in filelist)
+                    NORDENIA.Base.TransferHelper.TransferAnimationManager.instance.StopUpload(file.id.ToString());
             PageDataProvide(_PageNo, _PageSize);
         }
         #endregion
@@ -346,6 +331,10 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         public void ComPressFile(RenderUserFile[] filelist)
         {
+            if (NORDENIA.Base.TransferHelper.TransferAnimationManager.instance == null)
+                return;
+            foreach (RenderUserFile file in filelist)
+                NORDENIA.Base.TransferHelper.TransferAnimationManager.instance.DoCompress(file.clientpath, file.id, null);
         }
 
         private static string EscapeSqlText(string text)

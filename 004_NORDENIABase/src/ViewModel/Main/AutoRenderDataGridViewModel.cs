@@ -116,15 +116,6 @@ namespace NORDENIA.Base.ViewModel.Main
             get { return _AllFilesNum; }
         }
 
-        private ScreenInfo _ScreenShot;
-
-        /// <summary>
-        /// The image viewer's commands, which the view pushes here (OneWayToSource).
-        /// </summary>
-        public ICommand ShowViewerCmd { get; set; }
-
-        public ICommand CloseImgViewerCmd { get; set; }
-
         /// <summary>
         /// 查询：从第一页重新查询
         /// </summary>
@@ -134,35 +125,6 @@ namespace NORDENIA.Base.ViewModel.Main
         /// Stops a row's task (TaskStopViewModel).
         /// </summary>
         public RelayCommand<DataRowView> StopCmd { get; private set; }
-
-        /// <summary>
-        /// Fetches a row's render screenshot and opens it in the viewer.
-        /// </summary>
-        public RelayCommand<DataRowView> ScreenShotCmd { get; private set; }
-
-        /// <summary>
-        /// The last screenshot fetched, shown as a thumbnail.
-        /// </summary>
-        public ScreenInfo ScreenShot
-        {
-            get { return _ScreenShot; }
-            set { _ScreenShot = value; RaisePropertyChanged("ScreenShot"); }
-        }
-
-        /// <summary>
-        /// The task's render screenshot through the transfer service; a task with none leaves the
-        /// viewer closed.
-        /// </summary>
-        public void ShowScreenShot(int taskid, string taskname)
-        {
-            string mesg;
-            byte[] img = new ScreenShotHelper().GetScreenShot(taskid, taskname, out mesg);
-            if (img == null)
-                return;
-            ScreenShot = new ScreenInfo { ImgBytes = img, TaskName = taskname };
-            if (ShowViewerCmd != null)
-                ShowViewerCmd.Execute(ScreenShot);
-        }
 
         private void onChildsGoted(ObservableCollection<ChildAccountModel> e)
         {
@@ -222,7 +184,6 @@ namespace NORDENIA.Base.ViewModel.Main
                 table.ImportRow(row.Row);
                 new TaskStopViewModel(null, null).TaskStop(table);
             }, row => row != null);
-            ScreenShotCmd = new RelayCommand<DataRowView>(row => ShowScreenShot(Convert.ToInt32(row["Task_Id"]), Convert.ToString(row["JobName"])), row => row != null);
 
             return viewmodel;
         }

@@ -176,7 +176,7 @@ namespace NORDENIA.Base.ViewModel.Main
             ChildsModelListChanged(null);
             ChildAccountDataService.ChildAccountChanged += e => ChildsModelList = e;
             // A switch job pushed by the subscription as changed reloads the page.
-            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, DataCacheKeys.SubscribBalancecostVerSwitch, o => RefreshData());
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, DataCacheKeys.SubscribBalancecostVerSwitch, o => { _changed = true; RefreshData(); });
             // The task service answers the page and asks for uploads through this context.
             _CallBackContext = new InstanceContext(new VerSwitchCallBack(this));
             RefreshFromFrontCommand = new RelayCommand(ReSetTime);
@@ -233,7 +233,18 @@ namespace NORDENIA.Base.ViewModel.Main
                     row["IsChecked"] = false;
             }
             GetTasksCallBack(table);
+            // After the server's announcement the tab fetches the newly switched jobs' results.
+            if (table != null && Transfer is AutoSwitchViewModel)
+            {
+                ((AutoSwitchViewModel)Transfer).SendAutoDownLoad(table, _changed);
+                _changed = false;
+            }
         }
+
+        /// <summary>
+        /// Set by the subscription's announcement that a switch job changed.
+        /// </summary>
+        bool _changed;
 
         #region Task progress control methods
 
@@ -310,12 +321,9 @@ namespace NORDENIA.Base.ViewModel.Main
         public void ComPressSwitch(RenderMaxVerSwitch[] filelist)
         {
 
-            List<RenderMaxVerSwitch> renderfiles = filelist.ToList();
-
-            renderfiles.ForEach(content =>
-            {
-                content.ZipFile();
-            });
+            // The tab compresses them (CompressSwitchHelper) and uploads the zips.
+            if (Transfer != null)
+                Transfer.ComPressSwitch(filelist);
 
             GetDataByQueryStr();
         }

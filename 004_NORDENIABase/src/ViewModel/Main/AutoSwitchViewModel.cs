@@ -15,13 +15,15 @@ using Application = System.Windows.Application;
 using MessageBox = System.Windows.MessageBox;
 using DataTable = System.Data.DataTable;
 using System.Linq;
+using NORDENIA.Base.Model.Login;
+using AliOss.File;
 
 namespace NORDENIA.Base.ViewModel.Main
 {
     /// <summary>
     /// 权限限制视图模型
     /// </summary>
-    public partial class AutoSwitchViewModel : ControlViewModel, IVerSwitchCallBack
+    public class AutoSwitchViewModel : ControlViewModel, IVerSwitchCallBack
     {
         #region 实例属性
         /// <summary>
@@ -132,7 +134,45 @@ namespace NORDENIA.Base.ViewModel.Main
             _switchSelectViewModel = new SwitchSelectViewModel();
 
             _callBack = new VerSwitchCallBack(this);
+
+            // The tab's message helper: what the tab sends (AutoDownLoad) reaches it.
+            var mesgHelper = new NORDENIA.Base.MessageHelper.AutoSwitchMessageHelper(this, null);
+            mesgHelper.RefreshData();
+            MesgHelper = mesgHelper;
         }
+
+        /// <summary>
+        /// Every page of jobs passes here. In a page that came after the server announced a change,
+        /// the jobs switched since they were last seen (or not seen before) go to the message helper
+        /// (AutoDownLoad): their results are fetched from the job's server into the front end's
+        /// result folder (the default one without).
+        /// </summary>
+        public void SendAutoDownLoad(DataTable table, bool announced)
+        {
+            var rows = new List<DataRow>();
+            lock (_switchStates)
+                foreach (DataRow p in table.Rows)
+                {
+                    int id = Convert.ToInt32(p["MaxVerSwitch_Id"]), status = Convert.ToInt32(p["status"]), before;
+                    if (announced && status == 3 && (!_switchStates.TryGetValue(id, out before) || before != 3))
+                        rows.Add(p);
+                    _switchStates[id] = status;
+                }
+            if (!rows.Any())
+                return;
+            var downloaddir = GlobalParams.Instance.GetValue<string>("global_params_download_result_file_path");
+            MesgHelper.Send(new NORDENIA.Base.MessageHelper.AutoDownLoadParam
+            {
+                taskDt = rows.CopyToDataTable(),
+                downloaddir = string.IsNullOrEmpty(downloaddir) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Result") : downloaddir,
+                Area = UserConfig.CurrentUser == null ? null : UserConfig.CurrentUser.User_Province,
+                Server = table.Columns.Contains("MaxVerSwitch_ServerIp") ? rows[0]["MaxVerSwitch_ServerIp"] as string : null,
+                Token = UserConfig.LoginId
+            }, (int)NORDENIA.Base.MessageHelper.AutoSwitchMessageHelper.AutoSwitchMesgFlag.AutoDownLoad);
+        }
+
+        // The state (status) each switch job was last seen in.
+        private readonly Dictionary<int, int> _switchStates = new Dictionary<int, int>();
         #endregion
 
         #region 命令
@@ -172,6 +212,74 @@ namespace NORDENIA.Base.ViewModel.Main
         #endregion
 
         #region 方法
+
+        /// <summary>
+        /// 自动 - 下载推送完成的文件
+        /// </summary>
+        /// <param name="checkdt"></param>
+        /// <param name="downloaddir"></param>
+        public void AutoDownTask(DataTable checkdt,string downloaddir)
+        {
+            //获取需要下载的内容
+            // Asked of the area server that the tab's message helper set (AutoDownLoad).
+            var secStep = ViewModelLocator.Main == null ? null : ViewModelLocator.Main.SecStepServer;
+            var taskResult = new AliOssHelper { Server = secStep == null ? null : secStep.Server }.GetVersionSwitchDownLoadList(GlobalParams.Instance.GetUserId(),
+                0, checkdt.Rows.Cast<DataRow>().Select(p => Convert.ToInt64(p["MaxVerSwitch_Id"])).ToList());
+            if (!taskResult.result)
+            {
+                return;
+            }
+            // The jobs that have a result are downloaded into downloaddir.
+            var rows = checkdt.Rows.Cast<DataRow>().Where(p => taskResult.list.Contains(Convert.ToInt64(p["MaxVerSwitch_Id"]))).CopyToDataTable();
+            _transferManager.DoDownload(rows, downloaddir, null, false, DownloadFileType.RESULT);
+        }
+
+        /// <summary>
+        /// 前台传来信息 - 启动自动渲染任务
+        /// </summary>
+        /// <param name="loginToRenderModel"></param>
+        public void AutoRender(LoginToRenderModel loginToRenderModel)
+        {
+            //保存登录信息
+            LoginUserModelExtend.DefaultInstance = null;
+
+            var loginUserModel = loginToRenderModel.LoginUserModel;
+            // The login record is rebuilt from the model handed over by the front end; the login
+            // id is fixed at -1, the state at 1, and the login time is the moment of the handover.
+            LoginUserModelExtend.DefaultInstance = new LoginUserModelExtend()
+            {
+                bp_login_id = -1,
+                bp_login_state = 1,
+                bp_login_time = DateTime.Now,
+                bp_machine_code = loginUserModel.MachineCode,
+                bp_user_id = loginUserModel.UserId,
+                bp_user_name = loginUserModel.UserName,
+                bp_user_remark = loginUserModel.Remark,
+                bp_user_type = loginUserModel.UserType
+            };
+
+            //全局信息
+            var globalParamsModel = loginToRenderModel.GlobalParams;
+            GlobalParams.DefaultInstance = null;
+            // The auto-render flag is always set to true on this path, whatever the incoming model
+            // holds; every other key is copied from the model one to one.
+            GlobalParams.Instance.RefreshGlobalParams(new Dictionary<string, object>()
+            {
+                {"global_params_render_index",globalParamsModel.RenderIndex },
+                {"global_params_message_index",globalParamsModel.MessageIndex },
+                {"global_params_email",globalParamsModel.Email },
+                {"global_params_is_copy_source_file",globalParamsModel.IsCopySourceFile },
+                {"global_params_user_id",globalParamsModel.UserId},
+                {"global_params_render_source_file_path",globalParamsModel.SourceFilePath },
+                {"global_params_render_local_uploaded_file_path",globalParamsModel.LocalUploadedFilePath},
+                {"global_params_download_result_file_path",globalParamsModel.DownLoadResultFilePath},
+                {"global_params_download_source_file_path",globalParamsModel.DownLoadSourceFilePath },
+                {"global_params_render_format",globalParamsModel.RenderFormat},
+                {"global_params_remote_upload_task_id",globalParamsModel.RemoteUploadTaskId},
+                {"global_params_remote_download_task_id",globalParamsModel.RemoteDownLoadTaskId},
+                {"global_params_is_auto_render",true }
+            });
+        }
 
         /// <summary>
         /// 选中简易视图切换命令
@@ -299,7 +407,8 @@ namespace NORDENIA.Base.ViewModel.Main
             {
                 //任务id
                 var taskId = Convert.ToInt32(dataRow["MaxVerSwitch_Id"]);
-                //取消任务
+                //取消任务: its upload here, and the job on the server
+                _transferManager.StopUpload(taskId.ToString());
                 _service.InvokeStopVerSwtich(new List<int> { taskId }, _callBack, null);
             }
             //状态刷新
@@ -620,8 +729,8 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <param name="filelist"></param>
         public void ComPressSwitch(RenderMaxVerSwitch[] filelist)
         {
-            // The result is delivered to ServiceDataReadyCallBack_ComPressSwitch.
-            filelist.ToList().ForEach(p => p.ZipFile());
+            // Each scene is compressed (CompressSwitchHelper), then its zip uploaded.
+            filelist.ToList().ForEach(p => _transferManager.DoCompress(p.Path, p.MaxVerSwitch_Id, p.MaxVerSwitch_ServerIp));
         }
         #endregion
     }

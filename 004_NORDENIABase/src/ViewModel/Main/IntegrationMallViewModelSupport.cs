@@ -47,9 +47,13 @@ namespace NORDENIA.Base.ViewModel.Main
             return LotteryModel.LotteryItemModels.Where(item => item.Id == e.DrawId).Select(item => item.Name).FirstOrDefault() ?? "no draw";
         }
 
+        /// <summary>
+        /// The mall page's message helper shows the text (IntegrationMallMesgFlag.Refresh).
+        /// </summary>
         private void NotifyMessageShow(string text)
         {
-            Message.BalloonMessageStr("积分商城", text);
+            Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                Messenger.Send(text, (int)NORDENIA.Base.MessageHelper.IntegrationMallMessageHelper.IntegrationMallMesgFlag.Refresh)));
         }
     }
 

@@ -394,6 +394,7 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         public MainViewModel(MainDataService maindataservice)
         {
+            ViewModelLocator.Main = this;
             InitIngoreSet();
             InitSignPopuSet();
 
@@ -439,6 +440,7 @@ namespace NORDENIA.Base.ViewModel.Main
 
             AdvClickCmd = new RelayCommand(AdvClick);
             ChargeClickCmd = new RelayCommand(ChargeClick);
+            ChargeLinkCmd = new RelayCommand(ChargeLink);
 
             AboutCmd = new RelayCommand(AboutSoftware);
             UserCenterCmd = new RelayCommand(UserCenter);
@@ -881,6 +883,20 @@ namespace NORDENIA.Base.ViewModel.Main
             MinupAndSwitchLogin();
         }
 
+        /// <summary>
+        /// The area server, and its token, that the second step (the automatic download of a
+        /// tab's results) goes to; null until a tab's message helper sets it.
+        /// </summary>
+        public NORDENIA.Base.MessageHelper.AreaServer SecStepServer { get; private set; }
+
+        public string SecStepToken { get; private set; }
+
+        public void SetSecStepServerInfo(NORDENIA.Base.MessageHelper.AreaServer areaServer, string token)
+        {
+            SecStepServer = areaServer;
+            SecStepToken = token;
+        }
+
         //界面视图切换
         public void SwitchTabByKeyFunc(string key)
         {
@@ -998,8 +1014,9 @@ namespace NORDENIA.Base.ViewModel.Main
         //购买加值
         private void PlusBuyClick(object usrtip)
         {
-            // This only writes a debug log entry.
             WriteLog.Write("PlusBuyClick" + usrtip, LogLevel.DEBUG);
+            // The plan charge: its price list, default plan and QR code (PlusChargeViewModel).
+            new NORDENIA.Base.ViewModel.Balance.PlusChargeViewModel().StartViewModel();
         }
 
         //关闭签名界面
@@ -1124,6 +1141,48 @@ namespace NORDENIA.Base.ViewModel.Main
             Application.Current.Shutdown();
         }
 
+        /// <summary>
+        /// The render tab's message helper (the messenger keeps its handlers only while it lives).
+        /// </summary>
+        public NORDENIA.Base.MessageHelper.AutoRenderMessageHelper AutoRenderMesgHelper { get; private set; }
+
+        /// <summary>
+        /// The animation tab's message helper (the messenger keeps its handlers only while it lives).
+        /// </summary>
+        public NORDENIA.Base.MessageHelper.AnimationMessageHelper AnimationMesgHelper { get; private set; }
+
+        /// <summary>
+        /// The screenshot window (AnimationMessageHelper.DoScreen) comes up over this window.
+        /// </summary>
+        public void ChangeWindowToScreenShot()
+        {
+            var view = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<NORDENIA.View.View.Main.ScreenShotView>(Application.Current.Windows));
+            if (view == null)
+                return;
+            if (view.Owner == null && OwnerView != null)
+                view.Owner = Window.GetWindow(OwnerView);
+            view.Show();
+            view.Activate();
+        }
+
+        /// <summary>
+        /// The screenshot window, if any, comes to the front again.
+        /// </summary>
+        public void ActiveScreen()
+        {
+            ChangeWindowToScreenShot();
+        }
+
+        /// <summary>
+        /// The screenshot window, if any, goes (its view model keeps the screenshots).
+        /// </summary>
+        public void ClearForm()
+        {
+            var view = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<NORDENIA.View.View.Main.ScreenShotView>(Application.Current.Windows));
+            if (view != null)
+                view.Hide();
+        }
+
         public override void StartViewModel()
         {
             // Clear and refill in place, because Child_Account_Service holds this same collection.
@@ -1133,12 +1192,20 @@ namespace NORDENIA.Base.ViewModel.Main
 
             //渲染任务
             _TabControlList.Add(new TabItemModel("AutoRender", "渲染任务", new AutoRenderDataGridViewModel()));
+            // The render tab's messages: the scene sent to render, its download window, texts.
+            AutoRenderMesgHelper = new NORDENIA.Base.MessageHelper.AutoRenderMessageHelper(this, null);
 
             //动画任务
             _TabControlList.Add(new TabItemModel("AnimationRender", "动画任务", new AnimationDataGridViewModel()));
+            // The animation tab's messages: the screenshot window over this window.
+            AnimationMesgHelper = new NORDENIA.Base.MessageHelper.AnimationMessageHelper(this, OwnerView);
 
             //版本转换
             _TabControlList.Add(new TabItemModel("AutoSwitch", "版本转换", new AutoSwitchViewModel()));
+
+            // The task polling's rows reach the task grids' rows (MainDataService.GetTasksCallBack).
+            foreach (TabItemModel tab in System.Linq.Enumerable.OfType<TabItemModel>(_TabControlList))
+                Main_Service.NotifyObjRegist(tab.ViewModel as GalaSoft.MvvmLight.ObservableObject);
 
             //子账户列表: the grids above take it through ChildAccountDataService.ChildAccountChanged
             Child_Account_Service.ConvertChildAccountList(null);

@@ -273,6 +273,11 @@ namespace NORDENIA.Base
         {
             return MessageBoxX.Question(mesg);
         }
+
+        /// <summary>
+        /// The message box with a transfer's progress that is open, if any.
+        /// </summary>
+        public static CustomMessageBoxWindow Window { get; set; }
     }
 
     /// <summary>

@@ -48,7 +48,50 @@ namespace NORDENIA.Base.ViewModel.Main {
         public ScreenShotViewModel(int num) {
             this.screenShotNum = num;
         }
+
+        /// <summary>
+        /// The screenshot window's view model (AnimationMessageHelper.DoScreen): it shows the
+        /// screenshot the parameters name.
+        /// </summary>
+        public ScreenShotViewModel(ScreenShotParam screenShotParam) {
+            SetParam(screenShotParam);
+        }
         #endregion
+
+        private string mesg;
+
+        /// <summary>
+        /// The text the window shows: why the screenshot could not be had, or a message sent to it.
+        /// </summary>
+        public string Mesg {
+            get { return this.mesg; }
+            set { this.mesg = value; RaisePropertyChanged("Mesg"); }
+        }
+
+        /// <summary>
+        /// Views the screenshot of the task (and frame) the parameters name: that pair becomes
+        /// ScreenModel, and its screenshot is fetched the first time (DoScreenShot).
+        /// </summary>
+        public void SetParam(ScreenShotParam screenShotParam) {
+            screenShotParam.UpdateImage = true;
+            this.screenModel = new ScreenShotModel {
+                AID = screenShotParam.AID,
+                BID = screenShotParam.BID,
+                TaskId = screenShotParam.Taskid,
+                TaskName = screenShotParam.Taskname,
+                TaskJobname = screenShotParam.Taskjobname,
+                TaskCreateTime = screenShotParam.TaskCreatetTime
+            };
+            DoScreenShot(screenShotParam);
+            this.screenModel.TaskName = screenShotParam.Taskname;
+            this.screenModel.TaskJobname = screenShotParam.Taskjobname;
+            this.screenModel.TaskCreateTime = screenShotParam.TaskCreatetTime;
+            this.Mesg = this.screenModel.ScreenShotImage == null ? (this.screenShotHelper.Mesg ?? "no screenshot") : null;
+            RaisePropertyChanged("ScreenModel");
+            // A screenshot that cannot be had takes the window away (AnimationMessageHelper).
+            if (this.Mesg != null)
+                MessengerInstance.Send(this.Mesg, (int)NORDENIA.Base.MessageHelper.AnimationMessageHelper.AnimationMesgFlag.ScreenShotError);
+        }
 
 
         /// <summary>
@@ -120,6 +163,14 @@ namespace NORDENIA.Base.ViewModel.Main {
                     }
                 }
             }
+        }
+        /// <summary>
+        /// The data of the element whose context menu opened the window (null without one).
+        /// </summary>
+        private object GetCurrentSoure(Window window) {
+            var menu = UIHelper.FindParent<ContextMenu>(window);
+            var target = menu == null ? null : menu.PlacementTarget as FrameworkElement;
+            return target == null ? null : target.DataContext;
         }
         /// <summary>
         /// 根据双向绑定路径进行图片Visibility属性绑定

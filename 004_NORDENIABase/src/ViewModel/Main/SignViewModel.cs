@@ -17,7 +17,8 @@ namespace NORDENIA.Base.ViewModel.Main
 {
     public class SignViewModel : ViewModelBase
     {
-        public SignAdvModel SignAdvModel { set; get; }
+        private SignAdvModel _signAdvModel;
+        public SignAdvModel SignAdvModel { set { _signAdvModel = value; RaisePropertyChanged("SignAdvModel"); } get { return _signAdvModel; } }
 
         private SignAdvDataService AdvService;
 
@@ -25,15 +26,20 @@ namespace NORDENIA.Base.ViewModel.Main
 
         private ObservableCollection<SignItemModel> _signItems;
 
-        public int MesgCount { set; get; }
+        private int _mesgCount;
+        public int MesgCount { set { _mesgCount = value; RaisePropertyChanged("MesgCount"); } get { return _mesgCount; } }
 
-        public bool SignPopu { set; get; }
+        private bool _signPopu;
+        public bool SignPopu { set { _signPopu = value; RaisePropertyChanged("SignPopu"); } get { return _signPopu; } }
 
-        public Visibility SignVisibility { set; get; }
+        private Visibility _signVisibility;
+        public Visibility SignVisibility { set { _signVisibility = value; RaisePropertyChanged("SignVisibility"); } get { return _signVisibility; } }
 
-        public bool SignBtnEnable { set; get; }
+        private bool _signBtnEnable;
+        public bool SignBtnEnable { set { _signBtnEnable = value; RaisePropertyChanged("SignBtnEnable"); } get { return _signBtnEnable; } }
 
-        public string SignTotals { set; get; }
+        private string _signTotals;
+        public string SignTotals { set { _signTotals = value; RaisePropertyChanged("SignTotals"); } get { return _signTotals; } }
 
         public ObservableCollection<SignItemModel> SignItems { set; get; }
 
@@ -77,27 +83,10 @@ namespace NORDENIA.Base.ViewModel.Main
 
             IntegralSignCmd = new RelayCommand(() =>
             {
-                // Only a Success result rebinds the calendar, re-enables the button and shows the
-                // sign panel; UploadError only sets the message, and other flags are ignored.
-                PassDataVessel.Instance.IntegralSign_Complete += (IntegralSignData ids) =>
-                {
-                    switch (ids.SignDateFlage)
-                    {
-                        case IntegralSignDataEnum.Success:
-                            ResultMsg = "签到成功";
-                            BindSignData(ids);
-                            SignBtnEnable = true;
-                            SignVisibility = Visibility.Visible;
-                            break;
-
-                        case IntegralSignDataEnum.UploadError:
-                            ResultMsg = "签到失败";
-                            break;
-
-                        default:
-                            break;
-                    }
-                };
+                // One result handler for this page: the one an earlier click added is taken off
+                // first, so each answer is handled once.
+                PassDataVessel.Instance.IntegralSign_Complete -= IntegralSignComplete;
+                PassDataVessel.Instance.IntegralSign_Complete += IntegralSignComplete;
 
                 // A false return only shows the busy message; no sign-in is retried here.
                 if (!PassDataVessel.Instance.IntegralSign())
@@ -131,6 +120,30 @@ namespace NORDENIA.Base.ViewModel.Main
             {
                 MainWindow.Instance().ExecuteEx(Constant.menuPRIZE_NUMBER_STANDING);
             });
+        }
+
+        /// <summary>
+        /// Only a Success result rebinds the calendar, re-enables the button and shows the
+        /// sign panel; UploadError only sets the message, and other flags are ignored.
+        /// </summary>
+        private void IntegralSignComplete(IntegralSignData ids)
+        {
+            switch (ids.SignDateFlage)
+            {
+                case IntegralSignDataEnum.Success:
+                    ResultMsg = "签到成功";
+                    BindSignData(ids);
+                    SignBtnEnable = true;
+                    SignVisibility = Visibility.Visible;
+                    break;
+
+                case IntegralSignDataEnum.UploadError:
+                    ResultMsg = "签到失败";
+                    break;
+
+                default:
+                    break;
+            }
         }
 
         public void CancleFlag()

@@ -1,6 +1,7 @@
 using System;
 using GalaSoft.MvvmLight.Command;
 using System.Windows;
+using NORDENIA.Base.Comm;
 using NORDENIA.Base.DbTools;
 using NORDENIA.Base.MessageHelper;
 using NORDENIA.Base.Services;
@@ -165,20 +166,20 @@ namespace NORDENIA.Base.ViewModel.Sys
         }
 
         /// <summary>
-        /// Start with Windows: the program's entry in the current user's Run key (Windows only).
+        /// Start with Windows: the program's entry in the Run key, through VarTools (Windows only;
+        /// the key needs administrator rights, so a refusal is logged and the other settings stay saved).
         /// </summary>
         private static void SetAutoRun(bool isAutoRun)
         {
             if (Environment.OSVersion.Platform != PlatformID.Win32NT || System.Reflection.Assembly.GetEntryAssembly() == null)
                 return;
-            string fileName = System.Reflection.Assembly.GetEntryAssembly().Location;
-            string name = System.IO.Path.GetFileName(fileName);
-            using (Microsoft.Win32.RegistryKey reg = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run"))
+            try
             {
-                if (isAutoRun)
-                    reg.SetValue(name, fileName);
-                else
-                    reg.DeleteValue(name, false);
+                VarTools.Instance.SetAutoRun(System.Reflection.Assembly.GetEntryAssembly().Location, isAutoRun);
+            }
+            catch (Exception ex)
+            {
+                LogHelper.WriteErrLog("开机启动设置失败", ex);
             }
         }
 

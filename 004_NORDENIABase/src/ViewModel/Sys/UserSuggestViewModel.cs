@@ -1,4 +1,5 @@
 using NORDENIA.Base.Model.Sys;
+using NORDENIA.Base.TransferHelper;
 using GalaSoft.MvvmLight.Command;
 using System;
 using System.Windows.Controls;
@@ -66,6 +67,8 @@ namespace NORDENIA.Base.ViewModel.Sys
         }
 
         UserServiceHelper userServiceHelper;
+
+        List<SuggestUploadObj> suggestUploadList;
 
         public UserSuggestViewModel()
         {

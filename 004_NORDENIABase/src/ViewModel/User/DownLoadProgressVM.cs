@@ -1,27 +1,16 @@
-using NORDENIA.Base.Controller.Local;
-using NORDENIA.Base.Interface;
 using NORDENIA.Base.Model.User;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.TransferHelper;
 using NORDENIA.Base.TransferService;
-using NORDENIA.View.Helper.Util;
-using NORDENIA.Base.TransferService.EmailService;
-using NORDENIA.Base.Security;
-using Microsoft.Practices.ServiceLocation;
 using System;
 using System.Windows;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using NORDENIA.Core.Modules.BusinessLogic;
 using NORDENIA.Core.Modules.Domain.Operation;
-using NORDENIA.Base.BLL;
 using NORDENIA.Base.ViewModel;
 using NORDENIA.Base.Controller;
 using NORDENIA.Controls.Controls;
-using NORDENIA.Base.View.User;
-using NORDENIA.View.ViewModel;
-using NORDENIA.Core.BLL;
 
 namespace NORDENIA.Base.ViewModel.User
 {
@@ -29,7 +18,7 @@ namespace NORDENIA.Base.ViewModel.User
     /// View model that drives one download into a chosen folder through a modal progress window,
     /// then runs a follow-up action once the transfer completes.
     /// </summary>
-    public class DownLoadProgressVM:ViewModelBase
+    public partial class DownLoadProgressVM:ViewModelBase
     {
         #region Field
         /// <summary>

@@ -59,34 +59,32 @@ namespace NORDENIA.Base.ViewModel.User
                     try
                     {
                         mwindow = e;
-                        // The cropped image (CurBitMap, from the crop control) is uploaded; without
-                        // a crop, the file whose path the window's Tag holds. A null Tag or a
-                        // missing file throws here and is shown in the catch.
-                        byte[] image;
-                        string postfix = ".png";
-                        if (CurBitMap != null)
+                        // The cropped image (CurBitMap, from the crop control) is uploaded from a
+                        // temporary PNG file; without a crop, the file whose path the window's Tag
+                        // holds. A null Tag throws here and is shown in the catch.
+                        string imageFile;
+                        bool cropped = CurBitMap != null;
+                        if (cropped)
                         {
                             var encoder = new System.Windows.Media.Imaging.PngBitmapEncoder();
                             encoder.Frames.Add(System.Windows.Media.Imaging.BitmapFrame.Create(CurBitMap));
-                            using (var stream = new System.IO.MemoryStream())
-                            {
+                            imageFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+                            using (var stream = System.IO.File.Create(imageFile))
                                 encoder.Save(stream);
-                                image = stream.ToArray();
-                            }
                         }
                         else
                         {
                             _SourceImage = mwindow.Tag.ToString();
-                            image = System.IO.File.ReadAllBytes(_SourceImage);
-                            postfix = System.IO.Path.GetExtension(_SourceImage).ToLowerInvariant();
+                            imageFile = _SourceImage;
                         }
-                        // The upload runs beside the dialog; DispatcherThread reports it and closes
-                        // the dialog.
+                        // The upload (DefineDirUploadObj, through SetPictrueForDB) runs beside the
+                        // dialog; DispatcherThread reports it and closes the dialog.
                         System.Threading.Tasks.Task.Run(() =>
                         {
                             string mesg;
-                            try { DispatcherThread(this.uploadHelper.SetPictrueForDB(image, postfix, out mesg) ? null : mesg); }
+                            try { DispatcherThread(this.uploadHelper.SetPictrueForDB(imageFile, out mesg) ? null : mesg); }
                             catch (Exception ex) { DispatcherThread("头像上传失败！" + ex.Message); }
+                            finally { if (cropped) System.IO.File.Delete(imageFile); }
                         });
                         this._progressWindow = new ProgressWindow();
                         this._progressWindow.Owner = this.mwindow;

@@ -1,6 +1,5 @@
 using NORDENIA.Base.Model;
 using NORDENIA.ConfigTools;
-using NORDENIA.ConfigTools.Model;
 using NORDENIA.Controls;
 using GalaSoft.MvvmLight.Command;
 using System;
@@ -37,6 +36,16 @@ namespace NORDENIA.Base.ViewModel.User
 
 
         private DownLoadProgressVM Vm;
+
+        /// <summary>
+        /// The package buttons may be used (handed to the list's isBtnEnable).
+        /// </summary>
+        private bool isPackageBtnEnable = true;
+
+        /// <summary>
+        /// A package is being made and its coupon use not yet recorded.
+        /// </summary>
+        private bool IsClientLog;
         public RelayCommand ChargeSwitchCmd { get; set; }
         public RelayCommand PersonalInfoCmd { get; set; }
         public RelayCommand<string> SelectKindCmd { get; set; }
@@ -58,6 +67,7 @@ namespace NORDENIA.Base.ViewModel.User
         public UserCenterViewModel()
         {
             _DataVM = new UserCouponListViewModel();
+            KindList = new ObservableCollection<int>();
 
             this.ChargeSwitchCmd = new RelayCommand(() =>
             {
@@ -183,9 +193,9 @@ namespace NORDENIA.Base.ViewModel.User
             {
                 // A new filter always restarts at page 1, so it never lands on a page past the end
                 // of a shorter result.
-                DataVM.Index = 1;
+                DataVM.CurrentPage = 1;
                 UserCouponListViewModel.QueryParameter.KindArr = new[] { kindstr };
-                DataVM.GetData(1);
+                DataVM.GetData(true);
             }
         }
 
@@ -370,8 +380,8 @@ namespace NORDENIA.Base.ViewModel.User
                     {
                         // Reloads from page 1 so consumed coupons drop out, then completes the bar
                         // at 100 and re-enables packaging.
-                        DataVM.Index = 1;
-                        DataVM.GetData(1);
+                        DataVM.CurrentPage = 1;
+                        DataVM.GetData(true);
                         UIManager.ShowSmallLoad("");
 
                         Vm.UpdateProgress(100, 100);
