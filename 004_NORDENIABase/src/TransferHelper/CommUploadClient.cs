@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Threading;
 using NORDENIA.Base.UploadService;
 
 namespace NORDENIA.Base.TransferHelper
@@ -90,21 +89,7 @@ namespace NORDENIA.Base.TransferHelper
 
         protected void Invoke(Func<IUploadService, bool[]> call, Action<CommBlockUploadCompletedEventArgs> completed)
         {
-            AsyncOperation operation = AsyncOperationManager.CreateOperation(null);
-            ThreadPool.QueueUserWorkItem(o =>
-            {
-                bool[] answer = null;
-                Exception error = null;
-                try
-                {
-                    new Services.ServiceHelperBase<IUploadService>().InvokeProxy(p => answer = call(p));
-                }
-                catch (Exception ex)
-                {
-                    error = ex;
-                }
-                operation.PostOperationCompleted(s => completed(new CommBlockUploadCompletedEventArgs(answer != null && answer[0], answer != null && answer[1], error, null)), null);
-            });
+            UploadServerProxy.Run<bool[]>(null, call, (answer, error) => completed(new CommBlockUploadCompletedEventArgs(answer != null && answer[0], answer != null && answer[1], error, null)));
         }
 
         public void FileBlockUploadAsync(string filePath, string itemban, long start, long end, string moduleId, string transId, bool combine, string dirinfo)

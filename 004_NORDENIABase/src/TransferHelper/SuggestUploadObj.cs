@@ -103,15 +103,4 @@ namespace NORDENIA.Base.TransferHelper
             return block;
         }
     }
-
-    public static class SuggestUploadFileOper
-    {
-        /// <summary>
-        /// Reads length bytes of the file from offset (fewer at its end).
-        /// </summary>
-        public static byte[] readUploadFileBytes(this UploadFileOper oper, long offset, int length)
-        {
-            return CommonGlobal.ReadFileBytes(oper.FilePath, offset, length);
-        }
-    }
 }

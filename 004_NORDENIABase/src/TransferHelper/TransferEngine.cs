@@ -250,8 +250,16 @@ namespace NORDENIA.Base.TransferHelper
 
         public byte[] readFileBytes(long blockIndex)
         {
+            return readUploadFileBytes(blockIndex * blockSize, blockSize);
+        }
+
+        /// <summary>
+        /// Reads length bytes of the file from offset (fewer at its end).
+        /// </summary>
+        public byte[] readUploadFileBytes(long offset, int length)
+        {
             lock (this)
-                return CommonGlobal.ReadFileBytes(path, blockIndex * blockSize, blockSize);
+                return CommonGlobal.ReadFileBytes(path, offset, length);
         }
 
         public void Delete()

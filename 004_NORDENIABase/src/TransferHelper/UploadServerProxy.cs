@@ -29,18 +29,27 @@ namespace NORDENIA.Base.TransferHelper
 
         void Run(Func<IUploadService, object[]> call, Action<object[], Exception> completed)
         {
+            Run(this.address, call, completed);
+        }
+
+        /// <summary>
+        /// Runs a call of the upload service (at address; null: the configured one) on the thread
+        /// pool and raises its answer or error in the caller's context.
+        /// </summary>
+        internal static void Run<TResult>(string address, Func<IUploadService, TResult> call, Action<TResult, Exception> completed)
+        {
             AsyncOperation operation = AsyncOperationManager.CreateOperation(null);
             ThreadPool.QueueUserWorkItem(o =>
             {
-                object[] results = null;
+                TResult results = default(TResult);
                 Exception error = null;
                 try
                 {
-                    if (this.address == null)
+                    if (address == null)
                         new Services.ServiceHelperBase<IUploadService>().InvokeProxy(p => results = call(p));
                     else
                     {
-                        IUploadService channel = CommunicationFactory.Instance.GetChannel<IUploadService>(this.address);
+                        IUploadService channel = CommunicationFactory.Instance.GetChannel<IUploadService>(address);
                         using ((IDisposable)channel)
                             results = call(channel);
                     }
