@@ -116,21 +116,6 @@ namespace NORDENIA.Base.TransferHelper
             thread.Start();
         }
 
-        /// <summary>
-        /// Uploads a version switch job's scene (MaxVerSwitch_ClientPath) in blocks and starts the switch.
-        /// </summary>
-        public void DoUpload(RenderMaxVerSwitch job)
-        {
-            RenderUserFile file = new RenderUserFile { id = job.MaxVerSwitch_Id, clientpath = job.MaxVerSwitch_ClientPath };
-            if (string.IsNullOrEmpty(file.clientpath) || !File.Exists(file.clientpath) || UpLoadState(file.id))
-            {
-                return;
-            }
-            System.Threading.Thread thread = new System.Threading.Thread(() => UploadBlocks(file, true));
-            thread.IsBackground = true;
-            thread.Start();
-        }
-
         public void DoUploadOSS(RenderUserFile userfile)
         {
             MainKeyTransObj MainKey = new MainKeyTransObj();
@@ -411,73 +396,37 @@ namespace NORDENIA.Base.TransferHelper
         private readonly TaskServiceHelper taskServiceHelper = new TaskServiceHelper();
 
         /// <summary>
-        /// Creates the file on the server, sends its blocks (the last one combines them), sends the
-        /// missing ones again, and starts the task (verSwitch: a version switch job's scene, sent
-        /// whole again, and the switch). Runs on its own thread, which owns the key object.
+        /// Uploads a render task's zip through the block-transfer engine (RenderTaskUpLoadObj: the
+        /// file created on the server, its blocks sent, the missing ones again) and starts the task.
+        /// Runs on its own thread, which owns the key object.
         /// </summary>
-        protected void UploadBlocks(RenderUserFile file, bool verSwitch = false)
+        protected void UploadBlocks(RenderUserFile file)
         {
-            // A render task's zip goes through the block-transfer engine (RenderTaskUpLoadObj).
-            MainKeyTransObj mainKey = verSwitch ? new MainKeyTransObj(file.id.ToString(), null, e => this.UpdateTransferState(e)) : new RenderTaskUpLoadObj(file.id.ToString(), null, e => this.UpdateTransferState(e)) { TaskId = file.id };
-            mainKey.TransStatu = TransferStatusType.Transfering;
-            this.SynWaitAction(() => { this.TransferObjList.RemoveAll(o => o.ObjId == mainKey.ObjId); this.TransferObjList.Add(mainKey); });
+            RenderTaskUpLoadObj upload = new RenderTaskUpLoadObj(file.id.ToString(), null, e => this.UpdateTransferState(e)) { TaskId = file.id };
+            upload.TransStatu = TransferStatusType.Transfering;
+            this.SynWaitAction(() => { this.TransferObjList.RemoveAll(o => o.ObjId == upload.ObjId); this.TransferObjList.Add(upload); });
             lock (lockObject)
                 stoppedIds.Remove(file.id.ToString());
             try
             {
-                bool missflag = true;
-                RenderTaskUpLoadObj upload = mainKey as RenderTaskUpLoadObj;
-                if (upload != null)
-                {
-                    upload.DestFileBaseInfo.LocalRealFileFullName = file.clientpath;
-                    upload.DoTranfer();
-                    missflag = !upload.WaitTranfer();
-                }
-                else
-                {
-                byte[] content = File.ReadAllBytes(file.clientpath);
-                int blocknum = Math.Max(1, (int)((content.LongLength + BlockSize - 1) / BlockSize));
-                transferServiceHelper.InvokeProxy(p => { if (verSwitch) p.CreateUploadVerSwitch(file.id, file.clientpath, blocknum, content.LongLength); else p.CreateUploadUserFile(file.id, file.clientpath, blocknum, content.LongLength); });
-                new ServiceHelperBase<UploadService.IUploadService>().InvokeProxy(p =>
-                {
-                    IEnumerable<int> blocks = Enumerable.Range(0, blocknum);
-                    // Up to three rounds: all blocks, then those the server reports missing.
-                    for (int round = 0; round < 3 && missflag; round++)
-                    {
-                        foreach (int index in blocks)
-                        {
-                            lock (lockObject)
-                                if (stoppedIds.Contains(file.id.ToString()))
-                                    return;
-                            byte[] block = content.Skip(index * BlockSize).Take(BlockSize).ToArray();
-                            if (verSwitch)
-                                p.VerSwitchUpload(out missflag, index.ToString(), index == blocknum - 1, block, file.id);
-                            else
-                                p.FileBlockUpload(out missflag, index.ToString(), index == blocknum - 1, block, file.id);
-                            mainKey.TransferProgress = 100.0 * (index + 1) / blocknum;
-                        }
-                        blocks = (verSwitch ? Enumerable.Range(0, blocknum).ToArray() : p.MissingBlockFileUpload(0, blocknum, file.id)).Concat(new[] { blocknum - 1 }).Distinct().ToArray();
-                    }
-                });
-                }
+                upload.DestFileBaseInfo.LocalRealFileFullName = file.clientpath;
+                upload.DoTranfer();
+                bool missflag = !upload.WaitTranfer();
                 lock (lockObject)
                     if (stoppedIds.Contains(file.id.ToString()))
                         missflag = true;
                 if (missflag)
                 {
-                    mainKey.TransStatu = TransferStatusType.Stop;
+                    upload.TransStatu = TransferStatusType.Stop;
                     return;
                 }
                 UploadFileList.RemoveAll(r => r.id == file.id);
-                if (verSwitch)
-                    taskServiceHelper.InvokeBeginVerSwitch(new List<int> { file.id }, new VerSwitchCallBack(this.DataVM as IVerSwitchCallBack), null);
-                else
-                    taskServiceHelper.InvokeBeginTask(new List<int> { file.id }, new TaskCallBack(this.DataVM), null);
-                mainKey.TransStatu = TransferStatusType.Completed;
+                taskServiceHelper.InvokeBeginTask(new List<int> { file.id }, new TaskCallBack(this.DataVM), null);
+                upload.TransStatu = TransferStatusType.Completed;
             }
             catch (Exception ex)
             {
-                mainKey.TransStatu = TransferStatusType.Failed;
+                upload.TransStatu = TransferStatusType.Failed;
                 UploadJobCompleted(null, ex);
             }
         }
