@@ -71,9 +71,19 @@ namespace NORDENIA.Base
         }
 
         /// <summary>
-        /// Share of the transfer done, 0 to 100.
+        /// Share of the transfer done, 0 to 100; a change goes to progressChanged.
         /// </summary>
-        public double TransferProgress { get; set; }
+        public double TransferProgress
+        {
+            get { return this.transferProgress; }
+            set
+            {
+                this.transferProgress = value;
+                if (this.progressChanged != null)
+                    this.progressChanged(value);
+            }
+        }
+        private double transferProgress;
 
         /// <summary>
         /// A finished transfer goes to the completion callback.

@@ -26,6 +26,8 @@ namespace NORDENIA.Base.TransferHelper
             // The Corona animation scenes, and the compression of both before their upload.
             this.baseTransferHelpers.Add(new UpLoadCoronaAnimationHelper(this, datavm));
             this.baseTransferHelpers.Add(new CompressAnimationHelper(this, datavm));
+            // The frames' results come down as the render results do.
+            this.baseTransferHelpers.Add(new DownLoadRenderHelper(this, datavm));
         }
 
         /// <summary>

@@ -35,6 +35,8 @@ namespace NORDENIA.Base.TransferHelper
             // Virtual call from the constructor: overrides run before derived constructor bodies
             // and before the timers exist, so they must not touch either.
             IintHelpers(datavm);
+            if (datavm != null)
+                datavm.Transfers = this;
 
             // Both timers start disabled, and only EnableTransTimer turns them on. Each 5 s tick
             // adds 5, so the counters hold seconds: 500000 is about 139 hours, and 180000 is 50

@@ -81,6 +81,9 @@ namespace NORDENIA.Base.ViewModel
         {
             set
             {
+                // A grid with a transfer manager shows its downloads' progress in a column of its own.
+                if (Transfers != null && value != null && !value.Columns.Contains("DownLoadProgress"))
+                    value.Columns.Add("DownLoadProgress", typeof(double));
                 this.gridDataTable = value;
                 RaisePropertyChanged(() => GridDataTable);
             }
@@ -434,6 +437,8 @@ namespace NORDENIA.Base.ViewModel
             }
             // The table is assigned even when null or empty, so the grid is cleared.
             this.GridDataTable = dataTable;
+            if (Transfers != null)
+                ShowDownLoads();
         }
 
         /// <summary>

@@ -15,6 +15,8 @@ namespace NORDENIA.Tests.Download
     [Collection("RenderService")]
     public class DownloadTests : IClassFixture<StandInFixture>
     {
+        class TaskGrid : NORDENIA.Base.ViewModel.DataGridViewModel { }
+
         static byte[] Result(int length, int seed)
         {
             return Enumerable.Range(0, length).Select(i => (byte)((i * seed) % 251)).ToArray();
@@ -57,6 +59,30 @@ namespace NORDENIA.Tests.Download
         }
 
         [Fact]
+        public void RenderRowDownloadsIntoTheSettingsFolderWithItsProgressOnTheRow()
+        {
+            byte[] result = Result(TransferStore.DownloadBlockSize + 3, 17);
+            TransferStore.PutResult(5501, (int)DownloadFileType.RESULT, result);
+            string dir = NewDir();
+            NORDENIA.Base.UserConfig.SetCurrentUser(new NORDENIA.Base.UserService.RenderUser { User_Id = 551, User_Name = "down" }, "D1");
+            // The settings' download folder (下载路径); under Mono the store opens on a thread that made no service call.
+            var save = new Thread(() => NORDENIA.Base.DbTools.LocalDbTools.Instance.SetUserSetValue("LocalPath", dir));
+            save.Start();
+            save.Join();
+            // The render grid makes its transfer manager with itself.
+            var grid = new TaskGrid();
+            new TransferRenderManager(grid);
+            grid.GridDataTable = Rows(5501, "r.png");
+
+            grid.DownLoadCmd.Execute(grid.GridDataTable.DefaultView[0]);
+            NORDENIA.Base.UserConfig.SetCurrentUser(null, null);
+
+            WaitFor(() => Equals(grid.GridDataTable.Rows[0]["DownLoadProgress"], 100.0));
+            Assert.Equal(result, File.ReadAllBytes(Path.Combine(dir, "r.png")));
+            Assert.Equal(100.0, grid.GridDataTable.Rows[0]["DownLoadProgress"]);
+        }
+
+        [Fact]
         public void TaskWithoutResultWritesNothingAndCompleteFileIsNotFetchedAgain()
         {
             string dir = NewDir();
@@ -90,7 +116,8 @@ namespace NORDENIA.Tests.Download
             rows.Rows.Add("7301_3");
             string dir = NewDir(), file = Path.Combine(dir, "scene", "0002.png");
 
-            new TransferRenderManager(null).DoDownload(rows, dir, null, false, DownloadFileType.RESULT);
+            // The animation tab's manager downloads its frame rows.
+            new TransferAnimationManager(null).DoDownload(rows, dir, null, false, DownloadFileType.RESULT);
 
             WaitFor(() => File.Exists(file));
             Assert.Equal(frame, File.ReadAllBytes(file));

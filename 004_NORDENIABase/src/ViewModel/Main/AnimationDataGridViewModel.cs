@@ -235,15 +235,20 @@ namespace NORDENIA.Base.ViewModel.Main
             _CallBackContext = new InstanceContext(callback);
             // The server's upload and compress requests go to the animation transfer manager.
             new NORDENIA.Base.TransferHelper.TransferAnimationManager(this);
+            // The frames download through it too, and show their progress from its transfer list.
+            childviewmodel.Transfers = Transfers;
+            childviewmodel.TransFileManageList = TransFileManageList;
 
             return new NORDENIA.Base.Model.RemoteDataModel();
         }
 
-        static DataTable SingleRow(DataRowView row)
+        /// <summary>
+        /// The frames' downloads show on the frame rows.
+        /// </summary>
+        public override void ShowDownLoads()
         {
-            DataTable table = row.Row.Table.Clone();
-            table.ImportRow(row.Row);
-            return table;
+            base.ShowDownLoads();
+            childviewmodel.ShowDownLoads();
         }
 
         #region Task progress control methods

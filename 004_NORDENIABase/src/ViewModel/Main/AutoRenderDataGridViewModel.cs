@@ -178,12 +178,7 @@ namespace NORDENIA.Base.ViewModel.Main
 
             new PageHelperViewModel(this);
             QueryCmd = new RelayCommand(ReSetTime);
-            StopCmd = new RelayCommand<DataRowView>(row =>
-            {
-                DataTable table = row.Row.Table.Clone();
-                table.ImportRow(row.Row);
-                new TaskStopViewModel(null, null).TaskStop(table);
-            }, row => row != null);
+            StopCmd = new RelayCommand<DataRowView>(row => new TaskStopViewModel(null, null).TaskStop(SingleRow(row)), row => row != null);
 
             return viewmodel;
         }

@@ -64,7 +64,7 @@ namespace NORDENIA.Base.ViewModel.Sys
         /// <summary>
         /// The keys the settings are kept under, per account, in the local store.
         /// </summary>
-        private const string KeyDowmWay = "DowmWay", KeyLocalPath = "LocalPath", KeyEmail = "Email", KeyIsAutoDowm = "IsAutoDowm",
+        internal const string KeyDowmWay = "DowmWay", KeyLocalPath = "LocalPath", KeyEmail = "Email", KeyIsAutoDowm = "IsAutoDowm",
             KeyIsStartUp = "IsStartUp", KeyIsTimeOutPrediction = "IsTimeOutPrediction", KeyTimeOutNum = "TimeOutNum",
             KeyIsCloseExit = "IsCloseExit", KeyIsTaskPrompt = "IsTaskPrompt";
         /// <summary>
