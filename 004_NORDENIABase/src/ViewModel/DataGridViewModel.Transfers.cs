@@ -80,7 +80,7 @@ namespace NORDENIA.Base.ViewModel
                     downloads = TransFileManageList.OfType<MainKeyTransObj>().ToArray();
                 foreach (DataRow row in shown.Rows)
                     foreach (MainKeyTransObj download in downloads.Where(d => d.ObjId == Convert.ToString(row[key])))
-                        row["DownLoadProgress"] = Math.Round(download.TransferProgress);
+                        row["DownLoadProgress"] = Math.Round(download.TransferProgress) + "%";
             };
             if (gridContext == null)
                 show(null);

@@ -83,7 +83,7 @@ namespace NORDENIA.Base.ViewModel
             {
                 // A grid with a transfer manager shows its downloads' progress in a column of its own.
                 if (Transfers != null && value != null && !value.Columns.Contains("DownLoadProgress"))
-                    value.Columns.Add("DownLoadProgress", typeof(double));
+                    value.Columns.Add("DownLoadProgress", typeof(string));
                 this.gridDataTable = value;
                 RaisePropertyChanged(() => GridDataTable);
             }

@@ -65,6 +65,7 @@ namespace NORDENIA.Tests.Download
             TransferStore.PutResult(5501, (int)DownloadFileType.RESULT, result);
             string dir = NewDir();
             NORDENIA.Base.UserConfig.SetCurrentUser(new NORDENIA.Base.UserService.RenderUser { User_Id = 551, User_Name = "down" }, "D1");
+            NORDENIA.Base.DbTools.DBRepository.DbPath = Path.Combine(Path.GetTempPath(), "nordenia-download-" + Guid.NewGuid() + ".db");
             // The settings' download folder (下载路径); under Mono the store opens on a thread that made no service call.
             var save = new Thread(() => NORDENIA.Base.DbTools.LocalDbTools.Instance.SetUserSetValue("LocalPath", dir));
             save.Start();
@@ -77,9 +78,9 @@ namespace NORDENIA.Tests.Download
             grid.DownLoadCmd.Execute(grid.GridDataTable.DefaultView[0]);
             NORDENIA.Base.UserConfig.SetCurrentUser(null, null);
 
-            WaitFor(() => Equals(grid.GridDataTable.Rows[0]["DownLoadProgress"], 100.0));
+            WaitFor(() => Equals(grid.GridDataTable.Rows[0]["DownLoadProgress"], "100%"));
             Assert.Equal(result, File.ReadAllBytes(Path.Combine(dir, "r.png")));
-            Assert.Equal(100.0, grid.GridDataTable.Rows[0]["DownLoadProgress"]);
+            Assert.Equal("100%", grid.GridDataTable.Rows[0]["DownLoadProgress"]);
         }
 
         [Fact]
