@@ -55,7 +55,7 @@ namespace NORDENIA.Base.TransferHelper
                          if (!this.DataVM.TransFileManageList.Contains(obj))
                          {
                               this.DataVM.TransFileManageList.Add(obj);
-                              obj.progressChanged += p => this.DataVM.ShowDownLoads();
+                              obj.progressChanged += p => this.DataVM.ShowDownLoads(obj);
                          }
                     }
                }

@@ -64,10 +64,11 @@ namespace NORDENIA.Base.ViewModel
         }
 
         /// <summary>
-        /// Each download of the transfer list shows its progress on the shown row it came from (by
-        /// TaskChild_Id, Task_Id or MaxVerSwitch_Id), on the grid's thread.
+        /// Each of the downloads (without any: those of the transfer list, which the compressions
+        /// rebuild) shows its progress on the shown row it came from (by TaskChild_Id, Task_Id or
+        /// MaxVerSwitch_Id), on the grid's thread.
         /// </summary>
-        public virtual void ShowDownLoads()
+        public virtual void ShowDownLoads(params MainKeyTransObj[] downloads)
         {
             System.Threading.SendOrPostCallback show = state =>
             {
@@ -75,9 +76,9 @@ namespace NORDENIA.Base.ViewModel
                 string key = shown == null ? null : new[] { "TaskChild_Id", "Task_Id", "MaxVerSwitch_Id" }.FirstOrDefault(shown.Columns.Contains);
                 if (key == null || !shown.Columns.Contains("DownLoadProgress"))
                     return;
-                MainKeyTransObj[] downloads;
-                lock (TransFileManageList)
-                    downloads = TransFileManageList.OfType<MainKeyTransObj>().ToArray();
+                if (downloads.Length == 0)
+                    lock (TransFileManageList)
+                        downloads = TransFileManageList.OfType<MainKeyTransObj>().ToArray();
                 foreach (DataRow row in shown.Rows)
                     foreach (MainKeyTransObj download in downloads.Where(d => d.ObjId == Convert.ToString(row[key])))
                         row["DownLoadProgress"] = Math.Round(download.TransferProgress) + "%";

@@ -245,10 +245,10 @@ namespace NORDENIA.Base.ViewModel.Main
         /// <summary>
         /// The frames' downloads show on the frame rows.
         /// </summary>
-        public override void ShowDownLoads()
+        public override void ShowDownLoads(params NORDENIA.Base.MainKeyTransObj[] downloads)
         {
-            base.ShowDownLoads();
-            childviewmodel.ShowDownLoads();
+            base.ShowDownLoads(downloads);
+            childviewmodel.ShowDownLoads(downloads);
         }
 
         #region Task progress control methods
