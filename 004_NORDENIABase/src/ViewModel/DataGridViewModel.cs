@@ -86,6 +86,8 @@ namespace NORDENIA.Base.ViewModel
                     value.Columns.Add("DownLoadProgress", typeof(string));
                 this.gridDataTable = value;
                 RaisePropertyChanged(() => GridDataTable);
+                if (Transfers != null)
+                    ShowDownLoads();
             }
             get
             {
@@ -437,8 +439,6 @@ namespace NORDENIA.Base.ViewModel
             }
             // The table is assigned even when null or empty, so the grid is cleared.
             this.GridDataTable = dataTable;
-            if (Transfers != null)
-                ShowDownLoads();
         }
 
         /// <summary>
