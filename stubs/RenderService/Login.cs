@@ -7,7 +7,6 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.ServiceModel;
 using System.Text;
@@ -335,11 +334,13 @@ namespace RenderService
     }
 
     /// <summary>
-    /// The plain sign-in page of the QQ/WeChat stand-in, on 127.0.0.1 (a free port, opened on
-    /// first use): authorize?type=T asks for the account; signin comes back to
+    /// The stand-in's page listener on 127.0.0.1:RenderServiceHost.PagePort (opened by Start, or
+    /// on first use). The plain sign-in page of the QQ/WeChat stand-in: oauth/authorize?type=T asks
+    /// for the account; signin comes back to
     /// callback#state=T&amp;code=C (or #error=access_denied when no account is given); QQLogin and
     /// WebChatLogin take that address once, and answer the account bound to the identity (T,
-    /// account), or its OAuthId to bind.
+    /// account), or its OAuthId to bind. The service's web site (a host not rebuilt) gets a plain
+    /// page for each address the program opens (SitePages), saying what it is; nothing is paid there.
     /// </summary>
     public static class OAuthPage
     {
@@ -347,30 +348,35 @@ namespace RenderService
         static string address;
         static readonly Dictionary<string, string> codes = new Dictionary<string, string>();
 
+        /// <summary>The site's pages the program opens (App.config's CPUrl, CPShopUrl, IntegraClientUrl) and what each is.</summary>
+        static readonly Dictionary<string, string> SitePages = new Dictionary<string, string>
+        {
+            { "/", "渲染服务网站" }, { "/uc_charge.jsp", "充值" }, { "/shop", "购买积分" }, { "/client/index.html", "积分商城" },
+            { "/uc_profile.jsp", "个人资料" }, { "/uc_mcenter.jsp", "消息中心" }, { "/sugbox/suginput.jsp", "意见反馈" },
+            { "/plus/introduce.jsp", "套餐介绍" }, { "/plus/rule.jsp", "套餐规则" }
+        };
+
         public static string Address
         {
             get
             {
-                lock (codes)
-                {
-                    if (listener == null)
-                        Open();
-                    return address;
-                }
+                Open();
+                return address;
             }
         }
 
-        static void Open()
+        public static void Open()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            address = "http://127.0.0.1:" + port + "/oauth/";
-            listener = new HttpListener();
-            listener.Prefixes.Add(address);
-            listener.Start();
-            listener.BeginGetContext(Serve, null);
+            lock (codes)
+            {
+                if (listener != null)
+                    return;
+                address = "http://127.0.0.1:" + RenderServiceHost.PagePort + "/oauth/";
+                listener = new HttpListener();
+                listener.Prefixes.Add("http://127.0.0.1:" + RenderServiceHost.PagePort + "/");
+                listener.Start();
+                listener.BeginGetContext(Serve, null);
+            }
         }
 
         static void Serve(IAsyncResult ar)
@@ -398,8 +404,15 @@ namespace RenderService
                 }
                 body = "<meta http-equiv=\"refresh\" content=\"0;url=" + back + "\"/><a href=\"" + back + "\">" + back + "</a>";
             }
-            else
+            else if (context.Request.Url.AbsolutePath.StartsWith("/oauth/"))
                 body = "OK";
+            else if (SitePages.TryGetValue(context.Request.Url.AbsolutePath, out body))
+                body = "<h1>" + body + "</h1><p>渲染服务网站的替身页面（stubs/RenderService）：网站不在这里，此页不收款，也不支付任何东西。</p>";
+            else
+            {
+                context.Response.StatusCode = 404;
+                body = "无此页面";
+            }
             byte[] bytes = System.Text.Encoding.UTF8.GetBytes("<html><head><meta charset=\"utf-8\"/></head><body>" + body + "</body></html>");
             context.Response.ContentType = "text/html; charset=utf-8";
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);

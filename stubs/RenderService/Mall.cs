@@ -42,8 +42,10 @@ namespace RenderService
         /// <summary>Adds the mall's texts to a GetUserPlusInfo answer for user.</summary>
         public static void Fill(Dictionary<string, object> info, string user)
         {
-            info["lottery"] = "{\"data\":[" + string.Join(",", PrizeNames.Select((n, i) =>
-                "{\"id\":" + (i + 1) + ",\"name\":" + Quote(n) + ",\"start\":" + (i * 10) + ",\"end\":" + (i * 10 + 10) + "}")) + "]}";
+            // Row 0 names the wheel and holds the lowest range, which the client leaves off the
+            // wheel (the row of the smallest end) and no draw lands on; the prizes follow it.
+            info["lottery"] = "{\"data\":[" + string.Join(",", new[] { "积分抽奖" }.Concat(PrizeNames).Select((n, i) =>
+                "{\"id\":" + i + ",\"name\":" + Quote(n) + ",\"start\":" + (i * 10) + ",\"end\":" + (i * 10 + 10) + "}")) + "]}";
             lock (records)
             {
                 // The two newest prizes of anyone, as winner notices.

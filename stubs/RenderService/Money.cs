@@ -30,6 +30,15 @@ namespace RenderService
         [DataMember] public int SignTotalIntegral { get; set; }
     }
 
+    [DataContract(Name = "AdvPoupDC", Namespace = "http://schemas.datacontract.org/2004/07/CloudRender.Service.Interface")]
+    public class AdvPoupDC
+    {
+        [DataMember] public string AdvPoup_Id { get; set; }
+        [DataMember] public byte[] AdvPoup_Image { get; set; }
+        [DataMember] public string AdvPoup_Url { get; set; }
+        [DataMember] public bool IsSuccessed { get; set; }
+    }
+
     [DataContract(Name = "RenderBanlance", Namespace = "http://schemas.datacontract.org/2004/07/CloudRender.Db.Entity")]
     public class RenderBanlance
     {
@@ -43,7 +52,8 @@ namespace RenderService
     {
         public const int SignPoints = 10, LotteryCost = 20, Prizes = 8;
         public class Points { public int Total; public List<DateTime> SignDays = new List<DateTime>(); public int Draws; }
-        public class Order { public string UserId; public double Cost; public bool Paid; }
+        /// <summary>An order; a plan's also names the plan and the pay mode (ChargeType: 2 WeChat, 1 Alipay phone, 4 Alipay web).</summary>
+        public class Order { public string UserId; public double Cost; public bool Paid; public int Plan, Mode; }
         public class Child { public string Id, Name, Pwd, Info; }
 
         public readonly Dictionary<string, Points> PointsByUser = new Dictionary<string, Points>();
@@ -93,6 +103,24 @@ namespace RenderService
             }
         }
 
+        /// <summary>The task service's key of the sign calendar's rows (GetRemoteData, Tasks.cs hands it here).</summary>
+        public const string SignKey = "Sign_Id";
+
+        /// <summary>The days of this month the user (by id) signed, one row each, column Date "yyyy-MM-dd".</summary>
+        public static System.Data.DataSet SignRows(int userid)
+        {
+            var table = new System.Data.DataTable("Sign");
+            table.Columns.Add(SignKey, typeof(int));
+            table.Columns.Add("Date");
+            string name = RenderServiceHost.Store.NameOf(userid);
+            lock (Current)
+                foreach (DateTime day in Current.For(name).SignDays.Where(d => d.Year == DateTime.Today.Year && d.Month == DateTime.Today.Month))
+                    table.Rows.Add(table.Rows.Count + 1, day.ToString("yyyy-MM-dd"));
+            var set = new System.Data.DataSet();
+            set.Tables.Add(table);
+            return set;
+        }
+
         /// <summary>The user who logged in last, or "" when nobody has.</summary>
         public static string LastUser()
         {
@@ -140,12 +168,12 @@ namespace RenderService
             return Balances.TryGetValue(userid ?? "", out b) ? b : 0;
         }
 
-        public string NewOrder(string userid, double cost)
+        public string NewOrder(string userid, double cost, int plan = 0, int mode = 0)
         {
             lock (this)
             {
                 string id = Guid.NewGuid().ToString("N");
-                Orders[id] = new Order { UserId = userid, Cost = cost };
+                Orders[id] = new Order { UserId = userid, Cost = cost, Plan = plan, Mode = mode };
                 return "http://127.0.0.1/pay?order=" + id;
             }
         }
@@ -414,9 +442,9 @@ namespace RenderService
         public string MoneyChargeByModel(string username, string userid, double cost, int modelkind) { return M.NewOrder(userid, cost); }
         public string WxPayChargeByModel(string userid, double cost, int modelkind) { return M.NewOrder(userid, cost); }
         public string AliPayChargeByModel(string userid, double cost, int modelkind) { return M.NewOrder(userid, cost); }
-        public string PlusWxPayByModel(string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost); }
-        public string PlusAliPayByModel(string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost); }
-        public string PlusWebPayByModel(string username, string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost); }
+        public string PlusWxPayByModel(string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost, plusid, modelkind); }
+        public string PlusAliPayByModel(string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost, plusid, modelkind); }
+        public string PlusWebPayByModel(string username, string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost, plusid, modelkind); }
 
         public RenderBanlance BalanceQuery(string username, string userid) { return new RenderBanlance(); }
 
@@ -457,10 +485,19 @@ namespace RenderService
     {
         [OperationContract(Action = "http://tempuri.org/ITransferService/GetPlusItems", ReplyAction = "http://tempuri.org/ITransferService/GetPlusItemsResponse")]
         System.Data.DataTable GetPlusItems();
+
+        [OperationContract(Action = "http://tempuri.org/ITransferService/GetUserPlusInfo", ReplyAction = "http://tempuri.org/ITransferService/GetUserPlusInfoResponse")]
+        AdvPoupDC GetUserPlusInfo();
     }
 
     public partial class TransferService
     {
+        /// <summary>The plan popup of the user who logged in last: the plan page of the site (OAuthPage), no picture.</summary>
+        public AdvPoupDC GetUserPlusInfo()
+        {
+            return new AdvPoupDC { AdvPoup_Id = "plus:" + MoneyState.LastUser(), AdvPoup_Url = "http://127.0.0.1:" + RenderServiceHost.PagePort + "/plus/introduce.jsp", IsSuccessed = true };
+        }
+
         public System.Data.DataTable GetPlusItems()
         {
             lock (MoneyState.Current)

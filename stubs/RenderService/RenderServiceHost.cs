@@ -15,6 +15,12 @@ namespace RenderService
     {
         public const int DefaultPort = 22000;
 
+        /// <summary>
+        /// The port of the stand-in's pages (OAuthPage: the QQ/WeChat sign-in and the service's web
+        /// site, which App.config's CPUrl and IntegraClientUrl name): the service port + 10.
+        /// </summary>
+        public static int PagePort { get; private set; } = DefaultPort + 10;
+
         static readonly List<ServiceHost> hosts = new List<ServiceHost>();
 
         /// <summary>
@@ -33,6 +39,8 @@ namespace RenderService
         public static void Start(int port = DefaultPort)
         {
             Store = new RenderStore();
+            PagePort = port + 10;
+            OAuthPage.Open();
             Host(typeof(ServerService), typeof(IServerService), port, "ServerService");
             Host(typeof(UserService), typeof(IUserService), port + 1, "UserService");
             Host(typeof(SubscribeService), typeof(ISubscribeService), port + 2, "SubscribeService");

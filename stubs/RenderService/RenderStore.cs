@@ -55,6 +55,20 @@ namespace RenderService
         }
 
         /// <summary>
+        /// The name of the user with this id, or null.
+        /// </summary>
+        public string NameOf(int userId)
+        {
+            lock (sync)
+            {
+                foreach (RenderUser user in users.Values)
+                    if (user.User_Id == userId)
+                        return user.User_Name;
+                return null;
+            }
+        }
+
+        /// <summary>
         /// Changes a known user's password; false for an unknown name.
         /// </summary>
         public bool SetPassword(string name, string password)

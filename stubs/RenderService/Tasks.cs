@@ -387,7 +387,7 @@ namespace RenderService
             DataSet result;
             try
             {
-                // The switch grid's table (Switch.cs), the record grids' (Records.cs) and the coupon list's (Settings.cs) are picked by their key too.
+                // The switch grid's table (Switch.cs), the record grids' (Records.cs), the coupon list's (Settings.cs) and the sign calendar's (Money.cs) are picked by their key too.
                 if (MainKey == SwitchStore.MainKey)
                     result = SwitchStore.Query(Convert.ToInt32(user), sqlstr, start, count, jobName as string);
                 else if (RecordStore.Handles(MainKey))
@@ -396,6 +396,8 @@ namespace RenderService
                     result = PackageStore.Query(Convert.ToInt32(user), MainKey, start, count);
                 else if (CouponStore.Handles(MainKey))
                     result = CouponStore.Query(Convert.ToInt32(user), param.ContainsKey("KindArr") ? Convert.ToString(param["KindArr"]) : null, start, count);
+                else if (MainKey == MoneyState.SignKey)
+                    result = MoneyState.SignRows(Convert.ToInt32(user));
                 else
                     result = TaskStore.Query(condition, MainKey, sort as string, start, count, jobName as string);
             }

@@ -32,5 +32,14 @@ namespace NORDENIA.View.View.Main
         {
             ((NORDENIA.Base.ViewModel.Main.IntegrationMallViewModel)DataContext).DoIntegralRefresh();
         }
+
+        /// <summary>
+        /// A page the exchange frame cannot show (one of the program's pages that is not here)
+        /// leaves it as it was.
+        /// </summary>
+        private void Exchange_NavigationFailed(object sender, System.Windows.Navigation.NavigationFailedEventArgs e)
+        {
+            e.Handled = true;
+        }
     }
 }

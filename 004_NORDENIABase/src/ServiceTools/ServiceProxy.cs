@@ -35,6 +35,18 @@ namespace NORDENIA.Base.ServiceTools
         private TimeSpan _closeTimeout;
 
         /// <summary>
+        /// The factory of the channel: the generated client below is made over its endpoint.
+        /// </summary>
+        private ChannelFactory<TChannel> _factory;
+
+        /// <summary>
+        /// The contract's generated client (ITransferService: TransferServiceClient), made on the first
+        /// call of a contract member that is no service operation (an event-based XAsync and its
+        /// XCompleted), which runs there; it closes once that call has completed.
+        /// </summary>
+        private object _client;
+
+        /// <summary>
         /// Opens a channel of the pooled factory for the named endpoint configuration; a callback
         /// makes it duplex, an address replaces the configured one.
         /// </summary>
@@ -43,6 +55,7 @@ namespace NORDENIA.Base.ServiceTools
         {
             ChannelFactory<TChannel> factory = ChannelFactories.GetFactory<TChannel>(callback, endpointConfigname, address, cryptoplist);
             _closeTimeout = factory.Endpoint.Binding.CloseTimeout;
+            _factory = factory;
             channel = factory.CreateChannel();
             innerchannel = (ICommunicationObject)channel;
             innerchannel.Open();
@@ -184,6 +197,11 @@ namespace NORDENIA.Base.ServiceTools
                              select arg).ToArray();
             try
             {
+                if ((methodInfo.IsSpecialName || methodInfo.Name.EndsWith("Async")) && !methodInfo.IsDefined(typeof(OperationContractAttribute), false))
+                {
+                    object result = methodInfo.Invoke(GeneratedClient(methodInfo), args);
+                    return new ReturnMessage(result, args, args.Length, null, msg as IMethodCallMessage);
+                }
                 // When the inner channel is missing or not Opened, the call is not made and null
                 // is returned.
                 if (_innerchannel != null && _innerchannel.State == CommunicationState.Opened)
@@ -215,6 +233,31 @@ namespace NORDENIA.Base.ServiceTools
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// The generated client (named after the contract: IX gives XClient), made over a copy of the
+        /// factory's binding and its address; an XAsync call closes it once its XCompleted is raised.
+        /// </summary>
+        private object GeneratedClient(System.Reflection.MethodInfo method)
+        {
+            if (_client == null)
+            {
+                Type type = typeof(TChannel).Assembly.GetType(typeof(TChannel).Namespace + "." + typeof(TChannel).Name.Substring(1) + "Client", true);
+                _client = Activator.CreateInstance(type, ChannelFactories.CopyBinding(_factory.Endpoint.Binding), _factory.Endpoint.Address);
+            }
+            if (method.Name.EndsWith("Async"))
+            {
+                var completed = _client.GetType().GetEvent(method.Name.Substring(0, method.Name.Length - 5) + "Completed");
+                completed.AddEventHandler(_client, Delegate.CreateDelegate(completed.EventHandlerType, typeof(ServiceProxy<TChannel>).GetMethod("CloseClient", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)));
+            }
+            return _client;
+        }
+
+        static void CloseClient(object sender, EventArgs e)
+        {
+            try { ((ICommunicationObject)sender).Close(); }
+            catch (Exception) { ((ICommunicationObject)sender).Abort(); }
         }
 
         /// <summary>

@@ -241,10 +241,17 @@ namespace NORDENIA.Base.Services
         public void InvokeGetUserPlusInfo(Action<object, GetAdvPicCompletedEventArgs> complete_action)
         {
 
-            // The transfer service has no such operation: the user's points come from the user
-            // service (UserServiceHelper.InvokeGetPlusInfo), so the callback gets that as its fault.
-            if (complete_action != null)
-                complete_action(this, new GetAdvPicCompletedEventArgs(new object[] { null }, new NotSupportedException("GetUserPlusInfo is a user service operation"), false, null));
+            this.InvokeProxy((proxy) =>
+            {
+                proxy.GetUserPlusInfoCompleted += (object sender, GetAdvPicCompletedEventArgs e) =>
+                {
+                    if (complete_action != null)
+                    {
+                        complete_action(sender, e);
+                    }
+                };
+                proxy.GetUserPlusInfoAsync();
+            });
 
         }
 

@@ -863,6 +863,22 @@ namespace NORDENIA.Base.TransferService {
         
         AdvPoupDC EndGetAdvPic(System.IAsyncResult result);
 
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITransferService/GetUserPlusInfo", ReplyAction="http://tempuri.org/ITransferService/GetUserPlusInfoResponse")]
+        AdvPoupDC GetUserPlusInfo();
+
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ITransferService/GetUserPlusInfo", ReplyAction="http://tempuri.org/ITransferService/GetUserPlusInfoResponse")]
+        System.IAsyncResult BeginGetUserPlusInfo(System.AsyncCallback callback, object asyncState);
+
+        AdvPoupDC EndGetUserPlusInfo(System.IAsyncResult result);
+
+        /// <summary>
+        /// The event-based form of GetUserPlusInfo (TransferServiceHelper.InvokeGetUserPlusInfo):
+        /// no service operation, so ServiceProxy runs it on the generated client (TransferServiceClient).
+        /// </summary>
+        event System.EventHandler<GetAdvPicCompletedEventArgs> GetUserPlusInfoCompleted;
+
+        void GetUserPlusInfoAsync();
+
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITransferService/SaveRendererToPlugins", ReplyAction="http://tempuri.org/ITransferService/SaveRendererToPluginsResponse")]
         string SaveRendererToPlugins(string name, string ver, string maxver, System.Data.DataTable postdt);
         

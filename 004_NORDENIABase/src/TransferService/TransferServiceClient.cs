@@ -4811,6 +4811,50 @@ namespace NORDENIA.Base.TransferService {
             }
             base.InvokeAsync(this.onBeginGetAdvPicDelegate, null, this.onEndGetAdvPicDelegate, this.onGetAdvPicCompletedDelegate, userState);
         }
+        private BeginOperationDelegate onBeginGetUserPlusInfoDelegate;
+        private EndOperationDelegate onEndGetUserPlusInfoDelegate;
+        private System.Threading.SendOrPostCallback onGetUserPlusInfoCompletedDelegate;
+        public event System.EventHandler<GetAdvPicCompletedEventArgs> GetUserPlusInfoCompleted;
+        public AdvPoupDC GetUserPlusInfo() {
+            return base.Channel.GetUserPlusInfo();
+        }
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginGetUserPlusInfo(System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginGetUserPlusInfo(callback, asyncState);
+        }
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public AdvPoupDC EndGetUserPlusInfo(System.IAsyncResult result) {
+            return base.Channel.EndGetUserPlusInfo(result);
+        }
+        private System.IAsyncResult OnBeginGetUserPlusInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            return this.BeginGetUserPlusInfo(callback, asyncState);
+        }
+        private object[] OnEndGetUserPlusInfo(System.IAsyncResult result) {
+            AdvPoupDC retVal = this.EndGetUserPlusInfo(result);
+            return new object[] {
+                    retVal};
+        }
+        private void OnGetUserPlusInfoCompleted(object state) {
+            if ((this.GetUserPlusInfoCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.GetUserPlusInfoCompleted(this, new GetAdvPicCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        public void GetUserPlusInfoAsync() {
+            this.GetUserPlusInfoAsync(null);
+        }
+        public void GetUserPlusInfoAsync(object userState) {
+            if ((this.onBeginGetUserPlusInfoDelegate == null)) {
+                this.onBeginGetUserPlusInfoDelegate = new BeginOperationDelegate(this.OnBeginGetUserPlusInfo);
+            }
+            if ((this.onEndGetUserPlusInfoDelegate == null)) {
+                this.onEndGetUserPlusInfoDelegate = new EndOperationDelegate(this.OnEndGetUserPlusInfo);
+            }
+            if ((this.onGetUserPlusInfoCompletedDelegate == null)) {
+                this.onGetUserPlusInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserPlusInfoCompleted);
+            }
+            base.InvokeAsync(this.onBeginGetUserPlusInfoDelegate, null, this.onEndGetUserPlusInfoDelegate, this.onGetUserPlusInfoCompletedDelegate, userState);
+        }
         /// <summary>
         /// postdt travels as a System.Data.DataTable. Serializing a DataTable fails when its
         /// TableName is empty, so the table has to be named before the call.

@@ -43,7 +43,8 @@ namespace NORDENIA.Tests.Money
             // The wheel's items (LotteryItemModel) hold a WPF Visibility, so they are not built here.
             LotteryDataService lottery = new LotteryDataService();
             DataTable wheel = Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(lottery.GetCallInfo(0)).Tables["data"];
-            Assert.Equal(MoneyState.Prizes, wheel.Rows.Count);
+            // Row 0 names the wheel; the prizes follow it.
+            Assert.Equal(MoneyState.Prizes + 1, wheel.Rows.Count);
 
             MoneyState.Current.For("boss").Total = 0;
             Assert.Equal(-1, Draw(lottery).DrawId);
@@ -54,7 +55,7 @@ namespace NORDENIA.Tests.Money
             LotteryDC won = Draw(lottery);
             Assert.Equal(0, won.IntegralTotal);
             lottery.GetMyLotteryInfo();
-            Assert.Equal(wheel.Rows[won.DrawId - 1]["name"], lottery.Lottery.MyLottery.Rows[0]["name"]);
+            Assert.Equal(wheel.Rows[won.DrawId]["name"], lottery.Lottery.MyLottery.Rows[0]["name"]);
         }
 
         static LotteryDC Draw(LotteryDataService lottery)

@@ -55,20 +55,27 @@ namespace NORDENIA.Tests.Money
         }
 
         /// <summary>
-        /// A plan bought through the charge page's data service by WeChat: its pay
-        /// address stays unpaid, the balance unchanged, until the test pays it.
+        /// A plan bought through the charge page's data service: the plan and the pay mode picked
+        /// (the price list's second plan, not the default, by Alipay) are ordered; the order stays
+        /// unpaid, the balance unchanged, until the test pays it.
         /// </summary>
         [Fact]
-        public void APlanStaysUnpaidUntilItIsPaid()
+        public void AChosenPlanIsOrderedByTheChosenModeAndStaysUnpaidUntilPaid()
         {
             UserConfig.SetCurrentUser(new RenderUser { User_Id = int.Parse(fixture.UserId), User_Name = "boss" }, "pay");
             var service = new MemLevelDataService();
+            System.Data.DataTable plans = null;
+            new TransferServiceHelper().Client.Invoke(c => plans = c.GetPlusItems());
+            System.Data.DataRow plan = plans.Rows[1];
 
             double before = MoneyState.Current.Balance(fixture.UserId);
-            string url = service.PlusPay("7", "30", (int)ChargeType.WeiXin);
+            string url = service.PlusPay((string)plan["Id"], (string)plan["Cost"], (int)ChargeType.AliPayPhone);
+            MoneyState.Order order = MoneyState.Current.Orders[url.Substring(url.LastIndexOf('=') + 1)];
+            Assert.Equal(int.Parse((string)plan["Id"]), order.Plan);
+            Assert.Equal((int)ChargeType.AliPayPhone, order.Mode);
             Assert.Equal(before, MoneyState.Current.Balance(fixture.UserId));
             Assert.True(MoneyState.MarkPaid(url));
-            Assert.Equal(before + 30, MoneyState.Current.Balance(fixture.UserId));
+            Assert.Equal(before + double.Parse((string)plan["Cost"]), MoneyState.Current.Balance(fixture.UserId));
         }
     }
 }

@@ -28,6 +28,9 @@ namespace NORDENIA.Base.ViewModel.Balance
 
         //畅充版套餐规则说明
         private RelayCommand plusRuleCmd;
+
+        //按所选支付方式购买所选套餐
+        private RelayCommand<ChargeType> plusPayCmd;
         #endregion
         #region 构造函数
 
@@ -50,6 +53,13 @@ namespace NORDENIA.Base.ViewModel.Balance
                     strRule = strRule.Replace("；", "；\r\n");
                 }
                 MessageBoxX.Info(strRule, "套餐充值说明");
+            });
+
+            // The view's pay-mode buttons: the selected plan is ordered by the mode picked.
+            this.PlusPayCmd = new RelayCommand<ChargeType>(mode =>
+            {
+                this.chargeType = mode;
+                this.HandleCharge(this.chargeTypeList, (int)mode);
             });
         }
         #endregion
@@ -74,6 +84,15 @@ namespace NORDENIA.Base.ViewModel.Balance
             set { this.Set(() => this.PlusRuleCmd, ref this.plusRuleCmd, value); }
         }
 
+        /// <summary>
+        /// 立即充值: orders the selected plan by the pay mode given (ChargeType)
+        /// </summary>
+        public RelayCommand<ChargeType> PlusPayCmd
+        {
+            get { return this.plusPayCmd; }
+            set { this.Set(() => this.PlusPayCmd, ref this.plusPayCmd, value); }
+        }
+
         #endregion
 
         #region 充值操作逻辑
@@ -81,8 +100,9 @@ namespace NORDENIA.Base.ViewModel.Balance
         #region 远程服务调用正式逻辑
 
         /// <summary>
-        /// The main window's plan purchase (PlusBuyCmd): the price list is read; once it has come,
-        /// the default plan is picked and ordered, paid by scanning its QR code (WeChat).
+        /// The main window's plan purchase (PlusBuyCmd, which shows PlusChargeView): the price list
+        /// is read; once it has come, the default plan is selected. The user picks the plan and the
+        /// pay mode (PlusPayCmd), and pays by scanning its QR code.
         /// </summary>
         public override void StartViewModel()
         {
@@ -90,11 +110,7 @@ namespace NORDENIA.Base.ViewModel.Balance
             this.PropertyChanged += (s, e) =>
             {
                 if (e.PropertyName == "CostChargeModel")
-                    ui.BeginInvoke(new Action(() =>
-                    {
-                        this.SetSelectItem();
-                        this.HandleCharge(this.chargeTypeList, (int)ChargeType.WeiXin);
-                    }));
+                    ui.BeginInvoke(new Action(this.SetSelectItem));
             };
             costChargeDataService.NotifyObjRegist(this);
             costChargeDataService.GetData();

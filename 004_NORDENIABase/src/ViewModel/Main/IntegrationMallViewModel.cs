@@ -243,6 +243,8 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         private void GetLotteryInfo()
         {
+            // 爱心捐赠 is the lottery data's DonateNum.
+            userServiceHelper.InvokeGetLotteryInfo(lottery => { if (lottery != null) DonateNum = lottery.DonateNum.ToString(); });
             var result = lotteryDataService.GetCallInfo(0);
             Logger.Info("GetLotteryInfo", new[] { "result:" + result });
 

@@ -1015,8 +1015,10 @@ namespace NORDENIA.Base.ViewModel.Main
         private void PlusBuyClick(object usrtip)
         {
             WriteLog.Write("PlusBuyClick" + usrtip, LogLevel.DEBUG);
-            // The plan charge: its price list, default plan and QR code (PlusChargeViewModel).
-            new NORDENIA.Base.ViewModel.Balance.PlusChargeViewModel().StartViewModel();
+            // The plan charge: its plans and pay modes (PlusChargeView), then the QR code of the pick.
+            var plus = new NORDENIA.Base.ViewModel.Balance.PlusChargeViewModel();
+            new NORDENIA.View.View.Balance.PlusChargeView { DataContext = plus, Owner = Application.Current.MainWindow }.Show();
+            plus.StartViewModel();
         }
 
         //关闭签名界面

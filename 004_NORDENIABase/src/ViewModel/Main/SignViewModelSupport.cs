@@ -125,7 +125,7 @@ namespace NORDENIA.Base.ViewModel.Main
         public AllowSign IsSign { get; set; }
         /// <summary>Visibility: the user may sign today.</summary>
         public AllowSign AllowSign { get; set; }
-        /// <summary>This month's sign rows (column Date, "yyyy-MM-dd").</summary>
+        /// <summary>This month's sign rows (column Date, "yyyy-MM-dd"), read with the sign flag (GetBBXMData).</summary>
         public DataTable Tasks { get; set; }
         public DataTable SignTableData { get; set; } = new DataTable();
         public RenderUser UserInfo { get; set; }
@@ -146,6 +146,9 @@ namespace NORDENIA.Base.ViewModel.Main
                 try
                 {
                     result = new UserServiceHelper().InvokeUserIntegralSign() ?? new IntegralSignData();
+                    // The calendar (SignTableData) is shown with this month's rows, today's sign among them.
+                    if (result.IsSignIn)
+                        SignTableData = Tasks = ReadSignRows() ?? SignTableData;
                 }
                 catch (Exception)
                 {
@@ -183,12 +186,51 @@ namespace NORDENIA.Base.ViewModel.Main
                 }
                 if (flag == null)
                     return;
+                Tasks = ReadSignRows();
                 IsSign = flag.IsSignIn ? AllowSign.Hidden : AllowSign.Visibility;
                 AllowSign = flag.IsSignIn ? AllowSign.Hidden : AllowSign.Visibility;
                 IsPopuPrompt = !flag.IsSignIn;
                 PromptContect = flag.IsSignIn ? IcooperativeStr.TIPS_FIRSTSIGN : "";
                 ui.BeginInvoke(new Action(() => callBack.Completed(this)));
             });
+        }
+
+        /// <summary>
+        /// This month's sign rows of the user (TaskServiceHelper.GetTasksRequest), null when the
+        /// service cannot be reached or gives no answer within ten seconds.
+        /// </summary>
+        private static DataTable ReadSignRows()
+        {
+            SignRowsCallBack rows = new SignRowsCallBack();
+            try
+            {
+                using (TaskServiceHelper helper = new TaskServiceHelper())
+                {
+                    helper.GetTasksRequest(rows);
+                    return rows.Answered.WaitOne(10000) ? rows.Rows : null;
+                }
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        private class SignRowsCallBack : AbsTaskServiceCallBack
+        {
+            public readonly ManualResetEvent Answered = new ManualResetEvent(false);
+            public DataTable Rows;
+
+            public override void GetTasksCallBack(DataSet dataSet)
+            {
+                Rows = dataSet != null && dataSet.Tables.Count > 0 ? dataSet.Tables[0] : null;
+                Answered.Set();
+            }
+
+            public override void RefreshTaskCallBack(bool issuccess, string msg)
+            {
+                Answered.Set();
+            }
         }
     }
 
