@@ -14,6 +14,15 @@ namespace RenderService
 
         [DataMember]
         public string User_Name { get; set; }
+
+        [DataMember] public string User_Phone { get; set; }
+        [DataMember] public string User_Email { get; set; }
+        [DataMember] public string User_NickName { get; set; }
+        [DataMember] public string User_QQ { get; set; }
+        [DataMember] public string User_City { get; set; }
+        [DataMember] public string User_District { get; set; }
+        [DataMember] public decimal User_Balance { get; set; }
+        [DataMember] public string User_ImgPostfix { get; set; }
     }
 
     [ServiceContract(Name = "IUserService", Namespace = "http://tempuri.org/")]

@@ -20,7 +20,6 @@ namespace RenderService
 
         static RenderStore store;
         static readonly Dictionary<string, string> codes = new Dictionary<string, string>();
-        static readonly Dictionary<string, string> passwords = new Dictionary<string, string>();
         static readonly Dictionary<string, string[]> bindings = new Dictionary<string, string[]>();
         static readonly Random random = new Random();
 
@@ -37,14 +36,13 @@ namespace RenderService
             }
         }
 
-        // A new run of the stand-in starts with nothing sent, registered or bound.
+        // A new run of the stand-in starts with nothing sent or bound.
         static void Reset()
         {
             if (store == RenderServiceHost.Store)
                 return;
             store = RenderServiceHost.Store;
             codes.Clear();
-            passwords.Clear();
             bindings.Clear();
         }
 
@@ -80,20 +78,21 @@ namespace RenderService
             lock (Sync)
             {
                 Reset();
-                return name != null && passwords.ContainsKey(name);
+                return store.User(name) != null;
             }
         }
 
         /// <summary>
-        /// Keeps the account (the digest of its password) and returns its user.
+        /// Keeps the account (the digest of its password; a known account keeps its id) and
+        /// returns its user.
         /// </summary>
         internal static RenderUser SetPassword(string name, string md5passwd)
         {
             lock (Sync)
             {
                 Reset();
-                passwords[name] = md5passwd;
-                store.AddUser(name, md5passwd);
+                if (!store.SetPassword(name, md5passwd))
+                    store.AddUser(name, md5passwd);
                 return store.Check(name, md5passwd);
             }
         }

@@ -150,13 +150,10 @@ namespace RenderService
             }
         }
 
-        /// <summary>The parent's children when pid is an enterprise user who logged in with validatePwd; else null.</summary>
+        /// <summary>The parent's children when pid is an enterprise user who logged in, validatePwd (as typed) its password; else null.</summary>
         public List<Child> ChildrenOf(string pid, string validatePwd)
         {
-            List<string> names;
-            lock (RenderServiceHost.Store.Logins)
-                names = RenderServiceHost.Store.Logins.Values.Distinct().ToList();
-            bool ok = names.Select(n => RenderServiceHost.Store.Check(n, validatePwd)).Any(u => u != null && u.User_Id.ToString() == pid);
+            bool ok = RenderServiceHost.Store.LoggedIn().Select(n => RenderServiceHost.Store.Check(n, LoginState.Md5(validatePwd))).Any(u => u != null && u.User_Id.ToString() == pid);
             return ok ? ChildrenOf(pid) : null;
         }
 

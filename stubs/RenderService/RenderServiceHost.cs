@@ -33,6 +33,9 @@ namespace RenderService
         public static void Start(int port = DefaultPort)
         {
             Store = new RenderStore();
+            // The profiles belong to the accounts of this run (ids start again at 1).
+            lock (UserSysState.Sync)
+                UserSysState.Profiles.Clear();
             Host(typeof(ServerService), typeof(IServerService), port, "ServerService");
             Host(typeof(UserService), typeof(IUserService), port + 1, "UserService");
             Host(typeof(SubscribeService), typeof(ISubscribeService), port + 2, "SubscribeService");

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 namespace RenderService
 {
@@ -21,13 +22,15 @@ namespace RenderService
         {
             lock (sync)
             {
-                users[name] = new RenderUser { User_Id = users.Count + 1, User_Name = name };
+                // An account registered by its phone (the register's name) has that phone.
+                users[name] = new RenderUser { User_Id = users.Count + 1, User_Name = name, User_Phone = name.Length == 11 && name.All(char.IsDigit) ? name : null };
                 passwords[name] = password;
             }
         }
 
         /// <summary>
-        /// Reads users from a file of "name password" lines.
+        /// Reads users from a file of "name password" lines; each account keeps the digest of its
+        /// password, as the login sends it.
         /// </summary>
         public void LoadUsers(string path)
         {
@@ -35,23 +38,78 @@ namespace RenderService
             {
                 string[] parts = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 if (parts.Length == 2)
-                    AddUser(parts[0], parts[1]);
+                    AddUser(parts[0], LoginState.Md5(parts[1]));
             }
         }
 
         /// <summary>
-        /// The user when the password matches, else null.
+        /// The user when the password matches, else null (see User).
         /// </summary>
         public RenderUser Check(string name, string password)
         {
+            RenderUser user;
+            string stored;
             lock (sync)
+                if (name == null || !users.TryGetValue(name, out user) || !passwords.TryGetValue(name, out stored) || stored != password)
+                    return null;
+            return Account(user);
+        }
+
+        /// <summary>
+        /// The user of that name, or null: a copy carrying what the stand-in keeps for the account,
+        /// its phone, the profile's fields as saved (UserSysState.Profiles) and its balance (MoneyState).
+        /// </summary>
+        public RenderUser User(string name)
+        {
+            RenderUser user;
+            lock (sync)
+                if (name == null || !users.TryGetValue(name, out user))
+                    return null;
+            return Account(user);
+        }
+
+        // Outside the store's lock: the money stand-in checks passwords while it holds its own.
+        static RenderUser Account(RenderUser user)
+        {
+            string id = user.User_Id.ToString();
+            Dictionary<string, string> saved, profile = new Dictionary<string, string>();
+            lock (UserSysState.Sync)
+                if (UserSysState.Profiles.TryGetValue(id, out saved))
+                    profile = new Dictionary<string, string>(saved);
+            Func<string, string> field = key => profile.ContainsKey(key) ? profile[key] : null;
+            decimal balance;
+            lock (MoneyState.Current)
+                balance = (decimal)MoneyState.Current.Balance(id);
+            return new RenderUser
             {
-                RenderUser user;
-                string stored;
-                if (name != null && users.TryGetValue(name, out user) && passwords.TryGetValue(name, out stored) && stored == password)
-                    return user;
-                return null;
-            }
+                User_Id = user.User_Id, User_Name = user.User_Name, User_Phone = user.User_Phone, User_Balance = balance,
+                User_Email = field("User_Email"), User_NickName = field("User_NickName"), User_QQ = field("User_QQ"),
+                User_City = field("User_City"), User_District = field("User_District"), User_ImgPostfix = field("User_ImgPostfix")
+            };
+        }
+
+        /// <summary>
+        /// The phone of the logged-in accounts whose phone is oldphone becomes newphone.
+        /// </summary>
+        public void SetPhone(string oldphone, string newphone)
+        {
+            List<string> names = LoggedIn();
+            lock (sync)
+                foreach (string name in names)
+                {
+                    RenderUser user;
+                    if (users.TryGetValue(name, out user) && user.User_Phone == oldphone)
+                        user.User_Phone = newphone;
+                }
+        }
+
+        /// <summary>
+        /// The names of the users logged in, each once.
+        /// </summary>
+        public List<string> LoggedIn()
+        {
+            lock (Logins)
+                return Logins.Values.Distinct().ToList();
         }
 
         /// <summary>

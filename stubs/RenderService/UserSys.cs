@@ -19,7 +19,7 @@ namespace RenderService
         public static readonly object Sync = new object();
         /// <summary>User id → profile fields as saved.</summary>
         public static readonly Dictionary<string, Dictionary<string, string>> Profiles = new Dictionary<string, Dictionary<string, string>>();
-        /// <summary>Phone or email → the code sent to it (a test reads it, or sets it for a phone).</summary>
+        /// <summary>Email → the code sent to it (a test reads it).</summary>
         public static readonly Dictionary<string, string> Codes = new Dictionary<string, string>();
         /// <summary>Suggestions: id → fields (UserID, suggesttitle, suggestcontent, suggestcontact, read).</summary>
         public static readonly Dictionary<int, Dictionary<string, string>> Suggestions = new Dictionary<int, Dictionary<string, string>>();
@@ -190,7 +190,8 @@ namespace RenderService
 
     public partial class UserService
     {
-        /// <summary>resetInfo: oldpwd, newPwd, newPwdSc. The user is the logged-in one whose password is oldpwd.</summary>
+        /// <summary>resetInfo: oldpwd, newPwd, newPwdSc, as typed. The user is the logged-in one whose password is oldpwd;
+        /// passwords are compared and kept as the login sends them (their digest).</summary>
         public bool PersonalAltPasswd(out string mesg, Dictionary<string, string> resetInfo)
         {
             string oldpwd, newPwd, newPwdSc;
@@ -202,11 +203,8 @@ namespace RenderService
                 mesg = "两次输入密码不一致";
                 return false;
             }
-            List<string> names;
-            lock (RenderServiceHost.Store.Logins)
-                names = RenderServiceHost.Store.Logins.Values.Distinct().ToList();
-            foreach (string name in names)
-                if (RenderServiceHost.Store.Check(name, oldpwd) != null && RenderServiceHost.Store.SetPassword(name, newPwd))
+            foreach (string name in RenderServiceHost.Store.LoggedIn())
+                if (RenderServiceHost.Store.Check(name, LoginState.Md5(oldpwd)) != null && RenderServiceHost.Store.SetPassword(name, LoginState.Md5(newPwd)))
                 {
                     mesg = "修改密码成功";
                     return true;
@@ -240,38 +238,28 @@ namespace RenderService
             return UserInfoSave(out mesg, userid, registerInfo);
         }
 
-        /// <summary>The profile saved for the user of that name, in resultDic.</summary>
+        /// <summary>The user of that name as the login answers it (null when unknown); its saved profile in resultDic.</summary>
         public RenderUser MonitorGetUserInfo(out Dictionary<string, object> resultDic, string username)
         {
             resultDic = new Dictionary<string, object>();
+            RenderUser user = RenderServiceHost.Store.User(username);
+            Dictionary<string, string> profile;
             lock (UserSysState.Sync)
-                foreach (var kv in UserSysState.Profiles)
-                    if (kv.Value.ContainsKey("User_Name") && kv.Value["User_Name"] == username)
-                    {
-                        foreach (var f in kv.Value)
-                            resultDic[f.Key] = f.Value;
-                        int id;
-                        int.TryParse(kv.Key, out id);
-                        return new RenderUser { User_Id = id, User_Name = username };
-                    }
-            return null;
+                if (user != null && UserSysState.Profiles.TryGetValue(user.User_Id.ToString(), out profile))
+                    foreach (var f in profile)
+                        resultDic[f.Key] = f.Value;
+            return user;
         }
 
+        /// <summary>The code is the one the validate service sent to newphone (LoginState).</summary>
         public bool ReBindPhone(out string mesg, string oldphone, string newphone, string code)
         {
-            string sent;
-            lock (UserSysState.Sync)
-                if (newphone == null || !UserSysState.Codes.TryGetValue(newphone, out sent) || sent != code)
-                {
-                    mesg = "验证码错误";
-                    return false;
-                }
-                else
-                {
-                    UserSysState.Codes.Remove(newphone);
-                    foreach (var p in UserSysState.Profiles.Values.Where(p => p.ContainsKey("User_Phone") && p["User_Phone"] == oldphone))
-                        p["User_Phone"] = newphone;
-                }
+            if (!LoginState.CheckCode(newphone, code))
+            {
+                mesg = "验证码错误";
+                return false;
+            }
+            RenderServiceHost.Store.SetPhone(oldphone, newphone);
             mesg = "绑定成功";
             return true;
         }

@@ -309,11 +309,14 @@ namespace NORDENIA.Base.Services
         private RenderUser lastUpdateUser;
 
         /// <summary>
-        /// The user service has no read of a user: the signed-in user is the last known one.
+        /// Reads the signed-in user afresh from the user service (its balance among the rest), for GetLastUpdateUser.
         /// </summary>
         public void UpdateUserInfo(Action done)
         {
-            lastUpdateUser = UserConfig.CurrentUser;
+            RenderUser user = null;
+            Dictionary<string, object> dic;
+            Client.Invoke(channel => user = channel.MonitorGetUserInfo(out dic, UserConfig.UserName));
+            lastUpdateUser = user;
             if (done != null)
                 done();
         }

@@ -85,6 +85,47 @@ namespace NORDENIA.Tests.Login
             Assert.True(forced.Wait(5000));
             GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister(this);
         }
+
+        [Fact]
+        public void AnAccountOfTheUsersFileLogsInIsRegisteredAndKeepsItsIdThroughAReset()
+        {
+            const string phone = "13800000008";
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, phone + " secret\n");
+            RenderServiceHost.Store.LoadUsers(file);
+            string mesg;
+            int id = new LoginDataService().Login(new LoginModel { UserName = phone }, LoginTool.Instance.UserMd5("secret"), out mesg).User_Id;
+            UserServiceHelper helper = new UserServiceHelper();
+            Assert.True(helper.InvokeHasRegister(phone));
+
+            SendCode(phone);
+            Assert.False(OAuthResult.SetCurrentUser(helper.OAuthRegister(new RegUserModel { UserName = phone, RandomCode = LoginState.LastCode(phone) }, "WebChat", "wx8"), out mesg));
+            Assert.Equal("该手机号已注册", mesg);
+            RegUserModel model = new RegUserModel { UserName = phone, RandomCode = LoginState.LastCode(phone), UserPwdOne = "pw4", UserPwdTwo = "pw4" };
+            Assert.True(helper.UpdatePwd(model, out mesg));
+            Assert.Equal(id, new LoginDataService().Login(new LoginModel { UserName = phone }, LoginTool.Instance.UserMd5("pw4"), out mesg).User_Id);
+        }
+
+        [Fact]
+        public void TheUserAtLoginCarriesWhatTheAccountKeeps()
+        {
+            const string phone = "13800000009";
+            RenderServiceHost.Store.AddUser(phone, LoginTool.Instance.UserMd5("pw"));
+            LoginDataService service = new LoginDataService();
+            string mesg;
+            Assert.NotNull(service.Login(new LoginModel { UserName = phone }, LoginTool.Instance.UserMd5("pw"), out mesg));
+            UserServiceHelper helper = new UserServiceHelper();
+            Assert.True(helper.UpdateUser(new NORDENIA.Base.Model.Main.UserInfoModel { User_NickName = "nick", User_QQ = "12345", User_City = "330100", User_District = "330102", User_Email = "u@example.com" }, out mesg));
+            Assert.True(helper.UpdateUserData(new Dictionary<string, string> { { "User_ImgPostfix", ".png" } }, out mesg));
+            lock (MoneyState.Current)
+                MoneyState.Current.Balances[UserConfig.UserId] = 88.5;
+
+            Assert.NotNull(service.Login(new LoginModel { UserName = phone }, LoginTool.Instance.UserMd5("pw"), out mesg));
+            NORDENIA.Base.UserService.RenderUser user = UserConfig.CurrentUser;
+            Assert.Equal(new[] { phone, "u@example.com", "nick", "12345", "330100", "330102", ".png" },
+                new[] { user.User_Phone, user.User_Email, user.User_NickName, user.User_QQ, user.User_City, user.User_District, user.User_ImgPostfix });
+            Assert.Equal(88.5m, user.User_Balance);
+        }
     }
 
     [Collection("RenderService")]

@@ -5,6 +5,7 @@ using NORDENIA.Base.AlipayService;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.ServiceTools;
+using NORDENIA.Base.Tools;
 using NORDENIA.Base.UserService;
 using MoneyState = RenderService.MoneyState;
 using RenderServiceHost = RenderService.RenderServiceHost;
@@ -21,8 +22,8 @@ namespace NORDENIA.Tests.Money
 
         public MoneyFixture()
         {
-            RenderServiceHost.Store.AddUser("boss", "pw");
-            var cfg = new Dictionary<string, string> { { "passwd", "pw" } };
+            RenderServiceHost.Store.AddUser("boss", LoginTool.Instance.UserMd5("pw"));
+            var cfg = new Dictionary<string, string> { { "passwd", LoginTool.Instance.UserMd5("pw") } };
             Dictionary<string, object> dic;
             UserId = new UserServiceHelper().InvokeLogin("boss", out dic, ref cfg).User_Id.ToString();
         }

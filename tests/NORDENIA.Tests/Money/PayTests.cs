@@ -46,6 +46,10 @@ namespace NORDENIA.Tests.Money
                 Assert.True(MoneyState.MarkPaid(qr));
                 Assert.True(done.Wait(5000));
                 Assert.Equal(before + 100, balance);
+                // 我已支付 reads the user afresh: the server's balance.
+                var user = new UserServiceHelper();
+                user.UpdateUserInfo(null);
+                Assert.Equal((decimal)(before + 100), user.GetLastUpdateUser().User_Balance);
                 Assert.False(MoneyState.MarkPaid(qr));
             }
             finally

@@ -6,6 +6,7 @@ using NORDENIA.Base;
 using NORDENIA.Base.ServerService;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.ServiceTools;
+using NORDENIA.Base.Tools;
 using NORDENIA.Base.UserService;
 using Peach.Core.Versions;
 using RenderServiceHost = RenderService.RenderServiceHost;
@@ -20,7 +21,7 @@ namespace NORDENIA.Tests.Plumbing
     {
         public PlumbingFixture()
         {
-            RenderServiceHost.Store.AddUser("alice", "secret");
+            RenderServiceHost.Store.AddUser("alice", LoginTool.Instance.UserMd5("secret"));
         }
     }
 
@@ -32,13 +33,13 @@ namespace NORDENIA.Tests.Plumbing
         {
             var helper = new UserServiceHelper();
             Dictionary<string, object> resultDic;
-            var cfg = new Dictionary<string, string> { { "passwd", "secret" } };
+            var cfg = new Dictionary<string, string> { { "passwd", LoginTool.Instance.UserMd5("secret") } };
             var user = helper.InvokeLogin("alice", out resultDic, ref cfg);
             Assert.Equal("alice", user.User_Name);
             Assert.Equal(0, Convert.ToInt32(resultDic["StatusCode"]));
             Assert.True(cfg.ContainsKey("loginid"));
 
-            var wrong = new Dictionary<string, string> { { "passwd", "guess" } };
+            var wrong = new Dictionary<string, string> { { "passwd", LoginTool.Instance.UserMd5("guess") } };
             var refused = helper.InvokeLogin("alice", out resultDic, ref wrong);
             Assert.Null(refused.User_Name);
             Assert.NotEqual(0, Convert.ToInt32(resultDic["StatusCode"]));

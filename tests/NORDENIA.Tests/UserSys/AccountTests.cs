@@ -7,6 +7,7 @@ using NORDENIA.Base.Model.Sys;
 using NORDENIA.Base.Serives;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.ServiceTools;
+using NORDENIA.Base.Tools;
 using RenderService;
 using Xunit;
 
@@ -17,8 +18,8 @@ namespace NORDENIA.Tests.UserSys
     {
         public UserSysFixture()
         {
-            RenderServiceHost.Store.AddUser("usys", "pw1");
-            var cfg = new Dictionary<string, string> { { "passwd", "pw1" } };
+            RenderServiceHost.Store.AddUser("usys", LoginTool.Instance.UserMd5("pw1"));
+            var cfg = new Dictionary<string, string> { { "passwd", LoginTool.Instance.UserMd5("pw1") } };
             Dictionary<string, object> result;
             var user = new UserServiceHelper().InvokeLogin("usys", out result, ref cfg);
             UserConfig.SetCurrentUser(user, cfg["loginid"]);
@@ -41,9 +42,9 @@ namespace NORDENIA.Tests.UserSys
             Assert.Equal("修改密码成功", mesg);
             // Login now takes the new password, not the old one.
             Dictionary<string, object> result;
-            var cfg = new Dictionary<string, string> { { "passwd", "pw1" } };
+            var cfg = new Dictionary<string, string> { { "passwd", LoginTool.Instance.UserMd5("pw1") } };
             Assert.Equal(0, helper.InvokeLogin("usys", out result, ref cfg).User_Id);
-            cfg = new Dictionary<string, string> { { "passwd", "new1" } };
+            cfg = new Dictionary<string, string> { { "passwd", LoginTool.Instance.UserMd5("new1") } };
             Assert.Equal(Convert.ToInt32(UserConfig.UserId), helper.InvokeLogin("usys", out result, ref cfg).User_Id);
             Assert.True(helper.InvokePersonalAltPasswd(out mesg, "new1", "pw1", "pw1"));
         }
@@ -63,11 +64,15 @@ namespace NORDENIA.Tests.UserSys
         [Fact]
         public void PhoneIsBoundOnlyWithTheCodeSentToIt()
         {
-            UserSysState.Codes["13900000001"] = "4321";
+            const string phone = "13900000001";
+            Assert.Equal("250", NORDENIA.Tests.Login.LoginTests.SendCode(phone));
             string mesg;
             var helper = new UserServiceHelper();
-            Assert.False(helper.InvokeReBindPhone("13900000000", "13900000001", "0000", out mesg));
-            Assert.True(helper.InvokeReBindPhone("13900000000", "13900000001", "4321", out mesg));
+            Assert.False(helper.InvokeReBindPhone(UserConfig.CurrentUser.User_Phone, phone, "000000", out mesg));
+            Assert.True(helper.InvokeReBindPhone(UserConfig.CurrentUser.User_Phone, phone, LoginState.LastCode(phone), out mesg));
+            // The user read afresh (as 我已支付 and the sign page do) has the new phone.
+            helper.UpdateUserInfo(null);
+            Assert.Equal(phone, helper.GetLastUpdateUser().User_Phone);
         }
 
         [Fact]
