@@ -387,15 +387,13 @@ namespace RenderService
             DataSet result;
             try
             {
-                // The switch grid's table (Switch.cs), the record grids' (Records.cs) and the coupon list's (Settings.cs) are picked by their key too.
+                // The switch grid's table (Switch.cs), the record grids' (Records.cs) and the package list's (Packages.cs) are picked by their key too.
                 if (MainKey == SwitchStore.MainKey)
                     result = SwitchStore.Query(Convert.ToInt32(user), sqlstr, start, count, jobName as string);
                 else if (RecordStore.Handles(MainKey))
                     result = RecordStore.Query(Convert.ToInt32(user), sqlstr, MainKey, start, count, jobName as string, param.ContainsKey("ChildAccountCode") ? param["ChildAccountCode"] as string : null);
                 else if (PackageStore.Handles(MainKey))
                     result = PackageStore.Query(Convert.ToInt32(user), MainKey, start, count);
-                else if (CouponStore.Handles(MainKey))
-                    result = CouponStore.Query(Convert.ToInt32(user), param.ContainsKey("KindArr") ? Convert.ToString(param["KindArr"]) : null, start, count);
                 else
                     result = TaskStore.Query(condition, MainKey, sort as string, start, count, jobName as string);
             }

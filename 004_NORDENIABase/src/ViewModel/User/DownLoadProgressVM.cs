@@ -18,7 +18,7 @@ namespace NORDENIA.Base.ViewModel.User
     /// View model that drives one download into a chosen folder through a modal progress window,
     /// then runs a follow-up action once the transfer completes.
     /// </summary>
-    public partial class DownLoadProgressVM:ViewModelBase
+    public class DownLoadProgressVM:ViewModelBase
     {
         #region Field
         /// <summary>

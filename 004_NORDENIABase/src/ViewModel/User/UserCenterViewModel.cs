@@ -1,5 +1,6 @@
 using NORDENIA.Base.Model;
 using NORDENIA.ConfigTools;
+using NORDENIA.ConfigTools.Model;
 using NORDENIA.Controls;
 using GalaSoft.MvvmLight.Command;
 using System;
@@ -36,16 +37,6 @@ namespace NORDENIA.Base.ViewModel.User
 
 
         private DownLoadProgressVM Vm;
-
-        /// <summary>
-        /// The package buttons may be used (handed to the list's isBtnEnable).
-        /// </summary>
-        private bool isPackageBtnEnable = true;
-
-        /// <summary>
-        /// A package is being made and its coupon use not yet recorded.
-        /// </summary>
-        private bool IsClientLog;
         public RelayCommand ChargeSwitchCmd { get; set; }
         public RelayCommand PersonalInfoCmd { get; set; }
         public RelayCommand<string> SelectKindCmd { get; set; }
@@ -67,7 +58,6 @@ namespace NORDENIA.Base.ViewModel.User
         public UserCenterViewModel()
         {
             _DataVM = new UserCouponListViewModel();
-            KindList = new ObservableCollection<int>();
 
             this.ChargeSwitchCmd = new RelayCommand(() =>
             {
@@ -193,9 +183,9 @@ namespace NORDENIA.Base.ViewModel.User
             {
                 // A new filter always restarts at page 1, so it never lands on a page past the end
                 // of a shorter result.
-                DataVM.CurrentPage = 1;
+                DataVM.Index = 1;
                 UserCouponListViewModel.QueryParameter.KindArr = new[] { kindstr };
-                DataVM.GetData(true);
+                DataVM.GetData(1);
             }
         }
 
@@ -380,8 +370,8 @@ namespace NORDENIA.Base.ViewModel.User
                     {
                         // Reloads from page 1 so consumed coupons drop out, then completes the bar
                         // at 100 and re-enables packaging.
-                        DataVM.CurrentPage = 1;
-                        DataVM.GetData(true);
+                        DataVM.Index = 1;
+                        DataVM.GetData(1);
                         UIManager.ShowSmallLoad("");
 
                         Vm.UpdateProgress(100, 100);
