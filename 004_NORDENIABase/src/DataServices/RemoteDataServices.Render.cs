@@ -1,6 +1,7 @@
-// Left out of the build: the render-agent rows (size, servers, outpath, ...), agent states and local
-// render-file uploads of another version of the program; nothing in this program reaches them and
-// their types (RenderSingleAgent, RenderTimeSpan, Cloud2DCG9Common, RenderLocalFile, ...) are absent.
+// Left out of the build: the render-agent rows (size, servers, outpath, ...) and agent states of
+// another version of the program, which nothing calls, and overrides of the duplex callback's upload,
+// stop and compress handlers whose bodies need types that are absent (RenderSingleAgent, RenderTimeSpan,
+// Cloud2DCG9Common, RenderLocalFile, ...); TaskCallBack.cs handles those callbacks.
 using NORDENIA.Base.Model;
 using NORDENIA.Base.Services;
 using System;

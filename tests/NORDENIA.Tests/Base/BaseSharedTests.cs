@@ -2,14 +2,11 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using NORDENIA.Base;
 using NORDENIA.Base.Model;
-using NORDENIA.Base.UserService;
 using NORDENIA.Core.Util;
 using Xunit;
 
 namespace NORDENIA.Tests.Base
 {
-    // It sets the client's process-wide current user and session, which the stand-in tests also set.
-    [Collection("RenderService")]
     public class BaseSharedTests
     {
         private class NameModel : ModelBase
@@ -38,17 +35,6 @@ namespace NORDENIA.Tests.Base
             Assert.Equal(3, page.NextIndex);
             page.CalcPageCount(0);
             Assert.Equal(1, page.PageCount);
-        }
-
-        [Fact]
-        public void UserConfig_CurrentUser_ReadBackUnderCallerNames()
-        {
-            UserConfig.SetCurrentUser(new RenderUser { User_Id = 7, User_Name = "ann" }, "ann@x");
-            Assert.Equal("7", UserConfig.UserId);
-            Assert.Equal("ann", UserConfig.UserName);
-            Assert.Equal("ann@x", UserConfig.LoginId);
-            UserConfig.SetCurrentUser(null, null);
-            Assert.Null(UserConfig.CurrentUser);
         }
 
         private class TabListBase

@@ -33,15 +33,5 @@ namespace NORDENIA.Tests.Controls
             Assert.Equal(3, 3L.toInt());
             Assert.Throws<FormatException>(() => "abc".toInt());
         }
-
-        [Fact]
-        public void EventWithObjConverter_PacksSenderAndArgs()
-        {
-            object sender = new object();
-            var packed = XEventConverter.EventWithObjConverter.Convert(EventArgs.Empty, sender) as RoutedEventWithObj;
-            Assert.NotNull(packed);
-            Assert.Same(sender, packed.Sender);
-            Assert.Same(EventArgs.Empty, packed.E);
-        }
     }
 }

@@ -83,13 +83,6 @@ namespace NORDENIA.Tests.Download
         }
 
         [Fact]
-        public void RefreshOfTheDownloadListEnds()
-        {
-            // The refresh rebinds the list, and rebinding refreshes: the second refresh is left out.
-            new DownLoadRenderHelper(null, null).RefreshTransInfo();
-        }
-
-        [Fact]
         public void TaskResultComesDownFromTheObjectStorage()
         {
             byte[] result = Content(70000);

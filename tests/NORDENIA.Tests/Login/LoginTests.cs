@@ -181,14 +181,6 @@ namespace NORDENIA.Tests.Login
     public class LoginStoreTests
     {
         [Fact]
-        public void TheLoginTableHasTheColumnsTheStoreReads()
-        {
-            string sql = new BJJLOGIN().GetCreateSql();
-            foreach (string column in new[] { "LOGIN_NAME", "LOGIN_PHONE", "LOGIN_TIME", "LOGIN_FLAG", "LOGIN_IMAGE" })
-                Assert.Contains(column + " ", sql);
-        }
-
-        [Fact]
         public void ARememberedPasswordComesBackOnlyForItsAccount()
         {
             LoginTool tool = LoginTool.Instance;

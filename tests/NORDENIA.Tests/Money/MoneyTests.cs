@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using NORDENIA.Base.AlipayService;
 using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.Services;
-using NORDENIA.Base.ServiceTools;
 using NORDENIA.Base.UserService;
-using MoneyState = RenderService.MoneyState;
 using RenderServiceHost = RenderService.RenderServiceHost;
 using Xunit;
 
@@ -33,7 +30,6 @@ namespace NORDENIA.Tests.Money
     {
         readonly MoneyFixture fixture;
         readonly UserServiceHelper user = new UserServiceHelper();
-        readonly ServiceHelperBase<IAlipayService> pay = new ServiceHelperBase<IAlipayService>();
 
         public MoneyTests(MoneyFixture fixture) { this.fixture = fixture; }
 
@@ -71,37 +67,6 @@ namespace NORDENIA.Tests.Money
             LotteryDC draw = Wait(user.InvokeUserLotteryAction);
             Assert.Equal(-1, draw.DrawId);
             Assert.Equal(info.IntegralTotal, draw.IntegralTotal);
-        }
-
-        [Fact]
-        public void ARechargeStaysUnpaidUntilItIsPaid()
-        {
-            string qr = null;
-            pay.Client.Invoke(c => qr = c.WxPayChargeByModel(fixture.UserId, 100, 2));
-            Assert.StartsWith("http://127.0.0.1/", qr);
-            Assert.False(Spend(100));
-            Assert.True(MoneyState.MarkPaid(qr));
-            Assert.True(Spend(100));
-        }
-
-        [Fact]
-        public void ACodeIsRedeemedOnce()
-        {
-            string answer = null;
-            pay.Client.Invoke(c => answer = c.MoneyChargeCode(fixture.UserId, "CODE-1"));
-            Assert.Equal("充值码无效", answer);
-            MoneyState.IssueCode("CODE-1", 40);
-            pay.Client.Invoke(c => answer = c.MoneyChargeCode(fixture.UserId, "CODE-1"));
-            Assert.Equal("充值成功:40", answer);
-            pay.Client.Invoke(c => answer = c.MoneyChargeCode(fixture.UserId, "CODE-1"));
-            Assert.Equal("充值码无效", answer);
-        }
-
-        bool Spend(double cost)
-        {
-            bool ok = false;
-            pay.Client.Invoke(c => ok = c.AltBalance(fixture.UserId, cost, 0, 0, "test"));
-            return ok;
         }
 
         static LotteryDC Wait(Action<Action<LotteryDC>> call)

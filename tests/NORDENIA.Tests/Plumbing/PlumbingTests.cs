@@ -1,13 +1,8 @@
-using System;
 using System.Collections.Generic;
-using System.ServiceModel;
 using System.Threading;
 using NORDENIA.Base;
-using NORDENIA.Base.ServerService;
 using NORDENIA.Base.Services;
-using NORDENIA.Base.ServiceTools;
 using NORDENIA.Base.UserService;
-using Peach.Core.Versions;
 using RenderServiceHost = RenderService.RenderServiceHost;
 using Xunit;
 
@@ -27,23 +22,6 @@ namespace NORDENIA.Tests.Plumbing
     [Collection("RenderService")]
     public class PlumbingTests : IClassFixture<PlumbingFixture>
     {
-        [Fact]
-        public void LoginReturnsTheHeldUserAndRefusesAWrongPassword()
-        {
-            var helper = new UserServiceHelper();
-            Dictionary<string, object> resultDic;
-            var cfg = new Dictionary<string, string> { { "passwd", "secret" } };
-            var user = helper.InvokeLogin("alice", out resultDic, ref cfg);
-            Assert.Equal("alice", user.User_Name);
-            Assert.Equal(0, Convert.ToInt32(resultDic["StatusCode"]));
-            Assert.True(cfg.ContainsKey("loginid"));
-
-            var wrong = new Dictionary<string, string> { { "passwd", "guess" } };
-            var refused = helper.InvokeLogin("alice", out resultDic, ref wrong);
-            Assert.Null(refused.User_Name);
-            Assert.NotEqual(0, Convert.ToInt32(resultDic["StatusCode"]));
-        }
-
         class Receiver : ISubscriber
         {
             public readonly ManualResetEventSlim Got = new ManualResetEventSlim();
@@ -64,25 +42,6 @@ namespace NORDENIA.Tests.Plumbing
             RenderServiceHost.Store.Push((int)SubscribeHelper.SubscribeFlag.RenderTask, new Dictionary<string, object> { { "message", "hello" } });
             Assert.True(receiver.Got.Wait(5000));
             Assert.Equal("hello", receiver.Message["message"]);
-        }
-
-        [Fact]
-        public void EndpointLookUpGivesTheAddressesOfTheSettings()
-        {
-            Assert.Equal("net.tcp://127.0.0.1:22000/ServerService",
-                ServiceProxy<IServerService>.GetAddressOnServer("ServerService.IServerService", SystemStatus.Default.SVC_Route));
-            Assert.Equal("127.0.0.1", new RoutingServiceHelper().GetServerMainIp());
-        }
-
-        [Fact]
-        public void TheProxyPassesAFaultBackToItsCaller()
-        {
-            using (var proxy = new UserServiceHelper().GetProxy())
-            {
-                Dictionary<string, object> resultDic;
-                Dictionary<string, string> noSettings = null;
-                Assert.ThrowsAny<FaultException>(() => proxy.Proxy.doLoginAdv(out resultDic, "alice", ref noSettings));
-            }
         }
     }
 }

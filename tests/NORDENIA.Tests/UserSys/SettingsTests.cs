@@ -12,11 +12,14 @@ namespace NORDENIA.Tests.UserSys
     public class SettingsStoreTests
     {
         [Fact]
-        public void TheSettingsTableHasTheColumnsTheStoreReads()
+        public void TheSettingsAndLoginTablesHaveTheColumnsTheStoreReads()
         {
-            // LocalDbTools and VarTools read and write these columns; the table is made from the entity.
+            // LocalDbTools and VarTools read and write these columns; the tables are made from the entities.
             string sql = new BJJSET().GetCreateSql();
             foreach (string column in new[] { "SET_ID", "SET_KEY", "SET_VALUE", "SET_USERNAME", "SET_SWITCH", "SET_ATTACH" })
+                Assert.Contains(column + " ", sql);
+            sql = new BJJLOGIN().GetCreateSql();
+            foreach (string column in new[] { "LOGIN_NAME", "LOGIN_PHONE", "LOGIN_TIME", "LOGIN_FLAG", "LOGIN_IMAGE" })
                 Assert.Contains(column + " ", sql);
         }
     }
