@@ -25,6 +25,9 @@ namespace NORDENIA.Tests
         public virtual void Dispose()
         {
             ChannelFactories.CloseFactories();
+            // Mono's listener still reads the sessions the clients just closed; closing the hosts
+            // under those reads can end the test process.
+            System.Threading.Thread.Sleep(500);
             RenderServiceHost.Stop();
         }
     }

@@ -36,16 +36,30 @@ namespace NORDENIA.Base.ServiceTools
 
         /// <summary>
         /// Opens a channel of the pooled factory for the named endpoint configuration; a callback
-        /// makes it duplex, an address replaces the configured one.
+        /// makes it duplex, an address replaces the configured one. The open waits at most the
+        /// binding's open timeout (Mono reads the answer to the connection's preamble with no time
+        /// limit, and a connection its listener lost is never answered); with no answer that channel
+        /// is left (aborting it would abort the pooled factory too) and the open is tried once more
+        /// on a new connection, a second miss throwing TimeoutException.
         /// </summary>
         public ServiceProxy(InstanceContext callback, string endpointConfigname, string address = null, List<string> cryptoplist = null)
             : base(typeof(TChannel))
         {
             ChannelFactory<TChannel> factory = ChannelFactories.GetFactory<TChannel>(callback, endpointConfigname, address, cryptoplist);
             _closeTimeout = factory.Endpoint.Binding.CloseTimeout;
-            channel = factory.CreateChannel();
-            innerchannel = (ICommunicationObject)channel;
-            innerchannel.Open();
+            for (int attempt = 0; ; attempt++)
+            {
+                channel = factory.CreateChannel();
+                innerchannel = (ICommunicationObject)channel;
+                IAsyncResult opening = innerchannel.BeginOpen(null, null);
+                if (opening.AsyncWaitHandle.WaitOne(factory.Endpoint.Binding.OpenTimeout))
+                {
+                    innerchannel.EndOpen(opening);
+                    return;
+                }
+                if (attempt == 1)
+                    throw new TimeoutException("No answer opening " + factory.Endpoint.Address);
+            }
         }
 
         public ServiceProxy(string endpointConfigname, List<string> cryptoplist = null)

@@ -39,7 +39,7 @@ namespace NORDENIA.Tests.UserSys
             var helper = new UserServiceHelper();
             new CompetitorInspect(helper).DoInspect();
             new HardWareInSpect(helper).DoInspect();
-            Assert.True(SpinWait.SpinUntil(() => { lock (UserSysState.Sync) return UserSysState.HardwareReports.Count > 0; }, 5000));
+            Assert.True(SpinWait.SpinUntil(() => { lock (UserSysState.Sync) return UserSysState.HardwareReports.Count > 0; }, 20000));
             lock (UserSysState.Sync)
             {
                 Assert.Equal(Environment.MachineName, UserSysState.HardwareReports[0]["MACHINENAME"]);
