@@ -39,6 +39,9 @@ namespace RenderService
         public static void Start(int port = DefaultPort)
         {
             Store = new RenderStore();
+            // The profiles belong to the accounts of this run (ids start again at 1).
+            lock (UserSysState.Sync)
+                UserSysState.Profiles.Clear();
             PagePort = port + 10;
             OAuthPage.Open();
             Host(typeof(ServerService), typeof(IServerService), port, "ServerService");
