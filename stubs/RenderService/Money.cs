@@ -39,11 +39,6 @@ namespace RenderService
         [DataMember] public bool IsSuccessed { get; set; }
     }
 
-    [DataContract(Name = "RenderBanlance", Namespace = "http://schemas.datacontract.org/2004/07/CloudRender.Db.Entity")]
-    public class RenderBanlance
-    {
-    }
-
     /// <summary>
     /// What the money stand-in keeps, per user (by name for points, by id for balances and
     /// enterprises); renewed with each RenderServiceHost.Start.
@@ -59,7 +54,6 @@ namespace RenderService
         public readonly Dictionary<string, Points> PointsByUser = new Dictionary<string, Points>();
         public readonly Dictionary<string, Order> Orders = new Dictionary<string, Order>();
         public readonly Dictionary<string, double> Balances = new Dictionary<string, double>();
-        public readonly Dictionary<string, double> Codes = new Dictionary<string, double>();
         public readonly Dictionary<string, List<Child>> Children = new Dictionary<string, List<Child>>();
         public readonly HashSet<string> EnpApplied = new HashSet<string>();
         /// <summary>The plan price list (TransferService GetPlusItems): a month and a quarter plan; a test may add more (AddPlusItem).</summary>
@@ -153,13 +147,6 @@ namespace RenderService
             }
             RenderServiceHost.Store.Push(128, new Dictionary<string, object> { { "message", "{\"balance\":" + balance.ToString(System.Globalization.CultureInfo.InvariantCulture) + "}" } });
             return true;
-        }
-
-        /// <summary>Issues a recharge code worth value (a test's own call).</summary>
-        public static void IssueCode(string code, double value)
-        {
-            lock (Current)
-                Current.Codes[code] = value;
         }
 
         public double Balance(string userid)
@@ -417,18 +404,6 @@ namespace RenderService
 
         [OperationContract(Action = "http://tempuri.org/IAlipayService/PlusWebPayByModel", ReplyAction = "http://tempuri.org/IAlipayService/PlusWebPayByModelResponse")]
         string PlusWebPayByModel(string username, string userid, double cost, int plusid, int modelkind);
-
-        [OperationContract(Action = "http://tempuri.org/IAlipayService/BalanceQuery", ReplyAction = "http://tempuri.org/IAlipayService/BalanceQueryResponse")]
-        RenderBanlance BalanceQuery(string username, string userid);
-
-        [OperationContract(Action = "http://tempuri.org/IAlipayService/AltBalance", ReplyAction = "http://tempuri.org/IAlipayService/AltBalanceResponse")]
-        bool AltBalance(string userid, double cost, double donatecost, double Integra, string subject);
-
-        [OperationContract(Action = "http://tempuri.org/IAlipayService/MoneyChargeCode", ReplyAction = "http://tempuri.org/IAlipayService/MoneyChargeCodeResponse")]
-        string MoneyChargeCode(string userid, string code);
-
-        [OperationContract(Action = "http://tempuri.org/IAlipayService/Refund", ReplyAction = "http://tempuri.org/IAlipayService/RefundResponse")]
-        string Refund(Dictionary<string, object> refundInfo, int[] taskids);
     }
 
     public partial class AlipayService
@@ -442,40 +417,6 @@ namespace RenderService
         public string PlusWxPayByModel(string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost, plusid, modelkind); }
         public string PlusAliPayByModel(string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost, plusid, modelkind); }
         public string PlusWebPayByModel(string username, string userid, double cost, int plusid, int modelkind) { return M.NewOrder(userid, cost, plusid, modelkind); }
-
-        public RenderBanlance BalanceQuery(string username, string userid) { return new RenderBanlance(); }
-
-        /// <summary>Takes cost from the balance; false when the balance is short.</summary>
-        public bool AltBalance(string userid, double cost, double donatecost, double Integra, string subject)
-        {
-            lock (M)
-            {
-                if (M.Balance(userid) < cost)
-                    return false;
-                M.Balances[userid] = M.Balance(userid) - cost;
-                return true;
-            }
-        }
-
-        /// <summary>A code issued by a test credits its value once.</summary>
-        public string MoneyChargeCode(string userid, string code)
-        {
-            lock (M)
-            {
-                double value;
-                if (code == null || !M.Codes.TryGetValue(code, out value))
-                    return "充值码无效";
-                M.Codes.Remove(code);
-                M.Balances[userid] = M.Balance(userid) + value;
-                return "充值成功:" + value;
-            }
-        }
-
-        /// <summary>No payment completes here, so nothing is refunded.</summary>
-        public string Refund(Dictionary<string, object> refundInfo, int[] taskids)
-        {
-            return "无可退款的支付";
-        }
     }
 
     public partial interface ITransferService
