@@ -80,6 +80,8 @@ namespace RenderService
             Start(port);
             if (args.Length > 1)
                 Store.LoadUsers(args[1]);
+            if (args.Length > 2)
+                SwitchStore.LoadJobs(Store, args[2]);
             Console.WriteLine("Render service stand-in on net.tcp://127.0.0.1:" + port + "/ ; Enter stops it.");
             Console.ReadLine();
             Stop();

@@ -55,6 +55,18 @@ namespace RenderService
         }
 
         /// <summary>
+        /// The user of that name, else null.
+        /// </summary>
+        public RenderUser Find(string name)
+        {
+            lock (sync)
+            {
+                RenderUser user;
+                return name != null && users.TryGetValue(name, out user) ? user : null;
+            }
+        }
+
+        /// <summary>
         /// Changes a known user's password; false for an unknown name.
         /// </summary>
         public bool SetPassword(string name, string password)

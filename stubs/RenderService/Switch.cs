@@ -1,7 +1,8 @@
 // Stand-in of the render service (stubs/RenderService), version switch grid: not the real server.
 // The switch tab pages through the task service's GetRemoteData with MainKey MaxVerSwitch_Id; this
 // file answers it from the switch jobs TransferStore keeps (Transfer.cs). The column status is
-// 0 created, 1 uploading, 2 uploaded, 3 switched (the grid's first view asks for status=3), 5 stopped.
+// 0 created, 1 uploading, 2 uploaded, 3 switched, 5 stopped. The jobs a user holds before any push
+// are the host's data: the stand-in loads them at start (LoadJobs) as it loads users.
 // A switched job's result "sent by e-mail" goes to an outbox kept here (no mail is sent); a started
 // switch is announced to the subscribed clients (VerSwitch, 4).
 using System;
@@ -10,6 +11,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 
 namespace RenderService
 {
@@ -32,14 +34,46 @@ namespace RenderService
             lock (TransferStore.Sync)
                 foreach (StoredFile f in TransferStore.Switches.Values)
                 {
-                    // The client's path is a Windows one.
-                    string name = Path.GetFileName((f.ClientPath ?? "").Replace('\\', '/'));
-                    t.Rows.Add(f.Id, f.UserId, name, f.Version, name, null, f.Status == 4 ? 3 : f.Status);
+                    string name = FileName(f);
+                    // A job with no file yet shows its own name.
+                    t.Rows.Add(f.Id, f.UserId, name == "" ? f.JobName : name, f.Version, name, null, f.Status == 4 ? 3 : f.Status);
                 }
+            // The grid's status=3 is its choice "仅限于当前账戶任务显示": this account's own jobs.
+            condition = Regex.Replace(condition ?? "", @"\bstatus\s*=\s*3\b", "MaxVerSwitch_UserId=" + userId, RegexOptions.IgnoreCase);
             DataRow[] rows = t.Select("MaxVerSwitch_UserId=" + userId + (string.IsNullOrWhiteSpace(condition) ? "" : " AND (" + condition + ")"), MainKey);
             if (!string.IsNullOrEmpty(jobName))
                 rows = rows.Where(r => ((string)r["JobName"]).Contains(jobName)).ToArray();
             return TaskStore.Page(t, rows, start, count);
+        }
+
+        /// <summary>The name of the file a job uploads (the client's path is a Windows one).</summary>
+        public static string FileName(StoredFile job)
+        {
+            return Path.GetFileName((job.ClientPath ?? "").Replace('\\', '/'));
+        }
+
+        /// <summary>A switch job the service holds for the user: its name (a file name pattern) and
+        /// the version it switches to; its id.</summary>
+        public static int AddJob(int userId, string jobName, string version)
+        {
+            lock (TransferStore.Sync)
+            {
+                int id = TransferStore.NextSwitchId();
+                TransferStore.Switches[id] = new StoredFile { Id = id, UserId = userId, JobName = jobName, Version = version };
+                return id;
+            }
+        }
+
+        /// <summary>Reads the users' switch jobs from a file of "user-name job-name version" lines.</summary>
+        public static void LoadJobs(RenderStore store, string path)
+        {
+            foreach (string line in File.ReadAllLines(path))
+            {
+                string[] parts = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                RenderUser user = parts.Length == 3 ? store.Find(parts[0]) : null;
+                if (user != null)
+                    AddJob(user.User_Id, parts[1], parts[2]);
+            }
         }
 
         /// <summary>The subscription tells the clients that switch jobs changed (VerSwitch).</summary>
@@ -61,6 +95,9 @@ namespace RenderService
     {
         [OperationContract(Action = "http://tempuri.org/ITransferService/EmailSendVerSwitchResult", ReplyAction = "http://tempuri.org/ITransferService/EmailSendVerSwitchResultResponse")]
         void EmailSendVerSwitchResult(string userid, int verswitchid);
+
+        [OperationContract(Action = "http://tempuri.org/ITransferService/SynDeleteSwitch", ReplyAction = "http://tempuri.org/ITransferService/SynDeleteSwitchResponse")]
+        void SynDeleteSwitch(int id);
     }
 
     public partial class TransferService
@@ -74,6 +111,13 @@ namespace RenderService
                 if (TransferStore.Switches.TryGetValue(verswitchid, out job) && job.UserId.ToString() == userid && TransferStore.GetResult(verswitchid, 0) != null)
                     SwitchStore.Outbox.Add(new KeyValuePair<string, int>(userid, verswitchid));
             }
+        }
+
+        /// <summary>Deletes a switch job.</summary>
+        public void SynDeleteSwitch(int id)
+        {
+            lock (TransferStore.Sync)
+                TransferStore.Switches.Remove(id);
         }
     }
 

@@ -33,6 +33,9 @@ namespace RenderService
         [DataMember] public long MaxVerSwitch_Size { get; set; }
         [DataMember] public int MaxVerSwitch_StatId { get; set; }
         [DataMember] public int MaxVerSwitch_UserId { get; set; }
+        [DataMember] public string MaxVerSwitch_JobName { get; set; }
+        [DataMember] public string MaxVerSwitch_Name { get; set; }
+        [DataMember] public string MaxVerSwitch_DestVer { get; set; }
     }
 
     [DataContract(Name = "SwitchJobDC", Namespace = "http://schemas.datacontract.org/2004/07/ModelV2_WCF_DC")]
@@ -64,6 +67,8 @@ namespace RenderService
         public int Status;
         public long Current;
         public string Version;
+        /// <summary>The name (a file name pattern) of a switch job the service held before any push.</summary>
+        public string JobName;
         public readonly Dictionary<long, byte[]> Blocks = new Dictionary<long, byte[]>();
         public byte[] Content;
     }
@@ -97,6 +102,14 @@ namespace RenderService
         {
             byte[] content;
             lock (Sync) return Results.TryGetValue(taskid + ":" + filetype, out content) ? content : null;
+        }
+
+        /// <summary>Results are kept by id and file type for render tasks and switch jobs alike, so a
+        /// new switch job's id is one no file or result has.</summary>
+        internal static int NextSwitchId()
+        {
+            lock (Sync)
+                return Switches.Keys.Concat(Files.Keys).Concat(Results.Keys.Select(k => int.Parse(k.Split(':')[0]))).DefaultIfEmpty(0).Max() + 1;
         }
 
         public static void Clear()
@@ -198,12 +211,14 @@ namespace RenderService
         {
             lock (TransferStore.Sync)
             {
-                // Results are kept by id and file type for render tasks and switch jobs alike, so a
-                // switch job's id is one no file or result has.
-                int id = TransferStore.Switches.Keys.Concat(TransferStore.Files.Keys).Concat(TransferStore.Results.Keys.Select(k => int.Parse(k.Split(':')[0]))).DefaultIfEmpty(0).Max() + 1;
+                int id = TransferStore.NextSwitchId();
                 string version = switchmesg != null && switchmesg.switch_dic != null ? string.Join(",", switchmesg.switch_dic.Values) : null;
                 // taskID names the task whose scene is switched, not the user: the job becomes the
-                // user's when the user asks to upload it (GetUploadVerSwitch).
+                // user's when the user asks to upload it (GetUploadVerSwitch). A new version of a
+                // switch job that names no version of its own switches as that job does.
+                StoredFile of;
+                if (string.IsNullOrEmpty(version) && switchmesg != null && TransferStore.Switches.TryGetValue(switchmesg.taskID, out of))
+                    version = of.Version;
                 TransferStore.Switches[id] = new StoredFile { Id = id, Version = version };
                 return new UploadSwitchDC { RenderMaxVerSwitchId = id, ZipSize = 0 };
             }
@@ -214,7 +229,9 @@ namespace RenderService
             lock (TransferStore.Sync)
             {
                 // The user's jobs among the ids; a job no one asked for yet becomes the user's.
-                var jobs = (userfileids ?? new int[0]).Where(TransferStore.Switches.ContainsKey).Select(i => TransferStore.Switches[i]).Where(f => f.UserId == 0 || f.UserId == userid).ToList();
+                // Asked without ids, all the user's jobs.
+                var jobs = userfileids == null || userfileids.Length == 0 ? TransferStore.Switches.Values.Where(f => f.UserId == userid).ToList()
+                    : userfileids.Where(TransferStore.Switches.ContainsKey).Select(i => TransferStore.Switches[i]).Where(f => f.UserId == 0 || f.UserId == userid).ToList();
                 jobs.ForEach(f => f.UserId = userid);
                 return jobs.Select(ToSwitch).ToArray();
             }
@@ -249,7 +266,8 @@ namespace RenderService
 
         static RenderMaxVerSwitch ToSwitch(StoredFile file)
         {
-            return new RenderMaxVerSwitch { MaxVerSwitch_Id = file.Id, MaxVerSwitch_ClientPath = file.ClientPath, MaxVerSwitch_Size = file.Size, MaxVerSwitch_StatId = file.Status, MaxVerSwitch_Current = file.Current, MaxVerSwitch_UserId = file.UserId };
+            return new RenderMaxVerSwitch { MaxVerSwitch_Id = file.Id, MaxVerSwitch_ClientPath = file.ClientPath, MaxVerSwitch_Size = file.Size, MaxVerSwitch_StatId = file.Status, MaxVerSwitch_Current = file.Current, MaxVerSwitch_UserId = file.UserId,
+                MaxVerSwitch_JobName = file.JobName ?? SwitchStore.FileName(file), MaxVerSwitch_Name = SwitchStore.FileName(file), MaxVerSwitch_DestVer = file.Version };
         }
     }
 

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 
 using NORDENIA.Base;
 using NORDENIA.Base.Services;
@@ -11,6 +13,8 @@ using Newtonsoft.Json;
 using System.Windows;
 using System.Threading;
 using NORDENIA.Base.DataServices;
+using NORDENIA.Base.TransferHelper;
+using Newtonsoft.Json.Linq;
 
 namespace NORDENIA.Base.Services
 {
@@ -314,6 +318,67 @@ namespace NORDENIA.Base.Services
         public void InvokeGetOAuthUrl(String OAuthType, InstanceContext callback)
         {
             CallBackProxy(callback, null).GetOAuthUrl(OAuthType);
+        }
+        #endregion
+
+        #region 版本切换 (through the transfer service)
+
+        /// <summary>
+        /// 用户的切权限作业: every switch job the service holds for the user (GetUploadVerSwitch
+        /// asked without ids).
+        /// </summary>
+        public List<RenderMaxVerSwitch> GetRenderMaxVerSwitchs(string userId)
+        {
+            var transfer = new TransferServiceHelper();
+            TransferService.RenderMaxVerSwitch[] jobs = null;
+            transfer.InvokeProxy(p => jobs = p.GetUploadVerSwitch(Convert.ToInt32(userId), 0, new int[0]));
+            return (jobs ?? new TransferService.RenderMaxVerSwitch[0]).Select(p => (RenderMaxVerSwitch)transfer.DeepCopyData(p, typeof(RenderMaxVerSwitch))).ToList();
+        }
+
+        /// <summary>
+        /// 正在上传的任务: the user's switch jobs whose scene is going up (state 1).
+        /// </summary>
+        public List<RenderMaxVerSwitch> GetUploadDuringTaskList(string userId)
+        {
+            return GetRenderMaxVerSwitchs(userId).Where(p => p.MaxVerSwitch_StatId == 1).ToList();
+        }
+
+        /// <summary>
+        /// 创建版本: for each entry a new switch job, a version of the entry's job (CreateSwitchJob
+        /// naming it; no version given, so the job's own), that uploads the entry's local scene
+        /// (CreateUploadVerSwitch). The answer's "task_id" holds the new jobs' ids; result is
+        /// whether there is any. The jobs become the user's when the user asks to upload them.
+        /// </summary>
+        public JsonResult CreateVersion(string userId, List<RenderSwitchInfo> switchInfos)
+        {
+            var transfer = new TransferServiceHelper();
+            var ids = new JArray();
+            foreach (var info in switchInfos)
+            {
+                var job = transfer.InvokeCreateSwitchJob(new TransferService.SwitchJobDC { taskID = info.Task_id, switch_dic = new Dictionary<int, string>() });
+                if (job == null)
+                    continue;
+                var size = new FileInfo(info.Uploaded_File_Path).Length;
+                transfer.InvokeCreateUploadVerSwitch(job.RenderMaxVerSwitchId, info.Uploaded_File_Path, (int)Math.Max(1, (size + UpLoadHelper.BlockSize - 1) / UpLoadHelper.BlockSize), size);
+                ids.Add(job.RenderMaxVerSwitchId);
+            }
+            var answer = new JsonResult { result = ids.Count > 0 };
+            answer.data["task_id"] = ids;
+            return answer;
+        }
+
+        /// <summary>
+        /// 删除版本: removes those of the jobs (Source_Id) that are the user's (SynDeleteSwitch);
+        /// the text to show, null when none was.
+        /// </summary>
+        public string RemoveVersion(string userId, List<RenderMaxVerSwitch> switchList)
+        {
+            var own = GetRenderMaxVerSwitchs(userId).Select(p => (long)p.MaxVerSwitch_Id).ToList();
+            var ids = switchList.Select(p => p.Source_Id).Where(own.Contains).Select(p => (int)p).ToList();
+            if (!ids.Any())
+                return null;
+            new TransferServiceHelper().InvokeProxy(p => ids.ForEach(p.SynDeleteSwitch));
+            return "已移除.";
         }
         #endregion
 

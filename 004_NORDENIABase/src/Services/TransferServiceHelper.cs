@@ -217,6 +217,14 @@ namespace NORDENIA.Base.Services
         }
 
         /// <summary>
+        /// The array's values as T; null without an array.
+        /// </summary>
+        public static List<T> GetListFromJArray<T>(Newtonsoft.Json.Linq.JArray array)
+        {
+            return array == null ? null : array.ToObject<List<T>>();
+        }
+
+        /// <summary>
         /// Creates a version switch job; its id is the answer's RenderMaxVerSwitchId.
         /// </summary>
         public UploadSwitchDC InvokeCreateSwitchJob(SwitchJobDC switchmesg)

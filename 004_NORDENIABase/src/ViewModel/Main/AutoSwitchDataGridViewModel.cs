@@ -263,6 +263,7 @@ namespace NORDENIA.Base.ViewModel.Main
             SearchCondition = "MaxVerSwitch_UserId=" + Convert.ToInt32(UserConfig.UserId);
             if (SelectedStat != null && !string.IsNullOrEmpty(SelectedStat.StatSql))
                 SearchCondition = "(" + SelectedStat.StatSql + ") AND " + SearchCondition;
+            AddUserIdParam();
             AddParam("JobName", JobNameQuery ?? "");
             var limitInfo = new Dictionary<string, int> { { "limitstart", (GotoPage - 1) * PageStep }, { "limitend", PageStep } };
             _TaskHelper.InvokeGetRemoteData(SearchCondition, "MaxVerSwitch_Id", CommParamDic, limitInfo, _CallBackContext);

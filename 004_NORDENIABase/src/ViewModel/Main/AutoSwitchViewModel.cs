@@ -11,6 +11,9 @@ using NORDENIA.Base.TransferHelper;
 using NORDENIA.Base.ViewModel.Manage;
 using NORDENIA.Controls.Extend;
 using NORDENIA.Core.Enums;
+using NORDENIA.Core.Code;
+using NORDENIA.Core.ExtensionHelper;
+using Newtonsoft.Json.Linq;
 using Application = System.Windows.Application;
 using MessageBox = System.Windows.MessageBox;
 using DataTable = System.Data.DataTable;
@@ -317,11 +320,13 @@ namespace NORDENIA.Base.ViewModel.Main
                 return;
             }
 
-            // The target version comes from the switch choice (SwitchSelectCommand).
-            var version = _switchSelectViewModel.SummitVersion;
-            if (string.IsNullOrEmpty(version))
+            //上传之前将本地正在上传的任务查找出来.
+            var taskList = _service.GetUploadDuringTaskList(GlobalParams.Instance.GetUserId());
+            // A push is refused while any local upload for this user is still running; only the
+            // first such task is named in the message.
+            if (taskList != null && taskList.Any())
             {
-                MessageBox.Show("请先选择目标版本.");
+                MessageBox.Show(string.Format("请先暂停文件《{0}》的上传任务.", taskList.FirstOrDefault().Source_Name));
                 return;
             }
 
@@ -329,7 +334,7 @@ namespace NORDENIA.Base.ViewModel.Main
             var openDialog = new System.Windows.Forms.OpenFileDialog
             {
                 Multiselect = true,
-                Filter = "3ds Max 场景|*.max"
+                Filter = CommonDefinition.FileFilter
             };
 
             // Cancelling the file dialog ends the command before the loading overlay is shown.
@@ -346,10 +351,79 @@ namespace NORDENIA.Base.ViewModel.Main
             // goes through the dispatcher.
             Task.Factory.StartNew(() =>
             {
-                // One switch job for each chosen scene, to the chosen version.
-                var taskidList = CreateSwitchJobs(selectFileList, version);
+                //根据用户id获取渲染最大切权限文件列表
+                var maxVerFileList = _service.GetRenderMaxVerSwitchs(GlobalParams.Instance.GetUserId());
+                // Without any job from the service, no file can be matched, so the push stops
+                // here.
+                if (maxVerFileList == null || !maxVerFileList.Any())
+                {
+                    //关闭等待圈
+                    Application.Current.Dispatcher.Invoke(() =>MessageBox.Show("没有找到需要对应的切权限文件."));
+                    return;
+                }
+
+                var injectSourceIdList = new List <long>();
+                //可以用上传的切权限文件列表
+                var renderSwitchInfos = new List<RenderSwitchInfo> ();
+                // Files are walked in path order, so the push list is built in the same order
+                // whatever order the dialog returned.
+                var orderbyFiles = selectFileList.OrderBy(p => p).ToList();
+                foreach (var fileName in orderbyFiles)
+                {
+                    // A job matches when its Jpg_filename, with the PostFixToMp4 suffix removed,
+                    // and the chosen file's name, without extension and after
+                    // FileNameRemoveNumber, pass WildcardExtension.IsMatch. One file can match
+                    // several jobs, and one job can be matched by several files, each giving its
+                    // own entry.
+                    var list =
+                        maxVerFileList.FindAll(
+                            p =>
+                                WildcardExtension.IsMatch(p.Jpg_filename.Replace(CommonDefinition.PostFixToMp4, ""),
+                                    fileName.FileNameEliminateEx().FileNameRemoveNumber()));
+                    if (list != null && list.Any())
+                    {
+                        injectSourceIdList.AddRange(list.Select(p => p.Source_Id).ToList());
+                        // Every pushed entry starts at switch version 1 with Given_Ver_id -1 and
+                        // carries the local file path that will be uploaded for that job.
+                        list.ForEach(p => renderSwitchInfos.Add(new RenderSwitchInfo
+                        {
+                            Current_Switch_Ver_Id = 1,
+                            Jpg_filename = p.Jpg_filename,
+                            Given_Ver_id = -1,
+                            Source_Id = p.Source_Id,
+                            Task_id = p.Task_id,
+                            Uploaded_File_Path = fileName
+                        }));
+                    }
+                }
+
+                var selectList = renderSwitchInfos.Where(p => injectSourceIdList.IndexOf(p.Source_Id) >= 0).ToList();
+                // Reached when none of the chosen files matched a job.
+                if (!selectList.Any())
+                {
+                    //关闭等待圈
+                    Application.Current.Dispatcher.Invoke(() => MessageBox.Show("没有找到需要对应的切权限文件."));
+                    return;
+                }
+
+                // Creates the new versions on the service for all matched entries in one call.
+                var jsonResult = _service.CreateVersion(GlobalParams.Instance.GetUserId(),
+                    selectList);
+                // A null response and a response whose result is false are both treated as a
+                // failed push.
+                if (jsonResult == null || !jsonResult.result)
+                {
+                    //关闭等待圈
+                    Application.Current.Dispatcher.Invoke(() => MessageBox.Show("推送文件失败."));
+                    return;
+                }
+
+                // The ids of the tasks created by the push are read from the "task_id" array of
+                // the response; an empty list means nothing can be queued for upload.
+                var taskidList = TransferServiceHelper.GetListFromJArray<int>(jsonResult.GetValueExEx<JArray>("task_id"));
                 if (taskidList == null || !taskidList.Any())
                 {
+                    //关闭等待圈
                     Application.Current.Dispatcher.Invoke(() => MessageBox.Show("推送文件失败.找不到对应任务."));
                     return;
                 }
@@ -364,30 +438,6 @@ namespace NORDENIA.Base.ViewModel.Main
 
             });
         }
-        /// <summary>
-        /// Creates a switch job for each scene (SwitchJobDC: the user, the target version) and
-        /// registers the scene it uploads; the jobs' ids.
-        /// </summary>
-        public List<int> CreateSwitchJobs(IEnumerable<string> files, string version)
-        {
-            var pick = (int)(NORDENIA.Base.ViewModel.Main.VersionPick)Enum.Parse(typeof(NORDENIA.Base.ViewModel.Main.VersionPick), version);
-            var ids = new List<int>();
-            foreach (var file in files)
-            {
-                var job = _serviceTransfer.InvokeCreateSwitchJob(new TransferService.SwitchJobDC
-                {
-                    taskID = Convert.ToInt32(UserConfig.UserId),
-                    switch_dic = new Dictionary<int, string> { { pick, version.TrimStart('_') } }
-                });
-                if (job == null)
-                    continue;
-                var size = new FileInfo(file).Length;
-                _serviceTransfer.InvokeCreateUploadVerSwitch(job.RenderMaxVerSwitchId, file, (int)Math.Max(1, (size + UpLoadHelper.BlockSize - 1) / UpLoadHelper.BlockSize), size);
-                ids.Add(job.RenderMaxVerSwitchId);
-            }
-            return ids;
-        }
-
         /// <summary>
         /// 暂停任务命令
         /// </summary>
@@ -543,8 +593,8 @@ namespace NORDENIA.Base.ViewModel.Main
                     })
                     );
                 //删除
-                _service.InvokeRemoveVerSwitch(renderMaxVerSwitchList.Select(p => p.Task_id).ToList(), _callBack, null);
-                var jsonResult = "已移除.";
+                var jsonResult = _service.RemoveVersion(GlobalParams.Instance.GetUserId(),
+                    renderMaxVerSwitchList);
 
                 //关闭等待圈
                 //弹窗提示

@@ -26,7 +26,21 @@ namespace NORDENIA.Base.ViewModel.Manage
 
         public string ErrorMsg { set; get; }
 
-        public string DstVersion { set; get; }
+        /// <summary>
+        /// The version chosen; 确定 (SummitCmd) is enabled once there is one.
+        /// </summary>
+        public string DstVersion
+        {
+            get { return _dstVersion; }
+            set
+            {
+                _dstVersion = value;
+                if (SummitCmd != null)
+                    SummitCmd.RaiseCanExecuteChanged();
+            }
+        }
+
+        private string _dstVersion;
 
         public ObservableCollection<VersionPick> DstVersionList { set; get; }
 
