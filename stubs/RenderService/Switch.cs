@@ -70,7 +70,7 @@ namespace RenderService
             foreach (string line in File.ReadAllLines(path))
             {
                 string[] parts = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                RenderUser user = parts.Length == 3 ? store.Find(parts[0]) : null;
+                RenderUser user = parts.Length == 3 ? store.User(parts[0]) : null;
                 if (user != null)
                     AddJob(user.User_Id, parts[1], parts[2]);
             }
