@@ -1,8 +1,12 @@
 using System.Windows;
+using GalaSoft.MvvmLight.Messaging;
 using NORDENIA.Base;
+using NORDENIA.Base.MessageHelper;
+using NORDENIA.Base.Model.Login;
 using NORDENIA.Base.Services;
 using NORDENIA.Base.ViewModel.Login;
 using NORDENIA.View.View.Login;
+using NORDENIA.View.View.Main;
 
 namespace NORDENIA.View
 {
@@ -39,9 +43,29 @@ namespace NORDENIA.View
             LoginNavigate login = new LoginNavigate();
             this.MainWindow = login;
             login.Show();
+            // NORDENIA.View.exe <package path> <job name> <renderer type>, as the 3ds Max plug-in
+            // starts it: the scene goes to render once the main window has opened after the login.
+            if (e.Args.Length >= 3)
+                EventManager.RegisterClassHandler(typeof(MainWindow), FrameworkElement.LoadedEvent, new RoutedEventHandler((s, a) => SendScene(login, e.Args)));
             // A remembered account set to log in automatically logs in at once.
             if (LoginData.Instance != null)
                 LoginData.Instance.TryAutoLogin();
+        }
+
+        private static bool sceneSent;
+
+        /// <summary>
+        /// Sends the scene, once, to the render tab's AutoRenderMessageHelper. The login window's
+        /// helper takes the same token (LoginToRender) for another hand-over that opens a main
+        /// window of its own, so it leaves the token first.
+        /// </summary>
+        private static void SendScene(LoginNavigate login, string[] args)
+        {
+            if (sceneSent)
+                return;
+            sceneSent = true;
+            Messenger.Default.Unregister<LoginToRenderModel>(((LoginNavigateViewModel)login.DataContext).LoginMesgHelper);
+            Messenger.Default.Send(new LoginToRenderModel { PackageFilepath = args[0], JobName = args[1], RendererType = args[2] }, (int)AutoRenderMessageHelper.AutoRenderMesgFlag.LoginAutoRender);
         }
     }
 

@@ -5,7 +5,9 @@
 // duplex channel (GetTasksCallBack with the rows, RefreshTaskCallBack when a task changes) and
 // through the subscription (a task's or a frame's change is pushed to the subscribers).
 // The list operations take the client's SQL condition and run it on the tables with
-// DataTable.Select (BETWEEN is rewritten to two comparisons); nothing renders.
+// DataTable.Select (BETWEEN is rewritten to two comparisons); nothing renders. A grid's "status=N"
+// (the first commit's "仅限于当前账戶任务显示" choice) is read as its label says: the account's own jobs
+// (no child account's) of the grid's kind, the number its AUTORENDERDLG conditions use (1 animation).
 // The render screenshots are what the test (standing in for the render farm) puts with
 // TaskStore.PutScreen; the transfer service's CheckScreenEnable/CheckAnimationScreenEnable/GetScreenShotStream send them.
 using System;
@@ -159,12 +161,14 @@ namespace RenderService
 
         /// <summary>
         /// The client's SQL condition as a DataTable filter: no leading WHERE/AND, no ';',
-        /// "x BETWEEN a AND b" as "(x &gt;= a AND x &lt;= b)".
+        /// "x BETWEEN a AND b" as "(x &gt;= a AND x &lt;= b)", "status=N" as the account's own
+        /// jobs of kind N.
         /// </summary>
         static string ToFilter(string condition)
         {
             string filter = (condition ?? "").Trim().TrimEnd(';').Trim();
             filter = Regex.Replace(filter, @"^(where|and)\s+", "", RegexOptions.IgnoreCase);
+            filter = Regex.Replace(filter, @"\bstatus\s*=\s*(\d+)", "(ChildAccountCode='' AND AUTORENDERDLG=$1)", RegexOptions.IgnoreCase);
             filter = Regex.Replace(filter, @"(\w+)\s+between\s+('[^']*'|\S+)\s+and\s+('[^']*'|\S+)", "($1 >= $2 AND $1 <= $3)", RegexOptions.IgnoreCase);
             return Regex.Replace(filter, @"\s+and\s*$", "", RegexOptions.IgnoreCase);
         }

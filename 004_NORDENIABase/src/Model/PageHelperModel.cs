@@ -83,10 +83,11 @@ namespace NORDENIA.Base.Model
             get { return PageIndex < PageCount ? PageIndex + 1 : Math.Max(PageCount, 1); }
         }
         /// <summary>
-        /// Sets PageCount from a record count and PageRowCount; no rows still make one page.
+        /// Sets PageRowCount, and PageCount from a record count and it; no rows still make one page.
         /// </summary>
-        public void CalcPageCount(int recordCount)
+        public void CalcPageCount(int recordCount, int pageRowCount)
         {
+            PageRowCount = pageRowCount;
             PageCount = PageRowCount > 0 && recordCount > 0 ? (recordCount + PageRowCount - 1) / PageRowCount : 1;
         }
         #endregion

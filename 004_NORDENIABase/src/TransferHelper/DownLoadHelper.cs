@@ -50,23 +50,7 @@ namespace NORDENIA.Base.TransferHelper
           {
                if (this.DataVM != null)
                {
-                    lock (this.DataVM.TransFileManageList)
-                    {
-                         if (!this.DataVM.TransFileManageList.Contains(obj))
-                         {
-                              this.DataVM.TransFileManageList.Add(obj);
-                              // The row shows whole percents: a block that changes none posts nothing.
-                              double shown = -1;
-                              obj.progressChanged += p =>
-                              {
-                                   if (Math.Round(p) != shown)
-                                   {
-                                        shown = Math.Round(p);
-                                        this.DataVM.ShowDownLoads(obj);
-                                   }
-                              };
-                         }
-                    }
+                    this.DataVM.ShowOnRow(obj);
                }
           }
 

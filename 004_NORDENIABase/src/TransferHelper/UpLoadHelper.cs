@@ -397,13 +397,15 @@ namespace NORDENIA.Base.TransferHelper
 
         /// <summary>
         /// Uploads a render task's zip through the block-transfer engine (RenderTaskUpLoadObj: the
-        /// file created on the server, its blocks sent, the missing ones again) and starts the task.
+        /// file created on the server, its blocks sent, the missing ones again), its progress bound
+        /// as the helper binds it (SetObjBinding), and starts the task.
         /// Runs on its own thread, which owns the key object.
         /// </summary>
         protected void UploadBlocks(RenderUserFile file)
         {
             RenderTaskUpLoadObj upload = new RenderTaskUpLoadObj(file.id.ToString(), null, e => this.UpdateTransferState(e)) { TaskId = file.id };
             upload.TransStatu = TransferStatusType.Transfering;
+            this.SetObjBinding(upload);
             this.SynWaitAction(() => { this.TransferObjList.RemoveAll(o => o.ObjId == upload.ObjId); this.TransferObjList.Add(upload); });
             lock (lockObject)
                 stoppedIds.Remove(file.id.ToString());

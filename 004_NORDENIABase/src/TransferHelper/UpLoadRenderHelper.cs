@@ -14,9 +14,13 @@ namespace NORDENIA.Base.TransferHelper
         }
 
         #region 动态绑定器
+        /// <summary>
+        /// A submitted task's upload shows its progress on the task's row, as a download does.
+        /// </summary>
         public override void SetObjBinding(ProgressHelper progressHelper)
         {
-
+            if (this.DataVM != null)
+                this.DataVM.ShowOnRow((MainKeyTransObj)progressHelper);
         }
         #endregion
     }

@@ -222,11 +222,14 @@ namespace NORDENIA.Base.ViewModel
                 RaisePropertyChanged(() => PageHelperModel);
             }
         }
-        public void CalcPageCount(int recordCount)
+        /// <summary>
+        /// The pages of recordCount rows at pageRowCount a page; the page moves ask for that many.
+        /// </summary>
+        public void CalcPageCount(int recordCount, int pageRowCount)
         {
             if (PageHelperModel == null)
                 InitializePage();
-            PageHelperModel.CalcPageCount(recordCount);
+            PageHelperModel.CalcPageCount(recordCount, pageRowCount);
             RaisePropertyChanged(() => PageHelperModel);
         }
         /// <summary>

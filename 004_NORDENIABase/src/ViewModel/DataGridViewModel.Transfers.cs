@@ -64,6 +64,31 @@ namespace NORDENIA.Base.ViewModel
         }
 
         /// <summary>
+        /// A transfer (a download, a submitted task's upload) joins the transfer list, and its
+        /// progress shows on its row (ShowDownLoads).
+        /// </summary>
+        public void ShowOnRow(MainKeyTransObj obj)
+        {
+            lock (TransFileManageList)
+            {
+                if (!TransFileManageList.Contains(obj))
+                {
+                    TransFileManageList.Add(obj);
+                    // The row shows whole percents: a block that changes none posts nothing.
+                    double shown = -1;
+                    obj.progressChanged += p =>
+                    {
+                        if (Math.Round(p) != shown)
+                        {
+                            shown = Math.Round(p);
+                            ShowDownLoads(obj);
+                        }
+                    };
+                }
+            }
+        }
+
+        /// <summary>
         /// Each of the downloads (without any: those of the transfer list, which the compressions
         /// rebuild) shows its progress on the shown row it came from (by TaskChild_Id, Task_Id or
         /// MaxVerSwitch_Id), on the grid's thread.

@@ -454,7 +454,7 @@ namespace NORDENIA.Base.ViewModel
             {
                 // The page count comes from the rows returned, and the view goes back to the first
                 // page.
-                pagehelper.CalcPageCount(dataTable.Rows.Count);
+                pagehelper.CalcPageCount(dataTable.Rows.Count, dataTable.Rows.Count);
                 pagehelper.CurrentPageIndex = 1;
             }
             else
@@ -465,14 +465,15 @@ namespace NORDENIA.Base.ViewModel
         }
 
         /// <summary>
-        /// The pages come from the query's total, and the pager stays on the page asked for.
+        /// The pages come from the query's total at pageSize a page, and the pager stays on the
+        /// page asked for.
         /// </summary>
-        protected void SetPageModel(int recordCount, int pageIndex)
+        protected void SetPageModel(int recordCount, int pageIndex, int pageSize)
         {
             var pagehelper = Pagehelper_Viewmodel as PageHelperViewModel;
             if (pagehelper == null)
                 return;
-            pagehelper.CalcPageCount(recordCount);
+            pagehelper.CalcPageCount(recordCount, pageSize);
             pagehelper.CurrentPageIndex = pageIndex;
         }
 

@@ -28,15 +28,15 @@ namespace NORDENIA.Tests.Base
         [Fact]
         public void PageHelperModel_CountsPagesFromOne_AndStaysInRange()
         {
-            var page = new PageHelperModel { PageRowCount = 20 };
-            page.CalcPageCount(41);
+            var page = new PageHelperModel();
+            page.CalcPageCount(41, 20);
             Assert.Equal(3, page.PageCount);
             page.PageIndex = 1;
             Assert.Equal(1, page.PreviousIndex);
             Assert.Equal(2, page.NextIndex);
             page.PageIndex = 3;
             Assert.Equal(3, page.NextIndex);
-            page.CalcPageCount(0);
+            page.CalcPageCount(0, 20);
             Assert.Equal(1, page.PageCount);
         }
 

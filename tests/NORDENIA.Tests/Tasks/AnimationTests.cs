@@ -1,10 +1,14 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using System.Threading;
 using NORDENIA.Base.DataServices;
 using NORDENIA.Base.DataServices.Main;
 using NORDENIA.Base.Model;
+using NORDENIA.Base.Model.Main;
 using NORDENIA.Base.ScreenShot;
+using NORDENIA.Base.Services;
+using NORDENIA.Base.ViewModel.Main;
 using RenderService;
 using Xunit;
 
@@ -17,6 +21,27 @@ namespace NORDENIA.Tests.Tasks
         {
             lock (TaskStore.Data)
                 return (string)TaskStore.Data.Tables["task_child"].Select("TaskChild_Id='" + id + "'")[0]["STATE"];
+        }
+
+        /// <summary>The task ids the animation tab's query with this condition lists for user 125.</summary>
+        static int[] AnimationTab(string condition)
+        {
+            var grid = new Grid();
+            new TaskServiceHelper().InvokeGetRemoteData(condition, "Task_Id", new Dictionary<string, object> { { "Operator", "125" } }, null, new InstanceContext(new TaskCallBack(grid)));
+            Assert.True(grid.Got.WaitOne(20000));
+            return grid.Data.Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => (int)r["Task_Id"]).ToArray();
+        }
+
+        [Fact]
+        public void TheAnimationTabListsAnimationTasksOnlyTheAccountsOwnOrTheChosenChilds()
+        {
+            int own = TaskStore.AddTask(125, "anim", "RENDERING", frames: 2);
+            TaskStore.AddTask(125, "still", "RENDERING");
+            int child = TaskStore.AddTask(125, "childanim", "RENDERING", "c125", frames: 1);
+            TaskStore.AddTask(125, "childstill", "RENDERING", "c125");
+            // The tab's choices: "仅限于当前账戶任务显示" (status=1), and a child account's.
+            Assert.Equal(new[] { own }, AnimationTab("status=1"));
+            Assert.Equal(new[] { child }, AnimationTab(new TaskStat(new ChildAccountModel { ChildId = "c125", ChildName = "c" }).StatSql));
         }
 
         [Fact]

@@ -3,6 +3,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using EllaRa.Serialize;
+using GalaSoft.MvvmLight.Messaging;
+using NORDENIA.Base.MessageHelper;
 using NORDENIA.Base.Model.Login;
 using NORDENIA.Base.TransferHelper;
 using SubmitStore = RenderService.SubmitStore;
@@ -15,8 +17,8 @@ namespace NORDENIA.Tests.Transfer
     [Collection("RenderService")]
     public class SubmitTests : IClassFixture<StandInFixture>
     {
-        /// <summary>A package the plugin left, its parameter file beside it; the job submitted through the render manager.</summary>
-        static string Submit(object param, string job, string renderer, bool zipBlocked = false)
+        /// <summary>A package the plugin left, its parameter file beside it.</summary>
+        static string Scene(object param, string job, bool zipBlocked = false)
         {
             string dir = Path.Combine(Path.GetTempPath(), "submit-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -26,8 +28,63 @@ namespace NORDENIA.Tests.Transfer
             File.WriteAllBytes(package, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
             if (param != null)
                 SerializeParams.SerializeTaskParams(param, dir);
+            return package;
+        }
+
+        /// <summary>The scene's job submitted through the render manager.</summary>
+        static string Submit(object param, string job, string renderer, bool zipBlocked = false)
+        {
+            string package = Scene(param, job, zipBlocked);
             new TransferRenderManager(null).CreateTask(new LoginToRenderModel { PackageFilepath = package, JobName = job, RendererType = renderer });
             return package;
+        }
+
+        class TaskGrid : NORDENIA.Base.ViewModel.DataGridViewModel { }
+
+        /// <summary>
+        /// The render tab's manager, its compression kept off the grid: under Mono a DependencyObject
+        /// has no Equals, so the grid's work list (TransingList) could not drop the compression's row.
+        /// </summary>
+        class RenderTabManager : TransferRenderManager
+        {
+            public RenderTabManager(TaskGrid grid) : base(grid) { }
+
+            protected override void IintHelpers(NORDENIA.Base.ViewModel.DataGridViewModel datavm)
+            {
+                base.IintHelpers(datavm);
+                baseTransferHelpers[baseTransferHelpers.FindIndex(h => h is NORDENIA.Base.CompressorHelper.CompressRenderHelper)] = new NORDENIA.Base.CompressorHelper.CompressRenderHelper(this, null);
+            }
+        }
+
+        [Fact]
+        public void ASceneHandedOverAtTheStartIsSubmittedWithItsUploadOnItsRow()
+        {
+            string job = "start" + Guid.NewGuid().ToString("N");
+            string package = Scene(new global::EllaRa.Model.VrTaskParams { JobName = job, MaxVersion = "2018" }, job);
+            // The render tab's grid and manager; its AutoRenderMessageHelper (WPF, not loaded here)
+            // hands the scene to the manager.
+            var grid = new TaskGrid();
+            var manager = new RenderTabManager(grid);
+            object helper = new object();
+            Messenger.Default.Register<LoginToRenderModel>(helper, (int)AutoRenderMessageHelper.AutoRenderMesgFlag.LoginAutoRender, e => manager.CreateTask(e));
+            try
+            {
+                // As App sends it after the login: NORDENIA.View.exe <package> <job> <renderer>.
+                Messenger.Default.Send(new LoginToRenderModel { PackageFilepath = package, JobName = job, RendererType = "vray" }, (int)AutoRenderMessageHelper.AutoRenderMesgFlag.LoginAutoRender);
+                DataRow task = WaitTask(job, null);
+                Assert.NotNull(task);
+                var rows = new DataTable();
+                rows.Columns.Add("Task_Id", typeof(int));
+                rows.Rows.Add(task["Task_Id"]);
+                grid.GridDataTable = rows;
+
+                Assert.NotNull(WaitTask(job, "TORENDER"));
+                Assert.Equal("100%", grid.GridDataTable.Rows[0]["DownLoadProgress"]);
+            }
+            finally
+            {
+                Messenger.Default.Unregister(helper);
+            }
         }
 
         static DataRow WaitTask(string job, string state)

@@ -293,13 +293,14 @@ namespace NORDENIA.Base.ViewModel.Main
         public override void GetTasksCallBack(DataSet dataSet)
         {
             _AllFilesNum = TotalCount(dataSet);
+            RaisePropertyChanged("AllFilesNum");
             IsNoTask = _AllFilesNum == 0;
             base.GetTasksCallBack(dataSet);
         }
 
         protected override void SetPageModel(DataTable dataTable)
         {
-            SetPageModel(_AllFilesNum, _PageNo);
+            SetPageModel(_AllFilesNum, _PageNo, _PageSize);
         }
         #endregion
 

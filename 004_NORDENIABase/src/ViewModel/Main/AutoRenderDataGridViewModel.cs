@@ -248,6 +248,7 @@ namespace NORDENIA.Base.ViewModel.Main
         public override void GetTasksCallBack(DataSet dataSet)
         {
             _AllFilesNum = TotalCount(dataSet);
+            RaisePropertyChanged("AllFilesNum");
             IsNoTask = _AllFilesNum == 0;
             base.GetTasksCallBack(dataSet);
         }
@@ -257,7 +258,7 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         protected override void SetPageModel(DataTable dataTable)
         {
-            SetPageModel(_AllFilesNum, _PageNo);
+            SetPageModel(_AllFilesNum, _PageNo, _PageSize);
         }
 
 
@@ -317,10 +318,11 @@ namespace NORDENIA.Base.ViewModel.Main
         }
 
         /// <summary>
-        /// The tasks of one child account.
+        /// The animation tab's choice of one child account: its animation tasks (AUTORENDERDLG=1, as
+        /// the tab's other choice names them).
         /// </summary>
         public TaskStat(ChildAccountModel child)
-            : this(child.ChildName, "ChildAccountCode='" + (child.ChildId ?? "").Replace("'", "''") + "'")
+            : this(child.ChildName, "AUTORENDERDLG=1 AND ChildAccountCode='" + (child.ChildId ?? "").Replace("'", "''") + "'")
         {
         }
         
