@@ -163,20 +163,12 @@ namespace RenderService
         /// </summary>
         internal static void ForceOut(string name, int flag)
         {
-            List<ISubscribeServiceCallback> targets = new List<ISubscribeServiceCallback>();
+            List<string> logins = new List<string>();
             lock (RenderServiceHost.Store.Logins)
-                lock (RenderServiceHost.Store.Subscribers)
-                    foreach (KeyValuePair<string, string> login in RenderServiceHost.Store.Logins)
-                    {
-                        ISubscribeServiceCallback callback;
-                        if (login.Value == name && RenderServiceHost.Store.Subscribers.TryGetValue(login.Key, out callback))
-                            targets.Add(callback);
-                    }
-            foreach (ISubscribeServiceCallback callback in targets)
-            {
-                try { callback.ForceToLoginOut(flag); }
-                catch (CommunicationException) { }
-            }
+                foreach (KeyValuePair<string, string> login in RenderServiceHost.Store.Logins)
+                    if (login.Value == name)
+                        logins.Add(login.Key);
+            RenderServiceHost.Store.Send(logins.Contains, callback => callback.ForceToLoginOut(flag));
         }
 
         internal static Dictionary<string, object> LoggedIn(RenderUser user)

@@ -2,6 +2,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.ServiceModel;
 
 namespace RenderService
 {
@@ -16,6 +18,9 @@ namespace RenderService
 
         /// <summary>Login id → callback channel of the subscribed clients.</summary>
         public Dictionary<string, ISubscribeServiceCallback> Subscribers = new Dictionary<string, ISubscribeServiceCallback>();
+
+        /// <summary>Login id → the user id the client subscribed as (kept under the Subscribers lock).</summary>
+        public Dictionary<string, string> SubscriberUsers = new Dictionary<string, string>();
 
         public void AddUser(string name, string password)
         {
@@ -73,12 +78,38 @@ namespace RenderService
         /// </summary>
         public int Push(int infoType, Dictionary<string, object> mesgDic)
         {
-            List<ISubscribeServiceCallback> targets;
-            lock (sync)
-                targets = new List<ISubscribeServiceCallback>(Subscribers.Values);
-            foreach (ISubscribeServiceCallback callback in targets)
-                callback.OnMessageReceived(infoType, mesgDic);
-            return targets.Count;
+            return Send(login => true, callback => callback.OnMessageReceived(infoType, mesgDic));
+        }
+
+        /// <summary>
+        /// Calls push on the subscribers whose login id is chosen; a callback whose channel has
+        /// closed is dropped and the others still get it. Returns how many got it.
+        /// </summary>
+        public int Send(Func<string, bool> chosen, Action<ISubscribeServiceCallback> push)
+        {
+            List<KeyValuePair<string, ISubscribeServiceCallback>> targets;
+            lock (Subscribers)
+                targets = Subscribers.Where(s => chosen(s.Key)).ToList();
+            int sent = 0;
+            foreach (KeyValuePair<string, ISubscribeServiceCallback> target in targets)
+            {
+                try
+                {
+                    push(target.Value);
+                    sent++;
+                }
+                catch (Exception e) when (e is CommunicationException || e is ObjectDisposedException || e is TimeoutException)
+                {
+                    ISubscribeServiceCallback current;
+                    lock (Subscribers)
+                        if (Subscribers.TryGetValue(target.Key, out current) && current == target.Value)
+                        {
+                            Subscribers.Remove(target.Key);
+                            SubscriberUsers.Remove(target.Key);
+                        }
+                }
+            }
+            return sent;
         }
     }
 }

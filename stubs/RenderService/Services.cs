@@ -81,13 +81,19 @@ namespace RenderService
         {
             ISubscribeServiceCallback callback = OperationContext.Current.GetCallbackChannel<ISubscribeServiceCallback>();
             lock (RenderServiceHost.Store.Subscribers)
+            {
                 RenderServiceHost.Store.Subscribers[loginid] = callback;
+                RenderServiceHost.Store.SubscriberUsers[loginid] = userid;
+            }
         }
 
         public void DoUnsubscribe(string loginid)
         {
             lock (RenderServiceHost.Store.Subscribers)
+            {
                 RenderServiceHost.Store.Subscribers.Remove(loginid);
+                RenderServiceHost.Store.SubscriberUsers.Remove(loginid);
+            }
         }
 
         /// <summary>

@@ -47,10 +47,7 @@ namespace RenderService
         {
             if (RenderServiceHost.Store == null)
                 return;
-            try { RenderServiceHost.Store.Push(4, new Dictionary<string, object> { { "message", string.Join(",", ids ?? new int[0]) } }); }
-            catch (CommunicationException) { }
-            catch (ObjectDisposedException) { }
-            catch (TimeoutException) { }
+            RenderServiceHost.Store.Push(4, new Dictionary<string, object> { { "message", string.Join(",", ids ?? new int[0]) } });
         }
 
         /// <summary>The mails sent: user id and switch job id, one entry a mail.</summary>

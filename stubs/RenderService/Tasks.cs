@@ -115,8 +115,11 @@ namespace RenderService
             foreach (ITaskServiceCallback callback in list)
             {
                 try { callback.RefreshTaskCallBack(true, msg); }
-                catch (CommunicationException) { lock (listeners) listeners[userId].Remove(callback); }
-                catch (TimeoutException) { lock (listeners) listeners[userId].Remove(callback); }
+                catch (Exception e) when (e is CommunicationException || e is ObjectDisposedException || e is TimeoutException)
+                {
+                    // A closed channel is dropped; the owner's other clients still get the notice.
+                    lock (listeners) listeners[userId].Remove(callback);
+                }
             }
         }
 
@@ -189,10 +192,7 @@ namespace RenderService
             // The subscription tells the clients too: a task (RenderTask) or a frame (RenderAnimatioinChild) changed.
             if (users.Count == 0 || RenderServiceHost.Store == null)
                 return;
-            try { RenderServiceHost.Store.Push(table == "task" ? 2 : 256, new Dictionary<string, object> { { "message", string.Join(",", ids) } }); }
-            catch (CommunicationException) { }
-            catch (ObjectDisposedException) { }
-            catch (TimeoutException) { }
+            RenderServiceHost.Store.Push(table == "task" ? 2 : 256, new Dictionary<string, object> { { "message", string.Join(",", ids) } });
         }
 
         static readonly string[] finished = { "COMPLETED", "CANCELING", "CANCELED", "USERDELETED" };

@@ -39,7 +39,18 @@ namespace RenderService
         {
             var n = new StandInNotice { Id = NextId(), UserId = userid, KindId = kindid, Title = title, Content = content, Created = DateTime.Now };
             lock (Sync) Notices.Add(n);
+            PushOutline(userid.ToString());
             return n;
+        }
+
+        /// <summary>Pushes the user's outline to that user's subscriptions (SetNotifySummary).</summary>
+        public static void PushOutline(string userid)
+        {
+            int id;
+            int.TryParse(userid, out id);
+            DataTable outline = Outline(id);
+            RenderStore store = RenderServiceHost.Store;
+            store.Send(login => store.SubscriberUsers[login] == userid, callback => callback.SetNotifySummary(outline));
         }
 
         /// <summary>The outline: one row per kind with the count of unread notices.</summary>
@@ -394,15 +405,10 @@ namespace RenderService
             return true;
         }
 
-        /// <summary>Pushes the user's outline to every subscriber (SetNotifySummary).</summary>
+        /// <summary>Pushes the user's outline to the user's subscriptions (SetNotifySummary).</summary>
         public void RefreshNotifyOutline(int userid)
         {
-            List<ISubscribeServiceCallback> targets;
-            lock (RenderServiceHost.Store.Subscribers)
-                targets = new List<ISubscribeServiceCallback>(RenderServiceHost.Store.Subscribers.Values);
-            DataTable outline = UserSysState.Outline(userid);
-            foreach (var callback in targets)
-                callback.SetNotifySummary(outline);
+            UserSysState.PushOutline(userid.ToString());
         }
 
         public void ReadNotify(string userid, int kindid)
@@ -410,6 +416,7 @@ namespace RenderService
             lock (UserSysState.Sync)
                 foreach (var n in UserSysState.Notices.Where(n => n.UserId.ToString() == userid && (kindid == 0 || n.KindId == kindid)))
                     n.Read = true;
+            UserSysState.PushOutline(userid);
         }
 
         public void ReadNotifyById(string userid, int[] notifyids)
@@ -417,12 +424,14 @@ namespace RenderService
             lock (UserSysState.Sync)
                 foreach (var n in UserSysState.Notices.Where(n => n.UserId.ToString() == userid && notifyids.Contains(n.Id)))
                     n.Read = true;
+            UserSysState.PushOutline(userid);
         }
 
         public void DeleteNotify(string userid, int[] notifyids)
         {
             lock (UserSysState.Sync)
                 UserSysState.Notices.RemoveAll(n => n.UserId.ToString() == userid && notifyids.Contains(n.Id));
+            UserSysState.PushOutline(userid);
         }
 
         /// <summary>The notice body by id: Title and Content.</summary>

@@ -52,27 +52,41 @@ namespace NORDENIA.Tests.UserSys
             public void EndScreenCacheCallBack(IAsyncResult result) { }
         }
 
+        /// <summary>The unread count the main window's badge shows: the outline's MesgCount summed.</summary>
+        static int Count(Outline outline)
+        {
+            Assert.True(outline.Got.Wait(5000));
+            outline.Got.Reset();
+            int count = 0;
+            foreach (DataRow row in outline.Table.Rows)
+                count += Convert.ToInt32(row["MesgCount"]);
+            return count;
+        }
+
         [Fact]
-        public void APushedNoticeReachesTheOutlineCountAndReadingItClearsIt()
+        public void ANoticeAddedAfterLoginMovesItsUsersCountAndReadingItMovesItBack()
         {
             int userid = Convert.ToInt32(UserConfig.UserId);
-            var notice = UserSysState.AddNotice(userid, 52, "渲染完成", "任务 1 已完成");
-            var receiver = new Outline();
-            using (var proxy = new ServiceHelperBase<ISubscribeService>().GetDefaultCallBackProxy(new InstanceContext(receiver)))
+            var mine = new Outline();
+            var others = new Outline();
+            var subscribe = new ServiceHelperBase<ISubscribeService>();
+            using (var proxy = subscribe.GetDefaultCallBackProxy(new InstanceContext(mine)))
+            using (var otherProxy = subscribe.GetDefaultCallBackProxy(new InstanceContext(others)))
             {
                 proxy.Proxy.DoSubscribe(UserConfig.UserId, "N1");
-                SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.ContainsKey("N1"); }, 5000);
+                otherProxy.Proxy.DoSubscribe((userid + 1).ToString(), "N2");
+                SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.ContainsKey("N1") && RenderServiceHost.Store.Subscribers.ContainsKey("N2"); }, 5000);
                 var helper = new TransferServiceHelper();
                 helper.InvokeRefreshNotifyOutline();
-                Assert.True(receiver.Got.Wait(5000));
-                Assert.Equal(1, Convert.ToInt32(receiver.Table.Compute("SUM(MesgCount)", "KindID = 52")));
+                int before = Count(mine);
 
-                receiver.Got.Reset();
+                var notice = UserSysState.AddNotice(userid, 52, "渲染完成", "任务 1 已完成");
+                Assert.Equal(before + 1, Count(mine));
                 helper.InvokeProxy(p => p.ReadNotifyById(UserConfig.UserId, new[] { notice.Id }));
-                helper.InvokeRefreshNotifyOutline();
-                Assert.True(receiver.Got.Wait(5000));
-                Assert.Empty(receiver.Table.Select("KindID = 52"));
+                Assert.Equal(before, Count(mine));
+                Assert.False(others.Got.Wait(1000));
                 proxy.Proxy.DoUnsubscribe("N1");
+                otherProxy.Proxy.DoUnsubscribe("N2");
             }
         }
     
