@@ -7,8 +7,9 @@ using NORDENIA.View.View.Login;
 namespace NORDENIA.View
 {
     /// <summary>
-    /// The program: it opens the login window; a successful login opens the main window, owned by
-    /// the login window.
+    /// The program: it opens the login window; a successful login opens the main window in its
+    /// place. Logout and a forced re-login show a login window again; the program ends on 退出 or
+    /// when the login window is closed.
     /// </summary>
     public partial class App : Application
     {

@@ -26,6 +26,8 @@ namespace RenderService
                 resultDic["Message"] = "用户名或密码错误";
                 return null;
             }
+            // A session of the account already subscribed is told that its login has ended.
+            LoginState.ForceOut(username, 1);
             string loginid = Guid.NewGuid().ToString("N");
             lock (RenderServiceHost.Store.Logins)
                 RenderServiceHost.Store.Logins[loginid] = username;
@@ -62,6 +64,9 @@ namespace RenderService
             lock (RenderServiceHost.Store.Logins)
                 if (loginid != null)
                     RenderServiceHost.Store.Logins.Remove(loginid);
+            // The session's subscription ends with it.
+            if (loginid != null)
+                new SubscribeService().DoUnsubscribe(loginid);
         }
     }
 

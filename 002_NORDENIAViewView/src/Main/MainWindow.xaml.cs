@@ -5,6 +5,7 @@ using GalaSoft.MvvmLight.Messaging;
 using NORDENIA.Base.DataServices.Main;
 using NORDENIA.Base.ViewModel.Main;
 using NORDENIA.Controls.Extend;
+using NORDENIA.Base;
 
 namespace NORDENIA.View.View.Main
 {
@@ -50,6 +51,16 @@ namespace NORDENIA.View.View.Main
             }
         }
 
+        /// <summary>
+        /// Runs a tray menu item: the main window's closing reads which one runs.
+        /// </summary>
+        void RunFromTray(EnumSysMenuItemHeader header, System.Windows.Input.ICommand command)
+        {
+            RightButtonCmd.Instance.SystemMenuItemHeader = header;
+            command.Execute(null);
+            RightButtonCmd.Instance.SystemMenuItemHeader = EnumSysMenuItemHeader.None;
+        }
+
         public MainWindow()
         {
             InitializeComponent();
@@ -66,6 +77,15 @@ namespace NORDENIA.View.View.Main
                 int value;
                 mesgContener.MessageCount = int.TryParse(count, out value) ? value : 0;
             }));
+            // The tray icon: a click brings the window back (最小化 hides it); its menu logs out or quits.
+            trayIcon.Icon = System.Drawing.Icon.ExtractAssociatedIcon(System.Reflection.Assembly.GetEntryAssembly().Location);
+            trayIcon.MouseClick += (s, e) => ViewModelBase.ActiveFromTrayCmd.Execute(null);
+            trayIcon.FormsContextMenu = new System.Collections.Generic.List<System.Windows.Forms.MenuItem>
+            {
+                new System.Windows.Forms.MenuItem("注销", (s, e) => RunFromTray(EnumSysMenuItemHeader.LogOut, ViewModelBase.LogoutCmd)),
+                new System.Windows.Forms.MenuItem("退出", (s, e) => RunFromTray(EnumSysMenuItemHeader.Close, ViewModelBase.QuitClientCmd))
+            };
+            Closed += (s, e) => trayIcon.NotifyIconDispose();
             // The main window's messages: the message centre by notice kind ("TabView").
             new NORDENIA.Base.MessageHelper.MainMessageHelper(ViewModelBase, this);
             //注册切换登录用户消息
@@ -94,6 +114,8 @@ namespace NORDENIA.View.View.Main
                 // Blocks until login closes, and only then is this window closed; the earlier
                 // unregister makes a repeated message do nothing.
                 window1.ShowDialog();
+                // A 注销 from the tray menu no longer keeps this window from closing.
+                RightButtonCmd.Instance.SystemMenuItemHeader = EnumSysMenuItemHeader.None;
                 //关闭自己
                 this.Close();
             });

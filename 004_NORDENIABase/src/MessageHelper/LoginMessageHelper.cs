@@ -132,15 +132,15 @@ namespace NORDENIA.Base.MessageHelper
         }
 
         /// <summary>
-        /// Shows the main window in place of the login window, which owns it (logout shows the
-        /// owner again).
+        /// Shows the main window in place of the login window, which is hidden (a login window
+        /// shown as a dialog at logout returns). The main window owns nothing and is the program's
+        /// main window: closing the hidden login window leaves it open, closing it ends the program.
         /// </summary>
         private void HideWindow(Window main)
         {
             Window login = this.MainView as Window;
             if (login != null)
             {
-                main.Owner = login;
                 login.Hide();
             }
             System.Windows.Application.Current.MainWindow = main;

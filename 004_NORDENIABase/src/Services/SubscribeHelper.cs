@@ -70,6 +70,11 @@ namespace NORDENIA.Base.Services
         /// </summary>
         private ISubscriber _receiver;
 
+        /// <summary>
+        /// The login id the subscription was made with (logout clears the session's own).
+        /// </summary>
+        private string _loginId;
+
         private int _SubscribeFlag;
         private int _isRunFlag;
 
@@ -106,6 +111,13 @@ namespace NORDENIA.Base.Services
             _receiver = subscriber;
             TrySubscribe();
             Start();
+            // Logout and a forced re-login end the subscription: no heartbeat, and the server drops it.
+            // A forced re-login arrives on the subscription's own channel, which is closed off that thread.
+            Messenger.Default.Register<object>(this, NORDENIA.Base.Message.SwitchUserLogin, o =>
+            {
+                Stop();
+                ThreadPool.QueueUserWorkItem(state => CloseAll());
+            });
         }
 
         /// <summary>
@@ -129,7 +141,8 @@ namespace NORDENIA.Base.Services
             this.CloseAll();
 
             _subscriber = CreateInstance();
-            _subscriber.Proxy.DoSubscribe(UserConfig.UserId, UserConfig.LoginId);
+            _loginId = UserConfig.LoginId;
+            _subscriber.Proxy.DoSubscribe(UserConfig.UserId, _loginId);
 
             var state = _subscriber.innerchannel.State;
 
@@ -182,13 +195,16 @@ namespace NORDENIA.Base.Services
 
         private void CloseAll()
         {
-            // The old subscription is ended on the server, then its channel closed.
-            if (_subscriber != null)
+            // The old subscription is ended on the server, then its channel closed (once).
+            ServiceProxy<ISubscribeService> subscriber = Interlocked.Exchange(ref _subscriber, null);
+            if (subscriber != null)
             {
-                try { _subscriber.Proxy.DoUnsubscribe(UserConfig.LoginId); }
+                // At logout the renewed channel factories may have closed the channel already.
+                try { subscriber.Proxy.DoUnsubscribe(_loginId); }
                 catch (CommunicationException) { }
                 catch (TimeoutException) { }
-                _subscriber.Dispose();
+                catch (ObjectDisposedException) { }
+                subscriber.Dispose();
             }
         }
 

@@ -34,18 +34,24 @@ namespace NORDENIA.Tests.Login
         [Fact]
         public void LoginSendsThePasswordDigestAndSetsTheCurrentUser()
         {
-            RenderServiceHost.Store.AddUser("13800000001", LoginTool.Instance.UserMd5("secret"));
-            LoginDataService service = new LoginDataService();
-            string mesg;
-
-            Assert.NotNull(service.Login(new LoginModel { UserName = "13800000001" }, LoginTool.Instance.UserMd5("secret"), out mesg));
+            LogIn("13800000001");
             Assert.Equal("13800000001", UserConfig.UserName);
             Assert.False(string.IsNullOrEmpty(UserConfig.LoginId));
 
+            LoginDataService service = new LoginDataService();
+            string mesg;
             Assert.Null(service.Login(new LoginModel { UserName = "13800000001" }, LoginTool.Instance.UserMd5("guess"), out mesg));
             Assert.Equal("用户名或密码错误", mesg);
             Assert.Null(service.Login(new LoginModel { UserName = "" }, LoginTool.Instance.UserMd5("secret"), out mesg));
             Assert.Equal("用户名不能为空", mesg);
+        }
+
+        /// <summary>A new account logs in through the login window's service.</summary>
+        static void LogIn(string name)
+        {
+            RenderServiceHost.Store.AddUser(name, LoginTool.Instance.UserMd5("secret"));
+            string mesg;
+            Assert.NotNull(new LoginDataService().Login(new LoginModel { UserName = name }, LoginTool.Instance.UserMd5("secret"), out mesg));
         }
 
         [Fact]
@@ -73,16 +79,62 @@ namespace NORDENIA.Tests.Login
             Assert.NotNull(new LoginDataService().Login(new LoginModel { UserName = phone }, LoginTool.Instance.UserMd5("pw3"), out mesg));
 
             // The session now logged in is told to log in again when the password changes.
-            ManualResetEventSlim forced = new ManualResetEventSlim();
-            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, NORDENIA.Base.Message.SwitchUserLogin, o => forced.Set());
-            SubscribeHelper subscription = new SubscribeHelper();
-            subscription.Subscribe(SubscribeHelper.SubscribeFlag.enumMeet, null);
-            subscription.Stop();
-            Assert.True(SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.ContainsKey(UserConfig.LoginId); }, 5000));
+            ManualResetEventSlim forced = Subscribed();
             SendCode(phone);
             model.RandomCode = LoginState.LastCode(phone);
             Assert.True(helper.UpdatePwd(model, out mesg));
             Assert.True(forced.Wait(5000));
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister(this);
+        }
+
+        /// <summary>
+        /// The logged-in session subscribes as the main window does; the event is set when the
+        /// client is sent back to the login window (SwitchUserLogin).
+        /// </summary>
+        ManualResetEventSlim Subscribed()
+        {
+            ManualResetEventSlim forced = new ManualResetEventSlim();
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Register<object>(this, NORDENIA.Base.Message.SwitchUserLogin, o => forced.Set(), true);
+            SubscribeHelper subscription = new SubscribeHelper();
+            subscription.Subscribe(SubscribeHelper.SubscribeFlag.enumMeet, null);
+            subscription.Stop();
+            Assert.True(Holds(UserConfig.LoginId, true));
+            return forced;
+        }
+
+        /// <summary>Whether the stand-in comes to hold (or no longer hold) the session's subscription.</summary>
+        static bool Holds(string loginid, bool held)
+        {
+            return SpinWait.SpinUntil(() => { lock (RenderServiceHost.Store.Subscribers) return RenderServiceHost.Store.Subscribers.ContainsKey(loginid) == held; }, 5000);
+        }
+
+        [Fact]
+        public void ASecondLoginOfTheAccountSendsTheFirstSessionBackToTheLogin()
+        {
+            LogIn("13800000003");
+            string first = UserConfig.LoginId;
+            ManualResetEventSlim forced = Subscribed();
+
+            // The account logs in from another client.
+            Dictionary<string, object> result;
+            Dictionary<string, string> cfg = new Dictionary<string, string> { { "passwd", LoginTool.Instance.UserMd5("secret") } };
+            Assert.NotNull(new UserServiceHelper().InvokeLogin("13800000003", out result, ref cfg).User_Name);
+            Assert.True(forced.Wait(5000));
+            // The first session's subscription has ended.
+            Assert.True(Holds(first, false));
+            GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister(this);
+        }
+
+        [Fact]
+        public void LogoutEndsTheSessionsSubscription()
+        {
+            LogIn("13800000004");
+            string loginid = UserConfig.LoginId;
+            ManualResetEventSlim back = Subscribed();
+
+            new NORDENIA.View.MainThreadClass().LogoutClient();
+            Assert.True(back.IsSet);
+            Assert.True(Holds(loginid, false));
             GalaSoft.MvvmLight.Messaging.Messenger.Default.Unregister(this);
         }
     }
