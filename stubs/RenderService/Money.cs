@@ -131,11 +131,12 @@ namespace RenderService
         }
 
         /// <summary>Pays an order (a test's own call: the stand-in never does it): credits the cost
-        /// and pushes the charge notice (128, message = {"balance": the new balance}) to the subscribers.</summary>
+        /// and pushes the charge notice (128, message = {"balance": the new balance}) to the payer's subscriptions.</summary>
         public static bool MarkPaid(string payUrl)
         {
             MoneyState s = Current;
             double balance;
+            string payer;
             lock (s)
             {
                 Order o;
@@ -143,9 +144,10 @@ namespace RenderService
                 if (!s.Orders.TryGetValue(id, out o) || o.Paid)
                     return false;
                 o.Paid = true;
+                payer = o.UserId;
                 balance = s.Balances[o.UserId] = s.Balance(o.UserId) + o.Cost;
             }
-            RenderServiceHost.Store.Push(128, new Dictionary<string, object> { { "message", "{\"balance\":" + balance.ToString(System.Globalization.CultureInfo.InvariantCulture) + "}" } });
+            RenderServiceHost.Store.PushTo(payer, 128, new Dictionary<string, object> { { "message", "{\"balance\":" + balance.ToString(System.Globalization.CultureInfo.InvariantCulture) + "}" } });
             return true;
         }
 

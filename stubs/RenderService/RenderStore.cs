@@ -152,6 +152,13 @@ namespace RenderService
             return Send(login => true, callback => callback.OnMessageReceived(infoType, mesgDic));
         }
 
+        /// <summary>Pushes to the subscriptions of one user (by id).</summary>
+        public int PushTo(string userid, int infoType, Dictionary<string, object> mesgDic)
+        {
+            string user;
+            return Send(login => SubscriberUsers.TryGetValue(login, out user) && user == userid, callback => callback.OnMessageReceived(infoType, mesgDic));
+        }
+
         /// <summary>
         /// Calls push on the subscribers whose login id is chosen; a callback whose channel has
         /// closed is dropped and the others still get it. Returns how many got it.

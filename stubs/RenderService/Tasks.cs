@@ -193,10 +193,11 @@ namespace RenderService
             }
             foreach (int user in users)
                 Notify(user, string.Join(",", ids) + ":" + state);
-            // The subscription tells the clients too: a task (RenderTask) or a frame (RenderAnimatioinChild) changed.
-            if (users.Count == 0 || RenderServiceHost.Store == null)
+            // The subscription tells the owners' clients too: a task (RenderTask) or a frame (RenderAnimatioinChild) changed.
+            if (RenderServiceHost.Store == null)
                 return;
-            RenderServiceHost.Store.Push(table == "task" ? 2 : 256, new Dictionary<string, object> { { "message", string.Join(",", ids) } });
+            foreach (int user in users)
+                RenderServiceHost.Store.PushTo(user.ToString(), table == "task" ? 2 : 256, new Dictionary<string, object> { { "message", string.Join(",", ids) } });
         }
 
         static readonly string[] finished = { "COMPLETED", "CANCELING", "CANCELED", "USERDELETED" };
