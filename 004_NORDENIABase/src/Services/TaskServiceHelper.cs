@@ -359,7 +359,7 @@ namespace NORDENIA.Base.Services
                 if (job == null)
                     continue;
                 var size = new FileInfo(info.Uploaded_File_Path).Length;
-                transfer.InvokeCreateUploadVerSwitch(job.RenderMaxVerSwitchId, info.Uploaded_File_Path, (int)Math.Max(1, (size + UpLoadHelper.BlockSize - 1) / UpLoadHelper.BlockSize), size);
+                transfer.InvokeCreateUploadVerSwitch(job.RenderMaxVerSwitchId, info.Uploaded_File_Path, CommonGlobal.UploadBlockCount(size), size);
                 ids.Add(job.RenderMaxVerSwitchId);
             }
             var answer = new JsonResult { result = ids.Count > 0 };

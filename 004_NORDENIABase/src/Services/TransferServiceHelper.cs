@@ -283,7 +283,7 @@ namespace NORDENIA.Base.Services
                 try
                 {
                     long size = new System.IO.FileInfo(zipfilename).Length;
-                    int blocknum = (int)Math.Max(1, (size + NORDENIA.Base.TransferHelper.CommonGlobal.LocalUploadSliceSize - 1) / NORDENIA.Base.TransferHelper.CommonGlobal.LocalUploadSliceSize);
+                    int blocknum = NORDENIA.Base.TransferHelper.CommonGlobal.UploadBlockCount(size);
                     using (NORDENIA.Base.ServiceTools.ServiceProxy<ITransferService> proxy = string.IsNullOrEmpty(serverip) ? this.GetProxy() : this.GetStandardProxy(serverip))
                         result = proxy.Proxy.CreateUploadUserFile(userfileid, zipfilename, blocknum, size);
                 }

@@ -26,7 +26,7 @@ namespace NORDENIA.Base.TransferHelper
         {
             string file = this.DestFileBaseInfo.LocalRealFileFullName;
             long size = new System.IO.FileInfo(file).Length;
-            int blocknum = (int)Math.Max(1, (size + CommonGlobal.LocalUploadSliceSize - 1) / CommonGlobal.LocalUploadSliceSize);
+            int blocknum = CommonGlobal.UploadBlockCount(size);
             new TransferServiceHelper().InvokeProxy(p => p.CreateUploadVerSwitch(this.TaskId, file, blocknum, size));
             this.TransTask.Created = true;
             this.Combined = false;

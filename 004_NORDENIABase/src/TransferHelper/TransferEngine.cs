@@ -27,6 +27,12 @@ namespace NORDENIA.Base.TransferHelper
         /// <summary>Bytes in one upload block.</summary>
         public static int LocalUploadSliceSize = Setting("UploadSliceSize", 512 * 1024);
 
+        /// <summary>The blocks a file of size bytes is uploaded in (at least one).</summary>
+        public static int UploadBlockCount(long size)
+        {
+            return (int)Math.Max(1, (size + LocalUploadSliceSize - 1) / LocalUploadSliceSize);
+        }
+
         /// <summary>Blocks one upload worker sends.</summary>
         public static int LocalUploadWindowSize = Setting("UploadWindowSize", 1);
 

@@ -261,7 +261,7 @@ namespace NORDENIA.Base.TransferHelper
             try
             {
                 long size = new FileInfo(file).Length;
-                int blocknum = (int)Math.Max(1, (size + CommonGlobal.LocalUploadSliceSize - 1) / CommonGlobal.LocalUploadSliceSize);
+                int blocknum = CommonGlobal.UploadBlockCount(size);
                 transferServiceHelper.InvokeProxy(p => p.CreateUploadUserFile(key.ID, file, blocknum, size));
             }
             catch (Exception ex)
@@ -386,11 +386,6 @@ namespace NORDENIA.Base.TransferHelper
         }
         #endregion
         #region 分块上传
-        /// <summary>
-        /// Block size of the upload service.
-        /// </summary>
-        public const int BlockSize = 512 * 1024;
-
         private readonly List<string> stoppedIds = new List<string>();
 
         private readonly TaskServiceHelper taskServiceHelper = new TaskServiceHelper();

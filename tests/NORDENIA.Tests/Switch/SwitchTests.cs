@@ -52,7 +52,7 @@ namespace NORDENIA.Tests.Switch
             Directory.CreateDirectory(dir);
             string scene = Path.Combine(dir, "hall0002.max");
             // Random bytes: their zip is as big, so it goes up in two blocks.
-            byte[] content = new byte[UpLoadHelper.BlockSize + 1000];
+            byte[] content = new byte[CommonGlobal.LocalUploadSliceSize + 1000];
             new Random(1).NextBytes(content);
             File.WriteAllBytes(scene, content);
 

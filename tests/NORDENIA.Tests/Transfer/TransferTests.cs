@@ -46,7 +46,7 @@ namespace NORDENIA.Tests.Transfer
         public void SubmitUploadsTheZipInBlocksAndStartsTheTask()
         {
             string zip = Path.Combine(NewDir(), "scene.zip");
-            byte[] content = Enumerable.Range(0, UpLoadHelper.BlockSize * 2 + 10).Select(i => (byte)(i * 7)).ToArray();
+            byte[] content = Enumerable.Range(0, CommonGlobal.LocalUploadSliceSize * 2 + 10).Select(i => (byte)(i * 7)).ToArray();
             File.WriteAllBytes(zip, content);
             int id = TaskStore.AddTask(1, "scene", "UPLOADING");
 
