@@ -147,7 +147,8 @@ namespace RenderService
                 payer = o.UserId;
                 balance = s.Balances[o.UserId] = s.Balance(o.UserId) + o.Cost;
             }
-            RenderServiceHost.Store.PushTo(payer, 128, new Dictionary<string, object> { { "message", "{\"balance\":" + balance.ToString(System.Globalization.CultureInfo.InvariantCulture) + "}" } });
+            Dictionary<string, object> notice = new Dictionary<string, object> { { "message", "{\"balance\":" + balance.ToString(System.Globalization.CultureInfo.InvariantCulture) + "}" } };
+            RenderServiceHost.Store.SendTo(payer, callback => callback.OnMessageReceived(128, notice));
             return true;
         }
 

@@ -152,11 +152,11 @@ namespace RenderService
             return Send(login => true, callback => callback.OnMessageReceived(infoType, mesgDic));
         }
 
-        /// <summary>Pushes to the subscriptions of one user (by id).</summary>
-        public int PushTo(string userid, int infoType, Dictionary<string, object> mesgDic)
+        /// <summary>Calls push on the subscriptions of one user (by id), as Send does.</summary>
+        public int SendTo(string userid, Action<ISubscribeServiceCallback> push)
         {
             string user;
-            return Send(login => SubscriberUsers.TryGetValue(login, out user) && user == userid, callback => callback.OnMessageReceived(infoType, mesgDic));
+            return Send(login => SubscriberUsers.TryGetValue(login, out user) && user == userid, push);
         }
 
         /// <summary>

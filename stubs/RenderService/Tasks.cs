@@ -191,13 +191,14 @@ namespace RenderService
                         users.Add((int)owner["UserId"]);
                 }
             }
+            Dictionary<string, object> changed = new Dictionary<string, object> { { "message", string.Join(",", ids) } };
             foreach (int user in users)
+            {
                 Notify(user, string.Join(",", ids) + ":" + state);
-            // The subscription tells the owners' clients too: a task (RenderTask) or a frame (RenderAnimatioinChild) changed.
-            if (RenderServiceHost.Store == null)
-                return;
-            foreach (int user in users)
-                RenderServiceHost.Store.PushTo(user.ToString(), table == "task" ? 2 : 256, new Dictionary<string, object> { { "message", string.Join(",", ids) } });
+                // The subscription tells the owner's clients too: a task (RenderTask) or a frame (RenderAnimatioinChild) changed.
+                if (RenderServiceHost.Store != null)
+                    RenderServiceHost.Store.SendTo(user.ToString(), callback => callback.OnMessageReceived(table == "task" ? 2 : 256, changed));
+            }
         }
 
         static readonly string[] finished = { "COMPLETED", "CANCELING", "CANCELED", "USERDELETED" };

@@ -49,8 +49,7 @@ namespace RenderService
             int id;
             int.TryParse(userid, out id);
             DataTable outline = Outline(id);
-            RenderStore store = RenderServiceHost.Store;
-            store.Send(login => store.SubscriberUsers[login] == userid, callback => callback.SetNotifySummary(outline));
+            RenderServiceHost.Store.SendTo(userid, callback => callback.SetNotifySummary(outline));
         }
 
         /// <summary>The outline: one row per kind with the count of unread notices.</summary>
