@@ -30,12 +30,8 @@ namespace NORDENIA.Base.ServiceTools
         static object _loginSecurity = null;
 
         /// <summary>
-        /// The binding's close timeout, handed to Close (Mono's duplex channel keeps its own default).
-        /// </summary>
-        private TimeSpan _closeTimeout;
-
-        /// <summary>
-        /// The factory of the channel: the generated client below is made over its endpoint.
+        /// The factory of the channel: its binding's close timeout is handed to Close (Mono's duplex
+        /// channel keeps its own default), and the generated client below is made over its endpoint.
         /// </summary>
         private ChannelFactory<TChannel> _factory;
 
@@ -58,7 +54,6 @@ namespace NORDENIA.Base.ServiceTools
             : base(typeof(TChannel))
         {
             ChannelFactory<TChannel> factory = ChannelFactories.GetFactory<TChannel>(callback, endpointConfigname, address, cryptoplist);
-            _closeTimeout = factory.Endpoint.Binding.CloseTimeout;
             _factory = factory;
             for (int attempt = 0; ; attempt++)
             {
@@ -94,7 +89,7 @@ namespace NORDENIA.Base.ServiceTools
                 return;
             if (_innerchannel.State == CommunicationState.Opened)
             {
-                try { _innerchannel.Close(_closeTimeout); }
+                try { _innerchannel.Close(_factory.Endpoint.Binding.CloseTimeout); }
                 catch (CommunicationException) { _innerchannel.Abort(); }
                 catch (TimeoutException) { _innerchannel.Abort(); }
             }
