@@ -96,6 +96,7 @@ namespace NORDENIA.Base.ViewModel.Main
 
         //当前选中的标签页索引
         private int _TabSelectedIndex;
+        private bool _ShowInTaskbar;
 
         /// <summary>
         /// 主循环定时器
@@ -330,8 +331,15 @@ namespace NORDENIA.Base.ViewModel.Main
         /// </summary>
         public bool ShowInTaskbar
         {
-            get;
-            set;
+            get
+            {
+                return _ShowInTaskbar;
+            }
+            set
+            {
+                _ShowInTaskbar = value;
+                RaisePropertyChanged(() => ShowInTaskbar);
+            }
         }
 
         public string ModelName
