@@ -34,8 +34,8 @@ namespace NORDENIA.View.View.Main
         }
 
         /// <summary>
-        /// A page the exchange frame cannot show (one of the program's pages that is not here)
-        /// leaves it as it was.
+        /// The exchange web page (IntegraClientUrl) may not load when the site cannot be reached:
+        /// the frame then stays as it was, and the failure does not end the program.
         /// </summary>
         private void Exchange_NavigationFailed(object sender, System.Windows.Navigation.NavigationFailedEventArgs e)
         {
