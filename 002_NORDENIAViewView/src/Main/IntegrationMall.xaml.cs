@@ -34,6 +34,19 @@ namespace NORDENIA.View.View.Main
         }
 
         /// <summary>
+        /// A frame's content does not inherit the mall's DataContext: the program's pages it shows
+        /// (我的奖品) bind the mall's view model, so the prizes it has just read are not read again.
+        /// </summary>
+        private void Exchange_Navigated(object sender, System.Windows.Navigation.NavigationEventArgs e)
+        {
+            var page = e.Content as Page;
+            if (page != null)
+            {
+                page.DataContext = DataContext;
+            }
+        }
+
+        /// <summary>
         /// The exchange web page (IntegraClientUrl) may not load when the site cannot be reached:
         /// the frame then stays as it was, and the failure does not end the program.
         /// </summary>
