@@ -46,9 +46,10 @@ namespace NORDENIA.Base.ServiceTools
         /// Opens a channel of the pooled factory for the named endpoint configuration; a callback
         /// makes it duplex, an address replaces the configured one. The open waits at most the
         /// binding's open timeout (Mono reads the answer to the connection's preamble with no time
-        /// limit, and a connection its listener lost is never answered); with no answer that channel
-        /// is left (aborting it would abort the pooled factory too) and the open is tried once more
-        /// on a new connection, a second miss throwing TimeoutException.
+        /// limit, and a connection its listener lost is never answered, or answered with a reset:
+        /// an IOException); with no answer or a reset on the first open that channel is left
+        /// (aborting it would abort the pooled factory too) and the open is tried once more on a
+        /// new connection, a second miss throwing TimeoutException and a second reset its IOException.
         /// </summary>
         public ServiceProxy(InstanceContext callback, string endpointConfigname, string address = null, List<string> cryptoplist = null)
             : base(typeof(TChannel))
@@ -62,8 +63,12 @@ namespace NORDENIA.Base.ServiceTools
                 IAsyncResult opening = innerchannel.BeginOpen(null, null);
                 if (opening.AsyncWaitHandle.WaitOne(factory.Endpoint.Binding.OpenTimeout))
                 {
-                    innerchannel.EndOpen(opening);
-                    return;
+                    try
+                    {
+                        innerchannel.EndOpen(opening);
+                        return;
+                    }
+                    catch (System.IO.IOException) when (attempt == 0) { }
                 }
                 if (attempt == 1)
                     throw new TimeoutException("No answer opening " + factory.Endpoint.Address);
