@@ -165,6 +165,8 @@ namespace NORDENIA.Controls.Controls
         private Calendar endCalendar;
         private RelayCommand _confirmCommand;
         private RelayCommand _cancelCommand;
+        private DateTime? _pendingStart;
+        private DateTime? _pendingEnd;
 
         #region 公共属性
         public RelayCommand ConfirmCommand
@@ -199,6 +201,8 @@ namespace NORDENIA.Controls.Controls
             // GetDataCommand must be bound before confirming. It runs before the drop-down closes.
             ConfirmCommand = new RelayCommand(() =>
             {
+                StartDate = _pendingStart;
+                EndDate = _pendingEnd;
                 //确认要做加载动作
                 GetDataCommand.Execute(null);
 
@@ -219,6 +223,8 @@ namespace NORDENIA.Controls.Controls
                 endCalendar.DisplayDateStart = null;
                 endCalendar.DisplayDateEnd = null;
                 endCalendar.SelectedDate = EndDate;
+                _pendingStart = StartDate;
+                _pendingEnd = EndDate;
 
                 // A null date formats as empty text, leaving just the dash. The "/" in these
                 // formats is replaced by the current culture's date separator.
@@ -257,6 +263,8 @@ namespace NORDENIA.Controls.Controls
             if(EndDate!=null)
                endCalendar.SelectedDate = EndDate;            
 
+             _pendingStart = startCalendar.SelectedDate;
+             _pendingEnd = endCalendar.SelectedDate;
              //更新文本并让日历控件获得焦点
              this.Text = string.Format("{0:yyyy/MM/dd}-{1:yyyy/MM/dd}", StartDate, EndDate);
              startCalendar.Focus();             
@@ -336,22 +344,22 @@ namespace NORDENIA.Controls.Controls
                     // updates neither date.
                     if (d.Name.Equals("startCalendar"))
                     {
-                       StartDate = d.SelectedDate;
+                       _pendingStart = d.SelectedDate;
                     }
                     else if (d.Name.Equals("endCalendar"))
                     {
-                         EndDate = d.SelectedDate;
+                         _pendingEnd = d.SelectedDate;
                     }
                                         
                     // The text is cleared when either date is missing, so a half-chosen range
                     // never shows.
-                    this.Text = StartDate != null && EndDate != null ? string.Format("{0:yyyy/MM/dd}-{1:yyyy/MM/dd}", StartDate, EndDate) : null;
+                    this.Text = _pendingStart != null && _pendingEnd != null ? string.Format("{0:yyyy/MM/dd}-{1:yyyy/MM/dd}", _pendingStart, _pendingEnd) : null;
 
                     // The flags are recomputed only when both dates are set. While either is null,
                     // they keep their last values.
-                    if (StartDate != null && EndDate != null)
+                    if (_pendingStart != null && _pendingEnd != null)
                     {
-                        TimeSpan ts=((DateTime)EndDate).Subtract((DateTime)StartDate);
+                        TimeSpan ts=((DateTime)_pendingEnd).Subtract((DateTime)_pendingStart);
                         // Both ends count, so ts.Days + 1 is the number of days covered. With
                         // start on the 1st and end on the 31st of one month, ts.Days is 30 and the
                         // count is 31, which is not beyond the default MaxDays of 31. An end on
