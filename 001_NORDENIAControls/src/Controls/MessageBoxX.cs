@@ -41,8 +41,8 @@ namespace NORDENIA.Controls.Controls
         }
 
         /// <summary>
-        /// Starts true, so a box closed any way other than the cancel command, such as the
-        /// title-bar close, reports confirmed.
+        /// Starts true. The type-and-message constructor resets it to false, so such a box closed
+        /// any way other than the OK command, such as the title-bar close, reports not confirmed.
         /// </summary>
         private bool result = true;
 
@@ -182,6 +182,7 @@ namespace NORDENIA.Controls.Controls
             // Renaming a member changes its key.
             this.Iconstr = "Icon_" + type.ToString();
             this.ShowOk = Visibility.Visible;
+            this.Result = false;
             this.ShowCancle = Visibility.Visible;
 
             // The command parameter is ignored. Each command sets Result before Close, so the
