@@ -168,6 +168,11 @@ namespace NORDENIA.Controls.Controls
 		#endregion
 
 		#region 生存期
+		public NotificationAreaIcon ()
+		{
+			SetValue (FormsContextMenuProperty, new List<MenuItem> ());
+		}
+
 		[MethodImpl (MethodImplOptions.NoInlining)]
 		protected override void OnInitialized (EventArgs e)
 		{
