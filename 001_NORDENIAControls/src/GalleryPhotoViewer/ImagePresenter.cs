@@ -131,7 +131,7 @@ namespace NORDENIA.Controls.GalleryPhotoViewer
             if (Content != null)
                 Content.Arrange(destinationRectangle);
 
-            return base.ArrangeOverride(new Size(destinationRectangle.Height, destinationRectangle.Width));
+            return base.ArrangeOverride(new Size(destinationRectangle.Width, destinationRectangle.Height));
         }
 
         private double GetRotationValueAngle(System.Windows.Media.Imaging.Rotation rotation)
