@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -152,9 +153,11 @@ namespace NORDENIA.View.View.Main
             try
             {
 
-                Bitmap Mbitmap = BytesToBitmap(imgbytes);
-                BitmapSource mBitmapsource = ChangeBitmapToBitmapSource(Mbitmap);
-                return mBitmapsource;
+                using (Bitmap Mbitmap = BytesToBitmap(imgbytes))
+                {
+                    BitmapSource mBitmapsource = ChangeBitmapToBitmapSource(Mbitmap);
+                    return mBitmapsource;
+                }
             }
             catch (Exception)
             {
@@ -170,11 +173,21 @@ namespace NORDENIA.View.View.Main
         private BitmapSource ChangeBitmapToBitmapSource(Bitmap bmp)
         {
             IntPtr intPtr = bmp.GetHbitmap();//将位图转换为一个GDI +位图句柄
-            //引用包PresentationCore
-            var bitmapSource = Imaging.CreateBitmapSourceFromHBitmap(intPtr, IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
-            return bitmapSource;
+            try
+            {
+                //引用包PresentationCore
+                var bitmapSource = Imaging.CreateBitmapSourceFromHBitmap(intPtr, IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+                return bitmapSource;
+            }
+            finally
+            {
+                DeleteObject(intPtr);
+            }
 
         }
+
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
         /// <summary>
 
         /// 将字节数组转为位图
@@ -190,7 +203,10 @@ namespace NORDENIA.View.View.Main
             {
                 stream = new MemoryStream(Bytes);
 
-                return new Bitmap((Stream)stream);
+                using (Bitmap decoded = new Bitmap((Stream)stream))
+                {
+                    return new Bitmap(decoded);
+                }
             }
             catch (ArgumentNullException ex)
             {
