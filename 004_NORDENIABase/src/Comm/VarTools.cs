@@ -585,7 +585,7 @@ namespace NORDENIA.Base.Comm
 				xnService.AppendChild(xeName);
 				xnService.AppendChild(xeHost);
 				xnService.AppendChild(xeEndpoint);
-				xdoc.DocumentElement.AppendChild(xnService);
+				services.AppendChild(xnService);
 			}
 			//将节点信息保存到文件中
 			fs.SetLength(0);
@@ -991,9 +991,9 @@ namespace NORDENIA.Base.Comm
 		/// </summary>
 		public void SetBindingMaxClockSkew(ServiceEndpoint sep)
 		{
+			CustomBehavior cusBehavior = sep.Behaviors.Find<CustomBehavior>();
 			sep.Behaviors.Clear();
 			sep.Behaviors.Add(new CallbackDebugBehavior(true));
-			CustomBehavior cusBehavior = sep.Behaviors.Find<CustomBehavior>();
 			NetTcpBinding netTcpBinding = cusBehavior.Binding as NetTcpBinding;
 			if (netTcpBinding != null)
 			{
