@@ -52,11 +52,14 @@ namespace NORDENIA.Tests.UserSys
         [Fact]
         public void PersonalInfoIsSavedAndAnEmptyCityDropsCityAndDistrict()
         {
-            var model = new UserInfoModel { User_Name = "usys", User_QQ = "12345", User_City = "-1", User_District = "7" };
+            var model = new UserInfoModel { User_Name = "usys", User_QQ = "12345", User_City = "-1", User_District = "7", User_Contacts = "13800000000", User_Address = "人民路1号" };
             string msg;
             Assert.True(new UserServiceHelper().UpdateUser(model, out msg));
             var saved = UserSysState.Profiles[UserConfig.UserId];
             Assert.Equal("12345", saved["User_QQ"]);
+            // The phone and the address are saved each as entered.
+            Assert.Equal("13800000000", saved["User_Contacts"]);
+            Assert.Equal("人民路1号", saved["User_Address"]);
             Assert.False(saved.ContainsKey("User_City"));
             Assert.False(saved.ContainsKey("User_District"));
         }

@@ -9,6 +9,7 @@ namespace NORDENIA.Base.Model.Main
     {
         #region  变量设置
         private string userName;
+        private string user_contacts;
         //联系人
         public string user_address;
         //资料类型
@@ -73,11 +74,11 @@ namespace NORDENIA.Base.Model.Main
         {
             get
             {
-                return this.user_address;
+                return this.user_contacts;
             }
             set
             {
-                this.user_address = value;
+                this.user_contacts = value;
                 this.RaisePropertyChanged("User_Contacts");
             }
         }
