@@ -420,12 +420,12 @@ namespace NORDENIA.Base.ServiceTools
 		public static void SetEndPointVia<TChannel>(ClientBase<TChannel> clientbase, Int32 ConnType, string serverIp, Int32 server_kind) where TChannel : class
 		{
 			// Only 1 tries the LAN address first; any other value goes through the Uri path. The
-			// contract name is the first interface of the client type.
+			// contract name is the name of the client's channel interface.
 			if (ConnType == 1)
 			{
-				if (AddressTools.GetLanEndPointAddr(clientbase.GetType().GetInterfaces()[0].Name) != null)
+				if (AddressTools.GetLanEndPointAddr(typeof(TChannel).Name) != null)
 				{
-					clientbase.Endpoint.Address = new EndpointAddress(AddressTools.GetLanEndPointAddr(clientbase.GetType().GetInterfaces()[0].Name));
+					clientbase.Endpoint.Address = new EndpointAddress(AddressTools.GetLanEndPointAddr(typeof(TChannel).Name));
 					return;
                 }
 				else
@@ -461,7 +461,7 @@ namespace NORDENIA.Base.ServiceTools
 		public static void SetEndPointViaUri<TChannel>(ClientBase<TChannel> clientbase, string serverIp, Int32 server_kind, string shuntip) where TChannel : class
 		{
 			// The lookup always uses "Uri", and addr may be null when every lookup fails.
-			var addr = AddressTools.GetServiceEndPointAddr("Uri", serverIp, server_kind, clientbase.GetType().GetInterfaces()[0].Name);
+			var addr = AddressTools.GetServiceEndPointAddr("Uri", serverIp, server_kind, typeof(TChannel).Name);
 
 			clientbase.Endpoint.Behaviors.Remove<Services.ReferenceUriEndpointBehavior>();
 			clientbase.Endpoint.Behaviors.Add(new Services.ReferenceUriEndpointBehavior(addr));
