@@ -61,10 +61,10 @@ namespace SevenZip
         /// <summary>The managed zip needs no native library: the path is not used.</summary>
         public static void SetLibraryPath(string libraryPath) { }
 
-        public void CompressDirectory(string directory, string archiveName)
+        public void CompressDirectory(string directory, string archiveName, string password)
         {
             using (FileStream fs = File.Create(archiveName))
-                CompressDirectory(directory, fs, null);
+                CompressDirectory(directory, fs, password);
         }
 
         public void CompressDirectory(string directory, Stream archiveStream, string password)
@@ -80,13 +80,13 @@ namespace SevenZip
             Write(entries, archiveStream, password);
         }
 
-        public void CompressFiles(string archiveName, params string[] fileFullNames)
+        public void CompressFilesEncrypted(string archiveName, string password, params string[] fileFullNames)
         {
             var entries = new List<KeyValuePair<string, string>>();
             foreach (string file in fileFullNames)
                 entries.Add(new KeyValuePair<string, string>(file, Path.GetFileName(file)));
             using (FileStream fs = File.Create(archiveName))
-                Write(entries, fs, null);
+                Write(entries, fs, password);
         }
 
         void Write(List<KeyValuePair<string, string>> entries, Stream output, string password)

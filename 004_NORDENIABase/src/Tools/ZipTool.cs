@@ -259,11 +259,11 @@ namespace NORDENIA.Base.Tools
                 FileAttributes fileAttr = File.GetAttributes(objectPathName);
                 if ((fileAttr & FileAttributes.Directory) == FileAttributes.Directory)
                 {   //压缩目录
-                    osCompressor.CompressDirectory(objectPathName, objectZipPathName);
+                    osCompressor.CompressDirectory(objectPathName, objectZipPathName, strPassword);
                 }
                 else
                 {   //压缩文件
-                    osCompressor.CompressFiles(objectZipPathName, objectPathName);
+                    osCompressor.CompressFilesEncrypted(objectZipPathName, strPassword, objectPathName);
                 }
                 return NORDENIA.Core.Enums.CompressEnum.CompressResults.CompressSucessSuccess;
             }
