@@ -101,7 +101,7 @@ namespace NORDENIA.Base.TransferHelper
                          // measured by the content length.
                          if (lReadLength == -1L)
                          {
-                              lReadLength = input.Content.Length;
+                              lReadLength = input.Content.Length - TransBlockLog.StartIndex;
                          }
                          this.TransBlockLog.BlockFileSize = lReadLength;
                          input.Content.Seek(TransBlockLog.StartIndex, SeekOrigin.Begin);
@@ -135,15 +135,16 @@ namespace NORDENIA.Base.TransferHelper
                          // block, after the whole block has been written.
                          this.FileDownLoadTransObj.Invoke(() => { this.FileDownLoadTransObj.RegisterWritedLength(TransBlockLog.WritedLength); });
                     }
+                    DownloadIsSuccess = true;
                }
                catch (Exception e)
                {
+                    DownloadIsSuccess = false;
                     throw new TransferException(e.Message, e);
                }
                finally
                {
                     IsBlockTransCompleted = true;
-                    DownloadIsSuccess = true;
                }
 
 
