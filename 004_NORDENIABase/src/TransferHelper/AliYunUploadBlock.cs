@@ -50,11 +50,14 @@ namespace NORDENIA.Base.TransferHelper
         {
             try
             {
-                // EndPutObject blocks until the put completes, so this method returns only after
-                // the upload ends. An exception thrown by the put is caught below and marks the
-                // block TransError. completeUploadCallback1 still runs as the async callback.
-                ossClient.EndPutObject(ossClient.BeginPutObject(transSubObject.Publishkey, new FileStream(transSubObject.filecachepath, FileMode.Open),
-           null, new AsyncCallback(completeUploadCallback1), ossClient.ToString()));
+                // The wait blocks until the put completes, so this method returns only after
+                // the upload ends. An exception thrown when starting the put is caught below and marks the
+                // block TransError. completeUploadCallback1 runs as the async callback and ends the put.
+                using (FileStream content = new FileStream(transSubObject.filecachepath, FileMode.Open))
+                {
+                    ossClient.BeginPutObject(transSubObject.Publishkey, content,
+           null, new AsyncCallback(completeUploadCallback1), ossClient.ToString()).AsyncWaitHandle.WaitOne();
+                }
             }
             catch (Exception exception)
             {
@@ -72,9 +75,17 @@ namespace NORDENIA.Base.TransferHelper
         {
             IAsyncResult result = (IAsyncResult)ar;
             bool uploadResult = false;
-            PutObjectResult putObjectStatus = ossClient.EndPutObject(result);
+            try
+            {
+                PutObjectResult putObjectStatus = ossClient.EndPutObject(result);
 
-            uploadResult = putObjectStatus.Ok;
+                uploadResult = putObjectStatus.Ok;
+            }
+            catch (Exception exception)
+            {
+                uploadResult = false;
+                ApplicationConfig.Instance.ConfigLogWriter.Write(stringBuilderLog.Append(DateTime.Now).Append(" ").Append(Transkind).Append(" 发生错误：").Append(exception.Message.ToString()).Append("\r\n").ToString(), true);
+            }
 
             // The state is set before logging and folder cleanup. A later cleanup failure
             // overwrites TransFinished with TransError.
