@@ -393,9 +393,9 @@ namespace NORDENIA.Base.TransferHelper
 
                     try
                     {
-                        // WaitAll accepts at most 64 handles. With 65 or more blocks it throws,
-                        // the error is logged below, and AcceptEventSet is not set.
-                        WaitHandle.WaitAll(lstEvents.ToArray());
+                        // Each block's event is waited on in turn, so any number of blocks is
+                        // supported.
+                        foreach (ManualResetEvent ev in lstEvents.ToArray()) ev.WaitOne();
                         // Every worker that passes WaitAll runs this check, so AcceptEventSet can
                         // be set once per block.
                         if (TaskTransObj.Instance.VerifyObjBooleanDictionary.Values.All(d => d == true))
