@@ -34,7 +34,8 @@ namespace NORDENIA.Base.TransferHelper
                 {
                     if (!String.IsNullOrWhiteSpace(this.FilePath))
                     {
-                        FileStream fs = new FileStream(this.FilePath, FileMode.Open);
+                        using (FileStream fs = new FileStream(this.FilePath, FileMode.Open))
+                        {
                         fs.Seek(this.FileContextIndex_Current * CommDownloadObj.ServiceBlockSize, SeekOrigin.Begin);
                         if(this.FinalDataBlock.Length>0)
                         {
@@ -43,15 +44,17 @@ namespace NORDENIA.Base.TransferHelper
                         }
                         
                         fs.Close();
+                        }
                     }
 
                 }
                 catch (Exception oe)
                 {
-
+                    ResetTransStatus(oe);
+                    return;
                 }
 
-                // Reached even when the write throws, since the exception is caught above.
+                // Reached only when the write succeeds; a failure resets the block above.
                 OnTransferSingleFinish();
             };
 
