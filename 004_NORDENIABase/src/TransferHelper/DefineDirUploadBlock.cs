@@ -43,10 +43,10 @@ namespace NORDENIA.Base.TransferHelper
             //已经包含 重新创建 proxyClient
             base.InitProxyEventHandler();
 
-            // Only the cancellation flag is handed to RetSuccess.
+            // A cancelled or failed upload is handed to RetSuccess as not completed.
             _remoteproxyclient.FileBlockUploadWithFolderCompleted += (c, d) => {
 
-                this.RetSuccess(c, d.Cancelled);
+                this.RetSuccess(c, d.Cancelled || d.Error != null);
             };
 
         }
