@@ -83,6 +83,8 @@ namespace NORDENIA.Base.TransferHelper
                     // left running.
                     if (this.Status == eTransTaskStatus.Pause || this.Status == eTransTaskStatus.Stop || this.Status == eTransTaskStatus.TranferFinish || this.Status == eTransTaskStatus.Delete)
                     {
+                        this._realtransblockCount--;
+
                         if (this._realtransblockCount == 0)
                         {
                             //免得因为结束时，重试而引发BUG
