@@ -117,11 +117,11 @@ namespace NORDENIA.Base.TransferHelper
 
                if (query.Count() > 0)
                {
-                    var GroupList = objlist.GroupBy(s => s.task_id + s.output_configure_id + s.OrderId).Where(w => w.Count() > 1).Select(g => g.Key).ToList();
+                    var GroupList = objlist.GroupBy(s => new { s.task_id, s.output_configure_id, s.OrderId }).Where(w => w.Count() > 1).Select(g => g.Key).ToList();
 
                     foreach (var MainKeyTransObj_ in GroupList)
                     {
-                         var duplicateList = objlist.Where(t => t.task_id + t.output_configure_id + t.OrderId == MainKeyTransObj_).ToArray();
+                         var duplicateList = objlist.Where(t => t.task_id == MainKeyTransObj_.task_id && t.output_configure_id == MainKeyTransObj_.output_configure_id && t.OrderId == MainKeyTransObj_.OrderId).ToArray();
 
                          // Starting at 1 keeps the first entry of each duplicate group and deletes
                          // the rest.
@@ -148,7 +148,7 @@ namespace NORDENIA.Base.TransferHelper
                     {
                          foreach (var MainKeyTransObj_ in Dataset.Tables[0].AsEnumerable())
                          {
-                              var duplicateList = objlist.Where(t => t.task_id + t.output_configure_id == MainKeyTransObj_.Field<int>("task_id") + MainKeyTransObj_.Field<int>("output_configure_id")).ToArray();
+                              var duplicateList = objlist.Where(t => t.task_id == MainKeyTransObj_.Field<int>("task_id") && t.output_configure_id == MainKeyTransObj_.Field<int>("output_configure_id")).ToArray();
 
                               // Starting at 0 removes every entry matching an empty task, unlike
                               // the duplicate pass above, which keeps one.
