@@ -298,7 +298,7 @@ namespace NORDENIA.Base.TransferHelper
                     // helper starts and no completion event arrives, so the chain stops here.
                     if (!this.CancelTransfer)
                     {
-                        FileUploadHelper helper = new FileUploadHelper(signature, ClientProvider.Instance.Client, Helper.FileManager, this.Obj_FileSystempathlist, this.ObjId, this.FileType.ToString(), this.CodePage, this.ConnectionString, this.Index);
+                        FileUploadHelper helper = new FileUploadHelper(signature, ClientProvider.Instance.Client, Helper.FileManager, this.Obj_FileSystempathlist, this.ObjId, this.FileType.ToString(), this.CodePage, this.ConnectionString, this.MissIndex);
                         // Handler is removed in OnMissBlockUploadFinished once it fires.
                         helper.Finished += new RunWorkerCompletedEventHandler(this.OnMissBlockUploadFinished);
                         helper.Start();
@@ -399,7 +399,14 @@ namespace NORDENIA.Base.TransferHelper
                     {
                         MissIndex++;
                     }
-                    DoBlockUploadAsync(true);
+                    if (IsMissUp)
+                    {
+                        DoMisssUploadAsync();
+                    }
+                    else
+                    {
+                        DoBlockUploadAsync(true);
+                    }
                 }
                 else
                 {
