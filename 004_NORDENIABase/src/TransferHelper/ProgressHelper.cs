@@ -179,7 +179,7 @@ namespace NORDENIA.Base.TransferHelper
              this.istransferingPath = "IsTransfering";
              BindingOperations.ClearBinding(this, ProgressHelper.IsTransferingProperty);
              Binding ProgressValueBinding = new Binding();
-             ProgressValueBinding.Path = new PropertyPath(this.istransferingPath);
+             ProgressValueBinding.Path = new PropertyPath(".");
              ProgressValueBinding.Source = istransfer;
              BindingOperations.SetBinding(this, ProgressHelper.IsTransferingProperty, ProgressValueBinding);
          }
