@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.IO;
 using System.Net;
 using Aliyun.OSS;
 using NORDENIA.ConfigTools.Models;
@@ -119,19 +118,6 @@ namespace NORDENIA.Base.TransferHelper
         public override string ToString()
         {
             return this.Root;
-        }
-
-        /// <summary>
-        /// Puts the local file into the server folder; a file there is kept unless overwrite.
-        /// </summary>
-        public void UploadFile(string remoteDir, string localFile, bool overwrite)
-        {
-            string url = this.Root + "/" + remoteDir.Trim('/') + (remoteDir.Trim('/').Length > 0 ? "/" : "") + Path.GetFileName(localFile);
-            long length;
-            if (!overwrite && FtpHelper.CheckFtpFile(url, out length))
-                return;
-            using (var client = new WebClient { Credentials = CommonGlobal.FTPManager.Credentials })
-                client.UploadFile(url, localFile);
         }
     }
 

@@ -180,7 +180,7 @@ namespace NORDENIA.Base.TransferHelper
                 {
                     SetTransferType(TransferType.FTP);
 
-                    CommonGlobal.FTPApi.UploadFile("/", GetDownFileName(), false);
+                    FtpHelper.DownloadFile(this, true, CommonGlobal.FTPManager);
                 }
                 else
                 {
@@ -205,9 +205,9 @@ namespace NORDENIA.Base.TransferHelper
             mainPage.downInfoBar.State_Info.Text = "准备下载文件...";
 
 
-            // Only when both checks hold does the request go to ServerIp. Every other case
-            // downloads from ClientHost and assembles it as a long file.
-            if (string.IsNullOrEmpty(ClientHost) && CommonGlobal.IsLongFile(ClientHost))
+            // With no client host, or when it is not a long file, the request goes to ServerIp.
+            // Otherwise it downloads from ClientHost and assembles it as a long file.
+            if (string.IsNullOrEmpty(ClientHost) || !CommonGlobal.IsLongFile(ClientHost))
             {
                 CheckFileDownLoadComplete();
 
