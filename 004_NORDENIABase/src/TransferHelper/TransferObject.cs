@@ -113,8 +113,9 @@ namespace NORDENIA.Base.TransferHelper
                 });
 
                 // When the successful block that ends at the last index (FileData_Total - 1)
-                // exists, the full total is returned, even if earlier blocks are not yet Success.
-                if (null != tempTransBlock.Find((transBlock) => { return transBlock.TransStatus == TransferStatusShow.Success && transBlock.endIndex == FileData_Total - 1; }))
+                // exists and every block is Success, the full total is returned.
+                if (null != tempTransBlock.Find((transBlock) => { return transBlock.TransStatus == TransferStatusShow.Success && transBlock.endIndex == FileData_Total - 1; })
+                    && TransBlockList.TrueForAll((transBlock) => { return transBlock.TransStatus == TransferStatusShow.Success; }))
                 {
                     return FileData_Total;
                 }
@@ -241,10 +242,9 @@ namespace NORDENIA.Base.TransferHelper
             double preSendTotal = FileData_Total;
             double preSendCount = FileDataTotal;
             // This is a percentage, since 10 * 10 is 100; for example, 50 of 200 blocks gives 25.
-            // With FileData_Total at 0 the ratio is NaN or infinity, and Convert.ToInt16 throws
-            // OverflowException.
-            int newProgress = Convert.ToInt16(preSendCount / preSendTotal * 10 * 10);
-            this.SetTransProgress(newProgress > 1000 ? 1000 : newProgress);
+            // With FileData_Total at 0 the progress is 0.
+            int newProgress = preSendTotal > 0 ? Convert.ToInt16(preSendCount / preSendTotal * 10 * 10) : 0;
+            this.SetTransProgress(newProgress > 100 ? 100 : newProgress);
         }
 
         #endregion
