@@ -497,8 +497,7 @@ namespace NORDENIA.Base.ViewModel
         }
         /// <summary>
         /// Window.DragMove throws unless the left mouse button is down, hence the check first. The
-        /// element must sit directly under the Window in the visual tree for the parent lookup to
-        /// yield it.
+        /// element may sit anywhere inside the Window; the lookup finds the hosting Window.
         /// </summary>
         protected void MouseDragMove(RoutedEventWithElement routeEventwithobj)
         {
@@ -507,7 +506,7 @@ namespace NORDENIA.Base.ViewModel
             {
                 if (routeEventwithobj.Element != null)
                 {
-                    window = VisualTreeHelper.GetParent(routeEventwithobj.Element) as Window;
+                    window = Window.GetWindow(routeEventwithobj.Element);
                     window.DragMove();
                 }
             }
