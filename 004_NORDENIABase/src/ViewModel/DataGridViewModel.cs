@@ -426,15 +426,16 @@ namespace NORDENIA.Base.ViewModel
         /// <param name="dataTable"></param>
         protected virtual void GetTasksCallBack(DataTable dataTable)
         {
-            // Null and zero rows are treated alike, and paging is only recalculated when rows
-            // exist.
+            // Null and zero rows are treated alike, and paging is reset when no rows exist.
             if (dataTable == null || dataTable.Rows.Count == 0)
             {
                 IsNullData = true;
+                SetPageModel(dataTable);
             }
             else
             {
                 IsNullData = false;
+                IsError = false;
                 SetPageModel(dataTable);
             }
             // The table is assigned even when null or empty, so the grid is cleared.
