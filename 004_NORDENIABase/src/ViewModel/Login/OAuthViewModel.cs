@@ -181,9 +181,9 @@ namespace NORDENIA.Base.ViewModel.Login
         protected virtual void Navigatetin(string url)
         {
 
-            // Only the part before '?' is logged, so the query string carrying the code never
-            // reaches the log.
-            LogHelper.Debug("验证URL:" + (url == null ? null : url.Split('?')[0]));
+            // Only the part before '?' or '#' is logged, so the query string or fragment carrying
+            // the code never reaches the log.
+            LogHelper.Debug("验证URL:" + (url == null ? null : url.Split('?', '#')[0]));
 
             // Any URL containing "app.do" is taken as the callback.
             if (!string.IsNullOrEmpty(url) && url.IndexOf("app.do") != -1)
