@@ -733,7 +733,7 @@ namespace NORDENIA.Base.ViewModel.Main
                     if (ShortCutMgr.Instance.ClickFlag)//照相触发切换
                     {
                         ShortCutMgr.Instance.ClickFlag = false;
-                        Dispatcher.CurrentDispatcher.Invoke(new Action(() =>
+                        Application.Current.Dispatcher.Invoke(new Action(() =>
                         {
                             dispatcherTimer.Start();
                         }));
@@ -741,7 +741,7 @@ namespace NORDENIA.Base.ViewModel.Main
                     else//声纹触发切换
                     {
                         ShortCutMgr.Instance.ClickFlag = false;
-                        Dispatcher.CurrentDispatcher.Invoke(new Action(() =>
+                        Application.Current.Dispatcher.Invoke(new Action(() =>
                         {
                             ShowWindow();//切换到前端 
                         }));
@@ -933,10 +933,10 @@ namespace NORDENIA.Base.ViewModel.Main
                     TabSelectedIndex = 3;
                     break;
                 case SoftConst.WEB_SITE_FUNCTION_KEY_UPLOAD:
-                    TabSelectedIndex = 4;
+                    TabSelectedIndex = 0;
                     break;
                 case SoftConst.WEB_SITE_FUNCTION_KEY_TASK:
-                    TabSelectedIndex = 5;
+                    TabSelectedIndex = 0;
                     break;
                 default:
                     TabSelectedIndex = 0;
@@ -1089,7 +1089,7 @@ namespace NORDENIA.Base.ViewModel.Main
                 TabItemModel item = ((System.Windows.Controls.TabControl)e.Element).SelectedItem as TabItemModel;
                 // ModelName changes only when the selected tab's view model is a ControlViewModel;
                 // any other selection leaves the previous name in place.
-                if (item.ViewModel is ControlViewModel)
+                if (item != null && item.ViewModel is ControlViewModel)
                 {
                     ModelName = ((ControlViewModel)item.ViewModel).ViewModelKey;
                 }
