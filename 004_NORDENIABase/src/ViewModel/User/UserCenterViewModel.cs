@@ -49,7 +49,7 @@ namespace NORDENIA.Base.ViewModel.User
         /// </summary>
         private List<string> _SelectedList = new List<string>();
 
-        public ObservableCollection<int> KindList { get; set; }
+        public ObservableCollection<int> KindList { get; set; } = new ObservableCollection<int>();
 
         /// <summary>
         /// Wires the commands. The charge and personal-info commands set the message-centre switch
@@ -127,6 +127,7 @@ namespace NORDENIA.Base.ViewModel.User
 
                     UIManager.ShowSmallLoad("生成压缩文件···");
                     UIManager.ClosePackageMessager();
+                    ZipCompress.UserCenterEventUpdateZipProgressBarEvent -= UpdateProgressBar;
                     ZipCompress.UserCenterEventUpdateZipProgressBarEvent += UpdateProgressBar;
                     //打压缩包--记录成功回调函数--！
                     if ((UIManager.GetWindows(typeof(UserCenterWindow)) as UserCenterWindow).ViewModel.isPackageSetting)
