@@ -61,16 +61,16 @@ namespace NORDENIA.Base.TransferHelper
         /// The block's call came back: a failed one is sent again (three tries), then the block
         /// ends and the upload pauses.
         /// </summary>
-        protected void RetSuccess(object sender, bool cancelled)
+        protected void RetSuccess(object sender, bool failed)
         {
-            if (cancelled && ++this.tries < 3 && this.Parent.Status == eTransTaskStatus.DoTranfer)
+            if (failed && ++this.tries < 3 && this.Parent.Status == eTransTaskStatus.DoTranfer)
             {
                 this.DoBlockUploadAsync(false);
                 return;
             }
-            if (cancelled)
+            if (failed)
                 this.Parent.Status = eTransTaskStatus.TranferPause;
-            this.Block.TransStatus = cancelled ? TransferStatusShow.Failed : TransferStatusShow.Success;
+            this.Block.TransStatus = failed ? TransferStatusShow.Failed : TransferStatusShow.Success;
             this.TransferSingleFinish(this);
         }
         #endregion
