@@ -36,14 +36,14 @@ namespace NORDENIA.Base.TransferHelper
                     {
                         using (FileStream fs = new FileStream(this.FilePath, FileMode.Open))
                         {
-                        fs.Seek(this.FileContextIndex_Current * CommDownloadObj.ServiceBlockSize, SeekOrigin.Begin);
-                        if(this.FinalDataBlock.Length>0)
-                        {
-                            // The piece is written whole at its place in the file.
-                            fs.Write(this.FinalDataBlock, 0, this.FinalDataBlock.Length);
-                        }
+                            fs.Seek(this.FileContextIndex_Current * CommDownloadObj.ServiceBlockSize, SeekOrigin.Begin);
+                            if(this.FinalDataBlock.Length>0)
+                            {
+                                // The piece is written whole at its place in the file.
+                                fs.Write(this.FinalDataBlock, 0, this.FinalDataBlock.Length);
+                            }
                         
-                        fs.Close();
+                            fs.Close();
                         }
                     }
 
