@@ -188,6 +188,7 @@ namespace NORDENIA.View.View.Main
 
         [DllImport("gdi32.dll")]
         private static extern bool DeleteObject(IntPtr hObject);
+
         /// <summary>
 
         /// 将字节数组转为位图
@@ -203,7 +204,7 @@ namespace NORDENIA.View.View.Main
             {
                 stream = new MemoryStream(Bytes);
 
-                using (Bitmap decoded = new Bitmap((Stream)stream))
+                using (Bitmap decoded = new Bitmap(stream))
                 {
                     return new Bitmap(decoded);
                 }
