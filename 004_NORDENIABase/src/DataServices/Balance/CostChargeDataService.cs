@@ -76,7 +76,7 @@ namespace NORDENIA.Base.DataServices.Balance
                                     // Columns with no matching property are skipped; a value of
                                     // the wrong type makes SetValue throw, which stops the mapping
                                     // of all remaining tables.
-                                    if (dataTable.Columns.Contains(item.Name) && dataTable.Rows[0][item.Name] != null && !dataTable.Rows[0].IsNull(item.Name))
+                                    if (dataTable.Columns.Contains(item.Name) && !dataTable.Rows[0].IsNull(item.Name))
                                     {
                                         item.SetValue(this.Model.Grade1_MemLevel.Grade1_SysMemLevel, dataTable.Rows[0][item.Name], null);
                                     }
@@ -91,7 +91,7 @@ namespace NORDENIA.Base.DataServices.Balance
                                 propertyInfo.SetValue(this.Model.Grade1_MemLevel, dataTable.Rows[0], null);
                                 foreach (var item in propertyInfo_Cost)
                                 {
-                                    if (dataTable.Columns.Contains(item.Name) && dataTable.Rows[0][item.Name] != null && !dataTable.Rows[0].IsNull(item.Name))
+                                    if (dataTable.Columns.Contains(item.Name) && !dataTable.Rows[0].IsNull(item.Name))
                                         item.SetValue(this.Model.Grade1_MemLevel.Grade1_SysMemLevel, dataTable.Rows[0][item.Name], null);
 
                                 }
@@ -107,7 +107,7 @@ namespace NORDENIA.Base.DataServices.Balance
                                 propertyInfo.SetValue(this.Model.Grade2_MemLevel, dataTable.Rows[0], null);
                                 foreach (var item in propertyInfo_Cost)
                                 {
-                                    if (dataTable.Columns.Contains(item.Name) && dataTable.Rows[0][item.Name] != null && !dataTable.Rows[0].IsNull(item.Name))
+                                    if (dataTable.Columns.Contains(item.Name) && !dataTable.Rows[0].IsNull(item.Name))
                                         item.SetValue(this.Model.Grade2_MemLevel.Grade2_SysMemLevel, dataTable.Rows[0][item.Name], null);
 
                                 }
@@ -118,7 +118,7 @@ namespace NORDENIA.Base.DataServices.Balance
                                 propertyInfo.SetValue(this.Model.Grade3_MemLevel, dataTable.Rows[0], null);
                                 foreach (var item in propertyInfo_Cost)
                                 {
-                                    if (dataTable.Columns.Contains(item.Name) && dataTable.Rows[0][item.Name] != null && !dataTable.Rows[0].IsNull(item.Name))
+                                    if (dataTable.Columns.Contains(item.Name) && !dataTable.Rows[0].IsNull(item.Name))
                                         item.SetValue(this.Model.Grade3_MemLevel.Grade3_SysMemLevel, dataTable.Rows[0][item.Name], null);
 
                                 }
@@ -129,7 +129,7 @@ namespace NORDENIA.Base.DataServices.Balance
                                 propertyInfo.SetValue(this.Model.Grade4_MemLevel, dataTable.Rows[0], null);
                                 foreach (var item in propertyInfo_Cost)
                                 {
-                                    if (dataTable.Columns.Contains(item.Name) && dataTable.Rows[0][item.Name] != null && !dataTable.Rows[0].IsNull(item.Name))
+                                    if (dataTable.Columns.Contains(item.Name) && !dataTable.Rows[0].IsNull(item.Name))
                                         item.SetValue(this.Model.Grade4_MemLevel.Grade4_SysMemLevel, dataTable.Rows[0][item.Name], null);
 
                                 }
@@ -140,7 +140,7 @@ namespace NORDENIA.Base.DataServices.Balance
                                 propertyInfo.SetValue(this.Model.Grade5_MemLevel, dataTable.Rows[0], null);
                                 foreach (var item in propertyInfo_Cost)
                                 {
-                                    if (dataTable.Columns.Contains(item.Name) && dataTable.Rows[0][item.Name] != null && !dataTable.Rows[0].IsNull(item.Name))
+                                    if (dataTable.Columns.Contains(item.Name) && !dataTable.Rows[0].IsNull(item.Name))
                                         item.SetValue(this.Model.Grade5_MemLevel.Grade5_SysMemLevel, dataTable.Rows[0][item.Name], null);
 
                                 }
@@ -152,7 +152,7 @@ namespace NORDENIA.Base.DataServices.Balance
                                 propertyInfo.SetValue(this.Model.Grade6_MemLevel, dataTable.Rows[0], null);
                                 foreach (var item in propertyInfo_Cost)
                                 {
-                                    if (dataTable.Columns.Contains(item.Name) && dataTable.Rows[0][item.Name] != null && !dataTable.Rows[0].IsNull(item.Name))
+                                    if (dataTable.Columns.Contains(item.Name) && !dataTable.Rows[0].IsNull(item.Name))
 
                                         item.SetValue(this.Model.Grade6_MemLevel.Grade6_SysMemLevel, dataTable.Rows[0][item.Name], null);
                                 }
@@ -163,7 +163,7 @@ namespace NORDENIA.Base.DataServices.Balance
                                 propertyInfo.SetValue(this.Model.Grade7_MemLevel, dataTable.Rows[0], null);
                                 foreach (var item in propertyInfo_Cost)
                                 {
-                                    if (dataTable.Columns.Contains(item.Name) && dataTable.Rows[0][item.Name] != null && !dataTable.Rows[0].IsNull(item.Name))
+                                    if (dataTable.Columns.Contains(item.Name) && !dataTable.Rows[0].IsNull(item.Name))
                                         item.SetValue(this.Model.Grade7_MemLevel.Grade7_SysMemLevel, dataTable.Rows[0][item.Name], null);
 
                                 }
