@@ -104,7 +104,7 @@ namespace NORDENIA.Tests.UserSys
         [Fact]
         public void ProvincesIgnoreTheRootAndCitiesAndDistrictsFollowIt()
         {
-            LocationInfoProvider.LocationFile = System.IO.Path.Combine(RepoRoot(), "002_NORDENIAViewView", "Data", "Location.csv");
+            LocationInfoProvider.LocationFile = System.IO.Path.Combine(RepoRoot(), "NORDENIA.View", "Data", "Location.csv");
             var got = new Dictionary<LocationInfoProvider.LoacationEum, Dictionary<string, string>>();
             var provider = new LocationInfoProvider((kind, regions) => got[kind] = regions);
             provider.GetLocalData(LocationInfoProvider.LoacationEum.Province, "330100");
