@@ -391,21 +391,15 @@ namespace NORDENIA.Base.TransferHelper
                 }
                 if (e.Error == null)
                 {
+                    // In a miss pass the next block comes from the miss list, which sets MissIndex.
                     if (!IsMissUp)
                     {
                         Index = (Index + 1);
+                        DoBlockUploadAsync(true);
                     }
                     else
-                    {
-                        MissIndex++;
-                    }
-                    if (IsMissUp)
                     {
                         DoMisssUploadAsync();
-                    }
-                    else
-                    {
-                        DoBlockUploadAsync(true);
                     }
                 }
                 else
