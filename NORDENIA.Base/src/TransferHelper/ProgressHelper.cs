@@ -16,7 +16,6 @@ namespace NORDENIA.Base.TransferHelper
         //进度信息的 binding  的路径；
         protected string transProgressPath;
         protected string transSpeedPath;
-        protected string istransferingPath;
         protected string transkindPath;
 
          public delegate void ProgressChanged(double progress);
@@ -176,7 +175,6 @@ namespace NORDENIA.Base.TransferHelper
          /// </summary>
          public void RefreshIsTransfering(int istransfer)
          {
-             this.istransferingPath = "IsTransfering";
              BindingOperations.ClearBinding(this, ProgressHelper.IsTransferingProperty);
              Binding ProgressValueBinding = new Binding();
              ProgressValueBinding.Path = new PropertyPath(".");

@@ -430,14 +430,13 @@ namespace NORDENIA.Base.ViewModel
             if (dataTable == null || dataTable.Rows.Count == 0)
             {
                 IsNullData = true;
-                SetPageModel(dataTable);
             }
             else
             {
                 IsNullData = false;
                 IsError = false;
-                SetPageModel(dataTable);
             }
+            SetPageModel(dataTable);
             // The table is assigned even when null or empty, so the grid is cleared.
             this.GridDataTable = dataTable;
         }
