@@ -111,7 +111,7 @@ namespace NORDENIA.Base.TransferHelper
                // Entries are grouped by the combined task_id, output_configure_id and OrderId key;
                // only keys with more than one entry count as duplicates.
                var query = from MainKeyTransObj_ in objlist
-                           group MainKeyTransObj_ by MainKeyTransObj_.task_id + MainKeyTransObj_.output_configure_id + MainKeyTransObj_.OrderId into result
+                           group MainKeyTransObj_ by new { MainKeyTransObj_.task_id, MainKeyTransObj_.output_configure_id, MainKeyTransObj_.OrderId } into result
                            where result.Count() > 1
                            select result.Key;
 
