@@ -44,9 +44,16 @@ namespace NORDENIA.Base.ScreenShot
             foreach (string str in Directory.GetFiles(Util.GetValidFilePath(ScreenShotUtil.ScreenShotListFloder)))
             {
                 var dataString = ScreenShotUtil.ReadScreenShotTask(str);
-                DataTable dt = JsonConvert.DeserializeObject<DataTable>(dataString);
-                // A file that gives no table or no rows is deleted, so it is not read again on the
-                // next reload.
+                DataTable dt = null;
+                try
+                {
+                    dt = JsonConvert.DeserializeObject<DataTable>(dataString);
+                }
+                catch (JsonException)
+                {
+                }
+                // A file that gives no table (or is no table's JSON) or no rows is deleted, so it is
+                // not read again on the next reload.
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     foreach (DataRow dr in dt.Rows)
@@ -140,6 +147,11 @@ namespace NORDENIA.Base.ScreenShot
                         CommonSocketHelper.SendMsg(s);
                     });
                     break;
+            }
+            // An active-window task id that is not in the list has no model to tell of.
+            if (scsModel == null)
+            {
+                return;
             }
 
             scsModel.ModelCreated = modelCreated;

@@ -20,13 +20,18 @@ namespace NORDENIA.Tests.Tasks
             // The capture tool's save (RefreshTransInfo), then a new list's reload of the task folder.
             helper.RefreshTransInfo();
             var reloaded = new ScreenShotHelper();
+            // A task file cut short (no table's JSON) does not stop the reload, and is deleted.
+            string broken = Path.Combine(ScreenShotUtil.ScreenShotListFloder, Guid.NewGuid() + ".txt");
+            File.WriteAllText(broken, "[{\"taskName\":\"cut");
             try
             {
                 reloaded.ReBindingObjList();
+                Assert.False(File.Exists(broken));
             }
             finally
             {
                 File.Delete(Path.Combine(ScreenShotUtil.ScreenShotListFloder, id + ".txt"));
+                File.Delete(broken);
             }
             var found = reloaded.FastObserObjList.Find(a => a.Id == id);
             Assert.NotNull(found);
