@@ -182,11 +182,12 @@ namespace NORDENIA.View.View.Main
         /// </summary>
         private BitmapSource GetModelBitmapSrc(byte[] imgbytes)
         {
-            Bitmap bitMap;
             try
             {
-                bitMap = this.BytesToBitmap(imgbytes);
-                return this.ChangeBitmapToBitmapSource(bitMap);
+                using (Bitmap bitMap = this.BytesToBitmap(imgbytes))
+                {
+                    return this.ChangeBitmapToBitmapSource(bitMap);
+                }
             }
             catch (Exception)
             { }
@@ -196,15 +197,25 @@ namespace NORDENIA.View.View.Main
         private BitmapSource ChangeBitmapToBitmapSource(Bitmap bmp)
         {
             IntPtr ip = bmp.GetHbitmap();
-        
-            // Int32Rect.Empty takes the whole bitmap, with no cropping.
-            BitmapSource bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
-                   ip, IntPtr.Zero, Int32Rect.Empty,
-                   BitmapSizeOptions.FromEmptyOptions());
+            try
+            {
+                // Int32Rect.Empty takes the whole bitmap, with no cropping.
+                BitmapSource bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
+                       ip, IntPtr.Zero, Int32Rect.Empty,
+                       BitmapSizeOptions.FromEmptyOptions());
 
-            return bitmapSource;
+                return bitmapSource;
+            }
+            finally
+            {
+                // GetHbitmap makes a GDI object that the BitmapSource does not own.
+                DeleteObject(ip);
+            }
 
         }
+
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
         private Bitmap BytesToBitmap(Byte[] Bytes)
         {
