@@ -402,12 +402,11 @@ namespace NORDENIA.Base.Comm
 					   orderby n.Key descending
 					   select n;
 
+			// One budget for all priority groups. A group that uses up the whole budget stops the
+			// walk; a group that falls short leaves the rest to the next, lower group.
+			int continueThreadNum = thread_num;
 			foreach (var item in keyN)
 			{
-				// The budget is reset for each priority group. A group that uses up the whole
-				// budget stops the walk; a group that falls short lets the next, lower group start
-				// again with the full thread_num.
-				int continueThreadNum = thread_num;
 				var rowsFroupNode = item;
 				foreach (var row in rowsFroupNode)
 				{
