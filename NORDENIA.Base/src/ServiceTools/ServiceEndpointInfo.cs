@@ -143,8 +143,7 @@ namespace NORDENIA.Base.ServiceTools
                         int tport = System.Convert.ToInt32(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Split(':')[2].Substring(0, 5)) + server_kind * 10;
                         string tbaseaddr = Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Remove(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.LastIndexOf(':') + 1) + tport.ToString() + Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.Substring(Server_Cluster.FindAllSlaves()[i].AuthenticationEndpointAddr.LastIndexOf(':') + 6);
                         // An entry is rewritten only for net.tcp addresses whose derived form
-                        // differs from the stored one. The stored form has its first colon
-                        // removed.
+                        // differs from the stored one, and the derived form is stored as built.
                         if (tbaseaddr.Contains("net.tcp") && tbaseaddr != Server_Cluster.FindAllSlaves()[i].RelayFileTrans_Endpoints[0])
                         {
                             Server_Cluster.FindAllSlaves()[i].RelayFileTrans_Endpoints[0] = tbaseaddr;

@@ -53,9 +53,8 @@ namespace NORDENIA.Base.TransferHelper
                             });
                 }
                 // This runs after the waiting marks above. The run stops, and the transferring
-                // flag is cleared, unless a ticked item of this type is in some state other than
-                // success or waiting.
-                if (GlobalVal.GlobalTransObjDic.Values.Where(e => e.ItemType.Equals(type)).Count(e => e.TransferStatus != TransferStatusType.SucessState && e.TransferStatus != TransferStatusType.WaitState && e.IsChecked) <= 0)
+                // flag is cleared, unless a ticked item of this type is still unfinished.
+                if (GlobalVal.GlobalTransObjDic.Values.Where(e => e.ItemType.Equals(type)).Count(e => e.TransferStatus != TransferStatusType.SucessState && e.IsChecked) <= 0)
                 {
                     LogUtil.LogError("无可传输数据对象");
                     GlobalVal.MainTabItemRecordsTransObj.IsTransfering = false;
@@ -233,8 +232,9 @@ namespace NORDENIA.Base.TransferHelper
 
                                     if (detailTask != null)
                                     {
-                                        // Either branch ends with the server's MixID.
-                                        if (string.IsNullOrEmpty(e.MixID) || detailTask.MixID != e.MixID)
+                                        // The task's own MixID replaces the item's; without one,
+                                        // the detail MixID taken above stays.
+                                        if (detailTask.MixID != null && (string.IsNullOrEmpty(e.MixID) || detailTask.MixID != e.MixID))
                                         {
 
                                             e.MixID = detailTask.MixID;
@@ -262,7 +262,7 @@ namespace NORDENIA.Base.TransferHelper
 
                                     if (detailTask != null)
                                     {
-                                        if (string.IsNullOrEmpty(e.MixID) || detailTask.MixID != e.MixID)
+                                        if (detailTask.MixID != null && (string.IsNullOrEmpty(e.MixID) || detailTask.MixID != e.MixID))
                                         {
 
                                             e.MixID = detailTask.MixID;

@@ -135,9 +135,9 @@ namespace NORDENIA.Base.TransferHelper
             // offset index × slice size.
             foreach (var item in DataVerifyBuffer)
             {
-                // The last entry enumerated reads only the tail. With total 2500 and slice 1000,
-                // key 2 reads 2500 − 2000 = 500 bytes.
-                if (string.CompareOrdinal(CommonGlobal.TransferVerifyCodeManager.EnCode(CommonGlobal.ReadFileBytes(filepPath, item.Key * CommonGlobal.LocalUploadSliceSize, Convert.ToInt32(i == DataVerifyBuffer.Count - 1 ? FileData_Total - CommonGlobal.LocalUploadSliceSize * item.Key : CommonGlobal.LocalUploadSliceSize))), item.Value) < 0)
+                // The block that reaches the end of the file reads only the tail. With total 2500
+                // and slice 1000, key 2 reads 2500 − 2000 = 500 bytes.
+                if (string.CompareOrdinal(CommonGlobal.TransferVerifyCodeManager.EnCode(CommonGlobal.ReadFileBytes(filepPath, item.Key * CommonGlobal.LocalUploadSliceSize, Convert.ToInt32((item.Key + 1) * CommonGlobal.LocalUploadSliceSize > FileData_Total ? FileData_Total - CommonGlobal.LocalUploadSliceSize * item.Key : CommonGlobal.LocalUploadSliceSize))), item.Value) < 0)
                 {
                 }
 

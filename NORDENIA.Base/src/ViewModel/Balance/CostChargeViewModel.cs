@@ -84,6 +84,7 @@ namespace NORDENIA.Base.ViewModel.Balance
             set
             {
                 _index = value;
+                RaisePropertyChanged(() => TabSelectedIndex);
             }
         }
         private int _index = 0;

@@ -101,12 +101,12 @@ namespace NORDENIA.Base.ViewModel.Notify
 				}
 				foreach (string text in list)
 				{
-					int num = notify_dt.Select(null, null, DataViewRowState.OriginalRows).Count((DataRow dr) => dr["CreateUserCode"].ToString() == text);
+					int num = notify_dt.Select(null, null, DataViewRowState.OriginalRows).Count((DataRow dr) => dr["CreateUserCode"].ToString().Trim() == text);
 					DataRow dataRow2 = dataTable.NewRow();
 					// Single quotes are doubled for the filter expression, so a code a'b becomes
-					// CreateUserCode='a''b'. The newest row of that creator is copied as the
+					// TRIM(CreateUserCode)='a''b'. The newest row of that creator is copied as the
 					// group's representative row.
-					dataRow2.ItemArray = notify_dt.Select("CreateUserCode='" + text.Replace("'", "''") + "'", "CreatedTime Desc")[0].ItemArray;
+					dataRow2.ItemArray = notify_dt.Select("TRIM(CreateUserCode)='" + text.Replace("'", "''") + "'", "CreatedTime Desc")[0].ItemArray;
 					// This overwrites the copied outline text. For creator name X with 3 rows it
 					// becomes "承办审批/审批用户--X/3个用户申请".
 					dataRow2["OutlineCode"] = string.Concat(new object[]
