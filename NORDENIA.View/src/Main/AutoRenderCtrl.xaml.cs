@@ -196,26 +196,10 @@ namespace NORDENIA.View.View.Main
 
         private BitmapSource ChangeBitmapToBitmapSource(Bitmap bmp)
         {
-            IntPtr ip = bmp.GetHbitmap();
-            try
-            {
-                // Int32Rect.Empty takes the whole bitmap, with no cropping.
-                BitmapSource bitmapSource = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
-                       ip, IntPtr.Zero, Int32Rect.Empty,
-                       BitmapSizeOptions.FromEmptyOptions());
-
-                return bitmapSource;
-            }
-            finally
-            {
-                // GetHbitmap makes a GDI object that the BitmapSource does not own.
-                DeleteObject(ip);
-            }
+            // The whole bitmap, with its GDI handle freed once it is copied.
+            return (BitmapSource)NORDENIA.Base.Comm.VarTools.Instance.ChangeBitmapToImageSource(bmp);
 
         }
-
-        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
-        private static extern bool DeleteObject(IntPtr hObject);
 
         private Bitmap BytesToBitmap(Byte[] Bytes)
         {
