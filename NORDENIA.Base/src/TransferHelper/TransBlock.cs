@@ -130,7 +130,6 @@ namespace NORDENIA.Base.TransferHelper
 
         protected virtual void ReDoVerifyMissList()
         {
-            int i = 0;
             // Each entry maps a block index to its expected checksum. The block is read from
             // offset index × slice size.
             foreach (var item in DataVerifyBuffer)
@@ -140,8 +139,6 @@ namespace NORDENIA.Base.TransferHelper
                 if (string.CompareOrdinal(CommonGlobal.TransferVerifyCodeManager.EnCode(CommonGlobal.ReadFileBytes(filepPath, item.Key * CommonGlobal.LocalUploadSliceSize, Convert.ToInt32((item.Key + 1) * CommonGlobal.LocalUploadSliceSize > FileData_Total ? FileData_Total - CommonGlobal.LocalUploadSliceSize * item.Key : CommonGlobal.LocalUploadSliceSize))), item.Value) < 0)
                 {
                 }
-
-                i++;
             }
 
             // The buffer is emptied after each pass, so the next pass checks only newly added
