@@ -189,8 +189,8 @@ namespace NORDENIA.Base.ServiceTools
         /// <param name="UEndpoints"></param>
         public void SetEndPoints(Dictionary<string, string> TEndpoints, Dictionary<string, string> UEndpoints, int server_kind)
         {
-            this.FileTrans_Endpoints = TEndpoints.ToDictionary(s => s.Key, s => (Convert.ToInt32(s.Value.Split(':')[2])+(server_kind*10)).ToString());
-            this.MsgTrans_Endpoints = UEndpoints.ToDictionary(s => s.Key, s => (Convert.ToInt32(s.Value.Split(':')[2]) + (server_kind * 10)).ToString());
+            this.FileTrans_Endpoints = TEndpoints.ToDictionary(s => s.Key, s => s.Value.Remove(s.Value.LastIndexOf(':') + 1) + (Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5))+(server_kind*10)).ToString() + s.Value.Substring(s.Value.LastIndexOf(':') + 6));
+            this.MsgTrans_Endpoints = UEndpoints.ToDictionary(s => s.Key, s => s.Value.Remove(s.Value.LastIndexOf(':') + 1) + (Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5)) + (server_kind * 10)).ToString() + s.Value.Substring(s.Value.LastIndexOf(':') + 6));
         }
 
         /// <summary>
@@ -263,17 +263,17 @@ namespace NORDENIA.Base.ServiceTools
             int l = 0, rf = 0, rm = 0, f = 0, m = 0;
 
             if (this.Lan_Endpoints.Count != 0)
-                l = this.Lan_Endpoints.Where(s => s.Value.Split(':').Length == 3).Max(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5)));
+                l = this.Lan_Endpoints.Where(s => s.Value.Split(':').Length == 3).Select(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5))).DefaultIfEmpty().Max();
             if (this.RelayFileTrans_Endpoints.Count != 0)
-                rf = this.RelayFileTrans_Endpoints.Where(s => s.Value.Split(':').Length == 3).Max(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5)));
+                rf = this.RelayFileTrans_Endpoints.Where(s => s.Value.Split(':').Length == 3).Select(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5))).DefaultIfEmpty().Max();
             if (this.RelayMsgTrans_Endpoints.Count != 0)
-                rm = this.RelayMsgTrans_Endpoints.Where(s => s.Value.Split(':').Length == 3).Max(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5)));
+                rm = this.RelayMsgTrans_Endpoints.Where(s => s.Value.Split(':').Length == 3).Select(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5))).DefaultIfEmpty().Max();
             if (this.FileTrans_Endpoints.Count != 0)
-                f = this.FileTrans_Endpoints.Where(s => s.Value.Split(':').Length == 3).Max(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5)));
+                f = this.FileTrans_Endpoints.Where(s => s.Value.Split(':').Length == 3).Select(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5))).DefaultIfEmpty().Max();
             if (this.MsgTrans_Endpoints.Count != 0)
-                m = this.MsgTrans_Endpoints.Where(s => s.Value.Split(':').Length == 3).Max(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5)));
+                m = this.MsgTrans_Endpoints.Where(s => s.Value.Split(':').Length == 3).Select(s => System.Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5))).DefaultIfEmpty().Max();
 
-            // An empty table contributes 0, so the result is 0 when no table holds an entry.
+            // A table with no scheme://host:port entry contributes 0, so the result is 0 when no table holds one.
             int t1 = (l > rf) ? l : rf;
             int t2 = (t1 > rm) ? t1 : rm;
             int t3 = (t2 > f) ? t2 : f;

@@ -313,10 +313,11 @@ namespace NORDENIA.Base.TransferHelper
         /// <param name="o"></param>
         private void OnCreateUploadVerSwitchCompleted(object e, CreateUploadVerSwitchCompletedEventArgs o)
         {
-            // A failed call returns without any status change or log, so the task keeps the flags
-            // it already had.
+            // A failed call carries no version id, so it is reported, as a failed job creation is,
+            // and no task's flags change.
             if (o.Error != null)
             {
+                base.ShowErrorMessage(ClientLan.get("Error_CreateTask"));
                 return;
             }
             SwitchTaskUpLoadObj taskupload = ObservableCollections.OfType<SwitchTaskUpLoadObj>().Where(i => i.userfileid == o.Result.RenderMaxVerSwitchId).FirstOrDefault();

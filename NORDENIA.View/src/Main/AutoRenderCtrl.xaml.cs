@@ -207,8 +207,11 @@ namespace NORDENIA.View.View.Main
             try
             {
                 memoryStream = new MemoryStream(Bytes);
-                Bitmap bmp = new Bitmap(memoryStream);
-                return bmp;
+                // A copy, since the decoded Bitmap reads from the stream that is closed below.
+                using (Bitmap decoded = new Bitmap(memoryStream))
+                {
+                    return new Bitmap(decoded);
+                }
             }
             catch (ArgumentNullException ex)
             {

@@ -167,12 +167,13 @@ namespace NORDENIA.Base.ViewModel.Main
 
                                                          ucMonitorPointSelect.IsTaskPage = true;
                                                          ucMonitorPointSelect.GetMonitorPointData(IsQueryAll: true);
+                                                         TaskPageTrace();
                                                          key = jobNameQuery == null ? "" : jobNameQuery.Trim();
                                                      }
                                                      else
                                                      {
                                                         // The current date range is pushed to the tab
-                                                        // services before the picker runs its query.
+                                                        // services before either query path runs.
                                                         TaskPageTrace();
                                                         ucMonitorPointSelect.QueryTask(jobNameQuery == null ? "" : jobNameQuery.Trim(),currentTab);
                                                         return;

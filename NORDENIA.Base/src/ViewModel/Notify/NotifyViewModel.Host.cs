@@ -159,6 +159,12 @@ namespace NORDENIA.Base.ViewModel.Notify
 				{
 					notifyPopupModel.CloseBtnVisible = Visibility.Hidden;
 				}
+				Messenger.Default.Send<VssPopupMessage>(new VssPopupMessage
+				{
+					KindEnum = NotifyKindEnum.UpdateLog,
+					Model = notifyPopupModel,
+					AppName = "NORDENIA.GenTray"
+				});
 			}
 		}
 
