@@ -189,8 +189,10 @@ namespace NORDENIA.Base.ServiceTools
         /// <param name="UEndpoints"></param>
         public void SetEndPoints(Dictionary<string, string> TEndpoints, Dictionary<string, string> UEndpoints, int server_kind)
         {
-            this.FileTrans_Endpoints = TEndpoints.ToDictionary(s => s.Key, s => s.Value.Remove(s.Value.LastIndexOf(':') + 1) + (Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5))+(server_kind*10)).ToString() + s.Value.Substring(s.Value.LastIndexOf(':') + 6));
-            this.MsgTrans_Endpoints = UEndpoints.ToDictionary(s => s.Key, s => s.Value.Remove(s.Value.LastIndexOf(':') + 1) + (Convert.ToInt32(s.Value.Split(':')[2].Substring(0, 5)) + (server_kind * 10)).ToString() + s.Value.Substring(s.Value.LastIndexOf(':') + 6));
+            // The five-digit port moves up by ten per server kind; the path after it stays.
+            Func<string, string> shifted = addr => addr.Remove(addr.LastIndexOf(':') + 1) + (Convert.ToInt32(addr.Split(':')[2].Substring(0, 5)) + (server_kind * 10)).ToString() + addr.Substring(addr.LastIndexOf(':') + 6);
+            this.FileTrans_Endpoints = TEndpoints.ToDictionary(s => s.Key, s => shifted(s.Value));
+            this.MsgTrans_Endpoints = UEndpoints.ToDictionary(s => s.Key, s => shifted(s.Value));
         }
 
         /// <summary>
