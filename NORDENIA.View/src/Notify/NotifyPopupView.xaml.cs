@@ -10,7 +10,7 @@ namespace NORDENIA.View.View.Notify
     public partial class NotifyPopupView : Window
     {
         /// <summary>
-        /// Loads the window's markup; the layout grid starts out empty.
+        /// Loads the window's markup; the grid shows the notice's image, header and body.
         /// </summary>
         public NotifyPopupView()
         {
